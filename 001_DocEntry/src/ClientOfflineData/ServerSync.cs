@@ -1,0 +1,6 @@
+namespace ClientOfflineData
+{
+    using ClientOfflineData.DSClientLocalStorageTableAdapters;
+    using OfflineStorage;
+    using System.Windows.Forms;
+}

@@ -1,0 +1,7 @@
+namespace ClientOfflineData
+{
+    using ClientOfflineData.DSClientLocalStorageTableAdapters;
+    using OfflineStorage;
+    using System.Data.SqlClient;
+    using System.Windows.Forms;
+}

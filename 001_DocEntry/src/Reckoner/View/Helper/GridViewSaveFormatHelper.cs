@@ -1,0 +1,5 @@
+namespace Reckoner.View.Helper
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+}

@@ -1,0 +1,5 @@
+namespace Report
+{
+    using DevExpress.XtraReports.UI;
+    using ProcReports.ProcTaxTableAdapters;
+}

@@ -1,0 +1,1 @@
+namespace iReckoner.Common; public enum DocumentType { Entry, Browser, Report }

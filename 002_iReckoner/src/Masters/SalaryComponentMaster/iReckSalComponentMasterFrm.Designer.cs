@@ -1,0 +1,109 @@
+namespace iReckoner.Masters.SalaryComponentMaster
+{
+    partial class iReckSalComponentMasterFrm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panelMain = new DevExpress.XtraEditors.PanelControl();
+            this.iReckSalaryComponentUsc1 = new Masters.SalaryComponentMaster.iReckSalaryComponentUsc();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.iReckMasterToolbar1 = new Masters.User_Controls.iReckMasterToolbar();
+            ((System.ComponentModel.ISupportInitialize)(this.panelMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelMain
+            // 
+            this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Location = new System.Drawing.Point(0, 30);
+            this.panelMain.Name = "panelMain";
+            this.panelMain.Size = new System.Drawing.Size(973, 691);
+            this.panelMain.TabIndex = 3;
+            // 
+            // iReckSalaryComponentUsc1
+            // 
+            this.iReckSalaryComponentUsc1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.iReckSalaryComponentUsc1.Location = new System.Drawing.Point(0, 0);
+            this.iReckSalaryComponentUsc1.menuid = null;
+            this.iReckSalaryComponentUsc1.Name = "iReckSalaryComponentUsc1";
+            this.iReckSalaryComponentUsc1.Size = new System.Drawing.Size(950, 721);
+            this.iReckSalaryComponentUsc1.TabIndex = 0;
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.iReckMasterToolbar1);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 0);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(973, 30);
+            this.panelControl1.TabIndex = 2;
+            // 
+            // iReckMasterToolbar1
+            // 
+            this.iReckMasterToolbar1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.iReckMasterToolbar1.EntityName = null;
+            this.iReckMasterToolbar1.Location = new System.Drawing.Point(2, 2);
+            this.iReckMasterToolbar1.Name = "iReckMasterToolbar1";
+            this.iReckMasterToolbar1.ShowAddNew = false;
+            this.iReckMasterToolbar1.ShowBrowser = false;
+            this.iReckMasterToolbar1.ShowCancel = false;
+            this.iReckMasterToolbar1.ShowClose = false;
+            this.iReckMasterToolbar1.ShowComboEditChangeLayout = false;
+            this.iReckMasterToolbar1.ShowSave = false;
+            this.iReckMasterToolbar1.ShowValidation = false;
+            this.iReckMasterToolbar1.Size = new System.Drawing.Size(969, 26);
+            this.iReckMasterToolbar1.TabIndex = 0;
+            // 
+            // iReckSalComponentMasterFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(973, 721);
+            this.Controls.Add(this.panelMain);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "iReckSalComponentMasterFrm";
+            this.Text = "iReckSalComponentMasterFrm";
+            ((System.ComponentModel.ISupportInitialize)(this.panelMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        internal DevExpress.XtraLayout.LayoutControl LayoutControl;
+
+        #endregion
+
+        private User_Controls.iReckUscCommonBrowserGrid objGrid;
+        private DesignerForm.MasterDesigner DesignerObj;
+        private iReckSalaryComponentUsc iReckSalaryComponentUsc1;
+        private DevExpress.XtraEditors.PanelControl panelMain;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private User_Controls.iReckMasterToolbar iReckMasterToolbar1;
+
+    }
+}
