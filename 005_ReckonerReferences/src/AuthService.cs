@@ -49,7 +49,7 @@ namespace Reckoner.References
             {
                 using (var client = new WebClient())
                 {
-                    using (var stream = client.OpenRead("http://www.google.com"))
+                    using (var stream = client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["InternetCheckUrl"] ?? "http://127.0.0.1:2820/"))
                     {
                         return true;
                     }
@@ -76,9 +76,9 @@ namespace Reckoner.References
                         Current.AuthServiceUrl = Current.AuthServiceUrl;
                         return;
                     }
-                    else if (AuthServerTest("http://authservice.example:3010/", new Object()))
+                    else if (AuthServerTest(System.Configuration.ConfigurationManager.AppSettings["AuthServiceUrl"] ?? "http://127.0.0.1:3010/", new Object()))
                     {
-                        Current.AuthServiceUrl = "http://authservice.example:3010/";
+                        Current.AuthServiceUrl = System.Configuration.ConfigurationManager.AppSettings["AuthServiceUrl"] ?? "http://127.0.0.1:3010/";
                         return;
                     }
                     else

@@ -81,7 +81,7 @@ namespace Reckoner.References
             {
                 // Reachability is judged by opening this fixed address, not the Url argument.
                 using (WebClient wb = new WebClient())
-                using (wb.OpenRead("http://www.google.com"))
+                using (wb.OpenRead(System.Configuration.ConfigurationManager.AppSettings["InternetCheckUrl"] ?? "http://127.0.0.1:2820/"))
                     return true;
             }
             catch

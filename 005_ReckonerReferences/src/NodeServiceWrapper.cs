@@ -40,7 +40,7 @@ namespace Reckoner.References
             {
                 using (WebClient client = new WebClient())
                 {
-                    using (client.OpenRead("http://www.google.com"))
+                    using (client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["InternetCheckUrl"] ?? "http://127.0.0.1:2820/"))
                     {
                         return true;
                     }
@@ -84,9 +84,9 @@ namespace Reckoner.References
                 {
                     Current.AuthServiceUrl = Current.AuthServiceUrl;
                 }
-                else if (iRckonerServerTest("http://fallback.example:3010/", new { }))
+                else if (iRckonerServerTest(System.Configuration.ConfigurationManager.AppSettings["AuthServiceUrl"] ?? "http://127.0.0.1:3010/", new { }))
                 {
-                    Current.AuthServiceUrl = "http://fallback.example:3010/";
+                    Current.AuthServiceUrl = System.Configuration.ConfigurationManager.AppSettings["AuthServiceUrl"] ?? "http://127.0.0.1:3010/";
                 }
                 else
                 {
@@ -108,6 +108,11 @@ namespace Reckoner.References
         public string GetitalvoVioVersion()
         {
             return _service.Get<String>("common/talvoVioVersion", new { });
+        }
+
+        public string GetiiReckonerVersion()
+        {
+            return GetitalvoVioVersion();
         }
 
         public String selectPassword(string selectQry)

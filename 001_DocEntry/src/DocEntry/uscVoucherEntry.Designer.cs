@@ -620,10 +620,10 @@ namespace DocEntry
         private DevExpress.XtraLayout.LayoutControlItem lbl_TotalCredit;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
 
-        string UnitId = "00000001";
-        string DocId = "";
-        string DocType = "0000";
-        string DocNo = "";
+        protected string UnitId = "00000001";
+        protected string DocId = "";
+        protected string DocType = "0000";
+        protected string DocNo = "";
         string HeaderAccountDrCr = "";
         string PartyType = "";
         string HeaderPartyId = "";

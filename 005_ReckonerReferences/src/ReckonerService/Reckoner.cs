@@ -8,11 +8,6 @@ namespace Reckoner.References.ReckonerService {
     using System.Data;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://Ellalix.com/Service")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void WarningSaveDocAsync(string ProfileId, System.Data.DataSet DocumentDataset, object userState) {
             if ((this.WarningSaveDocOperationCompleted == null)) {

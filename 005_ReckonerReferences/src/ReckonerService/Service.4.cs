@@ -1,8 +1,4 @@
 namespace Reckoner.References.ReckonerService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://Ellalix.com/Service")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void UploadTemplateAsync(byte[] fileData, string fileName, string Type, string Profileid, object userState) {
@@ -169,9 +165,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnGetXmlLayoutOperationCompleted(object arg) {
-            if ((this.GetXmlLayoutCompleted != null)) {
+            if ((this.ja != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetXmlLayoutCompleted(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ja(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +197,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveXmlLayoutOperationCompleted(object arg) {
-            if ((this.SaveXmlLayoutCompleted != null)) {
+            if ((this.jb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveXmlLayoutCompleted(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jb(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +239,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveSalDocumentOperationCompleted(object arg) {
-            if ((this.SaveSalDocumentCompleted != null)) {
+            if ((this.jc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveSalDocumentCompleted(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jc(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +269,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveMastersDataOperationCompleted(object arg) {
-            if ((this.SaveMastersDataCompleted != null)) {
+            if ((this.jd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveMastersDataCompleted(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jd(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +311,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveReportDocumentOperationCompleted(object arg) {
-            if ((this.SaveReportDocumentCompleted != null)) {
+            if ((this.je != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveReportDocumentCompleted(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.je(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +335,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnGetProfileListOperationCompleted(object arg) {
-            if ((this.GetProfileListCompleted != null)) {
+            if ((this.jf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProfileListCompleted(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jf(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +365,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveAttachmentOperationCompleted(object arg) {
-            if ((this.SaveAttachmentCompleted != null)) {
+            if ((this.jg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveAttachmentCompleted(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jg(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +395,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnProfileEditOperationCompleted(object arg) {
-            if ((this.ProfileEditCompleted != null)) {
+            if ((this.jh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProfileEditCompleted(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jh(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +423,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnExecuteSelectStatementOperationCompleted(object arg) {
-            if ((this.ExecuteSelectStatementCompleted != null)) {
+            if ((this.ji != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExecuteSelectStatementCompleted(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ji(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +449,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnGetFolderAndFileListOperationCompleted(object arg) {
-            if ((this.GetFolderAndFileListCompleted != null)) {
+            if ((this.jj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFolderAndFileListCompleted(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jj(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,9 +477,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnExecuteDmlStatementOperationCompleted(object arg) {
-            if ((this.ExecuteDmlStatementCompleted != null)) {
+            if ((this.jk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExecuteDmlStatementCompleted(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jk(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,9 +505,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnTableSchemaReaderOperationCompleted(object arg) {
-            if ((this.TableSchemaReaderCompleted != null)) {
+            if ((this.jl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TableSchemaReaderCompleted(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jl(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +531,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnDecryptPasswordOperationCompleted(object arg) {
-            if ((this.DecryptPasswordCompleted != null)) {
+            if ((this.jm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DecryptPasswordCompleted(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jm(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -169,9 +169,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnGetXmlLayoutOperationCompleted(object arg) {
-            if ((this.GetXmlLayoutCompleted != null)) {
+            if ((this.fs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetXmlLayoutCompleted(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fs(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveXmlLayoutOperationCompleted(object arg) {
-            if ((this.SaveXmlLayoutCompleted != null)) {
+            if ((this.ft != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveXmlLayoutCompleted(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ft(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveSalDocumentOperationCompleted(object arg) {
-            if ((this.SaveSalDocumentCompleted != null)) {
+            if ((this.fu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveSalDocumentCompleted(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fu(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveMastersDataOperationCompleted(object arg) {
-            if ((this.SaveMastersDataCompleted != null)) {
+            if ((this.fv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveMastersDataCompleted(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fv(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveReportDocumentOperationCompleted(object arg) {
-            if ((this.SaveReportDocumentCompleted != null)) {
+            if ((this.fw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveReportDocumentCompleted(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fw(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnGetProfileListOperationCompleted(object arg) {
-            if ((this.GetProfileListCompleted != null)) {
+            if ((this.fx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProfileListCompleted(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fx(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveAttachmentOperationCompleted(object arg) {
-            if ((this.SaveAttachmentCompleted != null)) {
+            if ((this.fy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveAttachmentCompleted(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fy(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnProfileEditOperationCompleted(object arg) {
-            if ((this.ProfileEditCompleted != null)) {
+            if ((this.fz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProfileEditCompleted(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fz(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnExecuteSelectStatementOperationCompleted(object arg) {
-            if ((this.ExecuteSelectStatementCompleted != null)) {
+            if ((this.ga != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExecuteSelectStatementCompleted(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ga(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnGetFolderAndFileListOperationCompleted(object arg) {
-            if ((this.GetFolderAndFileListCompleted != null)) {
+            if ((this.gb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFolderAndFileListCompleted(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gb(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnExecuteDmlStatementOperationCompleted(object arg) {
-            if ((this.ExecuteDmlStatementCompleted != null)) {
+            if ((this.gc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExecuteDmlStatementCompleted(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gc(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,9 +509,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnTableSchemaReaderOperationCompleted(object arg) {
-            if ((this.TableSchemaReaderCompleted != null)) {
+            if ((this.gd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TableSchemaReaderCompleted(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gd(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnDecryptPasswordOperationCompleted(object arg) {
-            if ((this.DecryptPasswordCompleted != null)) {
+            if ((this.ge != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DecryptPasswordCompleted(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ge(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

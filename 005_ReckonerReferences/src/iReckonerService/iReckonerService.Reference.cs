@@ -5,11 +5,6 @@ namespace Reckoner.References.iReckonerService {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://Ellalix.com/Service")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>

@@ -31,7 +31,7 @@ namespace iReckoner.Masters.Users
             this.panelMain = new DevExpress.XtraEditors.PanelControl();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.iReckMasterToolbar1 = new iReckoner.Masters.User_Controls.iReckMasterToolbar();
-            this.ireckUSC_UserMaster1 = new UserMasterUserControl();
+            this.ireckUSC_UserMaster1 = new ireckUSC_UserMaster();
             ((System.ComponentModel.ISupportInitialize)(this.panelMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
@@ -97,7 +97,7 @@ namespace iReckoner.Masters.Users
 
         #endregion
 
-        private UserMasterUserControl ireckUSC_UserMaster1;
+        private ireckUSC_UserMaster ireckUSC_UserMaster1;
         private DevExpress.XtraEditors.PanelControl panelMain;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private iReckoner.Masters.User_Controls.iReckMasterToolbar iReckMasterToolbar1;

@@ -1,4 +1,4 @@
-namespace talvoVio.MDIControls
+namespace iReckoner.MDIControls
 {
     partial class MenuPane
     {

@@ -13,116 +13,116 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using DocEntry;
 using DocEntry.Browser;
-using talvoVio.Common;
-using talvoVio.CustomReports.ProductionReport;
-using talvoVio.Masters.Account_Master;
-using talvoVio.Masters.ActivityMaster;
-using talvoVio.Masters.Activity_Link_Master;
-using talvoVio.Masters.AgentMaster;
-using talvoVio.Masters.Area_Execu_Link_Master;
-using talvoVio.Masters.ArDetails;
-using talvoVio.Masters.Attribute_Master;
-using talvoVio.Masters.Bank_Account_Defn_Master;
-using talvoVio.Masters.Bank_Master;
-using talvoVio.Masters.BOM;
-using talvoVio.Masters.Budget_Account;
-using talvoVio.Masters.Budget_Definition;
-using talvoVio.Masters.City_Master;
-using talvoVio.Masters.Companay_Employee_Link_Master;
-using talvoVio.Masters.Company_Master;
-using talvoVio.Masters.Company_Pref_Master;
-using talvoVio.Masters.Cost_Head_Master;
-using talvoVio.Masters.Country_Master.AdministrativeDivision;
-using talvoVio.Masters.Country_Master;
-using talvoVio.Masters.Currency_Master;
-using talvoVio.Masters.Customer_Master;
-using talvoVio.Masters.Customer_Route_Link_Master;
-using talvoVio.Masters.Designation_Master;
-using talvoVio.Masters.Docuemnt_Cycle;
-using talvoVio.Masters.Document_Approval_Link;
-using talvoVio.Masters.Document_Definition;
-using talvoVio.Masters.Employee_Leave_Defn;
-using talvoVio.Masters.Employee_Master;
-using talvoVio.Masters.Employee_Salary_Defn_Master;
-using talvoVio.Masters.Employee_SalaryCompnt_Defn;
-using talvoVio.Masters.Entity_Master;
-using talvoVio.Masters.EntityValueMaster;
-using talvoVio.Masters.EventMaster;
-using talvoVio.Masters.Executive_Master;
-using talvoVio.Masters.Financial_Value_Mapping_Master;
-using talvoVio.Masters.Group;
-using talvoVio.Masters.Group.AccountGroup;
-using talvoVio.Masters.Group.CostCenter;
-using talvoVio.Masters.Group.PartyGroup;
-using talvoVio.Masters.Import_Column_Defn_Master;
-using talvoVio.Masters.Item_Attribute_Association;
-using talvoVio.Masters.Item_Coversion_Master;
-using talvoVio.Masters.Item_Master;
-using talvoVio.Masters.Item_UOM_Master;
-using talvoVio.Masters.ItemTest;
-using talvoVio.Masters.Journal_Master_Frm;
-using talvoVio.Masters.Leave_Calendar_Master;
-using talvoVio.Masters.Leave_Master;
-using talvoVio.Masters.Loan_Definition;
-using talvoVio.Masters.Logistics.Carrier_Master;
-using talvoVio.Masters.Logistics.Container_Master;
-using talvoVio.Masters.Logistics.PortMaster;
-using talvoVio.Masters.Logistics.Shipping_Line_Master;
-using talvoVio.Masters.Machine;
-using talvoVio.Masters.MenuAccessbility;
-using talvoVio.Masters.MenuDefn;
-using talvoVio.Masters.Notification;
-using talvoVio.Masters.ObjectType;
-using talvoVio.Masters.Online_Employee_Details;
-using talvoVio.Masters.Payment_Term_Master;
-using talvoVio.Masters.PeriodMaster;
-using talvoVio.Masters.PlanogramFrm;
-using talvoVio.Masters.Pref_Master;
-using talvoVio.Masters.Price_List_Association_Master;
-using talvoVio.Masters.PriceList;
-using talvoVio.Masters.PriceListEntityLink;
-using talvoVio.Masters.Print;
-using talvoVio.Masters.ProcessType;
-using talvoVio.Masters.Promo_Code;
-using talvoVio.Masters.PromoCodesUsedLink;
-using talvoVio.Masters.PromoCodeSelection;
-using talvoVio.Masters.Question;
-using talvoVio.Masters.Questionunit_link;
-using talvoVio.Masters.Reason_Definition;
-using talvoVio.Masters.Role_menu_Link_Master;
-using talvoVio.Masters.Rolemaster;
-using talvoVio.Masters.Routing;
-using talvoVio.Masters.Shift_Allocation_Master;
-using talvoVio.Masters.Shift_Master;
-using talvoVio.Masters.ShippingCharge;
-using talvoVio.Masters.Stage_Master;
-using talvoVio.Masters.StageUserLinkDefn;
-using talvoVio.Masters.Supplier_Master;
-using talvoVio.Masters.Table_Detail;
-using talvoVio.Masters.TableType;
-using talvoVio.Masters.TaxGroup;
-using talvoVio.Masters.Territory_Master;
-using talvoVio.Masters.TestDefn;
-using talvoVio.Masters.TestPlan;
-using talvoVio.Masters.Town_Master;
-using talvoVio.Masters.Transaction_Type_Master;
-using talvoVio.Masters.Transporter_Master;
-using talvoVio.Masters.Unit_Master;
-using talvoVio.Masters.Users;
-using talvoVio.Masters.Warehouse_Master;
-using talvoVio.Masters.Year_Master;
+using iReckoner.Common;
+using iReckoner.CustomReports.ProductionReport;
+using iReckoner.Masters.Account_Master;
+using iReckoner.Masters.ActivityMaster;
+using iReckoner.Masters.Activity_Link_Master;
+using iReckoner.Masters.AgentMaster;
+using iReckoner.Masters.Area_Execu_Link_Master;
+using iReckoner.Masters.ArDetails;
+using iReckoner.Masters.Attribute_Master;
+using iReckoner.Masters.Bank_Account_Defn_Master;
+using iReckoner.Masters.Bank_Master;
+using iReckoner.Masters.BOM;
+using iReckoner.Masters.Budget_Account;
+using iReckoner.Masters.Budget_Definition;
+using iReckoner.Masters.City_Master;
+using iReckoner.Masters.Companay_Employee_Link_Master;
+using iReckoner.Masters.Company_Master;
+using iReckoner.Masters.Company_Pref_Master;
+using iReckoner.Masters.Cost_Head_Master;
+using iReckoner.Masters.Country_Master.AdministrativeDivision;
+using iReckoner.Masters.Country_Master;
+using iReckoner.Masters.Currency_Master;
+using iReckoner.Masters.Customer_Master;
+using iReckoner.Masters.Customer_Route_Link_Master;
+using iReckoner.Masters.Designation_Master;
+using iReckoner.Masters.Docuemnt_Cycle;
+using iReckoner.Masters.Document_Approval_Link;
+using iReckoner.Masters.Document_Definition;
+using iReckoner.Masters.Employee_Leave_Defn;
+using iReckoner.Masters.Employee_Master;
+using iReckoner.Masters.Employee_Salary_Defn_Master;
+using iReckoner.Masters.Employee_SalaryCompnt_Defn;
+using iReckoner.Masters.Entity_Master;
+using iReckoner.Masters.EntityValueMaster;
+using iReckoner.Masters.EventMaster;
+using iReckoner.Masters.Executive_Master;
+using iReckoner.Masters.Financial_Value_Mapping_Master;
+using iReckoner.Masters.Group;
+using iReckoner.Masters.Group.AccountGroup;
+using iReckoner.Masters.Group.CostCenter;
+using iReckoner.Masters.Group.PartyGroup;
+using iReckoner.Masters.Import_Column_Defn_Master;
+using iReckoner.Masters.Item_Attribute_Association;
+using iReckoner.Masters.Item_Coversion_Master;
+using iReckoner.Masters.Item_Master;
+using iReckoner.Masters.Item_UOM_Master;
+using iReckoner.Masters.ItemTest;
+using iReckoner.Masters.Journal_Master_Frm;
+using iReckoner.Masters.Leave_Calendar_Master;
+using iReckoner.Masters.Leave_Master;
+using iReckoner.Masters.Loan_Definition;
+using iReckoner.Masters.Logistics.Carrier_Master;
+using iReckoner.Masters.Logistics.Container_Master;
+using iReckoner.Masters.Logistics.PortMaster;
+using iReckoner.Masters.Logistics.Shipping_Line_Master;
+using iReckoner.Masters.Machine;
+using iReckoner.Masters.MenuAccessbility;
+using iReckoner.Masters.MenuDefn;
+using iReckoner.Masters.Notification;
+using iReckoner.Masters.ObjectType;
+using iReckoner.Masters.Online_Employee_Details;
+using iReckoner.Masters.Payment_Term_Master;
+using iReckoner.Masters.PeriodMaster;
+using iReckoner.Masters.PlanogramFrm;
+using iReckoner.Masters.Pref_Master;
+using iReckoner.Masters.Price_List_Association_Master;
+using iReckoner.Masters.PriceList;
+using iReckoner.Masters.PriceListEntityLink;
+using iReckoner.Masters.Print;
+using iReckoner.Masters.ProcessType;
+using iReckoner.Masters.Promo_Code;
+using iReckoner.Masters.PromoCodesUsedLink;
+using iReckoner.Masters.PromoCodeSelection;
+using iReckoner.Masters.Question;
+using iReckoner.Masters.Questionunit_link;
+using iReckoner.Masters.Reason_Definition;
+using iReckoner.Masters.Role_menu_Link_Master;
+using iReckoner.Masters.Rolemaster;
+using iReckoner.Masters.Routing;
+using iReckoner.Masters.Shift_Allocation_Master;
+using iReckoner.Masters.Shift_Master;
+using iReckoner.Masters.ShippingCharge;
+using iReckoner.Masters.Stage_Master;
+using iReckoner.Masters.StageUserLinkDefn;
+using iReckoner.Masters.Supplier_Master;
+using iReckoner.Masters.Table_Detail;
+using iReckoner.Masters.TableType;
+using iReckoner.Masters.TaxGroup;
+using iReckoner.Masters.Territory_Master;
+using iReckoner.Masters.TestDefn;
+using iReckoner.Masters.TestPlan;
+using iReckoner.Masters.Town_Master;
+using iReckoner.Masters.Transaction_Type_Master;
+using iReckoner.Masters.Transporter_Master;
+using iReckoner.Masters.Unit_Master;
+using iReckoner.Masters.Users;
+using iReckoner.Masters.Warehouse_Master;
+using iReckoner.Masters.Year_Master;
 using Newtonsoft.Json.Linq;
 using Reckoner.References;
 using Reporting.R3.ReportViewer;
 using DevExpress.XtraSplashScreen;
-using talvoVio.Schedul;
-using talvoVio.Masters.Goal_screen;
+using iReckoner.Schedul;
+using iReckoner.Masters.Goal_screen;
 using Reckoner.References;
-using talvoVio.Masters.iReckRoute;
+using iReckoner.Masters.iReckRoute;
 using ReckonerConfig.R3.ChartReport;
 using ReckonerConfig.R3.MobileMapReport;
 
-namespace talvoVio.MDIControls
+namespace iReckoner.MDIControls
 {
     /// <summary>
     /// Represents a user control that provides a smart way to navigate between application pages.
@@ -925,7 +925,7 @@ namespace talvoVio.MDIControls
                                 Other_ItemClick(Convert.ToString(Fse_r["Name"]), Convert.ToString(Fse_r["ProcessName"]), Convert.ToString(Fse_r["ProcessName"]));
                                 timer.Stop();
                                 TimeSpan reponse = timer.Elapsed;
-                                ((talvoVioMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
+                                ((iReckonerMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
                             }
                             else
                             {
@@ -945,7 +945,7 @@ namespace talvoVio.MDIControls
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio");
+                XtraMessageBox.Show(ex.Message, "iReckoner");
             }
         }
 
@@ -975,7 +975,7 @@ namespace talvoVio.MDIControls
                                     Other_ItemClick(Convert.ToString(Fse_r["Name"]), Convert.ToString(Fse_r["Id"]), Convert.ToString(Fse_r["Access"]));
                                     timer.Stop();
                                     TimeSpan reponse = timer.Elapsed;
-                                    ((talvoVioMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
+                                    ((iReckonerMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
                                 }
                                 else
                                 {
@@ -1002,7 +1002,7 @@ namespace talvoVio.MDIControls
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio");
+                XtraMessageBox.Show(ex.Message, "iReckoner");
 
             }
         }
@@ -1230,14 +1230,14 @@ namespace talvoVio.MDIControls
                 }
                 else if (Current.BaseCurrencyId == null || Current.BaseCurrencyId == null)
                 {
-                    XtraMessageBox.Show("Either Base Currency or Rate is not defined.", "talvoVio");
+                    XtraMessageBox.Show("Either Base Currency or Rate is not defined.", "iReckoner");
                     return false;
                 }
                 return true;
             }
             catch(Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio");
+                XtraMessageBox.Show(ex.Message, "iReckoner");
             }
             return true;
         }
@@ -1255,12 +1255,12 @@ namespace talvoVio.MDIControls
                 {
                     if (DocDetails.Tables[0].Rows.Count > 1)
                     {
-                        XtraMessageBox.Show("More than one documents are defined for particular document. Please contact to your administrator.", "talvoVio");
+                        XtraMessageBox.Show("More than one documents are defined for particular document. Please contact to your administrator.", "iReckoner");
                         return false;
                     }
                     else if (DocDetails.Tables[0].Rows.Count < 1)
                     {
-                        XtraMessageBox.Show("No document is defined for particular document. Please contact to your administrator.", "talvoVio");
+                        XtraMessageBox.Show("No document is defined for particular document. Please contact to your administrator.", "iReckoner");
                         return false;
                     }
                     else
@@ -1312,7 +1312,7 @@ namespace talvoVio.MDIControls
                     Other_ItemClick(Convert.ToString(obj["Name"]), Convert.ToString(obj["Id"]), Convert.ToString(obj["Access"]));
                     timer.Stop();
                     TimeSpan reponse = timer.Elapsed;
-                    ((talvoVioMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
+                    ((iReckonerMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
                 }
                 else
                 {
@@ -1330,7 +1330,7 @@ namespace talvoVio.MDIControls
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio");
+                XtraMessageBox.Show(ex.Message, "iReckoner");
             }
             finally
             {
@@ -1353,7 +1353,7 @@ namespace talvoVio.MDIControls
                 Current.UpdateStatus("Loading Report ....");
                 Application.DoEvents();
 
-                talvoVio.Common.ShowInternalReport SIR = new Common.ShowInternalReport();
+                iReckoner.Common.ShowInternalReport SIR = new Common.ShowInternalReport();
 
                 SIR.OpenReport(MenuId, MenuText, "");
 
@@ -1431,7 +1431,7 @@ namespace talvoVio.MDIControls
                     {
                         Current.UpdateStatus("Loading Report ....");
                         Application.DoEvents();
-                        talvoVio.Common.ShowInternalReport SIR = new Common.ShowInternalReport();
+                        iReckoner.Common.ShowInternalReport SIR = new Common.ShowInternalReport();
 
                         SIR.OpenReport(Convert.ToString(obj["Id"]), Convert.ToString(obj["Name"]), Convert.ToString(obj["Access"]));
 
@@ -1599,16 +1599,16 @@ namespace talvoVio.MDIControls
                         objAppService = new iReckDocMasterFrm(menuCaption, MenuId);
                         break;
                     case "1_3_7":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_9_5":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_9_6":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_9_7":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_4_5":
                         objAppService = new CountryMasterFrm(menuCaption, MenuId);
@@ -1667,7 +1667,7 @@ namespace talvoVio.MDIControls
                         break;
                     case "1_4_20":
                     case "1_4_1":
-                        objAppService = new talvoVio.Masters.Group.AccountGroup.AccountGroup();
+                        objAppService = new iReckoner.Masters.Group.AccountGroup.AccountGroup();
                         break;
                     case "1_3_1":
                         objAppService = new iReckAttributeMasterFrm(menuCaption, MenuId);
@@ -1709,22 +1709,22 @@ namespace talvoVio.MDIControls
                         objAppService = new iReckPaymentTermMasterFrm(menuCaption, MenuId);
                         break;
                     case "7_1_1":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "7_1_2":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "7_1_3":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "7_1_4":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "7_1_5":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_4_4":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_3_13":
                         objAppService = new iReckStageMasterFrm(menuCaption, MenuId);
@@ -1769,7 +1769,7 @@ namespace talvoVio.MDIControls
                         objAppService = new iReckShiftMasterFrm(menuCaption, MenuId);
                         break;
                     case "1_8_3":
-                        objAppService = new talvoVioDesignationMasterFrm(menuCaption, MenuId);
+                        objAppService = new iReckonerDesignationMasterFrm(menuCaption, MenuId);
                         break;
 
                     case "1_8_4":
@@ -1797,13 +1797,13 @@ namespace talvoVio.MDIControls
                         break;
 
                     case "1_9_12":
-                        objAppService = new talvoVio.Masters.TestDefn.ItemTestMasterFrm(menuCaption, MenuId);
+                        objAppService = new iReckoner.Masters.TestDefn.ItemTestMasterFrm(menuCaption, MenuId);
                         break;
                     case "1_9_13":
                         objAppService = new TestPlanMasterFrm(menuCaption, MenuId);
                         break;
                     case "1_9_14":
-                        objAppService = new talvoVio.Masters.ItemTest.ItemTestMasterFrm(menuCaption, MenuId);
+                        objAppService = new iReckoner.Masters.ItemTest.ItemTestMasterFrm(menuCaption, MenuId);
                         break;
                     case "1_9_15":
                         objAppService = new RoutingFrm(menuCaption, MenuId);
@@ -1850,7 +1850,7 @@ namespace talvoVio.MDIControls
 
                         break;
                     case "1_3_12x":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case "1_5_8":
                         objAppService = new ireckPromoCodeFrm(menuCaption);
@@ -1864,19 +1864,19 @@ namespace talvoVio.MDIControls
                         break;
 
                     case "1_3_2":
-                        XtraMessageBox.Show("Functionality is not available", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("Functionality is not available", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // This case closes the wait form early so the timing caption is updated.
                         // The finally block closes it again.
                         SplashScreenManager.CloseForm();
                         timer.Stop();
                         TimeSpan reponse = timer.Elapsed;
-                        ((talvoVioMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
+                        ((iReckonerMDI)ParentForm).ResponseTime.Caption = "Time Taken : " + reponse.Seconds + " Sec";
                         break;
                     case "1_4_73":
 
                         Current.UpdateStatus("Loading Report ....");
                         Application.DoEvents();
-                        talvoVio.Common.ShowInternalReport SIR = new Common.ShowInternalReport();
+                        iReckoner.Common.ShowInternalReport SIR = new Common.ShowInternalReport();
 
                         SIR.OpenReport(MenuId, menuCaption, "Y");
 

@@ -1,8 +1,8 @@
-namespace talvoVio.Masters.DocStageLinkDefn
+namespace iReckoner.Masters.DocStageLinkDefn
 {
     partial class iReckDocStageLinkMasterFrm
     {
-        private talvoVio.Masters.User_Controls.iReckMasterToolbar iReckMasterToolbar1;
+        private iReckoner.Masters.User_Controls.iReckMasterToolbar iReckMasterToolbar1;
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -16,7 +16,7 @@ namespace talvoVio.Masters.DocStageLinkDefn
 
         private void InitializeComponent()
         {
-            this.iReckMasterToolbar1 = new talvoVio.Masters.User_Controls.iReckMasterToolbar();
+            this.iReckMasterToolbar1 = new iReckoner.Masters.User_Controls.iReckMasterToolbar();
             this.iReckDocStageLinkDefnUsc1 = new iReckDocStageLinkDefnUsc();
             this.SuspendLayout();
             // 

@@ -3,11 +3,11 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using talvoVio.Masters.DesignerForm;
-using talvoVio.Masters.User_Controls;
+using iReckoner.Masters.DesignerForm;
+using iReckoner.Masters.User_Controls;
 using System;
 using System.Windows.Forms;
-namespace talvoVio.Masters.DocStageLinkDefn
+namespace iReckoner.Masters.DocStageLinkDefn
 {
     public partial class iReckDocStageLinkMasterFrm : Reckoner.References.ParentReferenceXtraFrom
     {
@@ -26,7 +26,7 @@ namespace talvoVio.Masters.DocStageLinkDefn
             this.Formflag = true;
             // Cancel reuses Reload, so cancelling throws away unsaved link edits instead of
             // closing the form.
-            iReckMasterToolbar1.Cancel = new talvoVio.Masters.User_Controls.iReckMasterToolbar.CancelDelegate(Reload);
+            iReckMasterToolbar1.Cancel = new iReckoner.Masters.User_Controls.iReckMasterToolbar.CancelDelegate(Reload);
             iReckMasterToolbar1.lbl_HeaderText.Text = FormHeader;
             ExportDocument = ExportDocument;
             iReckMasterToolbar1.btn_Validation.Visible = false;
@@ -59,7 +59,7 @@ namespace talvoVio.Masters.DocStageLinkDefn
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace talvoVio.Masters.DocStageLinkDefn
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         internal void Reload()
@@ -87,7 +87,7 @@ namespace talvoVio.Masters.DocStageLinkDefn
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public void Close()

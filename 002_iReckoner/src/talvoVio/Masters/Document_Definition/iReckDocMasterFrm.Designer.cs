@@ -1,11 +1,11 @@
-namespace talvoVio.Masters.Document_Definition
+namespace iReckoner.Masters.Document_Definition
 {
     partial class iReckDocMasterFrm
     {
         private DevExpress.XtraEditors.PanelControl panelMain;
         private iReckUscDocumentDefn iReckUscDocumentDefn1;
         private DevExpress.XtraEditors.PanelControl panelControl1;
-        internal talvoVio.Masters.User_Controls.iReckMasterToolbar iReckMasterToolbar1;
+        internal iReckoner.Masters.User_Controls.iReckMasterToolbar iReckMasterToolbar1;
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -22,7 +22,7 @@ namespace talvoVio.Masters.Document_Definition
             this.panelMain = new DevExpress.XtraEditors.PanelControl();
             this.iReckUscDocumentDefn1 = new iReckUscDocumentDefn();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.iReckMasterToolbar1 = new talvoVio.Masters.User_Controls.iReckMasterToolbar();
+            this.iReckMasterToolbar1 = new iReckoner.Masters.User_Controls.iReckMasterToolbar();
             ((System.ComponentModel.ISupportInitialize)(this.panelMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();

@@ -1,14 +1,14 @@
 using DevExpress.XtraEditors;
-using talvoVio.Masters.DesignerForm;
+using iReckoner.Masters.DesignerForm;
 using System;
 using System.Windows.Forms;
 
-namespace talvoVio.Masters.Document_Definition
+namespace iReckoner.Masters.Document_Definition
 {
     public partial class iReckDocMasterFrm : Reckoner.References.ParentReferenceXtraFrom
     {
 
-        talvoVio.Masters.User_Controls.iReckUscCommonBrowserGrid objGrid;
+        iReckoner.Masters.User_Controls.iReckUscCommonBrowserGrid objGrid;
 
         internal DevExpress.XtraLayout.LayoutControl LayoutControl;
         MasterDesigner DesignerObj;
@@ -97,7 +97,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.ToString(), "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void CloseThis()
@@ -136,7 +136,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -155,7 +155,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -190,7 +190,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -232,7 +232,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         internal void LoadTemplate()
@@ -243,7 +243,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -259,12 +259,12 @@ namespace talvoVio.Masters.Document_Definition
                 else
                 {
                     Current.SaveGridLayoutToXml(objGrid.gridView1, Current.CompId, Current.UnitId, objGrid.EntityName, "Grid", "I", "Mas", Reckoner.References.Current.LayoutType.Normal);
-                    XtraMessageBox.Show("Template Saved successfully.", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("Template Saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -279,7 +279,7 @@ namespace talvoVio.Masters.Document_Definition
 
                     LayoutControl.ShowCustomizationForm();
                     // The cast relies on the customisation form type registered in SetLayoutCtrl.
-                    DesignerObj = (talvoVio.Masters.DesignerForm.MasterDesigner)LayoutControl.CustomizationForm;
+                    DesignerObj = (iReckoner.Masters.DesignerForm.MasterDesigner)LayoutControl.CustomizationForm;
                     DesignerObj.LayOutControl = LayoutControl;
                     DesignerObj.LoadDesigner();
                     DesignerObj.StartPosition = FormStartPosition.CenterParent;
@@ -293,7 +293,7 @@ namespace talvoVio.Masters.Document_Definition
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
 

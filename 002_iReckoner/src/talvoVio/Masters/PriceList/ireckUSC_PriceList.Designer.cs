@@ -1,4 +1,4 @@
-namespace talvoVio.Masters.PriceList {
+namespace iReckoner.Masters.PriceList {
     partial class ireckUSC_PriceList {
         private System.ComponentModel.IContainer components = null;
 

@@ -5,16 +5,13 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using talvoVioTransaction;
-using talvoVio;
+using iReckoner;
 
-using Node;
-using Node.Common;
 using System.Xml;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 
-namespace talvoVio.Masters.PriceList {
+namespace iReckoner.Masters.PriceList {
     public partial class ireckUSC_PriceList : UserControl {
         #region "Constant Data"
         const string EntityName = "PriceList";
@@ -112,7 +109,7 @@ namespace talvoVio.Masters.PriceList {
                     }
                 }
 
-                talvoVio.Common.ToolTip toolTip = new talvoVio.Common.ToolTip(this, layoutControl_Price, EntityName, talvoVio.Common.ToolTip.Document.Master);
+                iReckoner.Common.ToolTip toolTip = new iReckoner.Common.ToolTip(this, layoutControl_Price, EntityName, iReckoner.Common.ToolTip.Document.Master);
 
                 PriceListId.Focus();
 
@@ -163,7 +160,7 @@ namespace talvoVio.Masters.PriceList {
                 Applicable_When1.Text = "";
             }
             catch (Exception ex) {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -235,7 +232,7 @@ namespace talvoVio.Masters.PriceList {
                 }
             }
             catch (Exception ex) {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -262,7 +259,7 @@ namespace talvoVio.Masters.PriceList {
 
             }
             catch (Exception ex) {
-                MessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -270,7 +267,7 @@ namespace talvoVio.Masters.PriceList {
             try {
                 Control ctrl = CurrentFocusedCtrl;
                 if (ctrl != null) {
-                    talvoVio.Browser.ValidationControl v = new talvoVio.Browser.ValidationControl();
+                    iReckoner.Browser.ValidationControl v = new iReckoner.Browser.ValidationControl();
                     string path = Current.GetGenericFilePath("Val");
                     string table = "t_price_list_header";
                     DataTable dt = new DataTable();
@@ -287,10 +284,10 @@ namespace talvoVio.Masters.PriceList {
                     }
                 }
                 else
-                    XtraMessageBox.Show("Please focus on the field to proceed further.", "talvoVio");
+                    XtraMessageBox.Show("Please focus on the field to proceed further.", "iReckoner");
             }
             catch (Exception ex) {
-                XtraMessageBox.Show(ex.Message, "talvoVio");
+                XtraMessageBox.Show(ex.Message, "iReckoner");
             }
         }
 
@@ -309,7 +306,7 @@ namespace talvoVio.Masters.PriceList {
                 }
             }
             catch (Exception ex) {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -555,7 +552,7 @@ group by PriceListId,ItemId)
                 CurrentFocusedCtrl = (Control)sender;
             }
             catch (Exception ex) {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -598,7 +595,7 @@ group by PriceListId,ItemId)
                     Dt_Entry.TableName = "t_price_list_header";
                     Dt_Entry.Rows[0]["Applicable_When"] = Applicable_When1.Text;
                     if (EffectiveStDate.DateTime > EffectiveEndDate.DateTime) {
-                        XtraMessageBox.Show(" Effective End date should be greater than or equal to Effective Start date.", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(" Effective End date should be greater than or equal to Effective Start date.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     DS.Tables.Add(Dt_Entry);
@@ -671,10 +668,10 @@ group by PriceListId,ItemId)
                     Applicable_When1.Text);
 
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, q);
-                XtraMessageBox.Show("OK", "talvoVio");
+                XtraMessageBox.Show("OK", "iReckoner");
             }
             catch (Exception ex) {
-                XtraMessageBox.Show(ex.Message, "talvoVio");
+                XtraMessageBox.Show(ex.Message, "iReckoner");
             }
         }
 

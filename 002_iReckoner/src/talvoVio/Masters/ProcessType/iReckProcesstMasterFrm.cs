@@ -1,10 +1,10 @@
 using DevExpress.XtraEditors;
-using talvoVio.Masters.DesignerForm;
-using talvoVio.Masters.User_Controls;
+using iReckoner.Masters.DesignerForm;
+using iReckoner.Masters.User_Controls;
 using Reckoner.References;
 using System;
 using System.Windows.Forms;
-namespace talvoVio.Masters.ProcessType
+namespace iReckoner.Masters.ProcessType
 {
     /// <summary>
     /// Maintenance form for process types that swaps panelMain between the browse grid (objGrid)
@@ -99,7 +99,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.ToString(), "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -134,7 +134,7 @@ namespace talvoVio.Masters.ProcessType
             catch (Exception ex)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -146,7 +146,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -164,7 +164,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -198,7 +198,7 @@ namespace talvoVio.Masters.ProcessType
             catch (Exception ex)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -221,7 +221,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         internal void LoadTemplate()
@@ -247,7 +247,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -261,11 +261,11 @@ namespace talvoVio.Masters.ProcessType
                 if (panelMain.Controls.Contains(iReckUSCStageMaster1))
                     iReckMasterToolbar1.Savelayout();
                 else
-                { Current.SaveGridLayoutToXml(objGrid.gridView1, Current.CompId, Current.UnitId, objGrid.EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal); XtraMessageBox.Show("Template Saved successfully.", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                { Current.SaveGridLayoutToXml(objGrid.gridView1, Current.CompId, Current.UnitId, objGrid.EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal); XtraMessageBox.Show("Template Saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information); }
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -294,7 +294,7 @@ namespace talvoVio.Masters.ProcessType
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -3,14 +3,14 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using talvoVio.Browser;
+using iReckoner.Browser;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace talvoVio.Masters.TestPlan {
+namespace iReckoner.Masters.TestPlan {
     public class iReckUscTestPlan : UserControl {
         private Validation ValiDate;
         private static DataTable gridItem;
@@ -91,10 +91,10 @@ namespace talvoVio.Masters.TestPlan {
                     }
                 }
                 else
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Please focus on the field to proceed further.", "talvoVio");
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Please focus on the field to proceed further.", "iReckoner");
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -116,10 +116,10 @@ namespace talvoVio.Masters.TestPlan {
                     }
                 }
                 else
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Please focus on the field to proceed further.", "talvoVio");
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Please focus on the field to proceed further.", "iReckoner");
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -145,7 +145,7 @@ namespace talvoVio.Masters.TestPlan {
                 }
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -157,7 +157,7 @@ namespace talvoVio.Masters.TestPlan {
                 CurrentFocusedCtrl = (sender as System.Windows.Forms.Control);
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -334,7 +334,7 @@ namespace talvoVio.Masters.TestPlan {
                 }
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -355,14 +355,14 @@ namespace talvoVio.Masters.TestPlan {
 
                 if (DrSetVal != null && DrSetVal.Length > 0) DtVal.ImportRow(DrSetVal[0]);
                 DsPrequery = Current.NodeService.GetMultiPreQueryData(Current.Profile, "Plan_all", "Plan", Convert.ToInt32(Current.TYPE.MASTER));
-                new talvoVio.Common.ToolTip(this, this.layoutControl_TestPlan, "Plan", talvoVio.Common.ToolTip.Document.Master);
+                new iReckoner.Common.ToolTip(this, this.layoutControl_TestPlan, "Plan", iReckoner.Common.ToolTip.Document.Master);
                 PlanId.Focus();
                 (this.ParentForm as TestPlanMasterFrm).SetLayoutCtrl(layoutControl_TestPlan);
 
                 flag_First = true;
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -380,7 +380,7 @@ namespace talvoVio.Masters.TestPlan {
                 PlanId.EditValue = ("");
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -448,7 +448,7 @@ namespace talvoVio.Masters.TestPlan {
                 BindLookUPEditorValues();
             }
             catch (Exception ex) {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

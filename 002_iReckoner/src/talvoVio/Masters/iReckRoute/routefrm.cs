@@ -6,9 +6,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraSplashScreen;
-using talvoVio.Common;
-using talvoVio.Masters.DesignerForm;
-using talvoVio.Masters.User_Controls;
+using iReckoner.Common;
+using iReckoner.Masters.DesignerForm;
+using iReckoner.Masters.User_Controls;
 using Reckoner.References;
 using System;
 using System.ComponentModel;
@@ -17,13 +17,13 @@ using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
-using static talvoVio.Masters.User_Controls.iReckMasterToolbar;
-using static talvoVio.Masters.User_Controls.iReckUscCommonBrowserGrid;
+using static iReckoner.Masters.User_Controls.iReckMasterToolbar;
+using static iReckoner.Masters.User_Controls.iReckUscCommonBrowserGrid;
 using static Reckoner.References.ParentReferenceXtraFrom;
-using Current = talvoVio.Common.Current;
+using Current = iReckoner.Current;
 using Scheduler = DevExpress.XtraScheduler;
 
-namespace talvoVio.Masters.iReckRoute
+namespace iReckoner.Masters.iReckRoute
 {
     /// <summary>
     /// Route master screen. One panel holds the browser grid, the single-route form (rute) or the
@@ -175,7 +175,7 @@ namespace talvoVio.Masters.iReckRoute
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.ToString(), "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -212,7 +212,7 @@ namespace talvoVio.Masters.iReckRoute
             else
             {
                 this.panelControl1.Controls.Clear();
-                this.Current.DtGridData = this.objGrid.ds_ShowBrowserData.Tables[0].Copy();
+                Current.DtGridData = this.objGrid.ds_ShowBrowserData.Tables[0].Copy();
                 this.panelControl1.Controls.Add((Control)this.rute);
                 this.rute.SetPosition(this.objGrid._position);
             }
@@ -249,7 +249,7 @@ namespace talvoVio.Masters.iReckRoute
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -261,7 +261,7 @@ namespace talvoVio.Masters.iReckRoute
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -279,7 +279,7 @@ namespace talvoVio.Masters.iReckRoute
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -319,7 +319,7 @@ namespace talvoVio.Masters.iReckRoute
                 // The wait form is closed on failure too, so it does not stay on screen over the
                 // error message.
                 SplashScreenManager.CloseForm();
-                int num1 = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num1 = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -335,7 +335,7 @@ namespace talvoVio.Masters.iReckRoute
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -351,13 +351,13 @@ namespace talvoVio.Masters.iReckRoute
                     this.iReckMasterToolbar1.Savelayout();
                 else
                 {
-                    this.Current.SaveGridLayoutToXml(this.objGrid.gridView1, this.Current.CompId, this.Current.UnitId, this.objGrid.EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal);
-                    int num = (int)XtraMessageBox.Show("Template Saved successfully.", "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    Current.SaveGridLayoutToXml(this.objGrid.gridView1, Current.CompId, Current.UnitId, this.objGrid.EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal);
+                    int num = (int)XtraMessageBox.Show("Template Saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -382,7 +382,7 @@ namespace talvoVio.Masters.iReckRoute
             }
             catch (Exception ex)
             {
-                int num = (int)XtraMessageBox.Show(ex.Message, "talvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num = (int)XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DocEntry
+{
+    /// <summary>
+    /// Row selection through a check-box column added to a grid view. The ticks are kept by data
+    /// source row, so sorting and filtering keep them.
+    /// </summary>
+    public class GridChekMarkSelection
+    {
+        GridView view;
+        HashSet<int> selected = new HashSet<int>();
+        public GridColumn CheckMarkColumn;
+
+        /// <summary>
+        /// FieldName names the check column; an empty name gives the column "CheckMarkSelection".
+        /// </summary>
+        public GridChekMarkSelection(GridView view, string FieldName)
+        {
+            this.view = view;
+            CheckMarkColumn = view.Columns.AddField(string.IsNullOrEmpty(FieldName) || view.Columns[FieldName] != null ? "CheckMarkSelection" : FieldName);
+            CheckMarkColumn.UnboundType = DevExpress.Data.UnboundColumnType.Boolean;
+            CheckMarkColumn.Caption = "Select";
+            CheckMarkColumn.VisibleIndex = 0;
+            CheckMarkColumn.OptionsColumn.AllowEdit = true;
+            view.CustomUnboundColumnData += View_CustomUnboundColumnData;
+        }
+
+        void View_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
+        {
+            if (e.Column != CheckMarkColumn) return;
+            if (e.IsGetData) e.Value = selected.Contains(e.ListSourceRowIndex);
+            else if (e.Value is bool && (bool)e.Value) selected.Add(e.ListSourceRowIndex);
+            else selected.Remove(e.ListSourceRowIndex);
+        }
+
+        public int SelectedCount { get { return selected.Count; } }
+
+        public bool IsRowSelected(int rowHandle)
+        {
+            return selected.Contains(view.GetDataSourceRowIndex(rowHandle));
+        }
+
+        public void SelectRow(int rowHandle, bool select)
+        {
+            int index = view.GetDataSourceRowIndex(rowHandle);
+            if (select) selected.Add(index); else selected.Remove(index);
+            view.RefreshData();
+        }
+
+        public void SelectAll()
+        {
+            for (int i = 0; i < view.DataRowCount; i++) selected.Add(view.GetDataSourceRowIndex(i));
+            view.RefreshData();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using iReckoner.Masters.User_Controls;
+
+namespace iReckoner.Masters.Territory_Master
+{
+    /// <summary>
+    /// Entry control of the TerritoryGroup master (t_territory_group_defn, key TerritoryId).
+    /// </summary>
+    public class iReckUscTerritoryMaster : iReckUscMasterEntry
+    {
+        public iReckUscTerritoryMaster() : base("TerritoryGroup", "t_territory_group_defn", "TerritoryId") { }
+
+        internal void SaveTerritoryMaster()
+        {
+            SaveMaster();
+        }
+    }
+}

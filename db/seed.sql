@@ -1,0 +1,212 @@
+-- Plain seed data: one client 92000001 (profile 92000001_Live, database ireckoner), company
+-- 00000001 with unit 00000001 and the current financial year, user admin (role SA, password
+-- Admin@123), roles and codes, the menu with the menu ids MenuPane opens, process types of two
+-- sales documents, the start's pre-queries and one report. Loaded by db/setup.sh after schema.sql.
+
+-- ---------------------------------------------------------------- sign-in
+insert into t_client (ClientId, AuthClientId, ClientName, ProfileId, DbName, ExpiryDate, Active) values
+  ('92000001', '00000001', 'Demo Client', '92000001_Live', 'ireckoner', '2099-12-31', 'Y');
+
+insert into t_client_module (ClientId, AppId, ModuleId, ModuleName) values
+  ('92000001', 5, '1', 'Masters'),
+  ('92000001', 5, '2', 'Sales'),
+  ('92000001', 5, '7', 'Production'),
+  ('92000001', 5, '9', 'Mobile');
+
+insert into t_app_users (client_id, app_user_id, app_id, app_user_pwd, password, user_name, email_id, mac_id, PwdExpire, Active) values
+  ('00000001', 'admin', 5, 'Admin@123', 'Admin@123', 'Administrator', 'admin@localhost', null, null, 'Y');
+
+-- ---------------------------------------------------------------- company
+insert into t_currency_master (CurrencyId, CurrencyName, ShortName, CurrencySymbol) values
+  (1, 'Indian Rupee', 'INR', 'Rs');
+
+insert into t_company_master (CompanyId, CompanyName, ShortName, Address1, City, State, CountryId, BaseCurrencyId, Active) values
+  ('00000001', 'Demo Company', 'DEMO', 'Main Road 1', 'Pune', 'Maharashtra', '00000001', 1, 'Y');
+
+insert into t_unit_master (UnitId, CompanyId, UnitName, ShortName, Address1, City, State, Active) values
+  ('00000001', '00000001', 'Head Office', 'HO', 'Main Road 1', 'Pune', 'Maharashtra', 'Y');
+
+-- The financial year (April to March) that holds the day the database is set up.
+insert into t_year_master (YearId, CompanyId, YearName, YearFrom, YearTo, Active)
+  select y, '00000001', concat(y, '-', lpad((y + 1) mod 100, 2, '0')), makedate(y, 1) + interval 3 month, makedate(y + 1, 1) + interval 3 month - interval 1 day, 'Y'
+  from (select year(curdate()) - (month(curdate()) < 4) y) t;
+
+insert into t_code_master (CodeId, CodeValue, CodeName, SeqNo) values
+  ('user_role_id', 'SA', 'System Administrator', 1),
+  ('user_role_id', 'PU', 'Power User', 2),
+  ('user_role_id', 'SM', 'Sales Manager', 3),
+  ('user_role_id', 'SE', 'Sales Executive', 4),
+  ('user_role_type', '1', 'Administrator', 1),
+  ('user_role_type', '2', 'Power User', 2),
+  ('user_role_type', '3', 'Functional', 3),
+  ('user_type', 'I', 'Internal', 1),
+  ('user_type', 'E', 'External', 2),
+  ('user_group', '1', 'Head Office', 1),
+  ('secret_question', '1', 'Name of your first school', 1),
+  ('doc_status', '0', 'Saved', 1),
+  ('doc_status', '1', 'Posted', 2),
+  ('doc_status', '2', 'Rejected', 3),
+  ('doc_status', '3', 'Pending Approval', 4);
+
+-- Decimal places of amounts, percentages, prices and rates (read at the start).
+insert into t_company_pref_master (PrefId, PrefName, Value, PrefDesc) values
+  ('decimal_places_amounts', 'decimal_places_amounts', '2', 'Decimal places of amounts'),
+  ('decimal_places_percent', 'decimal_places_percent', '2', 'Decimal places of percentages'),
+  ('decimal_places_prices', 'decimal_places_prices', '2', 'Decimal places of prices'),
+  ('decimal_places_rates', 'decimal_places_rates', '4', 'Decimal places of rates');
+
+-- ---------------------------------------------------------------- users
+insert into t_user_master (UserId, LoginId, UserName, RoleId, RoleType, Type, UserGroupId, UnitId, EmailId, Active, CreatedBy, CreatedDate) values
+  (1, 'admin', 'Administrator', 'SA', '1', 'I', '1', '00000001', 'admin@localhost', 'Y', '1', now());
+
+-- ---------------------------------------------------------------- menu
+insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('1', null, 'Masters', null, null, 1),
+  ('1_3', '1', 'Administration', null, null, 1),
+  ('1_3_5', '1_3', 'User', null, null, 1),
+  ('1_3_11', '1_3', 'Menu Access', null, null, 2),
+  ('1_3_8', '1_3', 'Company Preferences', null, null, 3),
+  ('1_3_3', '1_3', 'Company', null, null, 4),
+  ('1_3_1', '1_3', 'Attribute', null, null, 5),
+  ('1_3_12', '1_3', 'Parameter', null, null, 6),
+  ('1_3_4', '1_3', 'Party Group', null, null, 7),
+  ('1_3_6', '1_3', 'Document Definition', null, null, 8),
+  ('1_3_9', '1_3', 'Entity Values', null, null, 9),
+  ('1_3_10', '1_3', 'Object Type', null, null, 10),
+  ('1_3_13', '1_3', 'Stage', null, null, 11),
+  ('1_3_14', '1_3', 'Stage User Link', null, null, 12),
+  ('1_3_16', '1_3', 'Document Stage Link', null, null, 13),
+  ('1_3_17', '1_3', 'Activity', null, null, 14),
+  ('1_3_18', '1_3', 'Activity Link', null, null, 15),
+  ('1_3_200', '1_3', 'Party Browser', null, null, 16),
+  ('1_4', '1', 'Finance', null, null, 2),
+  ('1_4_7_x', '1_4', 'Financial Year', null, null, 1),
+  ('1_4_7', '1_4', 'Period', null, null, 2),
+  ('1_4_6', '1_4', 'Currency', null, null, 3),
+  ('1_4_5', '1_4', 'Country', null, null, 4),
+  ('1_4_1', '1_4', 'Account Group', null, null, 5),
+  ('1_4_3', '1_4', 'Account', null, null, 6),
+  ('1_4_2', '1_4', 'Party', null, null, 7),
+  ('1_4_8', '1_4', 'Journal', null, null, 8),
+  ('1_4_10', '1_4', 'Customer Group', null, null, 9),
+  ('1_4_11', '1_4', 'Cost Head', null, null, 10),
+  ('1_4_12', '1_4', 'Cost Center Group', null, null, 11),
+  ('1_4_13', '1_4', 'Budget Definition', null, null, 12),
+  ('1_4_14', '1_4', 'Budget Account', null, null, 13),
+  ('1_4_15', '1_4', 'Tax Group', null, null, 14),
+  ('1_4_16', '1_4', 'Shipping Charge', null, null, 15),
+  ('1_4_45', '1_4', 'Upload Items', null, null, 16),
+  ('1_4_46', '1_4', 'Upload Customers', null, null, 17),
+  ('1_4_47', '1_4', 'Upload Suppliers', null, null, 18),
+  ('1_4_48', '1_4', 'User Print', null, null, 19),
+  ('1_4_55', '1_4', 'API Sync', null, null, 20),
+  ('1_4_70', '1_4', 'Notification', null, null, 21),
+  ('1_4_71', '1_4', 'Process Type', null, null, 22),
+  ('1_4_73', '1_4', 'User List', null, null, 23),
+  ('1_4_74', '1_4', 'Planogram', null, null, 24),
+  ('1_4_75', '1_4', 'Question', null, null, 25),
+  ('1_4_76', '1_4', 'Goal', null, null, 26),
+  ('1_5', '1', 'Sales Masters', null, null, 3),
+  ('1_5_1', '1_5', 'Territory', null, null, 1),
+  ('1_5_2', '1_5', 'Customer', null, null, 2),
+  ('1_5_3', '1_5', 'Agent', null, null, 3),
+  ('1_5_4', '1_5', 'Executive', null, null, 4),
+  ('1_5_5', '1_5', 'Transporter', null, null, 5),
+  ('1_5_6', '1_5', 'Price List', null, null, 6),
+  ('1_5_7', '1_5', 'Price List Link', null, null, 7),
+  ('1_5_8', '1_5', 'Promo Code', null, null, 8),
+  ('1_6', '1', 'Purchase Masters', null, null, 4),
+  ('1_6_1', '1_6', 'Supplier', null, null, 1),
+  ('1_6_2', '1_6', 'Payment Term', null, null, 2),
+  ('1_7', '1', 'Inventory Masters', null, null, 5),
+  ('1_7_1', '1_7', 'Warehouse', null, null, 1),
+  ('1_7_2', '1_7', 'Item UOM', null, null, 2),
+  ('1_7_3', '1_7', 'Item Group', null, null, 3),
+  ('1_7_4', '1_7', 'Item', null, null, 4),
+  ('1_7_34', '1_7', 'Unit', null, null, 5),
+  ('1_8', '1', 'HR Masters', null, null, 6),
+  ('1_8_1', '1_8', 'Shift', null, null, 1),
+  ('1_8_2', '1_8', 'Leave', null, null, 2),
+  ('1_8_3', '1_8', 'Designation', null, null, 3),
+  ('1_8_4', '1_8', 'Employee', null, null, 4),
+  ('1_8_5', '1_8', 'Salary Component', null, null, 5),
+  ('1_8_6', '1_8', 'Employee Salary Component', null, null, 6),
+  ('1_8_7', '1_8', 'Investment Detail', null, null, 7),
+  ('1_8_8', '1_8', 'Loan Definition', null, null, 8),
+  ('1_8_9', '1_8', 'Event', null, null, 9),
+  ('1_9', '1', 'Production and Logistics', null, null, 7),
+  ('1_9_1', '1_9', 'Container', null, null, 1),
+  ('1_9_2', '1_9', 'Port', null, null, 2),
+  ('1_9_3', '1_9', 'Carrier', null, null, 3),
+  ('1_9_4', '1_9', 'Shipping Line', null, null, 4),
+  ('1_9_8', '1_9', 'Bill of Material', null, null, 5),
+  ('1_9_11', '1_9', 'Machine', null, null, 6),
+  ('1_9_12', '1_9', 'Test Definition', null, null, 7),
+  ('1_9_13', '1_9', 'Test Plan', null, null, 8),
+  ('1_9_14', '1_9', 'Item Test', null, null, 9),
+  ('1_9_15', '1_9', 'Routing', null, null, 10),
+  ('1_9_16', '1_9', 'Route', null, null, 11),
+  ('2', null, 'Sales', null, null, 2),
+  ('2_1', '2', 'Sales Documents', null, null, 1),
+  ('2_1_1', '2_1', 'Customer Order', '30000024', null, 1),
+  ('2_1_2', '2_1', 'Sales Invoice', '30000027', null, 2),
+  ('2_2', '2', 'Sales Reports', null, null, 2),
+  ('2_2_1', '2_2', 'Unit List', null, null, 1),
+  ('7', null, 'Production', null, null, 7),
+  ('7_2', '7', 'Production Reports', null, null, 1),
+  ('7_2_2', '7_2', 'Production Schedule', null, null, 1),
+  ('9', null, 'Mobile', null, null, 9),
+  ('9_2', '9', 'Mobile Reports', null, null, 1),
+  ('9_2_4', '9_2', 'SalesMan Transaction Map Report', null, null, 1),
+  ('9_2_12', '9_2', 'SalesMan Live Tracking', null, null, 2),
+  ('9_2_6', '9_2', 'Scheduler', null, null, 3);
+
+-- SA sees every entry (MenuPane gives SA access anyway); Sales Manager sees the Sales module.
+insert into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu;
+insert into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SM', 'Y' from t_menu where MenuId = '2' or MenuId like '2\_%';
+
+-- Process types of the sales documents (MenuPane: ProcessArea = module name, Unit empty = all units).
+insert into t_process_type (Id, DocId, ProcessName, ProcessDesc, ProcessArea, Unit, Name, GeneralTerms, SeqNo) values
+  ('PT0001', '30000024', 'SO', 'Customer Order', 'Sales', '', 'Customer Order', null, 1),
+  ('PT0002', '30000027', 'SI', 'Sales Invoice', 'Sales', '', 'Sales Invoice', null, 2);
+
+-- ---------------------------------------------------------------- server tables
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('User', 't_user_master', 'UserId', null, null, 'Y'),
+  ('Year', 't_year_master', 'YearId', null, null, 'Y'),
+  ('Period', 't_period_master', null, 'YearId', null, 'N'),
+  ('CompanyPref', 't_company_pref_master', 'PrefId', null, null, 'N'),
+  ('Company', 't_company_master', 'CompanyId', null, null, 'Y'),
+  ('Unit', 't_unit_master', 'UnitId', null, null, 'Y');
+
+insert into t_srv_doc_table (Alias, TableName) values
+  ('HEADER', 't_doc_header'),
+  ('DETAIL', 't_doc_detail');
+
+-- Pre-queries of the user master (GetMultiPreQueryData "User_all" of entity "User": 7 tables).
+insert into t_pre_query (QueryType, DocId, ControlName, Query) values
+  (1, 'User', 'User_all', concat(
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_group'' order by SeqNo;',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'' order by SeqNo;',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_type'' order by SeqNo;',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_type'' order by SeqNo;',
+    'select cast(UserId as char) ID, UserName Name from t_user_master where 1 = 2;',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''secret_question'' order by SeqNo;',
+    'select UnitId ID, UnitName Name from t_unit_master where Active = ''Y'' order by UnitId;')),
+  (1, '*', 'UnitId', 'select UnitId ID, UnitName Name from t_unit_master where CompanyId=P_COMPID order by UnitId'),
+  (1, '*', 'RoleId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'' order by SeqNo');
+
+-- Reports: the user list (menu 1_4_73) by role, and the unit list (menu 2_2_1).
+insert into t_srv_report (ReportId, Name, Type, Config) values
+  ('1_4_73', 'User List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false}'),
+  ('2_2_1', 'Unit List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false}');
+
+insert into t_srv_report_query (ReportId, QrySeq, Name, Query) values
+  ('1_4_73', 1, 'Users', 'select u.LoginId, u.UserName, u.RoleId, r.CodeName RoleName, u.UnitId, u.Active from t_user_master u left join t_code_master r on r.CodeId = ''user_role_id'' and r.CodeValue = u.RoleId where u.RoleId in (:entity1) order by u.LoginId'),
+  ('2_2_1', 1, 'Units', 'select UnitId, UnitName, ShortName, City, State from t_unit_master order by UnitId');
+
+insert into t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, DependUponSeqNo, PreQry, Qry) values
+  ('ROLE', 'Role', 'Y', 'N', 'N', 0, '', 'select CodeValue val, CodeName name, ''00000000'' p_val from t_code_master where CodeId = ''user_role_id'' order by SeqNo');
+
+insert into t_srv_report_filter (ReportId, SeqNo, FilterId) values
+  ('1_4_73', 1, 'ROLE');
