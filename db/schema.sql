@@ -7,15 +7,13 @@
 
 -- A client of the sign-in server: the ClientId a user types (e.g. 92000001), the id the sign-in
 -- server keeps (AuthClientId: the code turns 92000001 into 00000001, see Company_Pref_Master),
--- its database profile (ProfileId = ClientId + '_Live') and that profile's database; the licence
--- ends on ExpiryDate.
+-- its database profile (ProfileId = ClientId + '_Live') and that profile's database.
 create table t_client (
   ClientId      varchar(20)  not null primary key,
   AuthClientId  varchar(20)  not null unique,
   ClientName    varchar(200) not null,
   ProfileId     varchar(40)  not null unique,
   DbName        varchar(64)  not null,
-  ExpiryDate    date         null,
   Active        char(1)      not null default 'Y'
 );
 

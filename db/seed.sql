@@ -4,8 +4,8 @@
 -- sales documents, the start's pre-queries and one report. Loaded by db/setup.sh after schema.sql.
 
 -- ---------------------------------------------------------------- sign-in
-insert into t_client (ClientId, AuthClientId, ClientName, ProfileId, DbName, ExpiryDate, Active) values
-  ('92000001', '00000001', 'Demo Client', '92000001_Live', 'ireckoner', '2099-12-31', 'Y');
+insert into t_client (ClientId, AuthClientId, ClientName, ProfileId, DbName, Active) values
+  ('92000001', '00000001', 'Demo Client', '92000001_Live', 'ireckoner', 'Y');
 
 insert into t_client_module (ClientId, AppId, ModuleId, ModuleName) values
   ('92000001', 5, '1', 'Masters'),

@@ -2017,6 +2017,8 @@ namespace iReckoner
 
 
         public static DataTable ModuleDataTable { get; set; }
+
+        internal static string AppName = "iReckoner";
         
 
 

@@ -18,7 +18,7 @@ namespace iReckoner
         {
             // This connection string also appears in Connection(). Change both together, or the
             // two methods will reach different databases.
-            string strConn = "Data Source=192.168.0.6;Initial Catalog=iReckonerData;User Id=sa;Password=;";
+            string strConn = System.Configuration.ConfigurationManager.AppSettings["SaveClassConnection"];
             return strConn;
         }
 
@@ -26,7 +26,7 @@ namespace iReckoner
         public SqlConnection Connection()
         {
             // Keep this string the same as the one in ConnectionString().
-            string strConn = "Data Source=192.168.0.6;Initial Catalog=iReckonerData;User Id=sa;Password=;";
+            string strConn = System.Configuration.ConfigurationManager.AppSettings["SaveClassConnection"];
 
             // The connection is returned unopened, and a new one is made on every call. The caller
             // owns it and must open and dispose it.

@@ -52,7 +52,7 @@ namespace iReckoner
                 lbCtrl.Items.Add("connecting Auth Service");
                 Application.DoEvents();
                 string ApplicationId = "5";
-                string serverAuth = "http://203.0.113.10:3010/";
+                string serverAuth = System.Configuration.ConfigurationManager.AppSettings["AuthServiceUrl"];
                 string MacId = GetMacId();
                 string CpuId = GetCpuId();
                 string serviceCheckUrlAuth = serverAuth + "getAuthFile?ClientId=" + ClientId + "&MacId=" + MacId
@@ -95,7 +95,7 @@ namespace iReckoner
                 // Services Check
                 lbCtrl.Items.Add("connecting iReckoner Service");
                 Application.DoEvents();
-                string serverIReckoner = "http://node-service.example:2820/";
+                string serverIReckoner = System.Configuration.ConfigurationManager.AppSettings["NodeServiceUrl"];
                 for (int i = 1; i <= 5; ++i)
                 {
 

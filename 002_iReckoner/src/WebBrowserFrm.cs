@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CefSharp;
-using CefSharp.WinForms;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

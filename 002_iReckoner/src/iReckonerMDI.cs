@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
@@ -6,9 +7,10 @@ using Newtonsoft.Json.Linq;
 namespace iReckoner
 {
     /// <summary>
-    /// The main window: an MDI container with the menu pane on the left, a module picker over it and
-    /// a status bar with the last action and the response time. Screens opened from the menu become
-    /// its MDI children.
+    /// The main window: an MDI container with the menu pane on the left, a module picker over it, a
+    /// toolbar and a status bar with the last action and the response time. Screens opened from the
+    /// menu become its MDI children; the toolbar runs the actions the active screen put into the
+    /// delegate fields of ParentReferenceXtraFrom, and shows only those it has.
     /// </summary>
     public partial class iReckonerMDI : XtraForm
     {
@@ -23,6 +25,69 @@ namespace iReckoner
             menuPane.FinYear = Current.FinYear;
             UserItem.Caption = Current.UserName + " (" + Current.RoleId + ")";
             Text = "iReckoner - " + Current.CompanyName;
+            foreach (Reckoner.References.Common.ExportType Type in new[] { Reckoner.References.Common.ExportType.PDF, Reckoner.References.Common.ExportType.EXCEL, Reckoner.References.Common.ExportType.EXCEL97, Reckoner.References.Common.ExportType.RTF, Reckoner.References.Common.ExportType.MHTML, Reckoner.References.Common.ExportType.XML })
+            {
+                Reckoner.References.Common.ExportType ExportAs = Type;
+                btnExport.DropDownItems.Add(Type.ToString(), null, (s, e) => ActiveScreen.ExportDocument(ExportAs));
+            }
+            UpdateToolbar();
+        }
+
+        Reckoner.References.ParentReferenceXtraFrom ActiveScreen
+        {
+            get { return ActiveMdiChild as Reckoner.References.ParentReferenceXtraFrom; }
+        }
+
+        /// <summary>Each toolbar button with the action of the active screen it runs, if it has one.</summary>
+        Dictionary<ToolStripItem, Delegate> ScreenActions()
+        {
+            Reckoner.References.ParentReferenceXtraFrom Screen = ActiveScreen;
+            Dictionary<ToolStripItem, Delegate> Actions = new Dictionary<ToolStripItem, Delegate>();
+            Actions[btnNew] = Screen?.newEntry;
+            Actions[btnSave] = (Delegate)Screen?.save ?? Screen?.saveDocument;
+            Actions[btnModify] = Screen?.modify_del;
+            Actions[btnPost] = Screen?.view_del;
+            Actions[btnReject] = Screen?.refresh_del;
+            Actions[btnReset] = Screen?.reset_del;
+            Actions[btnPrint] = Screen?.PrintEntity;
+            Actions[btnPreview] = Screen?.Print_Priview;
+            Actions[btnExport] = Screen?.ExportDocument;
+            Actions[btnStock] = Screen?.getStock;
+            Actions[btnCalculate] = Screen?.getCalculate;
+            Actions[btnPromotion] = Screen?.ApplyPromotion;
+            Actions[btnGenerate] = Screen?.funGenerateDocument;
+            Actions[btnSaveLayout] = Screen?.SaveLayout;
+            Actions[btnEditLayout] = Screen?.EditLayout;
+            Actions[btnRestoreLayout] = Screen?.RestoreDefault;
+            Actions[btnClose] = Screen?.close_del;
+            return Actions;
+        }
+
+        void UpdateToolbar()
+        {
+            foreach (KeyValuePair<ToolStripItem, Delegate> Action in ScreenActions())
+                Action.Key.Visible = Action.Value != null;
+        }
+
+        private void iReckonerMDI_MdiChildActivate(object sender, EventArgs e)
+        {
+            UpdateToolbar();
+        }
+
+        private void toolBar_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            Delegate Action;
+            if (e.ClickedItem == btnExport || !ScreenActions().TryGetValue(e.ClickedItem, out Action) || Action == null)
+                return;
+            try
+            {
+                Action.DynamicInvoke();
+            }
+            catch (System.Reflection.TargetInvocationException ex)
+            {
+                XtraMessageBox.Show(ex.InnerException.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            UpdateToolbar();
         }
 
         /// <summary>

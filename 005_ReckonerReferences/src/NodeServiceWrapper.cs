@@ -864,14 +864,33 @@ namespace Reckoner.References
         }
 
 
+        /// <summary>
+        /// Names of the client's template files in Folder (dms/getAllTemplateFilesName) that start
+        /// with StartWith.
+        /// </summary>
         public string[] GetAllTemplatesName(string ProfileId, string StartWith,string Folder)
         {
-            return new string[1];
+            JArray result = _service.Get<JArray>("dms/getAllTemplateFilesName", new { client = Current.ClientId, folder = Folder });
+            return result.Select(name => Convert.ToString(name)).Where(name => name.StartsWith(StartWith)).ToArray();
         }
 
+        /// <summary>
+        /// A template file of the client (dms/downloadTemplateFile), e.g. an image under
+        /// Templates\Custom\Images\Document; null when the server has none.
+        /// </summary>
         public byte[] DownloadFile(string FileName, string Path)
         {
-            return null;
+            string FilePath = System.IO.Path.GetTempFileName();
+            try
+            {
+                _service.DownloadFile(Current.ClientId, Path.Replace('\\', '/').Trim('/'), FileName, FilePath);
+                byte[] bytes = File.Exists(FilePath) ? File.ReadAllBytes(FilePath) : new byte[0];
+                return bytes.Length == 0 ? null : bytes;
+            }
+            finally
+            {
+                File.Delete(FilePath);
+            }
         }
 
         public byte[] DownloadTemplate(string ProfileId, string FileName, string Folder)

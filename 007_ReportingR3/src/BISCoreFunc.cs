@@ -7,7 +7,6 @@ namespace Reporting.R3
     using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
-    using Microsoft.AnalysisServices.AdomdClient;
     using Reckoner.References;
     using Reckoner.References.Common;
     using Reckoner.References.DAL;

@@ -111,6 +111,19 @@ namespace Reporting.R3
 
         }
 
+        // The session values of the sign-in (Reckoner.References.Current), read by the report screens.
+        public static string NcstUnit = "";
+        public static string ClientId { get { return Reckoner.References.Current.ClientId; } }
+        public static string Profileid { get { return Reckoner.References.Current.Profileid; } }
+        public static string Template_path { get { return Reckoner.References.Current.Template_path; } }
+        public static DateTime FinYearStart { get { return Reckoner.References.Current.FinYearStart; } }
+        public static DateTime FinYearEnd { get { return Reckoner.References.Current.FinYearEnd; } }
+        public static Reckoner.References.NodeServiceWrapper NodeService { get { return Reckoner.References.Current.NodeService; } }
+        public static DevExpress.XtraBars.BarStaticItem barstaticItem { get { return Reckoner.References.Current.barstaticItem; } }
+        public static string ExtractErrorMessage(string Message) { return Reckoner.References.Current.ExtractErrorMessage(Message); }
+        public static string GetNumberFormatforView(string ProfileId, bool WithBraces) { return Reckoner.References.Current.GetNumberFormatforView(ProfileId, WithBraces); }
+        public static void GCCollect() { Reckoner.References.Current.GCCollect(); }
+
         public static Boolean isDirectConnection
         {
             get { return _isDirectConnection; }

@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraCharts): no registry serves it. Plain WinForms code with
 // the type names the program uses and only the members it calls; not the real library. ChartControl draws its series
-// with System.Windows.Forms.DataVisualization's Chart; SaveToFile/LoadFromStream keep the stand-in's own XML of the
-// series, ExportToImage writes the drawn chart.
+// with System.Windows.Forms.DataVisualization's Chart (where the runtime implements it; on Mono, whose DataVisualization
+// is not implemented, it paints plain bars/lines/pies itself); SaveToFile/LoadFromStream keep the stand-in's own XML of
+// the series, ExportToImage writes the drawn chart.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -154,16 +155,21 @@ namespace DevExpress.XtraCharts
     /// <summary>A chart drawn by DataVisualization's Chart from the Series (points, or rows of DataSource).</summary>
     public class ChartControl : Control, ISupportInitialize
     {
-        readonly DV.Chart chart;
+        DV.Chart chart;
         int updating;
         object dataSource;
 
         public ChartControl()
         {
-            chart = new DV.Chart { Dock = DockStyle.Fill };
-            chart.ChartAreas.Add(new DV.ChartArea("Default"));
-            chart.Legends.Add(new DV.Legend("Default"));
-            Controls.Add(chart);
+            try
+            {
+                chart = new DV.Chart { Dock = DockStyle.Fill };
+                chart.ChartAreas.Add(new DV.ChartArea("Default"));
+                chart.Legends.Add(new DV.Legend("Default"));
+                Controls.Add(chart);
+            }
+            catch (NotImplementedException) { UsePlainPainting(); }
+            catch (NotSupportedException) { UsePlainPainting(); }
             Series = new SeriesCollection(this);
             SeriesTemplate.changed = Redraw;
         }
@@ -181,7 +187,120 @@ namespace DevExpress.XtraCharts
         public void EndInit() { if (updating > 0) updating--; Redraw(); }
         public void RefreshData() { Redraw(); }
 
-        protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); chart.ContextMenuStrip = ContextMenuStrip; }
+        protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); if (chart != null) chart.ContextMenuStrip = ContextMenuStrip; }
+
+        void UsePlainPainting()
+        {
+            if (chart != null) { Controls.Remove(chart); try { chart.Dispose(); } catch (Exception) { } }
+            chart = null;
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            BackColor = Color.White;
+            Invalidate();
+        }
+
+        /// <summary>One series to draw: its name, type and (argument, value) points.</summary>
+        List<KeyValuePair<string, KeyValuePair<ViewType, List<KeyValuePair<string, double>>>>> SeriesData()
+        {
+            var result = new List<KeyValuePair<string, KeyValuePair<ViewType, List<KeyValuePair<string, double>>>>>();
+            foreach (var s in Series)
+            {
+                if (!s.Visible) continue;
+                var pts = s.Points.Select(p => new KeyValuePair<string, double>(Convert.ToString(p.Argument), p.Values.Length > 0 ? p.Values[0] : 0)).ToList();
+                var rows = Rows(s.DataSource ?? dataSource);
+                var valueMember = s.ValueDataMembersSerializable.FirstOrDefault();
+                if (rows != null && !string.IsNullOrEmpty(s.ArgumentDataMember) && !string.IsNullOrEmpty(valueMember))
+                    foreach (var r in rows)
+                    {
+                        var v = r.Row[valueMember];
+                        pts.Add(new KeyValuePair<string, double>(Convert.ToString(r.Row[s.ArgumentDataMember]), v == null || v is DBNull ? 0 : Convert.ToDouble(v)));
+                    }
+                result.Add(new KeyValuePair<string, KeyValuePair<ViewType, List<KeyValuePair<string, double>>>>(s.Name, new KeyValuePair<ViewType, List<KeyValuePair<string, double>>>(s.ViewType, pts)));
+            }
+            return result;
+        }
+
+        static readonly Color[] Palette = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.Goldenrod, Color.MediumPurple, Color.Teal, Color.Chocolate, Color.SlateGray };
+
+        /// <summary>Plain drawing of the series: columns, lines or a pie (first series) with a legend.</summary>
+        void PaintPlain(Graphics g, Rectangle bounds)
+        {
+            g.Clear(BackColor);
+            var data = SeriesData();
+            if (data.Count == 0) return;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            var font = Font;
+            int legendW = 120;
+            var plot = new Rectangle(bounds.X + 40, bounds.Y + 10 + (Titles.Count > 0 ? 20 : 0), Math.Max(10, bounds.Width - 50 - legendW), Math.Max(10, bounds.Height - 40 - (Titles.Count > 0 ? 20 : 0)));
+            if (Titles.Count > 0) TextRenderer.DrawText(g, Titles[0].Text ?? "", font, new Rectangle(bounds.X, bounds.Y + 2, bounds.Width, 18), ForeColor, TextFormatFlags.HorizontalCenter);
+            var pieType = data[0].Value.Key;
+            if (pieType == ViewType.Pie || pieType == ViewType.Doughnut || pieType == ViewType.Pie3D || pieType == ViewType.Doughnut3D)
+            {
+                var pts = data[0].Value.Value;
+                double total = pts.Sum(p => Math.Abs(p.Value));
+                float start = 0; int d = Math.Min(plot.Width, plot.Height);
+                var pie = new Rectangle(plot.X, plot.Y, d, d);
+                for (int i = 0; i < pts.Count; i++)
+                {
+                    float sweep = total == 0 ? 0 : (float)(Math.Abs(pts[i].Value) / total * 360);
+                    using (var b = new SolidBrush(Palette[i % Palette.Length])) g.FillPie(b, pie, start, sweep);
+                    start += sweep;
+                }
+                for (int i = 0; i < pts.Count; i++) Legend(g, bounds, i, pts[i].Key, font);
+                return;
+            }
+            var args = data.SelectMany(x => x.Value.Value.Select(p => p.Key)).Distinct().ToList();
+            var all = data.SelectMany(x => x.Value.Value.Select(p => p.Value)).ToList();
+            double max = Math.Max(0, all.Count == 0 ? 1 : all.Max()), min = Math.Min(0, all.Count == 0 ? 0 : all.Min());
+            if (max - min <= 0) max = min + 1;
+            Func<double, float> y = v => (float)(plot.Bottom - (v - min) / (max - min) * plot.Height);
+            using (var axis = new Pen(Color.Gray)) { g.DrawLine(axis, plot.Left, plot.Top, plot.Left, plot.Bottom); g.DrawLine(axis, plot.Left, y(0), plot.Right, y(0)); }
+            TextRenderer.DrawText(g, max.ToString("G4"), font, new Point(bounds.X, plot.Top - 6), ForeColor);
+            float slot = args.Count == 0 ? plot.Width : plot.Width / (float)args.Count;
+            int barSeries = data.Count(x => !IsLine(x.Value.Key));
+            int bi = 0;
+            for (int si = 0; si < data.Count; si++)
+            {
+                var color = Palette[si % Palette.Length];
+                var pts = data[si].Value.Value;
+                if (IsLine(data[si].Value.Key))
+                {
+                    var line = pts.Select(p => new PointF(plot.Left + slot * (args.IndexOf(p.Key) + 0.5f), y(p.Value))).ToArray();
+                    using (var pen = new Pen(color, 2)) if (line.Length > 1) g.DrawLines(pen, line);
+                    using (var b = new SolidBrush(color)) foreach (var p in line) g.FillEllipse(b, p.X - 3, p.Y - 3, 6, 6);
+                }
+                else
+                {
+                    float w = slot * 0.8f / Math.Max(1, barSeries);
+                    using (var b = new SolidBrush(color))
+                        foreach (var p in pts)
+                        {
+                            float x = plot.Left + slot * args.IndexOf(p.Key) + slot * 0.1f + w * bi;
+                            float top = Math.Min(y(p.Value), y(0)), h = Math.Abs(y(p.Value) - y(0));
+                            g.FillRectangle(b, x, top, Math.Max(1, w - 1), Math.Max(1, h));
+                        }
+                    bi++;
+                }
+                Legend(g, bounds, si, data[si].Key, font);
+            }
+            for (int i = 0; i < args.Count; i++)
+                TextRenderer.DrawText(g, args[i], font, new Rectangle((int)(plot.Left + slot * i), plot.Bottom + 2, (int)slot, 16), ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
+        }
+        static bool IsLine(ViewType v)
+        {
+            return v == ViewType.Line || v == ViewType.Spline || v == ViewType.StepLine || v == ViewType.ScatterLine || v == ViewType.Point || v == ViewType.Line3D || v == ViewType.Spline3D || v == ViewType.SwiftPlot;
+        }
+        void Legend(Graphics g, Rectangle bounds, int i, string text, Font font)
+        {
+            int x = bounds.Right - 115, y = bounds.Y + 12 + i * 18;
+            using (var b = new SolidBrush(Palette[i % Palette.Length])) g.FillRectangle(b, x, y + 3, 10, 10);
+            TextRenderer.DrawText(g, text ?? "", font, new Rectangle(x + 14, y, 100, 16), ForeColor, TextFormatFlags.EndEllipsis);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (chart == null) PaintPlain(e.Graphics, ClientRectangle);
+        }
 
         static DV.SeriesChartType ChartTypeOf(ViewType v)
         {
@@ -212,6 +331,13 @@ namespace DevExpress.XtraCharts
         internal void Redraw()
         {
             if (updating > 0) return;
+            if (chart == null) { Invalidate(); return; }
+            try { RedrawChart(); }
+            catch (NotImplementedException) { UsePlainPainting(); }
+        }
+
+        void RedrawChart()
+        {
             chart.Series.Clear();
             foreach (var s in Series)
             {
@@ -304,17 +430,14 @@ namespace DevExpress.XtraCharts
 
         public void ExportToImage(string path, ImageFormat format)
         {
-            using (var bmp = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)))
-            {
-                chart.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-                bmp.Save(path, format);
-            }
+            using (var fs = File.Create(path)) ExportToImage(fs, format);
         }
         public void ExportToImage(Stream stream, ImageFormat format)
         {
             using (var bmp = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)))
             {
-                chart.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                if (chart != null) chart.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                else using (var g = Graphics.FromImage(bmp)) PaintPlain(g, new Rectangle(0, 0, bmp.Width, bmp.Height));
                 bmp.Save(stream, format);
             }
         }

@@ -475,16 +475,25 @@ namespace DevExpress.XtraEditors
     {
         public static bool AllowHtmlText { get; set; }
         public static bool AllowCustomLookAndFeel { get; set; }
-        public static DialogResult Show(string text) { return MessageBox.Show(text ?? ""); }
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text ?? "", caption ?? ""); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text ?? "", caption ?? "", buttons); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text ?? "", caption ?? "", buttons, icon); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(text ?? "", caption ?? "", buttons, icon, defaultButton); }
-        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text ?? ""); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text ?? "", caption ?? ""); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text ?? "", caption ?? "", buttons); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text ?? "", caption ?? "", buttons, icon); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text ?? "", caption ?? "", buttons, icon, defaultButton); }
+        /// <summary>Stand-in only: when a test sets it, messages go to it (text, caption, buttons) instead of a dialog,
+        /// and its result is the user's answer. Unset, a real message box is shown.</summary>
+        public static Func<string, string, MessageBoxButtons, DialogResult> Answering;
+
+        static DialogResult Ask(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        {
+            if (Answering != null) return Answering(text ?? "", caption ?? "", buttons);
+            return owner == null ? MessageBox.Show(text ?? "", caption ?? "", buttons, icon, defaultButton) : MessageBox.Show(owner, text ?? "", caption ?? "", buttons, icon, defaultButton);
+        }
+        public static DialogResult Show(string text) { return Ask(null, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(string text, string caption) { return Ask(null, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return Ask(null, text, caption, buttons, MessageBoxIcon.None, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return Ask(null, text, caption, buttons, icon, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return Ask(null, text, caption, buttons, icon, defaultButton); }
+        public static DialogResult Show(IWin32Window owner, string text) { return Ask(owner, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption) { return Ask(owner, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return Ask(owner, text, caption, buttons, MessageBoxIcon.None, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return Ask(owner, text, caption, buttons, icon, MessageBoxDefaultButton.Button1); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return Ask(owner, text, caption, buttons, icon, defaultButton); }
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text) { return Show(text); }
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption) { return Show(text, caption); }
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons) { return Show(text, caption, buttons); }

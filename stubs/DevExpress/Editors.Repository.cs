@@ -374,6 +374,7 @@ namespace DevExpress.XtraEditors.Controls
         {
             get { foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c; return null; }
         }
+        public new int Add(LookUpColumnInfo column) { base.Add(column); return Count - 1; }
         public void AddRange(LookUpColumnInfo[] columns) { if (columns == null) return; foreach (var c in columns) Add(c); }
         public int VisibleCount { get { int n = 0; foreach (var c in this) if (c.Visible) n++; return n; } }
         public LookUpColumnInfo GetVisibleColumn(int index) { int n = 0; foreach (var c in this) if (c.Visible && n++ == index) return c; return null; }
@@ -1088,7 +1089,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public DefaultBoolean ShowZoomSubMenu { get; set; }
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public Image NullImage { get; set; }
@@ -1222,6 +1223,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
+        DevExpress.XtraGrid.Views.Grid.GridView view;
+        /// <summary>The grid view of the drop-down (its settings are kept; the stand-in's drop-down lists DisplayMember).</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get { return view ?? (view = new DevExpress.XtraGrid.Views.Grid.GridView()); } set { view = value; } }
         public int PopupFormWidth { get; set; }
         public bool ShowClearButton { get; set; }
         public string NullValuePromptText { get; set; }

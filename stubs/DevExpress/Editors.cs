@@ -225,10 +225,7 @@ namespace DevExpress.XtraEditors
             }
             finally { syncing = false; }
         }
-        protected virtual void UpdateInner()
-        {
-            if (inner != null && !(inner is TextBoxBase)) { }
-        }
+        protected virtual void UpdateInner() { }
         /// <summary>Runs code that writes to the hosted control without it being taken as user input.</summary>
         protected void RunSyncing(Action action)
         {

@@ -118,6 +118,7 @@ namespace DevExpress.XtraGrid.Columns
         public FixedStyle Fixed { get; set; }
         public ColumnSortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; if (view != null) view.OnSortChanged(this); } }
         public int SortIndex { get; set; } = -1;
+        internal void SetSortSilently(ColumnSortOrder order) { sortOrder = order; }
 
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
         public FormatInfo DisplayFormat { get { return displayFormat; } }

@@ -262,6 +262,7 @@ namespace DevExpress.XtraGrid
                 RequestSync();
             }
         }
+        internal BaseView MainViewOrNull { get { return mainView; } }
         public BaseView DefaultView { get { return MainView; } }
         public BaseView FocusedView { get { return MainView; } set { } }
         internal ColumnView FocusedColumnView { get { return mainView as ColumnView; } }
@@ -285,11 +286,10 @@ namespace DevExpress.XtraGrid
         #endregion
 
         #region init, update
-        public void BeginInit() { initCount++; foreach (var v in views) v.BeginInit(); }
+        public void BeginInit() { initCount++; }
         public void EndInit()
         {
             if (initCount > 0) initCount--;
-            foreach (var v in views.ToList()) v.EndInit();
             if (initCount == 0) { var cv = MainView as ColumnView; if (cv != null && dataSource != null && cv.RowCount == 0) cv.BindData(); RequestSync(); }
         }
         public void BeginUpdate() { updateCount++; }
@@ -309,6 +309,7 @@ namespace DevExpress.XtraGrid
             var cv = FocusedColumnView; if (cv != null) { try { cv.CloseEditor(); } catch (Exception) { } }
             base.OnLeave(e);
         }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Grid.CanFocus) Grid.Focus(); }
         protected override void OnContextMenuStripChanged(EventArgs e) { base.OnContextMenuStripChanged(e); Grid.ContextMenuStrip = ContextMenuStrip; }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); RequestSync(); }
         #endregion
@@ -371,7 +372,9 @@ namespace DevExpress.XtraGrid
                 footer.Visible = gv != null && gv.OptionsView.ShowFooter;
                 if (v == null) return;
                 bool autoWidth = gv == null || gv.OptionsView.ColumnAutoWidth;
-                Grid.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                autoWidthMode = autoWidth;
+                Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+                Grid.ScrollBars = autoWidth ? ScrollBars.Vertical : ScrollBars.Both;
                 Grid.RowHeadersVisible = gv == null || gv.OptionsView.ShowIndicator;
                 if (gv != null && gv.IndicatorWidth > 4) Grid.RowHeadersWidth = gv.IndicatorWidth;
                 Grid.ColumnHeadersVisible = gv == null || gv.OptionsView.ShowColumnHeaders;
@@ -390,18 +393,19 @@ namespace DevExpress.XtraGrid
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                     dc.MinimumWidth = Math.Max(2, Math.Min(c.MinWidth, c.Width));
                     dc.Width = c.Width;
-                    dc.FillWeight = Math.Max(1, Math.Min(c.Width, 1000));
                     dc.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
                     if (c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                     if (IsNumeric(c.ColumnType)) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     ApplyAppearance(c.AppearanceCell, dc.DefaultCellStyle);
+                    ApplyAppearance(c.AppearanceHeader, dc.HeaderCell.Style);
                     if (c.SortOrder != ColumnSortOrder.None) dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
                     cols.Add(dc);
                 }
                 Grid.Columns.AddRange(cols.ToArray());
                 for (int i = 0; i < cols.Count; i++) if (((GridColumn)cols[i].Tag).Fixed == FixedStyle.Left) { for (int k = 0; k <= i; k++) cols[k].Frozen = true; }
-                if (gv != null) ApplyAppearance(gv.Appearance.Row, Grid.DefaultCellStyle);
-                if (cols.Count > 0) Grid.RowCount = v.RowCount;
+                if (gv != null) { ApplyAppearance(gv.Appearance.Row, Grid.DefaultCellStyle); ApplyAppearance(gv.Appearance.HeaderPanel, Grid.ColumnHeadersDefaultCellStyle); }
+                if (cols.Count > 0) Grid.RowCount = v.DisplayRowCount;
+                FitColumns();
                 SyncFindTextCore();
             }
             finally
@@ -413,6 +417,35 @@ namespace DevExpress.XtraGrid
             SyncSelection();
             footer.Invalidate();
         }
+
+        bool autoWidthMode;
+        /// <summary>ColumnAutoWidth: shares the grid's width among the columns in proportion to their Width.</summary>
+        internal void FitColumns()
+        {
+            var v = FocusedColumnView;
+            if (!autoWidthMode || v == null || Grid.Columns.Count == 0) return;
+            int avail = Grid.ClientSize.Width - (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - 2;
+            int rowsHeight = Grid.RowCount * Grid.RowTemplate.Height + (Grid.ColumnHeadersVisible ? Grid.ColumnHeadersHeight : 0);
+            if (rowsHeight > Grid.ClientSize.Height) avail -= SystemInformation.VerticalScrollBarWidth;
+            if (avail <= 0) return;
+            var cols = Grid.Columns.Cast<DataGridViewColumn>().ToList();
+            double total = cols.Sum(c => (double)((GridColumn)c.Tag).Width);
+            bool was = updatingFromView;
+            updatingFromView = true;
+            try
+            {
+                int used = 0;
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    var gcol = (GridColumn)cols[i].Tag;
+                    int w = i == cols.Count - 1 ? avail - used : (int)(avail * gcol.Width / total);
+                    w = Math.Max(w, Math.Max(2, Math.Min(gcol.MinWidth, gcol.Width)));
+                    cols[i].Width = w; used += w;
+                }
+            }
+            finally { updatingFromView = was; }
+        }
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); if (autoWidthMode && IsHandleCreated && !syncPending) FitColumns(); }
 
         static void ApplyAppearance(AppearanceObject a, DataGridViewCellStyle s)
         {
@@ -442,10 +475,11 @@ namespace DevExpress.XtraGrid
             updatingFromView = true;
             try
             {
-                if (Grid.Columns.Count > 0 && Grid.RowCount != v.RowCount)
+                if (Grid.Columns.Count > 0 && Grid.RowCount != v.DisplayRowCount)
                 {
                     if (v.ActiveEditor != null) v.HideEditor();
-                    Grid.RowCount = v.RowCount;
+                    Grid.RowCount = v.DisplayRowCount;
+                    FitColumns();
                 }
                 Grid.Invalidate();
             }
@@ -651,15 +685,21 @@ namespace DevExpress.XtraGrid
                 string text = Convert.ToString(e.FormattedValue);
                 using (var cache = new GraphicsCache(e.Graphics))
                 {
+                    bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
                     var a = new AppearanceObject();
-                    a.ForeColor = e.CellStyle.ForeColor; a.BackColor = e.CellStyle.BackColor;
+                    Color fore0 = selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, back0 = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
+                    a.ForeColor = fore0; a.BackColor = back0;
                     var args = new RowCellCustomDrawEventArgs(cache, e.CellBounds, a, h, c, gv.GetRowCellValue(h, c), text);
                     gv.RaiseCustomDrawCell(args);
                     if (args.Handled) e.Handled = true;
-                    else if (args.DisplayText != text)
+                    else if (args.DisplayText != text || a.ForeColor != fore0 || a.BackColor != back0 || a.HasFont)
                     {
-                        e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
-                        TextRenderer.DrawText(e.Graphics, args.DisplayText ?? "", e.CellStyle.Font ?? Grid.Font, e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        using (var b = new SolidBrush(a.BackColor)) e.Graphics.FillRectangle(b, e.CellBounds);
+                        e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+                        var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine;
+                        if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight) flags |= TextFormatFlags.Right;
+                        else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleCenter) flags |= TextFormatFlags.HorizontalCenter;
+                        TextRenderer.DrawText(e.Graphics, args.DisplayText ?? "", a.HasFont ? a.Font : (e.CellStyle.Font ?? Grid.Font), Rectangle.Inflate(e.CellBounds, -2, 0), a.ForeColor, flags);
                         e.Handled = true;
                     }
                 }
@@ -785,7 +825,7 @@ namespace DevExpress.XtraGrid
 
         internal void OnGridColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
-            if (updatingFromView || Grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) return;
+            if (updatingFromView || autoWidthMode) return;
             var c = e.Column.Tag as GridColumn;
             var gv = FocusedColumnView as GridView;
             if (c == null || c.Width == e.Column.Width) return;
@@ -798,20 +838,33 @@ namespace DevExpress.XtraGrid
         }
         internal void OnGridScroll() { var v = FocusedColumnView; if (v != null && v.ActiveEditor != null) v.CloseEditor(); footer.Invalidate(); }
 
-        internal void OnMouseEvent(string kind, MouseEventArgs e)
+        /// <summary>Raises the grid's and the view's mouse event (DXMouseEventArgs); true when a handler set Handled.</summary>
+        internal bool OnMouseEvent(string kind, MouseEventArgs e)
         {
-            var v = FocusedColumnView; if (v == null) return;
+            var v = FocusedColumnView;
             var args = ToGridArgs(e);
+            if (kind == "down") OnMouseDown(args);
+            else if (kind == "click") OnClick(args);
+            else if (kind == "dbl") OnDoubleClick(args);
+            else if (kind == "move") OnMouseMove(args);
+            if (v == null) return args.Handled;
             if (kind == "down") v.RaiseMouseDown(args);
             else if (kind == "move") v.RaiseMouseMove(args);
             else if (kind == "click") v.RaiseClick(args);
             else if (kind == "dbl") v.RaiseDoubleClick(args);
-            if (kind == "down") OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, args.X, args.Y, e.Delta));
-            else if (kind == "click") OnClick(args);
-            else if (kind == "dbl") OnDoubleClick(args);
-            else if (kind == "move") OnMouseMove(new MouseEventArgs(e.Button, e.Clicks, args.X, args.Y, e.Delta));
+            return args.Handled;
         }
-        internal void OnGridMouseUpControl(MouseEventArgs e) { OnMouseUp(new MouseEventArgs(e.Button, e.Clicks, e.X + Grid.Left, e.Y + Grid.Top, e.Delta)); }
+        /// <summary>A right click focuses the clicked row (as a left click does).</summary>
+        internal void FocusCellAt(Point p)
+        {
+            var v = FocusedColumnView;
+            if (v == null) return;
+            var t = Grid.HitTest(p.X, p.Y);
+            if (t.Type != DataGridViewHitTestType.Cell && t.Type != DataGridViewHitTestType.RowHeader) return;
+            var c = t.ColumnIndex >= 0 ? Grid.Columns[t.ColumnIndex].Tag as GridColumn : null;
+            v.SetFocusedCell(v.HandleOfDisplayRow(t.RowIndex), c);
+        }
+        internal void OnGridMouseUpControl(MouseEventArgs e) { OnMouseUp(ToGridArgs(e)); }
         internal void OnGridFocus(bool got)
         {
             var v = FocusedColumnView; if (v == null) return;
@@ -848,11 +901,17 @@ namespace DevExpress.XtraGrid
             protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); owner.OnCurrentCellChanged(); }
             protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); owner.OnCellClick(e); }
             protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseClick(e); owner.OnCellMouseClick(e); }
+            protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseDoubleClick(e); owner.OnCellMouseClick(e); }
             protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e) { base.OnColumnHeaderMouseClick(e); owner.OnColumnHeaderMouseClick(e); }
             protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); owner.OnGridSelectionChanged(); }
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); owner.OnGridColumnWidthChanged(e); }
             protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); owner.OnGridScroll(); }
-            protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); owner.OnMouseEvent("down", e); }
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                if (owner.OnMouseEvent("down", e)) return;
+                base.OnMouseDown(e);
+                if (e.Button == MouseButtons.Right) owner.FocusCellAt(e.Location);
+            }
             protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); owner.OnGridMouseUp(e); owner.OnGridMouseUpControl(e); }
             protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); owner.OnMouseEvent("move", e); }
             protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); owner.OnMouseEvent("click", e); }
@@ -873,6 +932,20 @@ namespace DevExpress.XtraGrid
                 return base.ProcessDialogKey(keyData);
             }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+            protected override void OnClientSizeChanged(EventArgs e) { base.OnClientSizeChanged(e); if (IsHandleCreated) owner.FitColumns(); }
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                bool was = owner.updatingFromView;
+                owner.updatingFromView = true;
+                try { base.OnBindingContextChanged(e); } finally { owner.updatingFromView = was; }
+                if (IsHandleCreated) owner.SyncFocus();
+            }
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                owner.updatingFromView = true;
+                try { base.OnHandleCreated(e); } finally { owner.updatingFromView = false; }
+                owner.FitColumns(); owner.SyncFocus(); owner.SyncSelection();
+            }
         }
 
         /// <summary>Stand-in helper (not a DevExpress type): the footer showing the columns' total summaries.</summary>

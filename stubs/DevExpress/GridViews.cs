@@ -206,7 +206,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get { return string.IsNullOrEmpty(name) && Site != null ? Site.Name : name; } set { name = value ?? ""; } }
         public object Tag { get; set; }
         public virtual string ViewCaption { get; set; } = "";
-        public bool IsVisible { get { return gridControl != null && gridControl.MainView == this; } }
+        public bool IsVisible { get { return gridControl != null && gridControl.MainViewOrNull == this; } }
         public bool IsLoading { get { return initCount > 0; } }
         public bool IsDisposing { get; private set; }
         public BaseView ParentView { get { return null; } }
@@ -280,16 +280,19 @@ namespace DevExpress.XtraGrid.Views.Base
         DataView ownView;                  // our own view over a DataTable (sort + filter)
         IList sourceList;                  // the list given by the program (for list source indexes)
         DataTable table;
-        string baseFilter = "", activeFilter = "", findFilter = "";
+        string baseFilter = "", baseSort = "", activeFilter = "", findFilter = "";
         IBindingList hooked;
+        DataView basisView;
         int focused = GridControl.InvalidRowHandle;
         GridColumn focusedColumn;
         DataRowView pendingNew;
-        bool rowModified, populatePending, inLeaveRow;
+        bool rowModified, populatePending, inLeaveRow, committing;
+        Dictionary<object, int> handleCache;
         readonly HashSet<int> selected = new HashSet<int>();
         readonly List<GridCell> selectedCells = new List<GridCell>();
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
-        BaseEdit activeEditor; bool closingEditor;
+        BaseEdit activeEditor; bool closingEditor; EventHandler editorValueChanged;
+        RepositoryItem editorItem; bool editorItemReadOnly, editorItemAllowFocused;
         int editorRow; GridColumn editorColumn;
 
         protected ColumnView()
@@ -459,8 +462,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void BindData()
         {
             CloseEditorQuietly();
-            CommitPendingNew(false);
+            CommitOrCancelPending();
             if (hooked != null) { hooked.ListChanged -= OnListChanged; hooked = null; }
+            if (basisView != null) { basisView.ListChanged -= OnBasisChanged; basisView = null; }
             object ds = gridControl == null ? null : gridControl.DataSource;
             string dm = gridControl == null ? null : gridControl.DataMember;
             object l = ResolveList(ds, dm, out table, out sourceList);
@@ -468,8 +472,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (table != null)
             {
                 DataView basis = sourceList as DataView ?? table.DefaultView;
-                baseFilter = basis.RowFilter ?? "";
-                ownView = new DataView(table, "", basis.Sort, basis.RowStateFilter);
+                baseFilter = basis.RowFilter ?? ""; baseSort = basis.Sort ?? "";
+                basisView = basis;
+                basis.ListChanged += OnBasisChanged;
+                ownView = new DataView(table, "", baseSort, basis.RowStateFilter);
                 list = ownView;
                 ApplySortFromColumns();
                 ApplyFilter();
@@ -532,6 +538,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            handleCache = null;
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.ItemAdded)
             {
                 selected.Clear(); selectedCells.Clear();
@@ -543,8 +550,23 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.ListChangedType != ListChangedType.ItemChanged) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>The program changed the RowFilter/Sort of the DataView the grid is bound to: the grid follows.</summary>
+        void OnBasisChanged(object sender, ListChangedEventArgs e)
+        {
+            var b = sender as DataView;
+            if (b == null || b != basisView || e.ListChangedType != ListChangedType.Reset) return;
+            string f = b.RowFilter ?? "", so = b.Sort ?? "";
+            if (f == baseFilter && so == baseSort) return;
+            bool sortChanged = so != baseSort;
+            baseFilter = f; baseSort = so;
+            if (sortChanged) ApplySortFromColumns();
+            ApplyFilter();
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
+        }
+
         void ClampFocus()
         {
+            if (committing) return;
             int n = RowCount;
             if (focused == GridControl.NewItemRowHandle && pendingNew != null) return;
             if (focused >= n || focused == GridControl.NewItemRowHandle) { int prev = focused; focused = n > 0 ? n - 1 : GridControl.InvalidRowHandle; if (prev != focused) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
@@ -553,7 +575,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void RefreshData()
         {
-            CommitPendingNew(false);
+            CommitOrCancelPending();
             if (ownView != null) { ApplyFilter(); }
             ClampFocus();
             if (IsVisible) gridControl.OnRowsChanged();
@@ -565,7 +587,9 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region rows
-        public virtual int RowCount { get { return list == null ? 0 : list.Count; } }
+        /// <summary>The shown data rows (a new row not yet posted is not counted).</summary>
+        public virtual int RowCount { get { return list == null ? 0 : list.Count - (pendingNew != null && list.Count > 0 ? 1 : 0); } }
+        internal int DisplayRowCount { get { return list == null ? 0 : list.Count; } }
         public int DataRowCount { get { return RowCount; } }
         public bool IsValidRowHandle(int rowHandle) { return GetRow(rowHandle) != null; }
         public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
@@ -581,7 +605,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRow(int rowHandle)
         {
             if (rowHandle == GridControl.NewItemRowHandle) return pendingNew;
-            if (list == null || rowHandle < 0 || rowHandle >= list.Count) return null;
+            if (list == null || rowHandle < 0 || rowHandle >= RowCount) return null;
             try { return list[rowHandle]; } catch (Exception) { return null; }
         }
         public DataRow GetDataRow(int rowHandle)
@@ -595,13 +619,17 @@ namespace DevExpress.XtraGrid.Views.Base
         int HandleOf(object row)
         {
             if (row == null || list == null) return GridControl.InvalidRowHandle;
-            if (row == pendingNew && focused == GridControl.NewItemRowHandle) return GridControl.NewItemRowHandle;
-            DataRow dr = row is DataRowView ? ((DataRowView)row).Row : row as DataRow;
-            for (int i = 0; i < list.Count; i++)
+            if (pendingNew != null && RowKey(row) == RowKey(pendingNew)) return GridControl.NewItemRowHandle;
+            object key = RowKey(row);
+            if (handleCache == null || handleCache.Count != list.Count)
             {
-                object o = list[i];
-                if (o == row || (dr != null && o is DataRowView && ((DataRowView)o).Row == dr)) return i;
+                handleCache = new Dictionary<object, int>(ReferenceComparer.Instance);
+                for (int i = 0; i < list.Count; i++) { object k = RowKey(list[i]); if (k != null && !handleCache.ContainsKey(k)) handleCache[k] = i; }
             }
+            int h;
+            if (handleCache.TryGetValue(key, out h) && h < list.Count && RowKey(list[h]) == key) return h;
+            handleCache = null;
+            for (int i = 0; i < list.Count; i++) if (RowKey(list[i]) == key) return i;
             return GridControl.InvalidRowHandle;
         }
 
@@ -645,7 +673,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal int HandleOfDisplayRow(int row)
         {
-            if (pendingNew != null && focused == GridControl.NewItemRowHandle && list != null && row >= 0 && row < list.Count && list[row] == pendingNew) return GridControl.NewItemRowHandle;
+            if (pendingNew != null && list != null && row >= 0 && row < list.Count && list[row] == pendingNew) return GridControl.NewItemRowHandle;
             return row;
         }
         public int GetVisibleIndex(int rowHandle) { return IsDataRow(rowHandle) ? rowHandle : -1; }
@@ -674,9 +702,9 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == focused) return;
-                if (value != GridControl.InvalidRowHandle && GetRow(value) == null) return;
                 if (!LeaveRow()) return;
-                if (value >= RowCount && value != GridControl.NewItemRowHandle) value = RowCount - 1;
+                if (GetRow(value) == null) value = value >= RowCount && RowCount > 0 ? RowCount - 1 : GridControl.InvalidRowHandle;
+                if (value == focused) return;
                 SetFocusedCore(value);
             }
         }
@@ -957,12 +985,22 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsVisible) gridControl.OnRowsChanged();
         }
 
+        void CommitOrCancelPending()
+        {
+            if (pendingNew == null) return;
+            try { CommitPendingNew(false); } catch (Exception) { CommitPendingNew(true); }
+            rowModified = false;
+        }
+
         void CommitPendingNew(bool cancel)
         {
             if (pendingNew == null) return;
             var p = pendingNew; pendingNew = null;
             int handleBefore = focused;
-            if (cancel) p.CancelEdit(); else p.EndEdit();
+            committing = true;
+            try { if (cancel) p.CancelEdit(); else p.EndEdit(); }
+            catch (Exception) { pendingNew = p; throw; }
+            finally { committing = false; }
             if (handleBefore == GridControl.NewItemRowHandle)
             {
                 int h = cancel ? (RowCount > 0 ? RowCount - 1 : GridControl.InvalidRowHandle) : HandleOf(p);
@@ -1003,7 +1041,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         case ExceptionMode.ThrowException:
                             throw ie.Exception ?? new InvalidOperationException(ie.ErrorText);
                         default:
-                            var r = MessageBox.Show(ie.ErrorText + "\r\n\r\nDo you want to correct the value?", ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Error);
+                            var r = XtraMessageBox.Show(ie.ErrorText + "\r\n\r\nDo you want to correct the value?", ie.WindowCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Error);
                             if (r == DialogResult.Yes) return false;
                             CancelUpdateCurrentRow();
                             return true;
@@ -1094,15 +1132,17 @@ namespace DevExpress.XtraGrid.Views.Base
             ed.EditValue = v;
             ed.Bounds = r;
             editorRow = h; editorColumn = col; EditingValueModified = false;
-            ed.EditValueChanged += (s, e) =>
+            editorValueChanged = (s, e) =>
             {
-                if (activeEditor != s) return;
+                if (activeEditor == null || activeEditor != s) return;
                 EditingValueModified = true;
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(editorRow, editorColumn, ((BaseEdit)s).EditValue));
             };
+            ed.EditValueChanged += editorValueChanged;
             ed.KeyDown += OnEditorKeyDown;
             ed.Leave += (s, e) => { if (activeEditor == s && !closingEditor) CloseEditor(); };
             activeEditor = ed;
+            editorItem = ed.Properties; editorItemReadOnly = editorItem.ReadOnly; editorItemAllowFocused = editorItem.AllowFocused;
             gridControl.HostEditor(ed);
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
@@ -1130,6 +1170,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
+            RaiseKeyDown(e);
+            if (e.Handled || activeEditor != sender) return;
             if (e.KeyCode == Keys.Escape) { HideEditor(); gridControl.FocusGrid(); e.Handled = true; }
             else if (e.KeyCode == Keys.Enter) { if (CloseEditor()) gridControl.FocusGrid(); e.Handled = true; }
             else if (e.KeyCode == Keys.Tab)
@@ -1185,6 +1227,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 var ed = activeEditor; activeEditor = null;
                 ed.KeyDown -= OnEditorKeyDown;
+                if (editorValueChanged != null) { ed.EditValueChanged -= editorValueChanged; editorValueChanged = null; }
+                // The editor shares the column's repository item: settings a handler changed for this cell are put back.
+                if (editorItem != null) { editorItem.ReadOnly = editorItemReadOnly; editorItem.AllowFocused = editorItemAllowFocused; editorItem = null; }
                 if (ed.Parent != null) ed.Parent.Controls.Remove(ed);
                 ed.Dispose();
                 HiddenEditor?.Invoke(this, EventArgs.Empty);
@@ -1282,24 +1327,22 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ownView == null) return;
             var parts = columns.Where(c => c.SortOrder != ColumnSortOrder.None && !c.IsUnbound && table.Columns.Contains(c.FieldName))
                 .OrderBy(c => c.SortIndex).Select(c => "[" + c.FieldName.Replace("]", "\\]") + "]" + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")).ToList();
-            if (parts.Count == 0) return;
-            CommitPendingNew(false);
-            try { ownView.Sort = string.Join(", ", parts); } catch (Exception) { }
+            CommitOrCancelPending();
+            try { ownView.Sort = parts.Count == 0 ? baseSort : string.Join(", ", parts); } catch (Exception) { }
         }
         /// <summary>Sorts by one column (a header click): the other columns lose their sort.</summary>
         internal void SortBy(GridColumn c)
         {
             if (c == null || c.IsUnbound) return;
             var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
-            foreach (GridColumn o in columns) if (o != c && o.SortOrder != ColumnSortOrder.None) { o.SortIndex = -1; typeof(GridColumn).GetField("sortOrder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(o, ColumnSortOrder.None); }
-            if (ownView != null) ownView.Sort = "";
+            foreach (GridColumn o in columns) if (o != c && o.SortOrder != ColumnSortOrder.None) { o.SortIndex = -1; o.SetSortSilently(ColumnSortOrder.None); }
             c.SortIndex = 0;
             c.SortOrder = next;
         }
         public void ClearSorting()
         {
             foreach (GridColumn c in columns) if (c.SortOrder != ColumnSortOrder.None) { c.SortIndex = -1; c.SortOrder = ColumnSortOrder.None; }
-            if (ownView != null) { ownView.Sort = ""; if (IsVisible) gridControl.OnRowsChanged(); }
+            if (ownView != null) { ownView.Sort = baseSort; if (IsVisible) gridControl.OnRowsChanged(); }
         }
         public bool CanSortData { get { return ownView != null; } }
 
@@ -1322,7 +1365,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void ApplyFilter()
         {
             if (ownView == null) return;
-            CommitPendingNew(false);
+            CommitOrCancelPending();
             var parts = new List<string>();
             if (!string.IsNullOrWhiteSpace(baseFilter)) parts.Add("(" + baseFilter + ")");
             if (!string.IsNullOrWhiteSpace(activeFilter) && ActiveFilterEnabled) parts.Add("(" + ToRowFilter(activeFilter) + ")");

@@ -64,7 +64,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsCustomizationForm
     {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
         public bool ShowLayoutTreeView { get; set; } = true;
         public bool ShowPropertyGrid { get; set; }
         public bool EnableUndoManager { get; set; } = true;
@@ -186,7 +186,7 @@ namespace DevExpress.XtraLayout
         internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
 
         public virtual void BeginInit() { }
-        public virtual void EndInit() { Changed(); }
+        public virtual void EndInit() { }
         public void BeginUpdate() { Owner?.BeginUpdate(); }
         public void EndUpdate() { Owner?.EndUpdate(); }
         public void HideToCustomization() { Visibility = LayoutVisibility.Never; }
@@ -226,18 +226,18 @@ namespace DevExpress.XtraLayout
         public bool ContentVisible { get; set; } = true;
     }
 
-    /// <summary>Blank space between items.</summary>
-    public class EmptySpaceItem : BaseLayoutItem
+    /// <summary>Blank space between items (a control item without a control).</summary>
+    public class EmptySpaceItem : LayoutControlItem
     {
         public EmptySpaceItem() { TextVisible = false; }
         public EmptySpaceItem(LayoutControlGroup parent) : this() { if (parent != null) { autoPlace = true; parent.Items.Add(this); } }
     }
 
     /// <summary>A caption with no control.</summary>
-    public class SimpleLabelItem : BaseLayoutItem { }
+    public class SimpleLabelItem : LayoutControlItem { }
 
     /// <summary>A splitter line between items (drawn only).</summary>
-    public class SplitterItem : BaseLayoutItem
+    public class SplitterItem : EmptySpaceItem
     {
         public SplitterItem() { TextVisible = false; }
         public bool IsVertical { get { return Width < Height; } }
@@ -315,6 +315,8 @@ namespace DevExpress.XtraLayout
             list.Insert(Math.Max(0, Math.Min(index, list.Count)), page);
             page.ownerDirect = null; page.tabOwner = owner;
             if (owner.selectedIndex < 0) owner.selectedIndex = 0;
+            if (page == owner.pendingPage || (owner.pendingIndex >= 0 && owner.pendingIndex == list.Count - 1 && owner.pendingPage == null))
+            { owner.selectedIndex = list.IndexOf(page); owner.pendingPage = null; owner.pendingIndex = -1; }
             owner.Changed();
         }
         public void AddRange(BaseLayoutItem[] pages) { if (pages != null) foreach (var p in pages) Add(p as LayoutGroup); }
@@ -335,7 +337,8 @@ namespace DevExpress.XtraLayout
     /// <summary>A set of groups shown as tab pages; one page is shown at a time.</summary>
     public class TabbedGroup : BaseLayoutItem
     {
-        internal int selectedIndex = -1;
+        internal int selectedIndex = -1, pendingIndex = -1;
+        internal LayoutGroup pendingPage;
         public TabbedGroup() { TabPages = new TabbedGroupPages(this); }
         public TabbedGroupPages TabPages { get; private set; }
         public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
@@ -350,7 +353,7 @@ namespace DevExpress.XtraLayout
             get { return selectedIndex; }
             set
             {
-                if (value < 0 || value >= TabPages.Count) { if (TabPages.Count == 0) selectedIndex = -1; return; }
+                if (value < 0 || value >= TabPages.Count) { if (value >= 0) pendingIndex = value; return; }
                 if (value == selectedIndex) return;
                 var prev = SelectedTabPage; var next = TabPages[value];
                 var ce = new LayoutTabPageChangingEventArgs(prev, next);
@@ -364,7 +367,7 @@ namespace DevExpress.XtraLayout
         public LayoutGroup SelectedTabPage
         {
             get { return selectedIndex >= 0 && selectedIndex < TabPages.Count ? TabPages[selectedIndex] : null; }
-            set { int i = TabPages.IndexOf(value); if (i >= 0) SelectedTabPageIndex = i; }
+            set { int i = TabPages.IndexOf(value); if (i >= 0) SelectedTabPageIndex = i; else pendingPage = value; }
         }
 
         public LayoutControlGroup AddTabPage() { return AddTabPage((string)null); }
@@ -527,12 +530,15 @@ namespace DevExpress.XtraLayout
 
         void ShowItem(BaseLayoutItem item, bool visible)
         {
-            bool changed = item.appliedVisible != visible;
+            var before = item.appliedVisible;
+            bool changed = before != visible;
             item.appliedVisible = visible;
-            if (item is LayoutControlItem ci && ci.Control != null && changed) ci.Control.Visible = visible;
+            // a control is hidden with its item and shown again when the item comes back; a control that the
+            // program hid itself stays hidden on the first placing
+            if (item is LayoutControlItem ci && ci.Control != null && changed && (before != null || !visible)) ci.Control.Visible = visible;
             if (item is LayoutGroup g)
             {
-                if (changed && visible) g.RaiseShown();
+                if (visible && before == false && IsHandleCreated) g.RaiseShown();
                 if (!visible) foreach (var c in g.Items.ToArray()) ShowItem(c, false);
             }
             if (item is TabbedGroup t && !visible) foreach (var p in t.TabPages.ToArray()) ShowItem(p, false);
@@ -622,7 +628,13 @@ namespace DevExpress.XtraLayout
             if (!visible) return;
             var inner = Deflate(r, item.Padding);
             item.captionBounds = Rectangle.Empty;
-            if (item is LayoutControlItem ci)
+            if (item is SimpleLabelItem || item is SplitterItem || item is SimpleSeparator)
+            {
+                item.captionBounds = inner;
+                paintItems.Add(item);
+            }
+            else if (item is EmptySpaceItem) { }
+            else if (item is LayoutControlItem ci)
             {
                 var controlRect = inner;
                 if (ci.TextVisible && !string.IsNullOrEmpty(ci.Text))
@@ -660,11 +672,6 @@ namespace DevExpress.XtraLayout
                 }
                 var capture = item;
                 hitAreas.Add(new KeyValuePair<Rectangle, Action>(r, () => capture.RaiseClick()));
-            }
-            else if (item is SimpleLabelItem || item is SplitterItem || item is SimpleSeparator)
-            {
-                item.captionBounds = inner;
-                paintItems.Add(item);
             }
         }
 

@@ -132,6 +132,13 @@ namespace DevExpress.XtraSplashScreen
             {
                 if (type == null || !typeof(Form).IsAssignableFrom(type)) return;
                 if (current != null && !current.IsDisposed) return;
+                // a call from a worker thread shows the form on the UI thread (a form needs its thread's message loop)
+                var ui = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+                if (ui != null && ui.InvokeRequired)
+                {
+                    ui.Invoke((Action)(() => ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened)));
+                    return;
+                }
                 var f = (Form)Activator.CreateInstance(type);
                 f.ShowInTaskbar = false;
                 f.TopMost = true;

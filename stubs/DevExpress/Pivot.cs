@@ -377,7 +377,7 @@ namespace DevExpress.XtraPivotGrid
     {
         readonly DataGridView grid;
         object dataSource; string dataMember;
-        int updating; bool dataDirty = true, posted, expandedAll = true;
+        int updating; bool dataDirty = true, sourceDirty = true, posted, expandedAll = true;
         DataTable source, shownValues;
         readonly List<CellInfo> cells = new List<CellInfo>();
         CellInfo[,] cellAt = new CellInfo[0, 0];
@@ -439,7 +439,7 @@ namespace DevExpress.XtraPivotGrid
         public void EndUpdate() { if (updating > 0) updating--; if (updating == 0) InvalidateData(); }
         public bool IsUpdateLocked { get { return updating > 0; } }
 
-        public void RefreshData() { dataDirty = true; Rebuild(); }
+        public void RefreshData() { dataDirty = true; sourceDirty = true; Rebuild(); }
         public void ReloadData() { RefreshData(); }
         public void CollapseAll() { expandedAll = false; InvalidateData(); }
         public void ExpandAll() { expandedAll = true; InvalidateData(); }
@@ -506,7 +506,7 @@ namespace DevExpress.XtraPivotGrid
 
         internal void InvalidateData()
         {
-            dataDirty = true;
+            dataDirty = true; sourceDirty = true;
             if (updating > 0 || posted || !IsHandleCreated) return;
             posted = true;
             BeginInvoke((Action)(() => { posted = false; if (dataDirty && updating == 0 && !IsDisposed) Rebuild(); }));
@@ -516,6 +516,8 @@ namespace DevExpress.XtraPivotGrid
 
         void EnsureSource()
         {
+            if (!sourceDirty) return;
+            sourceDirty = false;
             DataTable t = null;
             object ds = dataSource;
             if (ds is DataSet set) ds = string.IsNullOrEmpty(dataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[dataMember];
@@ -786,6 +788,7 @@ namespace DevExpress.XtraPivotGrid
             }
 
             cellAt = new CellInfo[rowHeaders.Count, columnHeaders.Count];
+            var columnSets = columnHeaders.Select(ch => new HashSet<DataRow>(ch.Rows)).ToArray();
             var running = rowFields.Select(f => f.RunningTotal).ToArray();
             for (int ri = 0; ri < rowHeaders.Count; ri++)
             {
@@ -806,7 +809,7 @@ namespace DevExpress.XtraPivotGrid
                 for (int ci = 0; ci < columnHeaders.Count; ci++)
                 {
                     var ch = columnHeaders[ci];
-                    var set = new HashSet<DataRow>(ch.Rows);
+                    var set = columnSets[ci];
                     var rows = rh.Rows.Where(set.Contains).ToList();
                     if (running.Length > 0 && rh.Type == PivotGridValueType.Value)
                         for (int level = 0; level < running.Length; level++)
@@ -1107,7 +1110,6 @@ namespace DevExpress.XtraPivotGrid
                 foreach (var kv in order.OrderBy(k => k.Value)) kv.Key.RawAreaIndex = kv.Value;
             }
             finally { EndUpdate(); }
-            source = null;
             RefreshData();
         }
 

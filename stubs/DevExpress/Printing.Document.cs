@@ -594,7 +594,17 @@ namespace DevExpress.StandInSupport
                 int current = first;
                 pd.PrintPage += (s, e) =>
                 {
-                    if (current <= last && current < doc.Pages.Count) DocRender.Draw(e.Graphics, doc, doc.Pages[current]);
+                    if (current <= last && current < doc.Pages.Count)
+                    {
+                        // Mono's printer graphics drop text laid out in a rectangle: print the page as an image there
+                        if (Type.GetType("Mono.Runtime") != null)
+                            using (var bmp = DocRender.ToBitmap(doc, doc.Pages[current], 200))
+                            {
+                                e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Display;
+                                e.Graphics.DrawImage(bmp, new System.Drawing.RectangleF(0, 0, doc.Pages[current].Width, doc.Pages[current].Height));
+                            }
+                        else DocRender.Draw(e.Graphics, doc, doc.Pages[current]);
+                    }
                     current++;
                     e.HasMorePages = current <= last;
                 };

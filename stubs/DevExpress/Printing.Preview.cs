@@ -1,6 +1,6 @@
-// Stand-in for the DevExpress WinForms suite (no registry serves it): DevExpress.XtraPrinting.Preview.
-// A plain window showing the rendered pages one under the other, with Print and Export to PDF;
-// not the real library.
+// Stand-in for the DevExpress WinForms suite (no registry serves it): DevExpress.XtraPrinting.Preview
+// and DevExpress.XtraPrinting.Control. A plain window showing the rendered pages one under the other,
+// with Print and Export to PDF, and the same view as a control; not the real library.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -57,6 +57,42 @@ namespace DevExpress.XtraPrinting.Preview
             if (document == null) return;
             using (var dlg = new SaveFileDialog { Filter = "PDF Files|*.pdf", FileName = "Document.pdf" })
                 if (dlg.ShowDialog(this) == DialogResult.OK) DocRender.ToPdf(document, dlg.FileName);
+        }
+    }
+}
+
+namespace DevExpress.XtraPrinting.Control
+{
+    /// <summary>The preview as a control: shows the document of its printing system, again each
+    /// time the printing system builds it.</summary>
+    public class PrintControl : UserControl
+    {
+        private readonly DevExpress.XtraPrinting.Preview.PrintPreviewFormEx view = new DevExpress.XtraPrinting.Preview.PrintPreviewFormEx { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill };
+        private PrintingSystemBase printingSystem;
+
+        public PrintControl() { Controls.Add(view); view.Show(); }
+
+        public PrintingSystemBase PrintingSystem
+        {
+            get { return printingSystem; }
+            set
+            {
+                if (printingSystem != null) printingSystem.AfterChange -= OnChange;
+                printingSystem = value;
+                if (printingSystem != null) printingSystem.AfterChange += OnChange;
+                ShowDocument();
+            }
+        }
+
+        private void OnChange(object sender, ChangeEventArgs e) { ShowDocument(); }
+
+        private void ShowDocument()
+        {
+            var ps = printingSystem;
+            if (ps?.Doc == null) return;
+            var doc = ps.Doc;
+            bool landscape = doc.Pages.Count > 0 && doc.Pages[0].Width > doc.Pages[0].Height;
+            view.SetDocument(doc, () => DocOutput.Print(doc, ps, landscape, null, true));
         }
     }
 }

@@ -131,7 +131,8 @@ namespace DevExpress.XtraReports.UI
 
         private static object Resolve(string path, Context ctx)
         {
-            if (string.IsNullOrEmpty(path)) return NotFound;
+            // "Member." (no field after the dot) names nothing
+            if (string.IsNullOrEmpty(path) || path.EndsWith(".")) return NotFound;
             for (int i = ctx.Frames.Count - 1; i >= 0; i--)
             {
                 var f = ctx.Frames[i];
@@ -343,8 +344,9 @@ namespace DevExpress.XtraReports.UI
                         {
                             float cw = cell.WidthF * u;
                             if (!cell.Visible) { cx += cw; continue; }
-                            object value;
-                            string text = TextOf(cell, ctx, out value);
+                            object value = null;
+                            // a cell that holds controls shows them, not its own text
+                            string text = cell.Controls.Count > 0 ? "" : TextOf(cell, ctx, out value);
                             var item = TextItem(cell, new RectangleF(cx, ry, cw, rh), text, value);
                             rowItems.Add(item);
                             cells.Add(Tuple.Create(item, cell));

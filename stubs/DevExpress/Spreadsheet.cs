@@ -395,6 +395,13 @@ namespace DevExpress.XtraSpreadsheet
         }
         public void SaveDocument(string fileName, DocumentFormat format) { document.SaveDocument(fileName, format); }
         public void SaveDocument(Stream stream, DocumentFormat format) { document.SaveDocument(stream, format); }
+        /// <summary>Saves to the file; the format follows its extension (xlsx otherwise). An empty name saves nothing.</summary>
+        public void SaveDocument(string fileName)
+        {
+            if (string.IsNullOrEmpty(fileName)) return;
+            var ext = Path.GetExtension(fileName).ToLowerInvariant();
+            SaveDocument(fileName, ext == ".csv" ? DocumentFormat.Csv : ext == ".txt" ? DocumentFormat.Text : DocumentFormat.Xlsx);
+        }
         public void BeginUpdate() { }
         public void EndUpdate() { RequestRefresh(); }
         public void BeginInit() { }

@@ -114,6 +114,8 @@ namespace DevExpress.XtraTab
         XtraTabPage lastSelected; bool syncing; int initCount;
         DefaultBoolean showTabHeader = DefaultBoolean.Default;
         TabHeaderLocation headerLocation = TabHeaderLocation.Top;
+        /// <summary>The control's padding (TabControl's own Padding is the tab caption's spacing, a Point).</summary>
+        public new System.Windows.Forms.Padding Padding { get { return ((Control)this).Padding; } set { ((Control)this).Padding = value; } }
 
         public XtraTabControl()
         {

@@ -357,6 +357,7 @@ namespace DevExpress.XtraTreeList
             try { BeginInvoke((Action)(() => { if (syncPending && !IsDisposed) SyncNow(); })); } catch (InvalidOperationException) { }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SyncNow(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Grid.CanFocus) Grid.Focus(); }
 
         void CollectShown(TreeListNodes list)
         {
@@ -612,6 +613,19 @@ namespace DevExpress.XtraTreeList
             protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); owner.RaiseMouseDown(e); }
             protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); owner.RaiseMouseUp(e); }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                bool was = owner.updatingFromTree;
+                owner.updatingFromTree = true;
+                try { base.OnBindingContextChanged(e); } finally { owner.updatingFromTree = was; }
+                if (IsHandleCreated) owner.SyncFocus();
+            }
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                owner.updatingFromTree = true;
+                try { base.OnHandleCreated(e); } finally { owner.updatingFromTree = false; }
+                owner.SyncFocus();
+            }
         }
     }
 }

@@ -376,13 +376,13 @@ namespace DevExpress.Utils
     /// <summary>Reads and writes public options of an object by name.</summary>
     public static class SetOptions
     {
-        public static string[] GetOptionNames(object options)
+        public static ArrayList GetOptionNames(object options)
         {
-            var list = new List<string>();
-            if (options == null) return list.ToArray();
+            var list = new ArrayList();
+            if (options == null) return list;
             foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(options))
                 if (!p.IsReadOnly) list.Add(p.Name);
-            return list.ToArray();
+            return list;
         }
         public static bool OptionValueByString(string name, object options)
         {

@@ -35,16 +35,13 @@ namespace iReckoner.Server
         }
 
         /// <summary>The client row for a ClientId as the user types it (e.g. 92000001) or as the
-        /// sign-in server knows it (AuthClientId, e.g. 00000001). Refused when unknown, inactive or
-        /// past its licence date.</summary>
+        /// sign-in server knows it (AuthClientId, e.g. 00000001). Refused when unknown or inactive.</summary>
         static async Task<Dictionary<string, object>> Client(MySqlConnection Conn, string ClientId)
         {
             var Rows = await Db.Rows(Conn, "select * from t_client where ClientId = @c or AuthClientId = @c", null, "@c", ClientId);
             if (Rows.Count == 0) throw new ClientError(404, "Client " + ClientId + " is not registered");
             var C = Rows[0];
             if (Db.Text(C["Active"]) != "Y") throw new ClientError(403, "Client " + ClientId + " is not active");
-            if (C["ExpiryDate"] is DateTime Expiry && Expiry.Date < DateTime.Today)
-                throw new ClientError(403, "The licence of client " + ClientId + " expired on " + Expiry.ToString("yyyy-MM-dd"));
             return C;
         }
 
@@ -78,7 +75,7 @@ namespace iReckoner.Server
                     Refusal = "User " + Q.Get("UserId") + " is registered on another machine";
                 await Log(Conn, C, Q, Refusal == null ? "Login" : "Refused", Refusal ?? Q.Get("Remarks"));
                 if (Refusal != null) throw new ClientError(401, Refusal);
-                string Sql = @"select c.ClientId, c.AuthClientId, c.ClientName, c.ProfileId, c.ExpiryDate, u.app_user_id UserId, u.user_name UserName,
+                string Sql = @"select c.ClientId, c.AuthClientId, c.ClientName, c.ProfileId, u.app_user_id UserId, u.user_name UserName,
                                       u.email_id EmailId, u.mac_id MacId, u.PwdExpire
                                  from t_client c join t_app_users u on u.client_id = c.AuthClientId where c.ClientId = @c and u.app_user_id = @u;
                                select ModuleId, ModuleName from t_client_module where ClientId = @c and AppId = @a and Active = 'Y' order by ModuleId;";

@@ -101,9 +101,18 @@ namespace iReckoner.Server
             WebApplication App = Builder.Build();
             Db.Init(Config);
             DataServer Data = new DataServer();
+            PrintServer Print = new PrintServer();
+            DocumentServer Document = new DocumentServer();
+            ReportServer Report = new ReportServer();
+            PayrollServer Payroll = new PayrollServer();
             AuthServer Auth = new AuthServer();
             App.Run(async Ctx =>
             {
+                if (ReportServer.IsSoap(Ctx.Request) && Ctx.Connection.LocalPort == DataPort)
+                {
+                    await Report.HandleSoap(Ctx);
+                    return;
+                }
                 Reply R;
                 Req Q = null;
                 try
@@ -114,6 +123,10 @@ namespace iReckoner.Server
                         R = Reply.Raw(IsAuth ? "iReckoner sign-in stand-in" : "iReckoner data server stand-in");
                     else
                         R = IsAuth ? await Auth.Handle(Q) : await Data.Handle(Q);
+                    if (R == null && !IsAuth) R = await Print.Handle(Q);
+                    if (R == null && !IsAuth) R = await Document.Handle(Q);
+                    if (R == null && !IsAuth) R = await Report.Handle(Q);
+                    if (R == null && !IsAuth) R = await Payroll.Handle(Q);
                     if (R == null && AuthPort == DataPort) R = await Auth.Handle(Q);
                     if (R == null) R = Reply.Error(404, "Unknown endpoint: " + Q.Method + " /" + Q.Path);
                 }

@@ -1,6 +1,5 @@
 namespace ClientOfflineData
 {
-    using ClientOfflineData.DSClientLocalStorageTableAdapters;
     using OfflineStorage;
     using System.Windows.Forms;
 }

@@ -1,6 +1,5 @@
 namespace Cls
 {
-    using ClientInformation;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
@@ -12,10 +11,6 @@ namespace Cls
     using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraTab;
-    using Reckoner.DataSet.Data;
-    using Reckoner.DataSet.Data.DSTransactionTableAdapters;
-    using Scan;
-    using sun_directory;
     using System.Data.SqlClient;
     using System.Drawing.Printing;
     using System.Net.Mail;

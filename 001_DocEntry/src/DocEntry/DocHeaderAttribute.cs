@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
-using Reckoner.BLL.Model;
-using Reckoner.BLL.Model.CustomEntity;
 using System;
 using System.Data;
 using System.Drawing;

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Reckoner;
+using References = Reckoner.References;
 
 namespace DocEntry
 {

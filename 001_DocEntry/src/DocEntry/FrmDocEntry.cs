@@ -1,11 +1,4 @@
-using Reckoner.BLL;
-using Erp.BLL.Services;
-using Reckoner.BLL.Services.Documents;
-using Reckoner.CommUtility;
-using Reckoner.CommonData;
-using Reckoner.Model;
 using Reckoner.References;
-using Reckoner.YawlPlayEngine;
 using System;
 using System.Data;
 using System.Windows.Forms;

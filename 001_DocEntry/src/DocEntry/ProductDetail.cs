@@ -14,9 +14,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using Reckoner.BLL;
 using Reckoner;
-using Reckoner.DataEntryUI;
 using System.Linq;
 
 namespace DocEntry

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
 using Reckoner;
-using Reckoner.BusinessRule;
-using Reckoner.BusinessRule.EventArgs;
-using Reckoner.DAL;
-using Reckoner.CustomControl;
+using References = Reckoner.References;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -23,12 +20,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using DocEntry.Reports;
 using DocEntry.UserRule;
 using DevExpress.XtraLayout.Helpers;
-using Reckoner.Forms;
 using DevExpress.XtraReports.UI;
-using Reckoner.ModelLocking;
 using DevExpress.XtraGrid.Views.Layout;
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SampleProject;
 using DevExpress.XtraEditors;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;

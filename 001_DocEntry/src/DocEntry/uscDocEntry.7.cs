@@ -12,6 +12,7 @@ namespace DocEntry
     using DevExpress.XtraLayout.Utils;
     using System.Linq;
     using Reckoner;
+    using References = Reckoner.References;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

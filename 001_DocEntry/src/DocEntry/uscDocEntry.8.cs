@@ -20,15 +20,6 @@ namespace DocEntry
 {
     public partial class uscDocEntry : DevExpress.XtraEditors.XtraUserControl
     {
-        /// <summary>
-        /// Doubles each single quote so a value can sit inside a single-quoted SQL literal; for
-        /// example O'Neil becomes O''Neil. It does not add the surrounding quotes itself.
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
         #region Common Method
         private void ctrlTabpage_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {

@@ -1,6 +1,5 @@
 namespace LocalData
 {
-    using LocalData.DSTaxCalculationTableAdapters;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
 }

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using Reckoner;
-using Reckoner.Forms;
 
 namespace Payroll
 {

@@ -20,13 +20,11 @@ namespace Payroll
     using DevExpress.Utils;
 
     using Reckoner;
-    using Reckoner.Controls;
     using Reckoner.References;
-    using Reckoner.BusFlow;
 
     #endregion << NameSpaces >>
 
-    public partial class galvaLorSalaryProcessing : ParentReferenceXtraFrom
+    public partial class iReckSalaryProcessing : ParentReferenceXtraFrom
     {
         /// <summary>
         /// Doubles single quotes so a value can sit inside a quoted SQL string literal; null passes

@@ -9,6 +9,7 @@ using Reckoner.References;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid;
 using System.Data;
+using iReckoner.Masters.User_Controls;
 
 
 namespace Payroll

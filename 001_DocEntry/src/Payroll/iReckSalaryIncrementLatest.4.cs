@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Reckoner.BusinessLogic;
-using Reckoner.Services.BusinessObjects;
-using Reckoner.CustomControls;
 using Reckoner.References;
 using System.ComponentModel;
 using System.Linq.Expressions;
@@ -20,6 +17,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data.SqlClient;
 using DevExpress.Data;
+using Reporting.R3.ReportViewer;
 
 namespace Payroll
 {

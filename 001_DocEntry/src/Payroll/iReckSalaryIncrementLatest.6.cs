@@ -14,7 +14,6 @@ using DevExpress.XtraPrintingLinks;
 
 using DevExpress.Utils;
 
-using Payroll.DatasetTableAdapters;
 
 using Reckoner.References.Common;
 

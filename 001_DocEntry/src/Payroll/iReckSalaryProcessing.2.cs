@@ -27,6 +27,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Reckoner.References;
 using DevExpress.HRMS.Transactions;
+using DocEntry;
 
 
 #endregion

@@ -27,9 +27,6 @@ using DevExpress.XtraReports.UI;
 using Microsoft.CSharp;
 
 using Reckoner;
-using Reckoner.Views;
-using Reckoner.DataOperations;
-using Reckoner.BusinessRules;
 using Reckoner.References;
 #endregion
 

@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using Reckoner.References;
 using Microsoft.Win32;
-using Payroll.UserControls;
+using DocEntry;
 
 namespace Payroll
 {
@@ -139,6 +139,12 @@ namespace Payroll
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
         
+        /// <summary>Opened from the menu: a new salary processing document (30000083) of the signed-in unit.</summary>
+        public iReckSalaryProcessing(string Caption, string MenuId)
+            : this(Caption, Current.CompId, Current.UnitId, "30000083", "0000", Current.Profileid, Current.UserId)
+        {
+        }
+
         public iReckSalaryProcessing(string Caption, string _CompId, string _UnitId, string _DocId, string _DocType, string _Profile, string _CurrentUserId, bool _Modify = false, string _DocNo = "")
         {
             InitializeComponent();

@@ -1,5 +1,4 @@
 namespace Report
 {
     using DevExpress.XtraReports.UI;
-    using ProcReports.ProcTaxTableAdapters;
 }

@@ -1,7 +1,5 @@
 using View;
-using Reckoner.BusinessLogic;
 using Reckoner;
-using Utilities;
 using System.Windows.Forms;
 using System;
 

@@ -226,6 +226,8 @@ namespace View
             return visibleGridColumns1;
         }
 
+        decimal __DisCount, __TaxValue;
+
         public void CalculatTotal(DataTable dt)
         {
             try

@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
-using detail.protractor;
-using detail.Buyer;
 using System.Data.SqlClient;
-using Reckoner.BusinessLogic;
-using Reckoner.BusinessEntities;
 using Reckoner;
-using Reckoner.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Business.Modules.Report;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraLayout.Utils;
 namespace View

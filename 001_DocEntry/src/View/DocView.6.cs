@@ -16,7 +16,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using Cls;
-using ClientInformation;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraFilterEditor;
 using DevExpress.XtraLayout.Utils;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using FormConfig.Entry;
 
 
 namespace View

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
 using Reckoner;
+using References = Reckoner.References;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;

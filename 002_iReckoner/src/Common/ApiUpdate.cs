@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Reckoner.References;
 using Reckoner.References.Common;
+using DocEntry;
 using DevExpress.XtraSplashScreen;
 
 namespace iReckoner.Common

@@ -244,6 +244,15 @@ namespace iReckoner.Common
                        GridProperties(EntityName, ds.Tables[EntityName].Copy(), LoadCsv(fileName, ds.Tables[EntityName].Copy()));
                        return;
                    }
+                   else if (!ExcelSheet.OleDbExcel)
+                   {
+                       // No Jet/ACE provider here: the first sheet is read through ExcelDataReader.
+                       GridProperties(EntityName, ds.Tables[EntityName].Copy(), ExcelSheet.ReadFirstSheet(fileName, HDR));
+                       if (gv_GridData.Columns["Id"] != null)
+                           gv_GridData.Columns["Id"].VisibleIndex = -1;
+                       if (gv_GridData.Columns["Id1"] != null)
+                           gv_GridData.Columns["Id1"].VisibleIndex = -1;
+                   }
                    else
                    {
                        // IMEX=1 makes the driver read mixed-type columns as text. HDR decides
@@ -2121,6 +2130,8 @@ namespace iReckoner.Common
                       String fileName = fi.Name;
                       string path = fi.FullName;
                       string filetype = fi.Extension;
+                      if (fileName.Length > 0 && fi.Extension.ToLower() == ".xls" && !ExcelSheet.OleDbExcel)
+                          return ExcelSheet.ReadFirstSheet(path, "Yes");
                       if (fileName.Length > 0 && fi.Extension.ToLower() == ".xls")
                       {
 

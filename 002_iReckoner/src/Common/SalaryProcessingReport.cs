@@ -7,13 +7,12 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 
-using Reckoner;
+using References = Reckoner.References;
 using Reporting.R3.ReportViewer.ProcessReport;
 using Reporting.R3.ReportViewer;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using Reporting.R3.ReportViewer.Common;
 
 namespace iReckoner.Common
 {

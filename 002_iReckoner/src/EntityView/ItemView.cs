@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using iReckoner.Common;
 using Newtonsoft.Json;
-using Reckoner.Services;
 using System;
 using System.Collections.Generic;
 using System.Data;

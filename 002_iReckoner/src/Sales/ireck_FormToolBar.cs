@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using Reckoner;
+using References = Reckoner.References;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -13,7 +13,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.Utils;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ControlLib;
+using Browser;
 using DocEntry;
 
 

@@ -25,5 +25,11 @@ namespace Print.R3.TemplatePrint {
         Html = 7,
         Csv = 8,
         Excel_10_Text = 9,
+        /// <summary>
+        /// The names the report viewer exports with (007 ExportData): xls, xlsx and pdf.
+        /// </summary>
+        EXCEL97 = Excel_03,
+        EXCEL = Excel_10,
+        PDF = Pdf,
     }
 }

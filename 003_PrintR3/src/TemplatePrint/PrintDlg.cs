@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Drawing;
-using System.Windows;
 using System.Windows.Forms;
 using System.Drawing.Design;
 using DevExpress.XtraReports;
@@ -767,7 +766,7 @@ namespace Print.R3.TemplatePrint
                 this.comboBoxInstallPrinters.Properties.Items.Add(strPrinter);
             }
             // Set Default Printer
-            if (_settings.IsDefaultPrinter)
+            if (_settings.IsValid && _settings.IsDefaultPrinter)
             {
                 this.comboBoxInstallPrinters.Text = _settings.PrinterName;
                 setPaperSize(_settings);

@@ -690,6 +690,8 @@ namespace Print.R3.TemplatePrint
             try
             {
                 string LocalTempPath = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+                // Hosts without an Internet cache folder (Mono) use the temp folder.
+                if (LocalTempPath == "") LocalTempPath = System.IO.Path.GetTempPath();
 
                 // The title forms the temporary file name; ExportFile adds the extension and
                 // returns the final path.

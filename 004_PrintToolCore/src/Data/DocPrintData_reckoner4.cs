@@ -153,7 +153,7 @@ namespace PrintToolCore.Data
             }
             print_data.Terms = terms;
 
-            print_data.Attributes = new Attribute();
+            print_data.Attributes = new DataSources.Attribute();
             // Row i fills Attribute{i+1} and AttributeVal{i+1}, with the same limit on row count
             // as the terms.
             for (int i = 0; i < ds.Tables["document_attribute"].Rows.Count; i++)

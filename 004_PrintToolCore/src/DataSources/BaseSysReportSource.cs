@@ -1,4 +1,3 @@
-using PrintToolCore.Properties;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -18,6 +18,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Print.R3.TemplatePrint;
 
 namespace PrintToolCore.Print
 {
@@ -711,7 +712,7 @@ namespace PrintToolCore.Print
             {
                 ReportPrint p = new ReportPrint(_PrintableComp, labelControl1.Text, _filterInfo, _compid, _unitid);
                 setPrintingOptionsByUser(p);
-                p.SendMail(ExportType.Pdf);
+                p.SendMail(global::Print.R3.TemplatePrint.ExportType.Pdf);
             }
             else
             {
@@ -808,7 +809,7 @@ namespace PrintToolCore.Print
             {
                 ReportPrint p = new ReportPrint(_PrintableComp, labelControl1.Text, _filterInfo, _compid, _unitid);
                 setPrintingOptionsByUser(p);
-                p.SaveFile(exptyp);
+                p.SaveFile((global::Print.R3.TemplatePrint.ExportType)exptyp);
             }
             else
             {
@@ -874,7 +875,7 @@ namespace PrintToolCore.Print
             {
                 ReportPrint p = new ReportPrint(_PrintableComp, labelControl1.Text, _filterInfo, _compid, _unitid);
                 setPrintingOptionsByUser(p);
-                p.ExportFile(filepath,exptyp);
+                p.ExportFile(filepath, (global::Print.R3.TemplatePrint.ExportType)exptyp);
             }
             else
             {

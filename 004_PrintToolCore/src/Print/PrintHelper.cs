@@ -25,6 +25,8 @@ namespace PrintToolCore.Print
             try
             {
                 string tempFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache);
+                // Hosts without an Internet cache folder (Mono) use the temp folder.
+                if (tempFolder == "") tempFolder = System.IO.Path.GetTempPath();
                 // Slashes in the template name are replaced with underscores so the name cannot
                 // add folders under the cache path; for example "Sales/2023" becomes "Sales_2023".
                 string exportFileName = ExportFile(report, tempFolder + @"\" + TemplateName.Replace("/", "_").Replace(@"\", "_"), exportTyp);

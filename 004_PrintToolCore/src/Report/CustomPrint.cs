@@ -1,9 +1,6 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using PrintToolCore.Classes;
 using PrintToolCore.DataSources;
-using PrintToolCore.Helpers;
-using PrintToolCore.Report.ReportSection;
 using System;
 using System.Linq;
 
@@ -325,10 +322,6 @@ namespace PrintToolCore.Report
         private XRTableCell tcf8;
         private XRTableCell tcf9;
         private XRTableCell tcf_total;
-        /// <summary>
-        /// This is the designer's component container.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Properties
 
@@ -378,7 +371,7 @@ namespace PrintToolCore.Report
             // The check is a case-sensitive substring match, so any template whose name contains
             // this marker gets the tax summary, not only an exact match. If the template name is
             // null, this call throws before anything else is filled.
-            if (Current.TamplateName.Contains("ireckPrint_Doc_30000027_#_#_{Custom}{$C4}[salesinvoicebk"))
+            if (Current.TamplateName.Contains("ireckPrint_Doc_30000027_#_#_{Custom}{$C4}[salesInvoicebk"))
             {
                 // The tax summary section is filled only here. For every other template the tax
                 // table keeps whatever its design-time layout shows.

@@ -953,49 +953,6 @@ namespace PrintToolCore.Report {
             this.xrLabelAgentCommission.Text = " ";
             this.xrLabelAgentCommission.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             // 
-            // _tmp
-            // 
-            this._tmp.KeepTogether = true;
-            this._tmp.LocationFloat = new DevExpress.Utils.PointFloat(1.000142F, 0F);
-            this._tmp.Name = "_tmp";
-            this._tmp.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.xrTableRow9});
-            this._tmp.SizeF = new System.Drawing.SizeF(649.8598F, 25F);
-            this._tmp.StylePriority.UseTextAlignment = false;
-            this._tmp.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // 
-            // xrTableRow9
-            // 
-            this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cellPIAuth,
-            this.cellCompName});
-            this.xrTableRow9.Name = "xrTableRow9";
-            this.xrTableRow9.Weight = 1.23D;
-            // 
-            // cellPIAuth
-            // 
-            this.cellPIAuth.BorderColor = System.Drawing.Color.Gray;
-            this.cellPIAuth.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.cellPIAuth.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
-            this.cellPIAuth.Name = "cellPIAuth";
-            this.cellPIAuth.StylePriority.UseBorders = false;
-            this.cellPIAuth.StylePriority.UseFont = false;
-            this.cellPIAuth.StylePriority.UseTextAlignment = false;
-            this.cellPIAuth.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cellPIAuth.Weight = 0.89144038738379027D;
-            // 
-            // cellCompName
-            // 
-            this.cellCompName.BorderColor = System.Drawing.Color.Gray;
-            this.cellCompName.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.cellCompName.Name = "cellCompName";
-            this.cellCompName.StylePriority.UseFont = false;
-            this.cellCompName.StylePriority.UseTextAlignment = false;
-            this.cellCompName.Text = " ";
-            this.cellCompName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.cellCompName.Weight = 1.1523997016359813D;
-            this.cellCompName.WordWrap = false;
-            // 
             // xrLabel10
             // 
             this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(741F, 39F);
@@ -1013,49 +970,6 @@ namespace PrintToolCore.Report {
             this.xrLabel11.StylePriority.UseTextAlignment = false;
             this.xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrLabel11.Visible = false;
-            // 
-            // xrLabel12
-            // 
-            this.xrLabel12.LocationFloat = new DevExpress.Utils.PointFloat(1167F, 59F);
-            this.xrLabel12.Name = "xrLabel12";
-            this.xrLabel12.SizeF = new System.Drawing.SizeF(85F, 15F);
-            this.xrLabel12.StylePriority.UseTextAlignment = false;
-            this.xrLabel12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.xrLabel12.Visible = false;
-            // 
-            // xrLine2
-            // 
-            this.xrLine2.LocationFloat = new DevExpress.Utils.PointFloat(741F, 99F);
-            this.xrLine2.Name = "xrLine2";
-            this.xrLine2.SizeF = new System.Drawing.SizeF(277F, 3F);
-            this.xrLine2.Visible = false;
-            // 
-            // xrLabel13
-            // 
-            this.xrLabel13.LocationFloat = new DevExpress.Utils.PointFloat(0F, 93F);
-            this.xrLabel13.Name = "xrLabel13";
-            this.xrLabel13.SizeF = new System.Drawing.SizeF(83F, 15F);
-            this.xrLabel13.StylePriority.UseTextAlignment = false;
-            this.xrLabel13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel13.Visible = false;
-            // 
-            // xrLabel14
-            // 
-            this.xrLabel14.LocationFloat = new DevExpress.Utils.PointFloat(0F, 63F);
-            this.xrLabel14.Name = "xrLabel14";
-            this.xrLabel14.SizeF = new System.Drawing.SizeF(83F, 15F);
-            this.xrLabel14.StylePriority.UseTextAlignment = false;
-            this.xrLabel14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel14.Visible = false;
-            // 
-            // xrLabel15
-            // 
-            this.xrLabel15.LocationFloat = new DevExpress.Utils.PointFloat(0F, 78F);
-            this.xrLabel15.Name = "xrLabel15";
-            this.xrLabel15.SizeF = new System.Drawing.SizeF(83F, 15F);
-            this.xrLabel15.StylePriority.UseTextAlignment = false;
-            this.xrLabel15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel15.Visible = false;
 
         }
 

@@ -3,10 +3,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using System.Drawing.Imaging;
-using Reckoner.DBM.DataModel.Report;
-using Reckoner.DBM.DataHandler;
 using Newtonsoft.Json;
-using Reckoner.Printer.Handler;
 
 namespace PrintToolCore.Report
 {

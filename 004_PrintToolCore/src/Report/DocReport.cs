@@ -9,8 +9,6 @@ using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 using PrintToolCore;
 using PrintToolCore.DataSources;
-using PrintToolCore.Utilities;
-using PrintToolCore.BL;
 using System.Web;
 
 namespace PrintToolCore.Report

@@ -15,7 +15,7 @@ namespace Reckoner.References.Common
         /// </summary>
         public static void Init(string Service, string Profile)
         {
-            PrintToolCore.Current.AppType = PrintToolCore.ApplicationType.Reckoner;
+            PrintToolCore.Current.AppType = PrintToolCore.ApplicationType.iReckoner;
             PrintToolCore.Current.iReckonerService = new PrintToolCore.iReckonerService(Service);
             PrintToolCore.Current.ProfileId = Profile;
             PrintToolCore.Current.ClientId = Current.ClientId;

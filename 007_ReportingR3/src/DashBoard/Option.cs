@@ -1,8 +1,3 @@
-using Reckoner._Classes;
-using Reckoner.BLL;
-using Globalizer;
-using Reckoner.CustomControls;
-using Reckoner.Business;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGauges.Core.Drawing;
@@ -10,7 +5,6 @@ using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Base;
 using System.Web.Script.Serialization;
-using Reckoner.DAL;
 
 namespace Reporting.R3.DashBoard
 {

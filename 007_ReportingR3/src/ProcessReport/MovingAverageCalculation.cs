@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Widget;
 
-using Reporting.R3.Configuration;
 using DevExpress.XtraScheduler;
 using Microsoft.Win32;
 using Newtonsoft.Json;
@@ -31,7 +30,6 @@ using DevExpress.PivotGrid.OLAP;
 using DevExpress.XtraPivotGrid;
 using DevExpress.Data.PivotGrid;
 using DevExpress.XtraLayout;
-using Reporting.R3.Printing;
 using System.Data.SqlClient;
 
 namespace Reporting.R3.ProcessReport

@@ -14,10 +14,7 @@ using Reckoner.References;
 using Reporting.R3;
 using Reporting.R3.MyControl;
 using Reporting.R3.ReportViewer;
-using Reporting.R3.ReportViewer.Interface;
-using Reporting.R3.ReportViewer.ReportAnalysis;
 using Reporting.R3.ReportViewer.UserControls;
-using Reporting.R3.ReportViewer.DocEntry;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,6 +25,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.IO.Compression;
 using DevExpress.XtraEditors.DXErrorProvider;
+using iReckoner.Masters.Resources;
 
 namespace Reporting.R3.ReportViewer
 {

@@ -24,15 +24,12 @@ using DevExpress.XtraPivotGrid.ViewInfo;
 using DevExpress.XtraPrinting;
 using Reckoner.References;
 using Reckoner.References.Common;
-using Reckoner.References.ProgressForm;
-using Reporting.BISCore;
-using Reporting.BISCore.Functions;
 using Print.R3;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using DocEntry.Docs;
 using Print.R3.TemplatePrint;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
+using DocEntry;
 
 
 namespace Reporting.R3.ReportViewer

@@ -1,10 +1,7 @@
 using DevExpress.XtraEditors;
 using Print.R3;
-using Print.R3.ReportDataSource;
-using Reporting.R3.DataProcessor;
 using DevExpress.XtraBars;
 using Reckoner.References;
-using Reporting.R3.Solution;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Diagnostics;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Card;
-using Reporting.R3.TreeView;
 using Reporting.R3.MyControl;
 using Reckoner.References;
 using Reckoner.References.Common;
@@ -39,6 +38,7 @@ using DevExpress.XtraMap;
 using Reckoner.References.DLL;
 using System.Web;
 using DocEntry;
+using iReckoner.Masters.Resources;
 
 namespace Reporting.R3.ReportViewer
 {
@@ -231,8 +231,8 @@ namespace Reporting.R3.ReportViewer
             this.isExecute = Execute;
             initForm();
 
-            // This self-assignment has no effect.
-            this.ExportDocument = this.ExportDocument;
+            // The main window's export button exports through ExportTo.
+            this.ExportDocument = this.ExportTo;
             this.RemoveZeroFilter = InfoDict.RemoveZeroFilter;
         }
 
@@ -484,7 +484,7 @@ namespace Reporting.R3.ReportViewer
                 Reckoner.References.Current.barstaticItem.Caption = "Filling  Report  Query Parem.....";
 
                 finalQuery = "";
-                BIS_SQLDB.BIS_SQLDB myBis = new BIS_SQLDB.BIS_SQLDB(Current.Sql_ConStr);
+                BIS_SQLDB myBis = new BIS_SQLDB(Current.Sql_ConStr);
 
                 st_time = DateTime.Now;
                 DataTable _dt = null;
@@ -492,7 +492,21 @@ namespace Reporting.R3.ReportViewer
                 {
                     // Execution starts only for direct connections. Otherwise the method returns
                     // with the status panel and the Execute button left as they were.
-                    if (Current.isDirectConnection)
+                    if (!Current.isDirectConnection)
+                    {
+                        // The report runs on the data server (report/executeReportzipFile) for the
+                        // chosen filters, dates, format and search text; a null result means a
+                        // filter was refused (the helper has said which) and nothing runs.
+                        onstartexec();
+                        DataSet dsResult = objHelper.ExecuteFinalData(cmbReportFormat.Visible ? cmbReportFormat.SelectedIndex : 0, usc_fin_year_dropdwnlst1.From_dateP, usc_fin_year_dropdwnlst1.To_dateP, Take, skip, Convert.ToString(ctrlSearch.EditValue));
+                        if (dsResult == null || dsResult.Tables.Count == 0)
+                        {
+                            closeStatus();
+                            return;
+                        }
+                        onendexc(dsResult.Tables[0]);
+                    }
+                    else
                     {
                         // onstartexec disables the Execute button and shows the status panel
                         // before the worker starts. onendexc turns both back, so the two calls

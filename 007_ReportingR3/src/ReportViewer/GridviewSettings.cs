@@ -23,6 +23,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
+using DocEntry;
 
 
 namespace Reporting.R3.ReportViewer

@@ -4,7 +4,6 @@ using Reporting.R3.ReportViewer.ProcessReport;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
-using Reporting.R3.ReportViewer.AdomdConection;
 using DevExpress.XtraScheduler;
 
 namespace Reporting.R3.ReportViewer

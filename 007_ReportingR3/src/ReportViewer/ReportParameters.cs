@@ -130,6 +130,13 @@ namespace Reporting.R3.ReportViewer {
         {
             get { return _id; }
         }
+        /// <summary>
+        /// The menu entry of the report: its id.
+        /// </summary>
+        public string MenuId
+        {
+            get { return _id; }
+        }
         public string Name
         {
             get { return _name; }

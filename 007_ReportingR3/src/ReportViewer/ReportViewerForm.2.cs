@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using Reckoner.BLL.Common;
 using System.Windows.Forms;
-using Reckoner.BLL;
 
 namespace Reporting.R3.ReportViewer
 {

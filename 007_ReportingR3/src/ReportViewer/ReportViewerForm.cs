@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Reckoner;
-using Reckoner.BLL;
-using Reckoner.Presentation;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -24,7 +22,6 @@ using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 
-using Reckoner.Model;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using DevExpress.XtraTreeList;
@@ -33,6 +30,8 @@ using DevExpress.Map.Native;
 using Microsoft.SqlServer.Server;
 using Reckoner.References;
 using Reckoner.References.Common;
+using iReckoner.Masters.Resources;
+using DocEntry;
 
 
 using Print.R3.TemplatePrint;
@@ -406,7 +405,7 @@ namespace Reporting.R3.ReportViewer
                                       MdiContainer = gridControl1.FindForm().MdiParent
                                   }.ShowDialog();
                               });
-                    gridView1.PopupMenuShowing += delegate(object sender, PopupMenuShowingEventArgs e)
+                    gridView1.PopupMenuShowing += delegate(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
                        {
                            if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Row)
                            {

@@ -7,13 +7,13 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
 using Reckoner;
+using Reckoner.References;
 using Reckoner.References.Common;
 using Reporting.R3.ReportViewer.ProcessReport;
 using Reporting.R3.ReportViewer.UserControls;
 using System.IO;
 using System.Xml;
 using View;
-using Reporting.R3.ReportViewer.ReportExtn;
 using DevExpress.XtraBars;
 using System.Drawing;
 

@@ -14,6 +14,7 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using Reporting.R3.Properties;
+using DocEntry.Browser;
 using System.Drawing;
 
 namespace Reporting.R3.ReportViewer

@@ -10,7 +10,6 @@ using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
-using Reckoner.BusinessLogic.Reports.RData;
 using Reporting.R3.ReportViewer.UserControls;
 using System.Diagnostics;
 namespace Reporting.R3.ReportViewer

@@ -8,13 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using System.Threading;
-using MatrixLayoutFrame;
-using Reckoner.BusinessLogicLayer;
-using Reckoner.CustomInterface;
-using Reckoner.Taskforce;
-using Reporting.R3.OpenModal;
 using Reporting.R3.Component;
-using Reckoner.Scheduler;
 using DevExpress.Printing;
 using DevExpress.Data;
 using DevExpress.Data.PivotGrid;
@@ -37,8 +31,6 @@ using DevExpress.XtraCharts.UI;
 using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraCharts;
 using DevExpress.Utils.Menu;
-using CustomIcons;
-using Reporting.R3.ConnectionManager;
 
 namespace Reporting.R3.ReportViewer
 {

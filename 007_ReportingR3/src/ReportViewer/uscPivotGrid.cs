@@ -18,9 +18,6 @@ using DevExpress.XtraPivotGrid.Export;
 using DevExpress.XtraPivotGrid.Printing;
 using System.Xml.Linq;
 
-using Print.R3.Editors;
-using Reporting.R3.ReportViewer.Export2007;
-using Reporting.R3.ReportViewer.Export2003;
 using Reporting.R3.ReportViewer.UserControls;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -30,7 +27,6 @@ using DevExpress.XtraCharts.Wizard;
 using Reporting.R3.MyControl;
 using Reporting.R3.Component;
 using System.Xml;
-using Reporting.R3.Formulate_Paging;
 using Reckoner.References.Common;
 
 namespace Reporting.R3.ReportViewer

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Menu;
 using DocEntry.Browser;
 using Reckoner.References.Common;
+using Common;
 
 namespace DocEntry.Browser
 {

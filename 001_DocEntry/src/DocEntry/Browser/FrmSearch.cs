@@ -1,7 +1,9 @@
 using DevExpress.XtraEditors;
 using Reckoner;
+using References = Reckoner.References;
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

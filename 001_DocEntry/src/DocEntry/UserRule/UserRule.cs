@@ -8,5 +8,6 @@ namespace DocEntry.UserRule
         public static bool ChangeQty = true;
         public static bool ChangePrice = true;
         public static bool ChangeDisDet = true;
+        public static bool ChangeCurrRate = true;
     }
 }

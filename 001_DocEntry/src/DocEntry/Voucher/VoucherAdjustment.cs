@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Reckoner;
+using References = Reckoner.References;
 
 namespace DocEntry.Voucher
 {

@@ -10,6 +10,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using DocEntry;
+using Reporting.R3.ReportViewer;
+using iReckoner.Sales;
 
 namespace Payroll.Attendance
 {

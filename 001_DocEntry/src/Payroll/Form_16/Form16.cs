@@ -11,6 +11,8 @@ namespace Payroll.Form_16
     public partial class Form16 : DevExpress.XtraReports.UI.XtraReport
     {
         private System.ComponentModel.IContainer components = null;
+        string Strsql;
+        DataSet DsForm16;
 
         /// <summary>
         /// Fills every certificate field for one employee. DtEmployeeInvestmentDetail and GridView

@@ -12,11 +12,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using iReckoner.Reports;
 using iReckoner.Resources;
-using QueryControl;
 using Reckoner;
 using Reckoner.References;
+using Reporting.R3.ReportViewer;
 
 namespace Payroll.Leave
 {
@@ -66,6 +65,12 @@ namespace Payroll.Leave
         public LeaveEntry()
         {
             InitializeComponent();
+        }
+
+        /// <summary>Opened from the menu: a new leave document of the signed-in unit.</summary>
+        public LeaveEntry(string Caption, string MenuId)
+            : this(Caption, Current.Profileid, Current.CompId, Current.UserId, Current.UnitId, "0000", "30000082", "")
+        {
         }
 
         public LeaveEntry(string Caption, string _Profile, string _CompId, string _CurrentUserId, string _UnitId, string _DocType, string _DocId, string _Doc_No, bool pAfterAuthorise = false)

@@ -1,7 +1,4 @@
 using Reckoner;
-using Reckoner.Forms.Entry;
-using Reckoner.Forms.Masters;
-using Reckoner.Forms.Reports;
 using Reckoner.References;
 using Reckoner.References.Editors;
 using System;
@@ -21,7 +18,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Layout;
-using Reckoner.Forms.Payroll;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.LookAndFeel;
@@ -33,6 +29,7 @@ using DevExpress.XtraReports.Native;
 using System.Xml.Serialization;
 using Reckoner.References.Common;
 using DevExpress.XtraEditors.Mask;
+using DocEntry;
 
 namespace Payroll.Leave
 {

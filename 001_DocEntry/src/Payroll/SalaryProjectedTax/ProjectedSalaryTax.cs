@@ -3,12 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using System.Data;
+using Reporting.R3.ReportViewer;
 
-using Payroll.Settings;
-using Payroll.Process;
-using Reckoner.CustomControl;
-using Reckoner.BusinessRules;
-using Payroll.Report;
 
 
 
@@ -26,6 +22,12 @@ namespace Payroll.SalaryProjectedTax
         /// The constructor only stores the calling context; no data is loaded until the Load event
         /// fires.
         /// </summary>
+        /// <summary>Opened from the menu for the signed-in company and unit.</summary>
+        public ProjectedSalaryTax(string lReportName, string lMenuId)
+            : this(lReportName, Reckoner.References.Current.CompId, Reckoner.References.Current.UnitId, lMenuId, "0000", Reckoner.References.Current.Profileid, Reckoner.References.Current.UserId)
+        {
+        }
+
         public ProjectedSalaryTax(string lReportName,
          string lCompanyId,
          string lUnitId,

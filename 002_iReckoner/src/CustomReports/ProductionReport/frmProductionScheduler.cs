@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using CefSharp.WinForms;
-using CefSharp;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using DevExpress.XtraSplashScreen;
@@ -18,7 +16,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
-using iReckoner.Math;
 using DevExpress.Utils;
 using iReckoner.CustomReports.ProductionReport;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Reckoner.BusinessLogic;
-using Reckoner.DataAccessLayer;
-using Reckoner.BusinessEntity;
 using DevExpress.XtraEditors;
 using Reckoner.References;
 

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
+using Reckoner.References;
 using iReckoner.Masters.DesignerForm;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Controls;

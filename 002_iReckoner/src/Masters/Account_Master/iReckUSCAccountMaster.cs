@@ -146,7 +146,7 @@ namespace iReckoner.Masters.Account_Master
                 ValiDate = new Validation(this, layoutControl_Account, dxValidationProvider1, "t_account_master");
                 #region Validations / Conditions Upload
                 Validation ValDate = new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Account, dxErrorProvider1);
-                new iReckoner.Common.ToolTip(this, layoutControl_Account, "Account", Common.ToolTip.Document.Master);
+                new iReckoner.Common.ToolTip(this, layoutControl_Account, "Account", iReckoner.Common.ToolTip.Document.Master);
                 #endregion
                 AccountId.Focus();
 

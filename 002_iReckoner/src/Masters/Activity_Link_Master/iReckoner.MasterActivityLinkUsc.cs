@@ -14,7 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using iReckoner.Sales;
-using iReckoner.Prints;
 
 namespace iReckoner.Masters.Activity_Link_Master
 {

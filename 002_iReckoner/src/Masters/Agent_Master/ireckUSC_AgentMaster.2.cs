@@ -1,6 +1,5 @@
 #region [Name Space...]
 using DevExpress.XtraEditors;
-using iReckonerData;
 using System;
 using System.Data;
 using System.IO;

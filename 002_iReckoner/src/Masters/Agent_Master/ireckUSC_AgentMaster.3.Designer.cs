@@ -9,14 +9,6 @@ namespace iReckoner.Masters.Agent_Master
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraNavBar;
-    using Reckoner.BusinessRules;
-    using Reckoner.CustomControls;
-    using Reckoner.DBOperations;
-    using Reckoner.Exceptions;
-    using Reckoner.FormOperations;
-    using Reckoner.FormUtilities;
-    using Reckoner.Reports;
-    using Reckoner.Utilities;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

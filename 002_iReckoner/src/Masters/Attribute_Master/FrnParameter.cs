@@ -144,7 +144,7 @@ namespace iReckoner.Masters.Attribute_Master
                 {
                     if (i == 1)
                     {
-                        iReckUscApplicableOn1.filterString = Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
+                        iReckUscApplicableOn1.filterString = Reckoner.References.Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
                         dt = GetDataTable(Convert.ToString(dr["AttributeValue"]));
                         foreach (DataRow lst in dt.Rows)
                         {
@@ -153,7 +153,7 @@ namespace iReckoner.Masters.Attribute_Master
                     }
                     else if (i == 2)
                     {
-                        iReckUscApplicableOn2.filterString = Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
+                        iReckUscApplicableOn2.filterString = Reckoner.References.Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
                         dt = GetDataTable(Convert.ToString(dr["AttributeValue"]));
                         foreach (DataRow lst in dt.Rows)
                         {
@@ -162,7 +162,7 @@ namespace iReckoner.Masters.Attribute_Master
                     }
                     else if (i == 3)
                     {
-                        iReckUscApplicableOn3.filterString = Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
+                        iReckUscApplicableOn3.filterString = Reckoner.References.Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
                         dt = GetDataTable(Convert.ToString(dr["AttributeValue"]));
                         foreach (DataRow lst in dt.Rows)
                         {
@@ -171,7 +171,7 @@ namespace iReckoner.Masters.Attribute_Master
                     }
                     else if (i == 4)
                     {
-                        iReckUscApplicableOn4.filterString = Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
+                        iReckUscApplicableOn4.filterString = Reckoner.References.Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
                         dt = GetDataTable(Convert.ToString(dr["AttributeValue"]));
                         foreach (DataRow lst in dt.Rows)
                         {
@@ -180,7 +180,7 @@ namespace iReckoner.Masters.Attribute_Master
                     }
                     else if (i == 5)
                     {
-                        iReckUscApplicableOn5.filterString = Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
+                        iReckUscApplicableOn5.filterString = Reckoner.References.Current.FilterFill(Convert.ToString(dr["AttributeCondn"]));
                         dt = GetDataTable(Convert.ToString(dr["AttributeValue"]));
                         foreach (DataRow lst in dt.Rows)
                         {
@@ -320,7 +320,7 @@ namespace iReckoner.Masters.Attribute_Master
                     dr["AttributeValue"] = strListValue;
                     // This is the reverse of the FilterFill conversion applied on load, turning
                     // the editor's filter string back into the stored condition.
-                    dr["AttributeCondn"] = Current.DxFilterToSqlFilter(iReckUscApplicableOn1.filterString);
+                    dr["AttributeCondn"] = Reckoner.References.Current.DxFilterToSqlFilter(iReckUscApplicableOn1.filterString);
                     dtDet.Rows.Add(dr);
                 }
                 strListValue = getDetData(ListValues2);
@@ -330,7 +330,7 @@ namespace iReckoner.Masters.Attribute_Master
                     dr["AttributeId"] = AttributeId.EditValue;
                     dr["SeqNo"] = "2";
                     dr["AttributeValue"] = strListValue;
-                    dr["AttributeCondn"] = Current.DxFilterToSqlFilter(iReckUscApplicableOn2.filterString);
+                    dr["AttributeCondn"] = Reckoner.References.Current.DxFilterToSqlFilter(iReckUscApplicableOn2.filterString);
                     dtDet.Rows.Add(dr);
                 }
                 strListValue = getDetData(ListValues3);
@@ -340,7 +340,7 @@ namespace iReckoner.Masters.Attribute_Master
                     dr["AttributeId"] = AttributeId.EditValue;
                     dr["SeqNo"] = "3";
                     dr["AttributeValue"] = strListValue;
-                    dr["AttributeCondn"] = Current.DxFilterToSqlFilter(iReckUscApplicableOn3.filterString);
+                    dr["AttributeCondn"] = Reckoner.References.Current.DxFilterToSqlFilter(iReckUscApplicableOn3.filterString);
                     dtDet.Rows.Add(dr);
                 }
                 strListValue = getDetData(ListValues4);
@@ -350,7 +350,7 @@ namespace iReckoner.Masters.Attribute_Master
                     dr["AttributeId"] = AttributeId.EditValue;
                     dr["SeqNo"] = "4";
                     dr["AttributeValue"] = strListValue;
-                    dr["AttributeCondn"] = Current.DxFilterToSqlFilter(iReckUscApplicableOn4.filterString);
+                    dr["AttributeCondn"] = Reckoner.References.Current.DxFilterToSqlFilter(iReckUscApplicableOn4.filterString);
                     dtDet.Rows.Add(dr);
                 }
                 strListValue = getDetData(ListValues5);
@@ -360,7 +360,7 @@ namespace iReckoner.Masters.Attribute_Master
                     dr["AttributeId"] = AttributeId.EditValue;
                     dr["SeqNo"] = "5";
                     dr["AttributeValue"] = strListValue;
-                    dr["AttributeCondn"] = Current.DxFilterToSqlFilter(iReckUscApplicableOn5.filterString);
+                    dr["AttributeCondn"] = Reckoner.References.Current.DxFilterToSqlFilter(iReckUscApplicableOn5.filterString);
                     dtDet.Rows.Add(dr);
                 }
                 // At least one non-empty list is required. This also keeps the Rows[0] read in the

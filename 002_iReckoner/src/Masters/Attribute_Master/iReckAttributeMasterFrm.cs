@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using iReckoner.Masters.DesignerForm;
 using iReckoner.Masters.User_Controls;
-using DL;
 using DevExpress.XtraLayout;
 namespace iReckoner.Masters.Attribute_Master
 {

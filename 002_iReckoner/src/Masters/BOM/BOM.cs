@@ -535,7 +535,7 @@ namespace iReckoner.Masters.BOM
         {
             try
             {
-                objAttr = new Common.EntityAttribute();
+                objAttr = new iReckoner.Common.EntityAttribute();
                 DtVal = new DataTable();
                 ds_ShowBrowserData = new DataSet();
                 ds_ShowBrowserData.Tables.Add(Current.DtGridData);
@@ -591,7 +591,7 @@ namespace iReckoner.Masters.BOM
                         }
                     }
                 }
-                new Common.ToolTip(this, layoutControl1_BOM, "BOM", Common.ToolTip.Document.Master);               
+                new iReckoner.Common.ToolTip(this, layoutControl1_BOM, "BOM", iReckoner.Common.ToolTip.Document.Master);               
                 ((BOmFrm)ParentForm).SetLayoutCtrl(layoutControl1_BOM);
                 ((BOmFrm)ParentForm).LoadTemplate();
                 // Marks the one-time setup as done, so AddNewValue and SetPosition do not reload

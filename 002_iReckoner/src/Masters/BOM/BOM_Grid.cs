@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using iReckoner.Masters.SecondaryActivityTypeMaster;
 using System;
 using System.Data;
 using System.Windows.Forms;

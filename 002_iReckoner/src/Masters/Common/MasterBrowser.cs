@@ -1,6 +1,7 @@
 #region USING DIRECTIVES
 
 using Reckoner.References;
+using Browser;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Reckoner;
-using Reckoner.BLL;
-using Reckoner.DAL;
 using Reckoner.References;
 using System.Net.Mail;
 using System.Net;

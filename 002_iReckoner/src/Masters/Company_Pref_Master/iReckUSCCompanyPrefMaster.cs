@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using iReckoner.Browser;
 using DevExpress.XtraEditors;
-using Validation = iReckoner.Browser.Validation;
+using Validation = iReckoner.Validation;
 using System.Xml;
 using System.Management;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using iReckoner.Masters.DesignerForm;
-using iReckoner.Masters.Master.Group_Setting;
 using Reckoner.References;
 
 namespace iReckoner.Masters.Cost_Head_Master

@@ -5,10 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Reckoner.BLL;
-using Reckoner.DAL;
 using DevExpress.XtraGrid;
-using Reckoner.Trans.Transaction_Hire;
 using iReckoner.Masters.DesignerForm;
 using Reckoner.References;
 

@@ -3,21 +3,14 @@ using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DocEntry;
-using iReckoner.Masters.CommonInfo;
 using iReckoner.Masters.DesignerForm;
 using iReckoner.Masters.User_Controls;
-using iReckoner.Masters.User_Controls.CommonHelper;
 using Reckoner.References;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using Reckoner.Masters.BusineesLayer;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Reckoner.Masters.PrintFunctionality;
-using Reckoner.Masters.ReportFilter;
-using iReckoner.Masters.Vendor_Master;
 using DevExpress.XtraScheduler;
 
 namespace iReckoner.Masters.Customer_Master

@@ -3,8 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Ribbon;
-using Reckoner.DataLayer;
-using RFT;
 using System.IO;
 using System.Diagnostics;
 using System.Threading;

@@ -10,10 +10,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Reckoner3;
-using TORBEMEX.Resource;
-using static iReckoner.Screens;
-using iReckoner.Masters.Screener_Setup;
 
 namespace iReckoner.Masters.Employee_Master
 {

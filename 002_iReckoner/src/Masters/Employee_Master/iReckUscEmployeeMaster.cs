@@ -5,11 +5,9 @@ using DevExpress.XtraEditors;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
-using Reckoner.EntityDef;
 using Reckoner;
 using System.Xml;
 using iReckoner.Common;
-using Reckoner.Services;
 using iReckoner.Browser;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Grid;
@@ -73,7 +71,7 @@ namespace iReckoner.Masters.Employee_Master {
                     SalaryTemplate.EditValue = DBNull.Value;
                     PartyId.EditValue = DBNull.Value;
                     // A new record starts in the base currency.
-                    CurrencyId.Text = References.Current.BaseCurrencyId;
+                    CurrencyId.Text = Reckoner.References.Current.BaseCurrencyId;
                     Nationality.EditValue = DBNull.Value;
                     
                 }
@@ -287,7 +285,7 @@ namespace iReckoner.Masters.Employee_Master {
                         string smfgqry = @"select * from t_history where 1=2;
                                                          select * from t_history_detail where 1=2;";
 
-                        DataSet olddset = References.Current.NodeService.ExecuteSelectStatement(Current.Profile, smfgqry);
+                        DataSet olddset = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Current.Profile, smfgqry);
 
                         DataTable header = olddset.Tables[0].Clone();
                         DataRow drow = header.NewRow();
@@ -352,7 +350,7 @@ namespace iReckoner.Masters.Employee_Master {
                                         // FileList.Rows[k] is the same row as fileroww, so the
                                         // file is stored under the prefixed name that was just
                                         // written.
-                                        References.Current.NodeService.SaveEntityFile("Docs", FileList.Rows[k]["FileName"].ToString(), FileList.Rows[k]["FilePath"].ToString());
+                                        Reckoner.References.Current.NodeService.SaveEntityFile("Docs", FileList.Rows[k]["FileName"].ToString(), FileList.Rows[k]["FilePath"].ToString());
                                     }
                                     k++;
                                 }
@@ -417,7 +415,7 @@ namespace iReckoner.Masters.Employee_Master {
                 this.EmployeeId.Properties.ReadOnly = true;
                 this.PartyId.Properties.ReadOnly = true;
 
-                CurrencyId.Text = References.Current.BaseCurrencyId;
+                CurrencyId.Text = Reckoner.References.Current.BaseCurrencyId;
 
                 this.ValiDate = new Validation(this, layoutControl_Employee, dxValidationProvider1, "t_employee_master");
                 Validation vali = new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Employee, dxErrorProvider1);
@@ -482,7 +480,7 @@ namespace iReckoner.Masters.Employee_Master {
                 DsPrequery.Tables[25].TableName = "Leavegroup";
                 DsPrequery.Tables[26].TableName = "Nationality";
 
-                DataSet dsDoc = References.Current.NodeService.GetAllFiles("Document", "*.*", Current.Profile);
+                DataSet dsDoc = Reckoner.References.Current.NodeService.GetAllFiles("Document", "*.*", Current.Profile);
 
                 dsDoc.Tables[0].Columns.Add("ID1", typeof(int));
                 dsDoc.Tables[0].Columns.Add("ID");
@@ -569,7 +567,7 @@ namespace iReckoner.Masters.Employee_Master {
                     lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("Name"));
                 }
 
-                new ToolTip(this, layoutControl_Employee, "Employee", ToolTip.Document.Master);
+                new iReckoner.Common.ToolTip(this, layoutControl_Employee, "Employee", iReckoner.Common.ToolTip.Document.Master);
                 EmployeeId.Focus();
                 (this.ParentForm as iReckEmployeeMasterFrm).SetLayoutCtrl(layoutControl_Employee);
                 (this.ParentForm as iReckEmployeeMasterFrm).LoadTemplate();

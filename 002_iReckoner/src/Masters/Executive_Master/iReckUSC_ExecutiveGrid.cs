@@ -35,7 +35,7 @@ namespace iReckoner.Masters.Executive_Master
         /// </summary>
         internal void LoadGrid()
         {
-            DataSet ds = Reckoner.Current.NodeService.ShowMasterData(Reckoner.Current.Profile, "Executive");
+            DataSet ds = Current.NodeService.ShowMasterData(Current.Profile, "Executive");
             gridControl1.DataSource = ds.Tables[0];
             gridView1.BestFitColumns();
         }

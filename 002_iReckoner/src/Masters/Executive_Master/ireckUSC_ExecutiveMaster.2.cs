@@ -7,8 +7,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using iReckoner.Masters.Customer_Master;
-using Reckoner.BusinessLogic;
-using Reckoner.CustomControls.iReckLookupEdit_Files;
 namespace iReckoner.Masters.Executive_Master
 {
     public partial class ireckUSC_ExecutiveMaster : UserControl

@@ -6,8 +6,6 @@ namespace iReckoner.Masters.Executive_Master
     using DevExpress.XtraLayout;
     using iReckoner;
     using iReckoner.Browser;
-    using iReckoner.MailHandler;
-    using iReckoner.PopUpScreens;
     using iReckoner.UserControls;
     using System;
     using System.ComponentModel;
@@ -29,7 +27,6 @@ namespace iReckoner.Masters.Executive_Master
         private DataTable DtVal = null;
         private DataRow[] DrSetVal = null;
         private string LastEditedValue = "";
-        private System.ComponentModel.IContainer components = null;
         #region DevComponents
         private Control gb;
         private string gd;

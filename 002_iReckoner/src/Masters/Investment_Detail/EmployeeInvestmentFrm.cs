@@ -49,7 +49,7 @@ namespace iReckoner.Masters.Investment_Detail
 
         #region Variable Declaration ...
 
-        String ProfileId = Current.Profileid;
+        String ProfileId = Reckoner.References.Current.Profileid;
         string StrPrintTitle = "InvestmentDetail";
         DevExpress.XtraEditors.Repository.RepositoryItemComboBox lkupEditInvestmentName = new RepositoryItemComboBox();
         DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lkupEditInvestmentSection = new RepositoryItemLookUpEdit();
@@ -110,7 +110,7 @@ namespace iReckoner.Masters.Investment_Detail
             }
             catch (Exception p)
             {
-                Current.ShowError(p.Message, "Error in Loading.", p.Source, "", "", "");
+                Reckoner.References.Current.ShowError(p.Message, "Error in Loading.", p.Source, "", "", "");
             }
         }
         #endregion ...
@@ -208,7 +208,7 @@ namespace iReckoner.Masters.Investment_Detail
             }
             catch (Exception ex)
             {
-                Current.ShowError(ex.Message, "Error in Loading.", ex.Source, "", "", "");
+                Reckoner.References.Current.ShowError(ex.Message, "Error in Loading.", ex.Source, "", "", "");
             }
         }
         #endregion ...
@@ -300,7 +300,7 @@ namespace iReckoner.Masters.Investment_Detail
             }
             catch (Exception ex)
             {
-                Current.ShowError(ex.Message, "Error in setting grid columns.", ex.Source, "", "", "");
+                Reckoner.References.Current.ShowError(ex.Message, "Error in setting grid columns.", ex.Source, "", "", "");
             }
         }
 
@@ -527,7 +527,7 @@ namespace iReckoner.Masters.Investment_Detail
             }
             catch (Exception ex)
             {
-                Current.ShowError(ex.Message, "Error in saving.", ex.Source, "", "", "");
+                Reckoner.References.Current.ShowError(ex.Message, "Error in saving.", ex.Source, "", "", "");
             }
         }
         #endregion

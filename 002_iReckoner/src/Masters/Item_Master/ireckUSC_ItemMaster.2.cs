@@ -18,8 +18,6 @@ using System.Xml;
 using System.IO.Compression;
 using System.Collections;
 using Reckoner.References;
-using iReckoner.Entity.Item_Entity;
-using iReckoner.WebApp;
 
 
 #endregion

@@ -13,14 +13,11 @@ namespace iReckoner.Masters.Item_Master
     using iReckoner.UserControls;
     using Reckoner;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using Reckoner.BusinessRules;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
     using System.Threading;
     using System.Management;
     using DevExpress.XtraEditors;
-    using CefSharp.WinForms;
-    using Reckoner.CommonReports;
    
 
     public partial class ireckUSC_ItemMaster : UserControl
@@ -29,8 +26,9 @@ namespace iReckoner.Masters.Item_Master
         /// Public field, so callers assign the delegate directly. It stays null until they do, and
         /// invoking it while unassigned throws NullReferenceException.
         /// </summary>
+        public delegate void CallEditTemplate();
         public ireckUSC_ItemMaster.CallEditTemplate EditTempDel;
-        private Reckoner.Validation ValiDate;
+        private Validation ValiDate;
         private DataSet ds_ShowBrowserData;
         private DataSet DsPrequery;
         internal LayoutControl LayoutControl;

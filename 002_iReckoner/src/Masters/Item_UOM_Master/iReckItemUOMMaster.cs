@@ -1,6 +1,4 @@
 using Reckoner;
-using Reckoner.BLL;
-using Reckoner.BLL.MasterBLL;
 using System;
 using System.Windows.Forms;
 using iReckoner.Masters.User_Controls;

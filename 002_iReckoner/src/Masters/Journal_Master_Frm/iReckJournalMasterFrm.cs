@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using iReckoner.UserControls;
 using System.Data;
-using Reckoner.BO;
 using Reckoner.References;
 using DevExpress.XtraEditors;
 

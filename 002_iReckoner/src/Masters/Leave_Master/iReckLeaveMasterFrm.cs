@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using iReckoner.UserControls;
-using Reckoner.BO;
 using Reckoner.References;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

@@ -60,6 +60,8 @@ namespace iReckoner.Masters.MenuAccessbility
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            // The tree has no images: blank ones stand in for the three of the stream.
+            if (this.imageList1.Images.Count == 0) this.imageList1.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.imageList1.Images.SetKeyName(0, "virus detected.png");
             this.imageList1.Images.SetKeyName(1, "dt_icon.png");
             this.imageList1.Images.SetKeyName(2, "button_ok.png");

@@ -1,5 +1,6 @@
 using Newtonsoft.Json.Linq;
 using Reckoner.References;
+using DocEntry;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -11,14 +11,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 
 using Reckoner;
-using Reckoner.BusinessLogic;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout.Customization;
 using DevExpress;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using Reckoner.Reports;
 
 
 

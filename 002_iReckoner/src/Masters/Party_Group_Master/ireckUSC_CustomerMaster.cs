@@ -6,9 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Reckoner.BusinessEntities;
-using Reckoner.CommonUtilitys;
-using Reckoner.BusinessLogic;
 using System.Xml;
 using iReckoner.MasterResources;
 

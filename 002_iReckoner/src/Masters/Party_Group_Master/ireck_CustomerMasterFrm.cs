@@ -6,9 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using Reckoner.BLL;
-using Reckoner.DAL;
-using Reckoner.DLL;
 using Reckoner.References;
 
 

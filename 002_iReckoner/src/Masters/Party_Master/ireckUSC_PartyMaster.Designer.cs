@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Reckoner.References;
-using Microsoft.Win32;
 namespace iReckoner.Masters.Party_Master
 {
     public partial class ireckUSC_PartyMaster : UserControl

@@ -73,7 +73,7 @@ namespace iReckoner.Masters.PeriodMaster
                     if (dv.Count == 0)
                     {
                         DataRow dr = DtPeriod.NewRow();
-                        dr["CompanyId"] = Current.Instance.Comid;
+                        dr["CompanyId"] = Current.CompId;
                         dr["YearId"] = lkeditPeriod.EditValue.ToString();
                         dr["SeqNo"] = (i + 1).ToString();
                         dr["PeriodId"] = FD.Month;
@@ -84,7 +84,7 @@ namespace iReckoner.Masters.PeriodMaster
                         dr["PeriodTo"] = FD.AddMonths(1).AddDays(-1);
                         dr["Status"] = "O";
                         dr["Active"] = "Y";
-                        dr["CreatedBy"] = Current.Instance.UserId;
+                        dr["CreatedBy"] = Current.UserId;
                         dr["CreatedDate"] = DateTime.Now;
                         DtPeriod.Rows.Add(dr);
                     }

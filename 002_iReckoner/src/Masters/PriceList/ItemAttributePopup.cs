@@ -7,8 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Reckoner;
-using Reckoner.BusinessRules;
-using Reckoner.Exceptions;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

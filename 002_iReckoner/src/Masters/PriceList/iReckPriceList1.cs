@@ -4,8 +4,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
-using iReckoner.Masters.Item;
-using iReckoner.Masters.Account;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using Reckoner.References;

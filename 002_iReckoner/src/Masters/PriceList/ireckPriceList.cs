@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using Reckoner.NodeWebSvc;
 using System.Data;
 
 namespace iReckoner.Masters.PriceList

@@ -10,10 +10,6 @@ using iReckoner.Masters.DesignerForm;
 using DevExpress.XtraSplashScreen;
 using System.Management;
 using DevExpress.Printing;
-using Reckoner.BizRule;
-using Reckoner.DataParser;
-using Reckoner.BusinessEntity;
-using Reckoner.DataAccess;
 namespace iReckoner.Masters.Shift_Master
 {
     /// Purpose           : To Manage the shift master.

@@ -15,7 +15,7 @@ namespace iReckoner.Masters.Supplier_Master
         #region Variable
         MasterDesigner DesignerObj;
         iReckUscCommonBrowserGrid objGrid = null;
-        Common.CSVUploding cSVUploding;
+        iReckoner.Common.CSVUploding cSVUploding;
 
         #endregion
 
@@ -76,7 +76,7 @@ namespace iReckoner.Masters.Supplier_Master
 
             // One uploader instance serves the whole form, so a second upload reuses it and its
             // earlier state.
-            cSVUploding = new Common.CSVUploding("CSV", "Supplier");
+            cSVUploding = new iReckoner.Common.CSVUploding("CSV", "Supplier");
             iReckMasterToolbar1.comboEditChangeLayout.Visible = false;
 
             SaveLayout = new Reckoner.References.ParentReferenceXtraFrom.Save_Layout(SaveTemplate);

@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Reckoner;
-using iReckoner.Class;
 using DevExpress.XtraEditors;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using iReckoner.Forms;
-using iReckoner.Inventory;
-using iReckoner.MyClass;
 using DevExpress.XtraLayout;
 using System.IO;
 

@@ -255,7 +255,7 @@ namespace iReckoner.Masters.TestDefn
                 {
                     // The same identifying arguments are needed to find this grid layout again
                     // when it is loaded.
-                    this.Current.SaveGridLayoutToXml(this.objGrid.gridView1, this.Current.CompId, this.Current.UnitId, this.objGrid.EntityName, "Grid", "I", "Mas", Reckoner.Classes.RECCurrent.LayoutType.Normal);
+                    Current.SaveGridLayoutToXml(this.objGrid.gridView1, Current.CompId, Current.UnitId, this.objGrid.EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal);
                     XtraMessageBox.Show("Template Saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }

@@ -1,7 +1,6 @@
 namespace iReckoner.Masters.TestPlan
 {
     using Reckoner;
-    using Reckoner.Library;
     using Reckoner.References;
     using System;
     using System.ComponentModel;

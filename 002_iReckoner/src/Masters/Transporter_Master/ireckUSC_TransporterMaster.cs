@@ -5,11 +5,7 @@ using System.Data;
 
 using DevExpress.XtraBars;
 
-using iReckoner.Profile;
-using iReckoner.Provider;
-using iReckoner.Reports;
 using iReckoner.Browser;
-using iReckoner.Reports.UI;
 using iReckoner.UserControls;
 using iReckoner.MasterResources;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using Reckoner.BusinessEntity;
 using DevExpress.XtraEditors;
 using Reckoner.References;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Data;
 using System.Drawing;
 using System.Management;
 using DevExpress.XtraPrinting;
-using iReckonerReference;
 using System.IO;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;

@@ -1,8 +1,3 @@
-using Reckoner.BLL;
-using Reckoner.BO;
-using Reckoner.Convertions;
-using Reckoner.Labels;
-using Reckoner.Labels.Model;
 using System;
 using System.Drawing;
 using System.Timers;
@@ -14,8 +9,6 @@ using iReckoner.Properties;
 using Reckoner.References;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
-using Reckoner.SAL;
-using Reckoner.BLL.Utility;
 using System.Linq;
 
 namespace iReckoner.Masters.User_Group

@@ -11,8 +11,6 @@ using DevExpress.XtraLayout.Customization;
 using iReckoner.Masters;
 using iReckoner.Masters.DesignerForm;
 using iReckoner.Masters.User_Controls;
-using Reckoner.BLL;
-using Reckoner.DAL.V3Entity;
 using Reckoner.References;
 using System;
 using System.Windows.Forms;

@@ -4,10 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using iReckoner.Browser;
-using iReckoner.Masters.TransactionCodeMaster;
 using iReckoner.Common;
 using iReckoner.Masters.EventMaster;
-using iReckoner.Message;
 using iReckoner.Masters.PeriodMaster;
 namespace iReckoner.Masters.Year_Master
 {

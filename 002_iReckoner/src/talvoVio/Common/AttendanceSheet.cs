@@ -20,7 +20,7 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace talvoVio.Common
+namespace iReckoner.Common
 {
     public class AttendanceSheet : IDocHelperProcessReport
     {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 
-namespace talvoVio.Common
+namespace iReckoner.Common
 {
    internal static class Extension
     {

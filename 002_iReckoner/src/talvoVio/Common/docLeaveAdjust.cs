@@ -14,7 +14,7 @@ using DevExpress.XtraNavBar;
 using Reporting.R3.ReportViewer;
 using DevExpress.XtraEditors;
 
-namespace talvoVio.Common
+namespace iReckoner.Common
 {
     public class docLeaveAdjust : IDocHelperProcessReport
     {

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using PrintToolCore.Entity;
 
 namespace PrintToolCore.DataSources.Entity
 {

@@ -51,11 +51,13 @@ namespace Reporting.R3.ReportViewer.Chart
         {
             try
             {
-                if (References.Current.UserId.ToLower() != "sa")
+                if (Reckoner.References.Current.UserId.ToLower() != "sa")
                 {
                     this.btnEditLayout.Enabled = this.btnSaveLayout.Enabled = false;
                 }
                 chartControl1.Id = _reportid + "_" + _rptFormat.ToString();
+                // The argument column of the report's chart comes from its chart definition.
+                getChartInfo(_reportid, _rptFormat);
                 // Every exit above the chart load still leaves the chart Id set, so a later save
                 // or export names the report and format even when no data was charted.
                 if (!this._isChartAvaliable)
@@ -182,7 +184,7 @@ namespace Reporting.R3.ReportViewer.Chart
 
             // The layout is written to the Templates folder and read back, so DataSet.ReadXml can
             // infer the tables from the file.
-            docx.LoadXml(References.Current.ObjService.GetXmlLayout("ReportsChartInfo.xml", "General", References.Current.Profileid).OuterXml);
+            docx.LoadXml(Reckoner.References.Current.ObjService.GetXmlLayout("ReportsChartInfo.xml", "General", Reckoner.References.Current.Profileid).OuterXml);
             docx.Save(Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\ReportsChartInfo.xml");
             ds.ReadXml(Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\ReportsChartInfo.xml");
 
@@ -250,7 +252,7 @@ namespace Reporting.R3.ReportViewer.Chart
                 m.Read(tmpImage, 0, Convert.ToInt32(m.Length));
                 m.Close();
 
-                References.Current.ObjService.UploadTemplate(tmpImage, "R2_Chart_Report_" + _reportid + "_" + _rptFormat.ToString() + ".xml", "Report", References.Current.Profileid);
+                Reckoner.References.Current.ObjService.UploadTemplate(tmpImage, "R2_Chart_Report_" + _reportid + "_" + _rptFormat.ToString() + ".xml", "Report", Reckoner.References.Current.Profileid);
 
                 MessageBox.Show("Layout has been saved successfully.");
 

@@ -19,6 +19,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using Reckoner.References;
+using DocEntry;
 
 namespace Payroll.Attendance.View
 {
@@ -301,7 +302,7 @@ namespace Payroll.Attendance.View
             this.Document_No = new DevExpress.XtraEditors.LabelControl();
             this.DocDate = new DevExpress.XtraEditors.LabelControl();
             this.Department = new DevExpress.XtraEditors.LabelControl();
-            this.reckattendancegrid1 = new Payroll.Attendance.View.reckattendancegrid();
+            this.reckattendancegrid1 = new Payroll.Attendance.reckattendancegrid();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.layoutControlItem_Authoriser = new DevExpress.XtraLayout.LayoutControlItem();

@@ -7,8 +7,8 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using System.Windows.Forms;
-using Payroll.LeaveEntry;
 using Reckoner;
+using References = Reckoner.References;
 
 namespace Payroll.Leave.Print
 {

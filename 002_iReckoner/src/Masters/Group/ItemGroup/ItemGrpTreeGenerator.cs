@@ -1,4 +1,3 @@
-using DocumentEntry_Reckoner.DataSetBinding;
 using Microsoft.VisualBasic;
 using System;
 using System.Collections.Generic;

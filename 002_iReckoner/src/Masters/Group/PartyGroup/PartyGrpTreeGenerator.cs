@@ -1,4 +1,3 @@
-using DataObjects;
 using DevExpress.XtraLayout;
 using System;
 using System.Collections.Generic;

@@ -258,7 +258,7 @@ namespace iReckoner.Masters.Document_Definition
                     iReckMasterToolbar1.Savelayout();
                 else
                 {
-                    Current.SaveGridLayoutToXml(objGrid.gridView1, Current.CompId, Current.UnitId, objGrid.EntityName, "Grid", "I", "Mas", Reckoner.References.Current.LayoutType.Normal);
+                    Current.SaveGridLayoutToXml(objGrid.gridView1, Current.CompId, Current.UnitId, objGrid.EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal);
                     XtraMessageBox.Show("Template Saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }

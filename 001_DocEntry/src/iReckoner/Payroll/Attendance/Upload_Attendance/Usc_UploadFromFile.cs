@@ -7,7 +7,6 @@ using System.Data.Common;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
-using Reckoner.BusinessLogic;
 
 namespace iReckoner.Payroll.Attendance.Upload_Attendance
 {
@@ -102,8 +101,37 @@ namespace iReckoner.Payroll.Attendance.Upload_Attendance
             }
             catch (Exception)
             {
-                throw new Exception("Error in Importing Excel.!");
+                // The Jet/ACE OleDb providers exist only on Windows; elsewhere the sheet is read with ExcelDataReader.
+                try { return ImportExcelWithReader(FileName, hasHeaders); }
+                catch (Exception) { throw new Exception("Error in Importing Excel.!"); }
             }
+        }
+
+        /// <summary>The first sheet of an .xls/.xlsx file as a table; the first row names the columns when hasHeaders.</summary>
+        static DataSet ImportExcelWithReader(string FileName, bool hasHeaders)
+        {
+            DataSet ds = new DataSet();
+            using (System.IO.FileStream stream = System.IO.File.OpenRead(FileName))
+            using (ExcelDataReader.IExcelDataReader reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+            {
+                DataTable outputTable = ds.Tables.Add(reader.Name);
+                bool first = true;
+                while (reader.Read())
+                {
+                    if (first)
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            outputTable.Columns.Add(hasHeaders && Convert.ToString(reader.GetValue(i)) != "" ? Convert.ToString(reader.GetValue(i)) : "F" + (i + 1));
+                    if (!(first && hasHeaders))
+                    {
+                        DataRow dr = outputTable.NewRow();
+                        for (int i = 0; i < reader.FieldCount && i < outputTable.Columns.Count; i++)
+                            dr[i] = reader.GetValue(i) ?? DBNull.Value;
+                        outputTable.Rows.Add(dr);
+                    }
+                    first = false;
+                }
+            }
+            return ds;
         }
 
         void BindComboBoxes(List<string> TabCols)

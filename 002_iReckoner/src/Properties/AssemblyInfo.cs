@@ -1,0 +1,2 @@
+// The program's internal session state (Current) and screens are reached by the tests of the jobs.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("iReckoner.Tests")]

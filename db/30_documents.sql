@@ -1,0 +1,523 @@
+-- 001 document entry (issue 8): the document tables (t_doc_header, t_doc_detail and the tables
+-- saved and read with them), the lists the entry screen reads (taxes, promotions, price lists,
+-- attributes, shipping codes), the document definitions (t_doc_defn, t_doc_master), the process
+-- types and menu rows of the document groups, and the stand-in server's rows of the document
+-- endpoints (t_srv_doc_query: GetEntryData, getDocumentInfo, getStock; t_srv_doc_table aliases).
+-- Columns are those the code's own SQL and DataRow accesses use. Parties and items are numbered
+-- (the entry screen reads their ids as numbers). Loaded after schema.sql and seed.sql.
+
+-- ---------------------------------------------------------------- masters the documents read
+CREATE TABLE IF NOT EXISTS t_party_master (
+  PartyId varchar(20) NOT NULL,
+  PartyName varchar(150) NOT NULL,
+  ShortName varchar(50) NULL,
+  PartyType varchar(2) NULL,
+  PartyCategory varchar(20) NULL,
+  PartyGroupId varchar(20) NULL,
+  TerritoryId varchar(20) NULL,
+  Location varchar(100) NULL,
+  PromoCode varchar(20) NULL,
+  CurrencyId int NULL,
+  PmtTermsId varchar(20) NULL,
+  AgentId varchar(20) NULL,
+  ExecutiveId varchar(20) NULL,
+  TransporterId varchar(20) NULL,
+  PriceListType varchar(2) NULL,
+  PerAdd1 varchar(200) NULL,
+  PerAdd2 varchar(200) NULL,
+  PerCity varchar(50) NULL,
+  PerState varchar(50) NULL,
+  PerZip varchar(20) NULL,
+  PerTelephone varchar(30) NULL,
+  PerEmail varchar(100) NULL,
+  Address1 varchar(200) NULL,
+  City varchar(50) NULL,
+  State varchar(50) NULL,
+  Country varchar(50) NULL,
+  PinCode varchar(20) NULL,
+  Phone varchar(30) NULL,
+  EmailId varchar(100) NULL,
+  GSTNo varchar(30) NULL,
+  CreditDays int NULL,
+  CreditLimit decimal(18,2) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  CompanyId varchar(20) NULL DEFAULT '00000001',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (PartyId)
+);
+
+CREATE TABLE IF NOT EXISTS t_item_master (
+  ItemId varchar(20) NOT NULL,
+  ItemName varchar(150) NOT NULL,
+  ShortName varchar(50) NULL,
+  ItemRefId varchar(50) NULL,
+  ItemGroupId varchar(20) NULL,
+  ItemType varchar(20) NULL,
+  StockUom varchar(20) NULL,
+  HsnCode varchar(20) NULL,
+  SalesPrice decimal(18,2) NULL,
+  StdRate decimal(18,2) NULL,
+  SalTaxGroupId varchar(20) NULL,
+  PurTaxGroupId varchar(20) NULL,
+  ProdBaseQty decimal(18,3) NULL,
+  Brand varchar(50) NULL,
+  SecondaryUOM varchar(20) NULL,
+  ConvFactor decimal(18,4) NULL,
+  CatalogNo varchar(50) NULL,
+  Type varchar(20) NULL,
+  Size varchar(50) NULL,
+  Design varchar(50) NULL,
+  Colour varchar(50) NULL,
+  Gender varchar(20) NULL,
+  ModelNo varchar(50) NULL,
+  ManufactureCode varchar(50) NULL,
+  PackDesc varchar(100) NULL,
+  PackQty decimal(18,3) NULL,
+  Piece decimal(18,3) NULL,
+  PackWeight decimal(18,3) NULL,
+  PackGrossWeight decimal(18,3) NULL,
+  PackQtyVar decimal(18,3) NULL,
+  PackDimHeight decimal(18,3) NULL,
+  PackDimWidth decimal(18,3) NULL,
+  PackDimLength decimal(18,3) NULL,
+  PackVol decimal(18,3) NULL,
+  PartNo varchar(50) NULL,
+  EntitiyAttr1 varchar(50) NULL,
+  EntitiyAttr2 varchar(50) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  CompanyId varchar(20) NULL DEFAULT '00000001',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (ItemId)
+);
+
+-- Secondary customers (the header's HeadEntityId1).
+CREATE TABLE IF NOT EXISTS t_SecondaryCustomerDefn (
+  Id varchar(20) NOT NULL,
+  Name varchar(150) NOT NULL,
+  PartyType varchar(2) NULL,
+  PartyCategory varchar(20) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (Id)
+);
+
+CREATE TABLE IF NOT EXISTS t_tax_group_header (
+  TaxGroupId varchar(20) NOT NULL,
+  ShortName varchar(50) NOT NULL,
+  TaxRate decimal(9,4) NOT NULL DEFAULT 0,
+  TaxCategory varchar(2) NOT NULL DEFAULT '02',
+  MinAmount decimal(18,2) NULL,
+  MaxAmount decimal(18,2) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (TaxGroupId)
+);
+
+CREATE TABLE IF NOT EXISTS t_promo_code (
+  PromoCodeId varchar(20) NOT NULL,
+  PromoName varchar(100) NULL,
+  PromotionType char(1) NULL,
+  Value decimal(9,4) NULL,
+  PromoItemCode varchar(20) NULL,
+  PromoItemQty decimal(18,3) NULL,
+  PromoRate decimal(18,4) NULL,
+  Applicable_When varchar(500) NULL,
+  Applicable_On varchar(500) NULL,
+  EffectiveStDate date NULL,
+  EffectiveEndDate date NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (PromoCodeId)
+);
+
+CREATE TABLE IF NOT EXISTS t_currency_rate_defn (
+  CurrencyId int NOT NULL,
+  EffectiveDate date NOT NULL,
+  CurrencyRate decimal(18,6) NOT NULL,
+  PRIMARY KEY (CurrencyId, EffectiveDate)
+);
+
+CREATE TABLE IF NOT EXISTS t_price_list_header (
+  PriceListId varchar(20) NOT NULL,
+  PriceListName varchar(100) NULL,
+  CurrencyId int NULL,
+  CustomerType varchar(20) NULL,
+  PriceListType varchar(2) NULL,
+  EffectiveStDate date NULL,
+  EffectiveEndDate date NULL,
+  Applicable_When varchar(500) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (PriceListId)
+);
+
+CREATE TABLE IF NOT EXISTS t_price_list_detail (
+  PriceListId varchar(20) NOT NULL,
+  ItemId varchar(20) NOT NULL,
+  ItemPrice decimal(18,4) NULL,
+  PRIMARY KEY (PriceListId, ItemId)
+);
+
+CREATE TABLE IF NOT EXISTS t_price_attribute_detail (
+  PriceListId varchar(20) NOT NULL,
+  ItemId varchar(20) NOT NULL,
+  DetailEntity1 varchar(50) NOT NULL DEFAULT '',
+  DetailEntity2 varchar(50) NOT NULL DEFAULT '',
+  ItemPrice decimal(18,4) NULL,
+  PRIMARY KEY (PriceListId, ItemId, DetailEntity1, DetailEntity2)
+);
+
+CREATE TABLE IF NOT EXISTS t_Supp_Item_Attach (
+  PartyId varchar(20) NOT NULL,
+  ItemId varchar(20) NOT NULL,
+  ItemRate decimal(18,4) NULL,
+  PRIMARY KEY (PartyId, ItemId)
+);
+
+CREATE TABLE IF NOT EXISTS t_attribute_list_value_defn (
+  AttributeId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  AttributeValue varchar(100) NULL,
+  PRIMARY KEY (AttributeId, SeqNo)
+);
+
+CREATE TABLE IF NOT EXISTS t_item_bom_defn (
+  ItemId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  BomItemId varchar(20) NULL,
+  ItemQty decimal(18,4) NULL,
+  ItemUOM varchar(20) NULL,
+  PRIMARY KEY (ItemId, SeqNo)
+);
+
+-- ---------------------------------------------------------------- document definitions
+-- DocSlNoId: numbering type the entry checks the document date by (1 = by financial year).
+CREATE TABLE IF NOT EXISTS t_doc_defn (
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL DEFAULT '0000',
+  DocDesc varchar(100) NOT NULL,
+  DocSlNoId varchar(2) NULL,
+  ShowTabTransporter char(1) NULL DEFAULT 'Y',
+  Module varchar(20) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (DocId, DocType)
+);
+
+CREATE TABLE IF NOT EXISTS t_doc_master (
+  DocId varchar(8) NOT NULL,
+  DocDesc varchar(100) NOT NULL,
+  PRIMARY KEY (DocId)
+);
+
+-- ---------------------------------------------------------------- documents
+CREATE TABLE IF NOT EXISTS t_doc_header (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  DocSlNo varchar(30) NULL,
+  DocDate datetime NULL,
+  PartyId varchar(20) NULL,
+  ConsigneeId varchar(20) NULL,
+  WarehouseId varchar(20) NULL,
+  WarehouseIdIn varchar(20) NULL,
+  AccountId varchar(20) NULL,
+  ReceivedDate datetime NULL,
+  CustomerRefNo varchar(50) NULL,
+  CustRefDate datetime NULL,
+  ReferenceDocNo varchar(50) NULL,
+  CurrencyId int NULL,
+  CurrencyRate decimal(18,6) NULL,
+  DueDate datetime NULL,
+  ValidTillDate datetime NULL,
+  BillNo varchar(50) NULL,
+  BillDate datetime NULL,
+  ChequeNo varchar(30) NULL,
+  ChequeDate datetime NULL,
+  TermId varchar(20) NULL,
+  AgentId varchar(20) NULL,
+  ExecutiveId varchar(20) NULL,
+  Costcenter varchar(20) NULL,
+  HeadEntityId1 varchar(20) NULL,
+  Nature varchar(20) NULL,
+  Info1 varchar(100) NULL,
+  Info2 varchar(100) NULL,
+  OtherDiscount decimal(18,4) NULL,
+  RoundingCharge decimal(18,4) NULL,
+  ShipCharges decimal(18,4) NULL,
+  CommisionValue decimal(18,4) NULL,
+  AmountReceived decimal(18,4) NULL,
+  TotalAmount decimal(18,4) NULL,
+  GeneralTerm text NULL,
+  DocRemarks varchar(2000) NULL,
+  HeadAttr1 varchar(100) NULL,
+  HeadAttr2 varchar(100) NULL,
+  HeadAttr3 varchar(100) NULL,
+  HeadAttr4 varchar(100) NULL,
+  HeadAttr5 varchar(100) NULL,
+  HeadAttr40 varchar(100) NULL,
+  Status varchar(2) NULL DEFAULT '0',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  Modified_By varchar(20) NULL,
+  Modified_Date datetime NULL,
+  PRIMARY KEY (DocId, DocType, DocNo)
+);
+
+CREATE TABLE IF NOT EXISTS t_doc_detail (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  ItemSeqNo int NOT NULL,
+  ItemId varchar(20) NULL,
+  ItemUOM varchar(20) NULL,
+  ItemQty decimal(18,4) NULL,
+  ItemRejectedQty decimal(18,4) NULL,
+  PhysicalQty decimal(18,4) NULL,
+  ItemReqDate datetime NULL,
+  DeliveryDate datetime NULL,
+  ItemRemarks varchar(500) NULL,
+  RefUnitId varchar(8) NULL,
+  RefDocId varchar(8) NULL,
+  RefDocType varchar(4) NULL,
+  RefDocNo bigint NULL,
+  RefDocSeqNo int NULL,
+  VchSeqNo int NULL,
+  CostCenter varchar(20) NULL,
+  Division varchar(20) NULL,
+  Location varchar(20) NULL,
+  Project varchar(20) NULL,
+  Department varchar(20) NULL,
+  JobNumber varchar(50) NULL,
+  DetailEntity1 varchar(50) NULL,
+  DetailEntity2 varchar(50) NULL,
+  DetailSegment1 varchar(50) NULL,
+  DetailSegment2 varchar(50) NULL,
+  UnitPrice decimal(18,4) NULL,
+  DiscountPercent decimal(9,4) NULL,
+  TaxCd varchar(20) NULL,
+  TaxValue decimal(9,4) NULL,
+  TaxCd2 varchar(20) NULL,
+  TaxValue2 decimal(9,4) NULL,
+  TaxAmount decimal(18,4) NULL,
+  NetRate decimal(18,4) NULL,
+  ItemCost decimal(18,4) NULL,
+  DetAttr1 varchar(100) NULL,
+  DetAttr2 varchar(100) NULL,
+  DetAttr3 varchar(100) NULL,
+  DetAttr4 varchar(100) NULL,
+  DetAttr5 varchar(100) NULL,
+  DetAttr6 varchar(100) NULL,
+  DetAttr7 varchar(100) NULL,
+  DetAttr8 varchar(100) NULL,
+  DetAttr9 varchar(100) NULL,
+  DetAttr10 varchar(100) NULL,
+  LotNo varchar(50) NULL,
+  ManufacturingLotNo varchar(50) NULL,
+  ManufacturingDate datetime NULL,
+  ExpiryDate datetime NULL,
+  StrBin varchar(50) NULL,
+  Barcode varchar(50) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, ItemSeqNo)
+);
+
+-- The transporter tab of a document (saved as its "Transporter" table).
+CREATE TABLE IF NOT EXISTS t_shipping_cost_detail (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  SeqNo int NOT NULL,
+  PartyId varchar(20) NULL,
+  ChargeableTo varchar(20) NULL,
+  ShpChgId varchar(20) NULL,
+  DistributionType varchar(20) NULL,
+  CurrencyId int NULL,
+  CurrenctRate decimal(18,6) NULL,
+  ShpChgUnit varchar(20) NULL,
+  ShpChgAmount decimal(18,4) NULL,
+  AdvanceAmount decimal(18,4) NULL,
+  InsuranceAmount decimal(18,4) NULL,
+  OthersAmount decimal(18,4) NULL,
+  TruckNo varchar(50) NULL,
+  TrailorNo varchar(50) NULL,
+  LRNo varchar(50) NULL,
+  RouteStart varchar(100) NULL,
+  RouteEnd varchar(100) NULL,
+  RouteStartDate datetime NULL,
+  RouteEndDate datetime NULL,
+  RoutStatus varchar(20) NULL,
+  Remarks varchar(500) NULL,
+  RefUnitId varchar(8) NULL,
+  RefDocType varchar(4) NULL,
+  RefDocNo bigint NULL,
+  Info1 varchar(100) NULL,
+  Info2 varchar(100) NULL,
+  Info3 varchar(100) NULL,
+  Info4 varchar(100) NULL,
+  Info5 varchar(100) NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, SeqNo)
+);
+
+-- Lots taken by a document's lines.
+CREATE TABLE IF NOT EXISTS t_doc_stock_detail (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  ItemSeqNo int NOT NULL,
+  LotNo varchar(50) NOT NULL,
+  ItemId varchar(20) NULL,
+  WarehouseId varchar(20) NULL,
+  Qty decimal(18,4) NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, ItemSeqNo, LotNo)
+);
+
+-- Change history of documents and masters (SaveIndependentMasters "History").
+CREATE TABLE IF NOT EXISTS t_history (
+  Id bigint NOT NULL AUTO_INCREMENT,
+  JournalType varchar(20) NULL,
+  JournalId varchar(20) NULL,
+  JournalNo varchar(20) NULL,
+  UserId varchar(20) NULL,
+  PrivateNotes varchar(2000) NULL,
+  CreatedDate datetime NULL,
+  PRIMARY KEY (Id)
+);
+
+CREATE TABLE IF NOT EXISTS t_history_detail (
+  Id bigint NOT NULL AUTO_INCREMENT,
+  HistoryId bigint NULL,
+  Property varchar(100) NULL,
+  PropKey varchar(100) NULL,
+  OldValue varchar(2000) NULL,
+  Value varchar(2000) NULL,
+  PRIMARY KEY (Id),
+  KEY (HistoryId)
+);
+
+-- ---------------------------------------------------------------- approvals
+CREATE TABLE IF NOT EXISTS t_doc_stage_defn (
+  DocId varchar(8) NOT NULL,
+  StageId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (DocId, StageId)
+);
+
+CREATE TABLE IF NOT EXISTS t_stage_auth_defn (
+  StageId varchar(20) NOT NULL,
+  UserId varchar(20) NOT NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (StageId, UserId)
+);
+
+CREATE TABLE IF NOT EXISTS t_doc_auths_trans (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  StageId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  StageStatus varchar(2) NULL DEFAULT '0',
+  UserId varchar(20) NULL,
+  Remarks varchar(2000) NULL,
+  FileName varchar(200) NULL,
+  AuthDate datetime NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, StageId, SeqNo)
+);
+
+-- ---------------------------------------------------------------- seed
+insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter, Module) values
+  ('30000024', '0000', 'Customer Order', '3', 'Y', 'SALES'),
+  ('30000027', '0000', 'Sales Invoice', '3', 'Y', 'SALES');
+
+insert ignore into t_doc_master (DocId, DocDesc) values
+  ('30000024', 'Customer Order'),
+  ('30000027', 'Sales Invoice');
+
+insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxRate, TaxCategory) values
+  ('GST5', 'GST 5%', 5, '02'),
+  ('GST18', 'GST 18%', 18, '02'),
+  ('PGST18', 'Input GST 18%', 18, '01');
+
+insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, PartyCategory, CurrencyId, PerAdd1, PerCity, PerState, PerZip, Active, CompanyId) values
+  ('1001', 'Asha Traders', 'ASHA', '1', 'A', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),
+  ('1002', 'Kiran Stores', 'KIRAN', '1', 'A', 1, 'Station Road 9', 'Nashik', 'Maharashtra', '422001', 'Y', '00000001'),
+  ('2001', 'Deccan Supplies', 'DECCAN', '2', 'A', 1, 'MIDC Plot 12', 'Pune', 'Maharashtra', '411019', 'Y', '00000001');
+
+insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, ItemType, StockUom, HsnCode, SalesPrice, StdRate, SalTaxGroupId, PurTaxGroupId, Active, CompanyId) values
+  ('5001', 'Steel Bolt M8', 'BOLT8', 'B-M8', '1', 'Nos', '7318', 12.50, 9.00, 'GST18', 'PGST18', 'Y', '00000001'),
+  ('5002', 'Steel Nut M8', 'NUT8', 'N-M8', '1', 'Nos', '7318', 4.00, 2.75, 'GST18', 'PGST18', 'Y', '00000001'),
+  ('5003', 'Washer 8 mm', 'WASH8', 'W-8', '1', 'Nos', '7318', 1.00, 0.60, 'GST5', 'PGST18', 'Y', '00000001');
+
+-- Process type of the customer order and sales invoice menus is in seed.sql; the Sales group
+-- rows of the menu (2_1_1, 2_1_2) too.
+
+-- ---------------------------------------------------------------- server rows
+insert ignore into t_srv_doc_table (Alias, TableName) values
+  ('Transporter', 't_shipping_cost_detail');
+
+-- document/GetEntryData: the tables ProductDetail.initGrid names by position: the empty item
+-- lines, the empty transporter lines, the shipping lists (ShpChgId, DistributionType,
+-- ChargeableTo, ShpChgUnit, CurrencyId, RoutStatus), currency rates, promotions, tax groups,
+-- the document definition (DocMaster) and the attribute definitions and their list values.
+insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('GetEntryData', '*', 1, 't_doc_detail', 'select d.*, i.ItemName, i.ItemRefId, cast(null as char(30)) DocSlNo, cast(null as char(100)) CostCentreName, 0 ChangeColor from t_doc_detail d left join t_item_master i on i.ItemId = d.ItemId where 1 = 2'),
+  ('GetEntryData', '*', 2, 'Transporter', 'select * from t_shipping_cost_detail where 1 = 2'),
+  ('GetEntryData', '*', 3, 'ShpChgId', 'select ShippingChargeId ID, ShippingChargeName Name from t_shipping_charge_master where coalesce(Active, ''Y'') = ''Y'''),
+  ('GetEntryData', '*', 4, 'DistributionType', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''distribution_type'' order by SeqNo'),
+  ('GetEntryData', '*', 5, 'ChargeableTo', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''chargeable_to'' order by SeqNo'),
+  ('GetEntryData', '*', 6, 'ShpChgUnit', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''shipping_charge_unit'' order by SeqNo'),
+  ('GetEntryData', '*', 7, 'CurrencyId', 'select CurrencyId ID, ShortName Name from t_currency_master where coalesce(Active, ''Y'') = ''Y'''),
+  ('GetEntryData', '*', 8, 'RoutStatus', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''route_status'' order by SeqNo'),
+  ('GetEntryData', '*', 9, 't_currency_rate_defn', 'select * from t_currency_rate_defn'),
+  ('GetEntryData', '*', 10, 't_promo_code', 'select * from t_promo_code where coalesce(Active, ''Y'') = ''Y'''),
+  ('GetEntryData', '*', 11, 't_tax_group_header', 'select TaxGroupId, ShortName, TaxRate, TaxCategory, MinAmount, MaxAmount from t_tax_group_header where coalesce(Active, ''Y'') = ''Y'''),
+  ('GetEntryData', '*', 12, 'DocMaster', 'select DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter from t_doc_defn where DocId = @DocId'),
+  ('GetEntryData', '*', 13, 't_attribute_defn', 'select AttributeId, AttributeName, ShortName, AttributeType, ListValue, coalesce(Active, ''Y'') Active, ''1'' DataType, '''' DocId, '''' DefaultValue, '''' DecimalAllowed from t_attribute_defn'),
+  ('GetEntryData', '*', 14, 't_attribute_list_value_defn', 'select AttributeId, SeqNo, AttributeValue from t_attribute_list_value_defn order by AttributeId, SeqNo');
+
+-- document/getDocumentInfo: the view of one document (DocView): header and lines in one table
+-- (its first table), then the transporter lines, vouchers, history, approval stages and their
+-- users, and the attribute definitions (Type 0/1/2 by document) the view lays out.
+insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('getDocumentInfo', '*', 1, 'Document', 'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocSlNo, h.DocDate, h.PartyId, h.CurrencyId, h.CurrencyRate, h.Status, h.DocRemarks, h.HeadAttr40, h.TermId, h.DueDate, h.CustomerRefNo, h.CustRefDate, h.WarehouseId, h.AgentId, h.ExecutiveId, h.ConsigneeId, h.GeneralTerm, h.OtherDiscount, h.RoundingCharge, h.ShipCharges,
+      u.UnitName, concat_ws('' '', u.Address1, u.City, u.State) WarehouseAddress, p.PartyName, p.PerAdd1, p.PerAdd2, p.PerCity, p.PerState, p.PerZip, dd.DocDesc, c.CurrencySymbol, c.ShortName CurrencyName, t.TermName, w.WarehouseName,
+      d.ItemSeqNo, d.ItemId, i.ItemName, i.ItemRefId, d.ItemUOM, d.ItemQty, d.UnitPrice, d.DiscountPercent, d.TaxCd, d.TaxValue, d.TaxAmount, d.NetRate, d.ItemReqDate, d.DeliveryDate, d.ItemRemarks, d.JobNumber JobNumber,
+      d.RefUnitId, d.RefDocId, d.RefDocType, d.RefDocNo, r.DocSlNo RefDocSlNo, rd.DocDesc RefDocTypeName
+    from t_doc_header h
+    left join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
+    left join t_item_master i on i.ItemId = d.ItemId
+    left join t_unit_master u on u.UnitId = h.UnitId
+    left join t_party_master p on p.PartyId = h.PartyId
+    left join t_doc_defn dd on dd.DocId = h.DocId and dd.DocType = h.DocType
+    left join t_currency_master c on c.CurrencyId = h.CurrencyId
+    left join t_term_defn t on t.TermId = h.TermId
+    left join t_warehouse_master w on w.WarehouseId = h.WarehouseId
+    left join t_doc_header r on r.UnitId = d.RefUnitId and r.DocId = d.RefDocId and r.DocType = d.RefDocType and r.DocNo = d.RefDocNo
+    left join t_doc_defn rd on rd.DocId = d.RefDocId and rd.DocType = d.RefDocType
+    where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo
+    order by d.ItemSeqNo'),
+  ('getDocumentInfo', '*', 2, 'Transporter', 'select s.*, p.PartyName, s.ChargeableTo ChargeableToName from t_shipping_cost_detail s left join t_party_master p on p.PartyId = s.PartyId where s.DocId = @DocId and s.DocType = @DocType and s.DocNo = @DocNo order by s.SeqNo'),
+  ('getDocumentInfo', '*', 3, 'Voucher', 'select 1 SeqNo, '''' AccountName, 0.0 Amount, 0.0 ForeignAmount from dual where 1 = 2'),
+  ('getDocumentInfo', '*', 4, 'History', 'select h.Id HistoryId, d.Property, d.PropKey, d.OldValue, d.Value, h.UserId, u.UserName, h.CreatedDate from t_history h join t_history_detail d on d.HistoryId = h.Id left join t_user_master u on u.UserId = h.UserId where h.JournalType = ''Document'' and h.JournalId = @DocId and h.JournalNo = @DocNo order by h.Id, d.Id'),
+  ('getDocumentInfo', '*', 5, 't_doc_auths_trans', 'select a.StageId, a.SeqNo, a.StageStatus, s.StageName, a.UserId, a.Remarks, a.AuthDate from t_doc_auths_trans a left join t_stage_defn s on s.StageId = a.StageId where a.DocId = @DocId and a.DocType = @DocType and a.DocNo = @DocNo order by a.SeqNo'),
+  ('getDocumentInfo', '*', 6, 'auth_User', 'select sa.StageId, sa.UserId, u.UserName from t_stage_auth_defn sa join t_doc_stage_defn ds on ds.StageId = sa.StageId and ds.DocId = @DocId left join t_user_master u on u.UserId = sa.UserId'),
+  ('getDocumentInfo', '*', 7, 'Attribute', 'select AttributeId Id, AttributeName Name, ShortName, AttributeType Type, '''' DocId, ''1'' DataType, ListValue from t_attribute_defn where coalesce(Active, ''Y'') = ''Y''');
+
+-- document/getStock: stock of the items (ItemIds, a comma list) up to EndDate, by warehouse:
+-- posted receipts count up, posted issues (the sales invoice) down.
+insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('getStock', '*', 1, 'Stock', 'select d.ItemId, h.WarehouseId, sum(case when h.DocId in (''30000027'') then -d.ItemQty else d.ItemQty end) Stock
+    from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
+    join t_doc_defn f on f.DocId = h.DocId and f.DocType = h.DocType
+    where h.Status = ''1'' and h.DocId <> ''30000024'' and find_in_set(d.ItemId, @ItemIds) > 0 and h.DocDate < date_add(@EndDate, interval 1 day)
+    group by d.ItemId, h.WarehouseId');

@@ -1,0 +1,337 @@
+-- Payroll (001 Payroll: attendance 30000081, leave 30000082, salary processing 30000083,
+-- salary revision 30000085): tables made from the columns the payroll code's SQL uses, their
+-- seed (two employees, leave types, salary components, a shift, the year's periods), the
+-- payroll pre-queries and server queries, and the payroll menu. Loaded after 20_masters.sql
+-- and 30_documents.sql: tables of those files are reused and only get the columns payroll
+-- reads (ALTER ... ADD COLUMN IF NOT EXISTS).
+
+-- ---------------------------------------------------------------- masters payroll reads
+
+CREATE TABLE IF NOT EXISTS t_employee_master (
+  EmployeeId bigint NOT NULL,
+  PRIMARY KEY (EmployeeId)
+);
+ALTER TABLE t_employee_master
+  ADD COLUMN IF NOT EXISTS EmployeeRefId varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS EmployeeFirstName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS EmployeeMidName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS EmployeeLastName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS CompanyId varchar(8) NULL DEFAULT '00000001',
+  ADD COLUMN IF NOT EXISTS Designation varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS Department varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS Division varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS Location varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS Project varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS Shift varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS LeaveGroup varchar(10) NULL,
+  ADD COLUMN IF NOT EXISTS JoiningDate datetime NULL,
+  ADD COLUMN IF NOT EXISTS PanNo varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS Gender varchar(10) NULL,
+  ADD COLUMN IF NOT EXISTS Active char(1) NULL DEFAULT 'Y',
+  ADD COLUMN IF NOT EXISTS Status int NULL DEFAULT 1;
+
+ALTER TABLE t_leave_master
+  ADD COLUMN IF NOT EXISTS LeaveNature char(1) NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS AccuralType char(1) NULL DEFAULT 'Y',
+  ADD COLUMN IF NOT EXISTS MaxLimit decimal(9,2) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS RoundOfflimit char(1) NULL DEFAULT 'D',
+  ADD COLUMN IF NOT EXISTS LeaveGroupA decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS LeaveGroupB decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS LeaveGroupC decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS LeaveGroupD decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS LeaveGroupE decimal(9,2) NULL;
+
+-- Leave types per leave group (LeaveEntry's leave type lookup): every type for employees of no
+-- group (''), and for group A..E the types that give that group a limit.
+CREATE OR REPLACE VIEW vLeaveMaster AS
+  SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001') CompanyId, '' LeaveGroup, Active FROM t_leave_master
+  UNION ALL SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001'), 'A', Active FROM t_leave_master WHERE LeaveGroupA IS NOT NULL
+  UNION ALL SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001'), 'B', Active FROM t_leave_master WHERE LeaveGroupB IS NOT NULL
+  UNION ALL SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001'), 'C', Active FROM t_leave_master WHERE LeaveGroupC IS NOT NULL
+  UNION ALL SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001'), 'D', Active FROM t_leave_master WHERE LeaveGroupD IS NOT NULL
+  UNION ALL SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001'), 'E', Active FROM t_leave_master WHERE LeaveGroupE IS NOT NULL;
+
+ALTER TABLE t_sal_compnt_master
+  ADD COLUMN IF NOT EXISTS ImpactByAttd char(1) NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS Taxable char(1) NULL DEFAULT 'N',
+  ADD COLUMN IF NOT EXISTS Formula varchar(500) NULL;
+
+ALTER TABLE t_shift_master
+  ADD COLUMN IF NOT EXISTS StartTime varchar(10) NULL,
+  ADD COLUMN IF NOT EXISTS FinishTime varchar(10) NULL;
+
+-- LeaveViewFrm names the document by unit and type.
+ALTER TABLE t_doc_master
+  ADD COLUMN IF NOT EXISTS UnitId varchar(8) NULL,
+  ADD COLUMN IF NOT EXISTS DocType varchar(4) NULL;
+
+-- Salary components of an employee with their value or formula (salary processing, revision).
+CREATE TABLE IF NOT EXISTS t_employee_sal_compnt_link_defn (
+  CompanyId varchar(8) NOT NULL DEFAULT '00000001',
+  EmployeeId bigint NOT NULL,
+  CompntId varchar(20) NOT NULL,
+  CompntValue decimal(18,2) NULL,
+  CompntUnit varchar(20) NULL,
+  CompntUom varchar(20) NULL,
+  Formula varchar(500) NULL,
+  MaxLimit decimal(18,2) NULL,
+  AccountId varchar(20) NULL,
+  PartyId varchar(20) NULL,
+  Remarks varchar(500) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (EmployeeId, CompntId)
+);
+ALTER TABLE t_employee_sal_compnt_link_defn
+  ADD COLUMN IF NOT EXISTS Formula varchar(500) NULL,
+  ADD COLUMN IF NOT EXISTS AccountId varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS PartyId varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS Remarks varchar(500) NULL,
+  ADD COLUMN IF NOT EXISTS CreatedBy varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS CreatedDate datetime NULL,
+  ADD COLUMN IF NOT EXISTS ModifyBy varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS ModifyDate datetime NULL;
+
+-- Financial years as Form 16 reads them.
+CREATE TABLE IF NOT EXISTS t_fa_fin_yr_defn (
+  fyd_fin_yr_id varchar(10) NOT NULL,
+  fyd_cur_fin_yr_from datetime NOT NULL,
+  fyd_cur_fin_yr_to datetime NOT NULL,
+  PRIMARY KEY (fyd_fin_yr_id)
+);
+
+-- Investment declarations (RefSeqNo 3 = section 80C, other values = other chapter VI-A).
+CREATE TABLE IF NOT EXISTS t_investment_detail (
+  EmployeeId bigint NOT NULL,
+  FinancialYear varchar(10) NOT NULL,
+  RefSeqNo varchar(10) NOT NULL,
+  SeqNo int NOT NULL DEFAULT 1,
+  InvestmentName varchar(200) NULL,
+  InvestmentAmount decimal(18,2) NULL,
+  QualifyAmount decimal(18,2) NULL,
+  PRIMARY KEY (EmployeeId, FinancialYear, RefSeqNo, SeqNo)
+);
+
+-- ---------------------------------------------------------------- payroll documents
+
+-- Lines of the attendance (30000081) and leave (30000082) documents.
+CREATE TABLE IF NOT EXISTS t_hrm_detail (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  SeqNo int NOT NULL,
+  EmpId bigint NULL,
+  DocNature varchar(20) NULL,
+  DocStartDate datetime NULL,
+  DocPeriod decimal(9,2) NULL,
+  SeqStatus varchar(2) NULL,
+  Purpose varchar(500) NULL,
+  Remarks varchar(500) NULL,
+  ShiftId varchar(20) NULL,
+  InTime varchar(20) NULL,
+  OutTime varchar(20) NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, SeqNo)
+);
+
+-- Punches uploaded from a machine file (Usc_UploadFromFile: 11 values, punch time as written).
+CREATE TABLE IF NOT EXISTS t_hrm_att_mch_raw_att (
+  emp_Ref_no varchar(20) NOT NULL,
+  off_punch varchar(40) NOT NULL,
+  in_out varchar(10) NULL,
+  verify_mode varchar(10) NULL,
+  work_code varchar(10) NULL,
+  mc_id varchar(20) NULL,
+  attr1 varchar(50) NULL,
+  attr2 varchar(50) NULL,
+  attr3 varchar(50) NULL,
+  attr4 varchar(50) NULL,
+  attr5 varchar(50) NULL
+);
+
+-- Salary processing: days, rates and amounts of each employee, one column per component
+-- (CompntId001 ... CompntId100; above 050 are deductions).
+CREATE TABLE IF NOT EXISTS t_doc_sal_day_trans (
+  UnitId varchar(8) NOT NULL, DocId varchar(8) NOT NULL, DocType varchar(4) NOT NULL, DocNo bigint NOT NULL,
+  SeqNo int NOT NULL, EmployeeId bigint NULL, SalaryPeriod datetime NULL, SalaryDays decimal(9,2) NULL, DocRemarks varchar(500) NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, SeqNo)
+);
+CREATE TABLE IF NOT EXISTS t_doc_sal_val_trans LIKE t_doc_sal_day_trans;
+CREATE TABLE IF NOT EXISTS t_doc_sal_amount_trans LIKE t_doc_sal_day_trans;
+CREATE TABLE IF NOT EXISTS t_hrm_increment_detail LIKE t_doc_sal_day_trans;
+
+DELIMITER //
+CREATE OR REPLACE PROCEDURE p_payroll_compnt_columns()
+BEGIN
+  DECLARE i int DEFAULT 1;
+  WHILE i <= 100 DO
+    SET @c = concat('CompntId', lpad(i, 3, '0'));
+    SET @s = concat('ALTER TABLE t_doc_sal_day_trans ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
+    SET @s = concat('ALTER TABLE t_doc_sal_val_trans ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
+    SET @s = concat('ALTER TABLE t_doc_sal_amount_trans ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
+    SET @s = concat('ALTER TABLE t_hrm_increment_detail ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
+    SET i = i + 1;
+  END WHILE;
+END //
+DELIMITER ;
+CALL p_payroll_compnt_columns();
+DROP PROCEDURE p_payroll_compnt_columns;
+
+-- XML files the client keeps on the server (common/getAllFiles, getXmlLayout, saveXmlLayout,
+-- getGenericFile: stubs/Server/PayrollServer.cs): Type is the folder ("Document", "Masters",
+-- "Temporary", "Report", "Common", "Generic").
+CREATE TABLE IF NOT EXISTS t_srv_xml_file (
+  Type varchar(20) NOT NULL,
+  FileName varchar(200) NOT NULL,
+  Content mediumtext NOT NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (Type, FileName)
+);
+
+-- ---------------------------------------------------------------- seed
+
+insert ignore into t_doc_master (DocId, DocDesc) values
+  ('30000081', 'Attendance'), ('30000082', 'Leave'), ('30000083', 'Salary Processing'), ('30000085', 'Salary Revision');
+update t_doc_master set UnitId = '00000001', DocType = '0000' where DocId in ('30000081', '30000082', '30000083', '30000085');
+
+insert ignore into t_shift_master (ShiftId, ShiftName, ShortName, Active, CompanyId) values ('00000001', 'General', 'GEN', 'Y', '00000001');
+update t_shift_master set StartTime = '09:00', FinishTime = '18:00' where ShiftId = '00000001';
+
+-- Casual leave: 12 days a year, not carried over; earned leave: 15 days a year.
+insert ignore into t_leave_master (LeaveId, LeaveName, ShortName, Active, CompanyId) values
+  ('00000001', 'Casual Leave', 'CL', 'Y', '00000001'),
+  ('00000002', 'Earned Leave', 'EL', 'Y', '00000001');
+update t_leave_master set LeaveNature = 'N', AccuralType = 'Y', MaxLimit = 12, RoundOfflimit = 'D' where LeaveId = '00000001';
+update t_leave_master set LeaveNature = 'N', AccuralType = 'Y', MaxLimit = 15, RoundOfflimit = 'D' where LeaveId = '00000002';
+
+insert ignore into t_sal_compnt_master (CompntId, CompntName, ShortName, CompntNature, CompntType, Active, CompanyId) values
+  ('001', 'Basic', 'BASIC', 'E', '1', 'Y', '00000001'),
+  ('002', 'House Rent Allowance', 'HRA', 'E', '1', 'Y', '00000001'),
+  ('051', 'Provident Fund', 'PF', 'D', '2', 'Y', '00000001'),
+  ('052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001');
+update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('001', '002');
+
+insert ignore into t_employee_master (EmployeeId) values (1001), (1002);
+update t_employee_master set EmployeeRefId = 'E1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
+  Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
+  Gender = 'Female', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;
+update t_employee_master set EmployeeRefId = 'E1002', EmployeeFirstName = 'Vikram', EmployeeMidName = '', EmployeeLastName = 'Shah', Designation = 'Storekeeper',
+  Department = 'Stores', Division = 'Operations', Location = 'Pune', Shift = 'General', LeaveGroup = '', JoiningDate = '2021-01-15', PanNo = 'ABCPS5678K',
+  Gender = 'Male', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1002;
+
+insert ignore into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, CompntValue, Formula) values
+  (1001, '001', 30000, null), (1001, '002', 12000, null), (1001, '051', 3600, null), (1001, '052', 2500, null),
+  (1002, '001', 20000, null), (1002, '002', 8000, null), (1002, '051', 2400, null), (1002, '052', 1000, null);
+
+-- Leave balances start at the financial year (LeaveEntry's ledger: LeaveOpeningDate).
+insert ignore into t_company_pref_master (PrefId, PrefName, Value, PrefDesc)
+  select 'LeaveOpeningDate', 'LeaveOpeningDate', date_format(YearFrom, '%Y-%m-%d'), 'Leave balances start' from t_year_master order by YearId desc limit 1;
+
+-- The twelve periods of each financial year, and the year as Form 16 names it.
+insert ignore into t_period_master (CompanyId, YearId, PeriodId, SeqNo, PeriodName, PeriodFrom, PeriodTo, Status, Active)
+  select y.CompanyId, y.YearId, month(y.YearFrom + interval (m.n - 1) month), m.n, monthname(y.YearFrom + interval (m.n - 1) month),
+         y.YearFrom + interval (m.n - 1) month, last_day(y.YearFrom + interval (m.n - 1) month), 'O', 'Y'
+  from t_year_master y
+  cross join (select 1 n union select 2 union select 3 union select 4 union select 5 union select 6 union select 7 union select 8
+        union select 9 union select 10 union select 11 union select 12) m;
+insert ignore into t_fa_fin_yr_defn (fyd_fin_yr_id, fyd_cur_fin_yr_from, fyd_cur_fin_yr_to) select YearName, YearFrom, YearTo from t_year_master;
+
+insert ignore into t_investment_detail (EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount)
+  select 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0 from t_year_master
+  union all select 1001, YearName, '6', 1, 'Medical Insurance (80D)', 15000, 0 from t_year_master;
+
+-- Leave validation rules (common/getGenericFile "Leave_Validation"): most days of one leave at a time.
+insert ignore into t_srv_xml_file (Type, FileName, Content) values
+  ('Generic', 'Leave_Validation', '<Leave_Validation><Rule><LeaveId>00000001</LeaveId><MaxPeriod>3</MaxPeriod><Message>Casual leave can be taken for at most 3 days at a time.</Message></Rule></Leave_Validation>');
+
+-- ---------------------------------------------------------------- pre-queries and document queries
+
+insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
+  (0, '30000081', 'AttendanceFilter',
+   'select distinct case P_PARTYID when ''Department'' then Department when ''Division'' then Division else Location end ID,
+           case P_PARTYID when ''Department'' then Department when ''Division'' then Division else Location end Name
+      from t_employee_master where Active = ''Y'' and ifnull(case P_PARTYID when ''Department'' then Department when ''Division'' then Division else Location end, '''') <> '''' order by 1'),
+  (0, '30000081', 'View',
+   'select d.UnitId, d.DocId, d.DocType, d.DocNo, d.EmpId, concat(ifnull(e.EmployeeFirstName,''''),'' '',ifnull(e.EmployeeMidName,''''),'' '',ifnull(e.EmployeeLastName,'''')) ''Employee Name'',
+           d.SeqNo, e.Department, e.Division, e.Location, e.Shift, d.ShiftId, d.InTime, d.OutTime, d.SeqStatus, d.DocPeriod, d.Remarks, d.Purpose, h.DocDate, h.DocRemarks HeaderRemarks
+      from t_doc_header h join t_hrm_detail d on d.UnitId = h.UnitId and d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
+      join t_employee_master e on e.EmployeeId = d.EmpId
+     where h.DocId = ''30000081'' and h.UnitId = P_UNITID and h.DocType = P_DOCTYPE and h.DocNo = P_DOCSLNO order by d.SeqNo'),
+  (0, '30000082', 'Employee',
+   'select ''0'' ID, ''---All---'' Name, '''' Department, '''' Division, '''' Location
+    union all
+    select EmployeeId, concat(ifnull(EmployeeFirstName,''''),'' '',ifnull(EmployeeMidName,''''),'' '',ifnull(EmployeeLastName,'''')), Department, Division, Location
+      from t_employee_master where Active = ''Y'''),
+  (0, '30000082', 'Grid',
+   'select EmpId, DocNature, DocStartDate, DocStartDate DocEndDate, ''N'' ''Starting Half Day'', ''N'' ''End Half Day'', DocPeriod, SeqStatus, Purpose, Remarks, SeqNo
+      from t_hrm_detail where 1 = 2'),
+  (0, '30000082', 'Status',
+   'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''leave_status'' order by SeqNo'),
+  (0, '30000082', 'Leave_Type',
+   'select LeaveId ID, LeaveName Name from t_leave_master where Active = ''Y'''),
+  (0, '30000082', 'View',
+   'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocDate, d.SeqNo, d.EmpId, concat(ifnull(e.EmployeeFirstName,''''),'' '',ifnull(e.EmployeeMidName,''''),'' '',ifnull(e.EmployeeLastName,'''')) ''Employee Name'',
+           d.DocNature, d.DocStartDate, d.DocStartDate + interval (ceiling(d.DocPeriod) - 1) day DocEndDate, d.DocPeriod, d.SeqStatus, d.Purpose, d.Remarks
+      from t_doc_header h join t_hrm_detail d on d.UnitId = h.UnitId and d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
+      join t_employee_master e on e.EmployeeId = d.EmpId
+     where h.DocId = ''30000082'' order by h.DocNo, d.SeqNo'),
+  (0, '30000083', 'Employee',
+   'select EmployeeId ID, concat(ifnull(EmployeeFirstName,''''),'' '',ifnull(EmployeeMidName,''''),'' '',ifnull(EmployeeLastName,'''')) Name, EmployeeRefId, Department, Division, Location, Project
+      from t_employee_master where Active = ''Y'''),
+  (0, '30000083', 'Department', 'select distinct Department ID, Department Name from t_employee_master where ifnull(Department, ) <> '),
+  (0, '30000083', 'Divison', 'select distinct Division ID, Division Name from t_employee_master where ifnull(Division, ) <> '),
+  (0, '30000083', 'Location', 'select distinct Location ID, Location Name from t_employee_master where ifnull(Location, ) <> '),
+  (0, '30000083', 'Project', 'select distinct Project ID, Project Name from t_employee_master where ifnull(Project, ) <> '),
+  (0, '30000083', 'Form16PartA',
+   'select date_format(a.SalaryPeriod, ''%b %Y'') Period,
+           sum(ifnull(a.CompntId001,0) + ifnull(a.CompntId002,0)) TaxableAmount, abs(sum(ifnull(a.CompntId052,0))) TaxDeducted
+      from t_doc_header h join t_doc_sal_amount_trans a on a.UnitId = h.UnitId and a.DocId = h.DocId and a.DocType = h.DocType and a.DocNo = h.DocNo
+      join t_fa_fin_yr_defn y on a.SalaryPeriod between y.fyd_cur_fin_yr_from and y.fyd_cur_fin_yr_to
+     where h.Status <> ''2'' and a.EmployeeId = P_PARTYID and y.fyd_fin_yr_id = P_DOCSLNO
+     group by date_format(a.SalaryPeriod, ''%Y%m''), date_format(a.SalaryPeriod, ''%b %Y'') order by date_format(a.SalaryPeriod, ''%Y%m'')'),
+  (0, '30000083', 'Form16OtherDetail',
+   'select InvestmentName, InvestmentAmount GrossAmount, QualifyAmount, InvestmentAmount - ifnull(QualifyAmount,0) DeductibleAmount
+      from t_investment_detail where RefSeqNo <> ''3'' and EmployeeId = P_PARTYID and FinancialYear = P_DOCSLNO order by SeqNo');
+
+insert ignore into t_code_master (CodeId, CodeValue, CodeName, SeqNo) values
+  ('leave_status', '1', 'Applied', 1),
+  ('leave_status', '3', 'Sanctioned', 2),
+  ('leave_status', '2', 'Cancelled', 3);
+
+-- An empty leave document to fill (DocNo -1) or a saved one: its header and lines.
+insert ignore into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('getDocumentDetail', '30000082', 1, 't_doc_header', 'select * from t_doc_header where DocId = @DocId and DocType = @DocType and DocNo = @DocNo'),
+  ('getDocumentDetail', '30000082', 2, 't_hrm_detail', 'select * from t_hrm_detail where DocId = @DocId and DocType = @DocType and DocNo = @DocNo'),
+  ('getDocumentDetail', '30000081', 1, 't_doc_header', 'select * from t_doc_header where DocId = @DocId and DocType = @DocType and DocNo = @DocNo'),
+  ('getDocumentDetail', '30000081', 2, 't_hrm_detail', 'select * from t_hrm_detail where DocId = @DocId and DocType = @DocType and DocNo = @DocNo');
+
+-- ---------------------------------------------------------------- menu
+
+insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('6', null, 'Payroll', null, null, 6),
+  ('6_3', '6', 'Payroll Entries', null, null, 3),
+  ('6_3_1', '6_3', 'Attendance Entry', '30000081', 'Payroll.Attendance.New_AttendanceEntry', 1),
+  ('6_3_2', '6_3', 'Leave Entry', '30000082', 'Payroll.Leave.LeaveEntry', 2),
+  ('6_3_3', '6_3', 'Salary Processing', '30000083', 'Payroll.iReckSalaryProcessing', 3),
+  ('6_3_4', '6_3', 'Salary Revision', '30000085', 'Payroll.iReckSalaryIncrementLatest', 4),
+  ('6_3_5', '6_3', 'Projected Salary Tax', null, 'Payroll.SalaryProjectedTax.ProjectedSalaryTax', 5);
+insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '6' or MenuId like '6\_%';
+
+-- The Roman numeral function Form 16 numbers its section 80C lines with (dbo.udf_ConvertIntToRoman).
+CREATE DATABASE IF NOT EXISTS dbo;
+DELIMITER //
+CREATE OR REPLACE FUNCTION dbo.udf_ConvertIntToRoman(n int) RETURNS varchar(20) DETERMINISTIC
+BEGIN
+  DECLARE r varchar(20) DEFAULT '';
+  DECLARE i int DEFAULT 1;
+  WHILE n > 0 DO
+    SET i = CASE WHEN n >= 10 THEN 10 WHEN n >= 9 THEN 9 WHEN n >= 5 THEN 5 WHEN n >= 4 THEN 4 ELSE 1 END;
+    SET r = concat(r, lower(elt(field(i, 10, 9, 5, 4, 1), 'X', 'IX', 'V', 'IV', 'I')));
+    SET n = n - i;
+  END WHILE;
+  RETURN r;
+END //
+DELIMITER ;
+GRANT EXECUTE ON FUNCTION dbo.udf_ConvertIntToRoman TO PUBLIC;

@@ -1,0 +1,13 @@
+-- 003/004 printing (issue 10): the mail server the prints are sent through (005 MailSend reads
+-- PrefId -> PrefName of t_company_pref_master): an SMTP server on this machine, port 2525, no SSL.
+-- The print data itself (common/getPrintData of stubs/Server/PrintServer.cs) reads the document
+-- tables of 30_documents.sql.
+
+insert into t_company_pref_master (PrefId, PrefName, Value, PrefDesc) values
+  ('EmaiHost', '127.0.0.1', null, 'Mail server (SMTP host)'),
+  ('EmailPort', '2525', null, 'Mail server port'),
+  ('EmailFrom', 'print@ireckoner.localhost', null, 'Sender of mailed prints'),
+  ('EmaiHostUser', 'iReckoner', null, 'Sender name'),
+  ('EmaiHostPassword', '', null, 'Mail server password'),
+  ('EmailSSL', 'false', null, 'Mail server uses SSL')
+on duplicate key update PrefName = values(PrefName);

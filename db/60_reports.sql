@@ -1,0 +1,69 @@
+-- 007 reporting (issue 11): the report menu entries of the sales module's report group (2_2), their
+-- configurations (report/getReportConfig: t_srv_report.Config is the JSON the viewers read), their
+-- queries (one a format; QrySeq 1.. are the formats after "Default", which runs the first) and
+-- filters (report/getFilterData: val, name, p_val), the chart definitions of the report chart
+-- (ReportsChartInfo.xml, a "General" layout: ReportId, FormatNo, ArgumentColumn) and the layouts the
+-- report screens save (GetXmlLayout / SaveXmlLayout / UploadTemplate / DownloadTemplate).
+-- Loaded after schema.sql, seed.sql and the other parts' files.
+
+create table if not exists t_srv_report_chart (
+  ReportId        varchar(20) not null,
+  FormatNo        int         not null default 0,
+  ArgumentColumn  varchar(64) not null,
+  primary key (ReportId, FormatNo)
+);
+
+create table if not exists t_srv_layout (
+  FileName  varchar(200) not null,
+  Type      varchar(50)  not null,
+  Content   longblob     not null,
+  primary key (FileName, Type)
+);
+
+insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('2_2_3', '2_2', 'Item Price List', null, null, 3),
+  ('2_2_4', '2_2', 'Price Analysis', null, null, 4),
+  ('2_2_5', '2_2', 'Menu Tree', null, null, 5),
+  ('2_2_6', '2_2', 'Masters Workbook', null, null, 6),
+  ('2_2_7', '2_2', 'Customer List', null, null, 7),
+  ('2_2_8', '2_2', 'User Activity', null, null, 8),
+  ('2_2_9', '2_2', 'Item Review', null, null, 9);
+insert into t_menu_role (MenuId, RoleId, Access)
+  select MenuId, 'SA', 'Y' from t_menu where MenuId in ('2_2_3', '2_2_4', '2_2_5', '2_2_6', '2_2_7', '2_2_8', '2_2_9');
+insert into t_menu_role (MenuId, RoleId, Access)
+  select MenuId, 'SM', 'Y' from t_menu where MenuId in ('2_2_3', '2_2_4', '2_2_5', '2_2_6', '2_2_7', '2_2_8', '2_2_9');
+
+insert into t_srv_report (ReportId, Name, Type, Config) values
+  ('2_2_3', 'Item Price List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"SalesPrice;StdRate","ShowDateFilter":false,"SearchOnColumn":"ItemName"}'),
+  ('2_2_4', 'Price Analysis', 'PIVOT', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"OnColumns":"StockUom"}'),
+  ('2_2_5', 'Menu Tree', 'TREE', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DisplayField":"Name","KeyField":"MenuId","ParentField":"ParentId"}'),
+  ('2_2_6', 'Masters Workbook', 'SPREADSHEET', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false}'),
+  ('2_2_7', 'Customer List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"Sparse":"1"}'),
+  ('2_2_8', 'User Activity', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":true,"DateSelection":12}'),
+  ('2_2_9', 'Item Review', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"SalesPrice","ShowDateFilter":false,"DocHelper":"DocHelperPurchaseGoods"}');
+
+insert into t_srv_report_query (ReportId, QrySeq, Name, Query) values
+  ('2_2_3', 1, 'Prices', 'select i.ItemId, i.ItemName, i.StockUom, i.SalesPrice, i.StdRate from t_item_master i where i.ItemId in (:entity1) order by i.ItemId'),
+  ('2_2_3', 2, 'Margins', 'select i.ItemId, i.ItemName, i.SalesPrice, i.StdRate, i.SalesPrice - i.StdRate Margin from t_item_master i where i.ItemId in (:entity1) order by i.ItemId'),
+  ('2_2_4', 1, 'Prices', 'select i.ItemName, i.StockUom, i.SalesPrice, i.StdRate from t_item_master i where i.ItemId in (:entity1) order by i.ItemId'),
+  ('2_2_5', 1, 'Menu', 'select MenuId, ParentId, Name, SeqNo from t_menu order by MenuId'),
+  ('2_2_6', 1, 'Items', 'select ItemId, ItemName, StockUom, SalesPrice, StdRate from t_item_master order by ItemId; select PartyId, PartyName, PerCity, PerState from t_party_master order by PartyId'),
+  ('2_2_7', 1, 'Customers', 'select p.PerState, p.PerCity, p.PartyId, p.PartyName, p.CreditLimit from t_party_master p where p.PerCity in (:entity1) order by p.PerState, p.PerCity, p.PartyId'),
+  ('2_2_8', 1, 'Activity', 'select l.LogDate, l.UserId, l.LogType, l.ModuleName, l.MenuName from t_user_log l where l.LogDate between :start_date and :end_date order by l.LogDate desc'),
+  ('2_2_9', 1, 'Items', 'select i.ItemId, i.ItemName, i.StockUom, i.SalesPrice from t_item_master i where i.ItemId in (:entity1) order by i.ItemId');
+
+insert into t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, DependUponSeqNo, PreQry, Qry) values
+  ('ITEM', 'Item', 'Y', 'N', 'N', 0, '', 'select ItemId val, ItemName name, ''00000000'' p_val from t_item_master order by ItemName'),
+  ('CITY', 'City', 'Y', 'N', 'N', 0, '', 'select distinct PerCity val, PerCity name, ''00000000'' p_val from t_party_master where PerCity is not null order by PerCity');
+
+insert into t_srv_report_filter (ReportId, SeqNo, FilterId) values
+  ('2_2_3', 1, 'ITEM'),
+  ('2_2_4', 1, 'ITEM'),
+  ('2_2_7', 1, 'CITY'),
+  ('2_2_9', 1, 'ITEM');
+
+insert into t_srv_report_chart (ReportId, FormatNo, ArgumentColumn) values
+  ('2_2_3', 0, 'ItemName'),
+  ('2_2_3', 1, 'ItemName'),
+  ('2_2_3', 2, 'ItemName'),
+  ('2_2_7', 0, 'PerCity');

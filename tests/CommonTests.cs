@@ -1,0 +1,231 @@
+// Compiled once 002's Current.cs and the files of issue 7 are in the program's build (they come in
+// with iReckonerMDI and MenuPane): then drop this #if line and the #endif at the end.
+#if COMMON_002_IN_BUILD
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>002's common jobs outside the masters, through the program's own screens, against the
+    /// data server and the seed (db/40_common.sql).</summary>
+    [Collection("UI")]
+    public class CommonTests : IDisposable
+    {
+        readonly List<string> Messages = new List<string>();
+
+        public CommonTests()
+        {
+            Current.NodeService = Session.Connect();
+            Current.Profile = Session.Profile;
+            Current.ClientId = Session.ClientId;
+            Current.UserId = "1";
+            Current.CompId = "00000001";
+            Current.UnitId = "00000001";
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
+            DataFileBesideTheProgram("Entity.xml");
+        }
+
+        public void Dispose() { XtraMessageBox.Answering = null; }
+
+        static T Find<T>(Control Parent) where T : Control
+        {
+            foreach (Control C in Parent.Controls)
+            {
+                if (C is T) return (T)C;
+                T Inner = Find<T>(C);
+                if (Inner != null) return Inner;
+            }
+            return null;
+        }
+
+        static object Field(object Obj, string Name)
+        {
+            return Obj.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Obj);
+        }
+
+        /// <summary>The program reads Entity.xml beside its executable (Application.StartupPath); under the
+        /// test host that is the host's folder, so the shipped file is put there too.</summary>
+        static void DataFileBesideTheProgram(string Name)
+        {
+            string Target = Path.Combine(Application.StartupPath, Name);
+            if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), Name), Target);
+        }
+
+        static string Scalar(string Sql)
+        {
+            return Current.NodeService.ExecuteScalar(Session.Profile, Sql).Trim('"');
+        }
+
+        /// <summary>Menu 1_4_46: a customer CSV (headers are the template captions) is loaded, ticked and saved.</summary>
+        [Fact]
+        public void CsvUploadSavesTheTickedCustomers()
+        {
+            string Name = "Csv Party " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string FilePath = Path.Combine(Path.GetTempPath(), Name.Replace(' ', '_') + ".csv");
+            File.WriteAllText(FilePath, "Name,City,Short Name\n" + Name + ",Pune,CP\n");
+            using (Common.EntityUplodingEditing Form = new Common.EntityUplodingEditing("1_4_46"))
+            {
+                Common.CSVUploding Upload = Find<Common.CSVUploding>(Form);
+                Upload.ReadExcel(FilePath, "Yes", "Customer");
+                ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
+                Form.save();
+            }
+            Assert.Contains("Records saved successfully.", Messages);
+            Assert.Equal("1", Scalar("select count(*) from t_party_master where PartyType = '1' and City = 'Pune' and PartyName = '" + Name + "'"));
+        }
+
+        /// <summary>An Excel sheet is read (ExcelDataReader where no OLE DB provider runs) and its captions become fields.</summary>
+        [Fact]
+        public void ExcelUploadReadsTheFirstSheet()
+        {
+            string FilePath = Path.Combine(Path.GetTempPath(), "items_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (ClosedXML.Excel.XLWorkbook Book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var Sheet = Book.AddWorksheet("Items");
+                Sheet.Cell(1, 1).Value = "Item Name"; Sheet.Cell(1, 2).Value = "Sales Price";
+                Sheet.Cell(2, 1).Value = "Bolt M8"; Sheet.Cell(2, 2).Value = 12.5;
+                Sheet.Cell(3, 1).Value = "Nut M8"; Sheet.Cell(3, 2).Value = 3;
+                Book.SaveAs(FilePath);
+            }
+            using (Common.EntityUplodingEditing Form = new Common.EntityUplodingEditing("1_4_45"))
+            {
+                Common.CSVUploding Upload = Find<Common.CSVUploding>(Form);
+                Upload.ReadExcel(FilePath, "Yes", "Item");
+                DataTable Rows = (DataTable)Find<GridControl>(Upload).DataSource;
+                Assert.Equal(2, Rows.Rows.Count);
+                Assert.Equal("Nut M8", Convert.ToString(Rows.Rows[1]["ItemName"]));
+                Assert.Equal("Y", Convert.ToString(Rows.Rows[0]["Active"]));
+            }
+        }
+
+        /// <summary>A row without the required name is refused and nothing is saved.</summary>
+        [Fact]
+        public void UploadRefusesARowWithoutItsRequiredName()
+        {
+            string City = "City" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string FilePath = Path.Combine(Path.GetTempPath(), City + ".csv");
+            File.WriteAllText(FilePath, "Name,City\n," + City + "\n");
+            using (Common.EntityUplodingEditing Form = new Common.EntityUplodingEditing("1_4_47"))
+            {
+                Common.CSVUploding Upload = Find<Common.CSVUploding>(Form);
+                Upload.ReadExcel(FilePath, "Yes", "Supplier");
+                ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
+                Upload.SaveMaster();
+            }
+            Assert.Contains(Messages, M => M.StartsWith("Please Enter Required Information"));
+            Assert.Equal("0", Scalar("select count(*) from t_party_master where City = '" + City + "'"));
+        }
+
+        /// <summary>The lookup pick-list runs the control's pre-query, narrows it by the typed text and hands back the pick.</summary>
+        [Fact]
+        public void PickListHandsBackTheChosenEntry()
+        {
+            using (MasterResources.iReckUSCWindowPopUpFrm Popup = new MasterResources.iReckUSCWindowPopUpFrm("", "", "", "", "UnitId", "", "Unit", "Head Office"))
+            {
+                typeof(Sales.ireckBusinessPartnerFrm).GetMethod("Pick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Popup, null);
+                Assert.Equal("00000001", Popup.CustomerId);
+                Assert.Equal("Head Office", Popup.Customer);
+            }
+        }
+
+        /// <summary>Menus 7_2_2 and 9_2_6: the production schedule's open rows, its firm-up rows as Gantt bars, and the calendar.</summary>
+        [Fact]
+        public void ProductionScheduleShowsItsRows()
+        {
+            using (CustomReports.ProductionReport.frmProductionScheduler Form = new CustomReports.ProductionReport.frmProductionScheduler())
+            {
+                GridControl Schedule = (GridControl)Field(Form, "gcSceduled");
+                Assert.Contains(((DataView)Schedule.DataSource).Cast<DataRowView>(), R => Convert.ToString(R["ItemName"]) == "Steel Bracket");
+                GridControl FirmUp = (GridControl)Field(Form, "gcFrmUp");
+                using (CustomReports.ProductionReport.uscGanttChart Chart = new CustomReports.ProductionReport.uscGanttChart((DataTable)FirmUp.DataSource))
+                    Assert.True(((DataRow[])Field(Chart, "Rows")).Length >= 2);
+            }
+            using (Schedul.Scheduler Calendar = new Schedul.Scheduler())
+            {
+                Calendar.Show();
+                Application.DoEvents();
+                GridControl Day = Find<GridControl>(Calendar);
+                Assert.Contains(((DataView)Day.DataSource).Cast<DataRowView>(), R => Convert.ToString(R["ItemName"]) == "Steel Bracket");
+            }
+        }
+
+        /// <summary>Menu 9_2_12: today's tracking points of the salesmen are plotted (no tile server is reached).</summary>
+        [Fact]
+        public void LiveTrackingMapPlotsTodaysPoints()
+        {
+            using (ReckonerConfig.R3.MobileMapReport.MapReport Map = new ReckonerConfig.R3.MobileMapReport.MapReport("SalesMan Live Tracking", "9_2_12", false, true))
+            {
+                Map.Show();
+                Application.DoEvents();
+                var Points = (System.Collections.IList)Field(Map, "waypoints");
+                Assert.True(Points.Count >= 2);
+            }
+        }
+
+        /// <summary>The party and item cards fill their labels from the record.</summary>
+        [Fact]
+        public void EntityViewsShowTheRecord()
+        {
+            using (Form Host = new Form())
+            {
+                EntityView.PartyView Party = new EntityView.PartyView("1001", "1");
+                Host.Controls.Add(Party);
+                Host.Show();
+                Application.DoEvents();
+                Assert.Empty(Messages);
+                Assert.Contains(Party.Controls.Find("PartyName", true).OfType<LabelControl>(), L => L.Text == "Asha Traders");
+            }
+        }
+
+        /// <summary>The text view writes what is typed back into its field.</summary>
+        [Fact]
+        public void TextViewWritesBackIntoItsField()
+        {
+            TextEdit Remarks = new TextEdit { Name = "Remarks" };
+            using (TextViewFrm View = new TextViewFrm("first", Remarks))
+            {
+                ((TextBox)Field(View, "txtbx_RemarksOrDescription")).Text = "a longer remark";
+                Assert.Equal("a longer remark", Remarks.Text);
+            }
+        }
+
+        /// <summary>A field's validation rule (mandatory, bounds) is put into the Val.xml document.</summary>
+        [Fact]
+        public void ValidationRuleIsWrittenToTheRulesXml()
+        {
+            using (Browser.ValidationControl Dialog = new Browser.ValidationControl())
+            {
+                string Rules = Path.Combine(Path.GetTempPath(), "Val_" + Guid.NewGuid().ToString("N") + ".xml");
+                File.WriteAllText(Rules, "<NewDataSet><validations><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>M1_5_2</DocId><DocType>Master</DocType>"
+                    + "<ValidatingField>PartyName</ValidatingField><DataType>Text</DataType><RegFunc>mandatory=1</RegFunc></validations></NewDataSet>");
+                Dialog.ApplyValidations("00000001", "00000001", "M1_5_2", "Master", "CreditLimit", Rules, "decimal");
+                ((CheckEdit)Field(Dialog, "checkEdit1")).Checked = true;
+                typeof(Browser.ValidationControl).GetMethod("simpleButton2_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Dialog, new object[] { null, EventArgs.Empty });
+                string Xml = Dialog.GetXml().OuterXml;
+                Assert.Contains("<ValidatingField>CreditLimit</ValidatingField><DataType>Decimal</DataType><RegFunc>mandatory=1", Xml);
+                Assert.Contains("<ValidatingField>PartyName</ValidatingField>", Xml);
+            }
+        }
+
+        /// <summary>Menu 1_4_55: the API pull runs only for its own clients; another client's grids stay empty.</summary>
+        [Fact]
+        public void ApiSyncKeepsItsClientCheck()
+        {
+            using (Common.ApiUpdate Sync = new Common.ApiUpdate())
+            {
+                typeof(Common.ApiUpdate).GetMethod("simpleButton4_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Assert.Null(((GridControl)Field(Sync, "gridControl1")).DataSource);
+                Assert.Empty(Messages);
+            }
+        }
+    }
+}
+#endif

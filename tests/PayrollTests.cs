@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Reckoner.References;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>001 Payroll: each job through its own screen or class, on the seeded employees 1001 and
+    /// 1002 (db/35_payroll.sql), against the data server; rows are read back through the server.</summary>
+    public class PayrollTests
+    {
+        static readonly List<string> Messages = new List<string>();
+        static bool SignedIn;
+
+        static void SignIn()
+        {
+            Messages.Clear();
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            if (SignedIn) return;
+            Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            SignedIn = true;
+        }
+
+        static T Field<T>(object Owner, string Name)
+        {
+            for (Type T0 = Owner.GetType(); T0 != null; T0 = T0.BaseType)
+            {
+                FieldInfo F = T0.GetField(Name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (F != null) return (T)F.GetValue(Owner);
+            }
+            throw new MissingFieldException(Owner.GetType().Name, Name);
+        }
+
+        static object Call(object Owner, string Name, params object[] Args)
+        {
+            Type T0 = Owner as Type ?? Owner.GetType();
+            return T0.GetMethod(Name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(Owner is Type ? null : Owner, Args);
+        }
+
+        static DataTable Sql(string Query)
+        {
+            return Current.NodeService.ExecuteSelectStatement(Current.Profileid, Query).Tables[0];
+        }
+
+        /// <summary>J001-29: the auto-number expression stored in AutoGeneration.xml (saved on the
+        /// server) is run with the header values in place of their names.</summary>
+        [Fact]
+        public void AutoGenerationFillsTheFieldFromTheStoredExpression()
+        {
+            SignIn();
+            try
+            {
+                XmlDocument Doc = new XmlDocument();
+                Doc.LoadXml("<AutoGeneration><Expression><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>30000085</DocId><DocType>0000</DocType>"
+                    + "<FieldName>Txt_DocNo</FieldName><Expression>concat('REV/', Year, '/', Month)</Expression><Type>Text</Type></Expression></AutoGeneration>");
+                Assert.True(new Reckoner2xCurrent().SaveLayoutXml(Doc, "AutoGeneration.xml", DocumentNature.Masters));
+                DataTable Values = new DataTable();
+                Values.Columns.Add("Name");
+                Values.Columns.Add("Value");
+                Values.Rows.Add("Year", "2026");
+                Values.Rows.Add("Month", "12");
+                TextEdit Edit = new TextEdit { Name = "Txt_DocNo" };
+                Payroll.AutoGeneration.ApplyExpressions("00000001", "00000001", "30000085", "0000", Edit, Values, Current.Profileid);
+                Assert.Equal("REV/2026/12", Convert.ToString(Edit.EditValue));
+                Assert.Empty(Messages);
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations.</summary>
+        [Fact]
+        public void Form16ShowsTheEmployeeAndHisSalaryMonths()
+        {
+            SignIn();
+            try
+            {
+                DataRow Year = Sql("select YearName, YearFrom, YearTo from t_year_master order by YearId desc limit 1").Rows[0];
+                DateTime From = Convert.ToDateTime(Year["YearFrom"]), To = Convert.ToDateTime(Year["YearTo"]);
+                Assert.True(Current.NodeService.ExecuteDmlStatement(Current.Profileid,
+                    "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 900001; delete from t_doc_header where DocId = '30000083' and DocNo = 900001;"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900001, '900001', '" + From.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '1');"
+                    + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values "
+                    + "('00000001', '30000083', '0000', 900001, 1, 1001, '" + From.ToString("yyyy-MM-dd") + "', 30, 30000, 12000, -2500);"));
+                DataTable Tax = new DataTable();
+                foreach (string C in new[] { "EmployeeId", "Gross", "HRAExempted", "RentDeducted", "Balance(Gross-Allowance)", "IncomeUnderHeadSalaries", "GrossTotalIncome",
+                    "AggregateAmtOtherVIA", "TotalIncome", "TaxOnTotalIncome", "EducationCess@3% onTax", "TaxPayable" })
+                    Tax.Columns.Add(C, C == "EmployeeId" ? typeof(string) : typeof(decimal));
+                Tax.Rows.Add("1001", 42000m, 0m, 0m, 42000m, 42000m, 42000m, 15000m, 27000m, 0m, 0m, 0m);
+                GridControl Grid = new GridControl();
+                GridView View = new GridView();
+                Grid.MainView = View;
+                View.GridControl = Grid;
+                Grid.DataSource = Tax;
+                Payroll.Form_16.Form16 Report = new Payroll.Form_16.Form16("1001", Tax, View, From.ToString("yyyy-MM-dd"), To.ToString("yyyy-MM-dd"), 0);
+                Assert.Equal("ABCPR1234F", Field<DevExpress.XtraReports.UI.XRLabel>(Report, "xrLabel88").Text);
+                Assert.Equal("42000", Field<DevExpress.XtraReports.UI.XRLabel>(Report, "xrLabel1").Text);
+                DataTable PartA = (DataTable)Field<DevExpress.XtraReports.UI.XRSubreport>(Report, "xrSubreportFrm16").ReportSource.DataSource;
+                Assert.Equal(1, PartA.Rows.Count);
+                Assert.Equal(2500m, Convert.ToDecimal(PartA.Rows[0]["TaxDeducted"]));
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>J001-34: punches of an Excel file (read without OleDb) go into t_hrm_att_mch_raw_att.</summary>
+        [Fact]
+        public void AttendanceUploadReadsTheExcelFileIntoThePunchTable()
+        {
+            SignIn();
+            string Path0 = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "punches_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                WriteSheet(Path0, new[] { new[] { "EmpCode", "Machine", "PunchTime" }, new[] { "E1001", "M1", "2026-12-01 09:02:00" }, new[] { "E1002", "M1", "2026-12-01 09:10:00" } });
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_att_mch_raw_att where mc_id = 'M1'");
+                using (Form Host = new Form())
+                {
+                    var Upload = new iReckoner.Payroll.Attendance.Upload_Attendance.Usc_UploadFromFile("1");
+                    Host.Controls.Add(Upload);
+                    Host.Show();
+                    DataSet Ds = (DataSet)Call(typeof(iReckoner.Payroll.Attendance.Upload_Attendance.Usc_UploadFromFile), "ImportExcelXLS", Path0, true);
+                    Field<GridControl>(Upload, "gridControl1").DataSource = Ds.Tables[0];
+                    Field<ComboBoxEdit>(Upload, "ComboBoxEdit_EmpId").EditValue = "EmpCode";
+                    Field<ComboBoxEdit>(Upload, "ComboBoxEdit_MachineNo").EditValue = "Machine";
+                    Field<ComboBoxEdit>(Upload, "ComboBoxEdit_PunchTime").EditValue = "PunchTime";
+                    Call(Upload, "Btn_Upload_Click", null, EventArgs.Empty);
+                }
+                Assert.Contains(Messages, M => M.StartsWith("Data Uploaded Successfully"));
+                Assert.Equal(2, Sql("select * from t_hrm_att_mch_raw_att where mc_id = 'M1'").Rows.Count);
+            }
+            finally { XtraMessageBox.Answering = null; File.Delete(Path0); }
+        }
+
+        /// <summary>A one-sheet .xlsx with inline strings.</summary>
+        static void WriteSheet(string Path0, string[][] Rows)
+        {
+            StringBuilder Sheet = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
+            for (int r = 0; r < Rows.Length; r++)
+            {
+                Sheet.Append("<row r=\"" + (r + 1) + "\">");
+                for (int c = 0; c < Rows[r].Length; c++)
+                    Sheet.Append("<c r=\"" + (char)('A' + c) + (r + 1) + "\" t=\"inlineStr\"><is><t>" + Rows[r][c] + "</t></is></c>");
+                Sheet.Append("</row>");
+            }
+            Sheet.Append("</sheetData></worksheet>");
+            var Parts = new Dictionary<string, string>
+            {
+                ["[Content_Types].xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>",
+                ["_rels/.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
+                ["xl/workbook.xml"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Punches\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
+                ["xl/_rels/workbook.xml.rels"] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
+                ["xl/worksheets/sheet1.xml"] = Sheet.ToString()
+            };
+            using (ZipArchive Zip = ZipFile.Open(Path0, ZipArchiveMode.Create))
+                foreach (var P in Parts)
+                    using (StreamWriter W = new StreamWriter(Zip.CreateEntry(P.Key).Open())) W.Write(P.Value);
+        }
+
+#if PAYROLL_FULL
+        // The screens below come into the build with the classes of other parts they use (see
+        // 001_DocEntry/exclude.props: GridChekMarkSelection members, GridviewSettings, DocStageAuth,
+        // iReckUscCommonBrowserGrid, ireck_GridTextView); build the tests with -p:DefineConstants=PAYROLL_FULL then.
+
+        /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused,
+        /// longer than the rule of Leave_Validation (3 at a time) too; 2 days of employee 1002 are saved.</summary>
+        [Fact]
+        public void LeaveEntryRefusesMoreThanTheBalanceAndSavesTheRest()
+        {
+            SignIn();
+            try
+            {
+                Assert.Equal(0, Convert.ToInt32(Sql("select count(*) from t_hrm_detail where DocId = '30000082' and EmpId = 1001").Rows[0][0]));
+                using (Payroll.Leave.LeaveEntry Screen = new Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+                {
+                    Screen.Show();
+                    Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
+                    GridView Rows = Field<GridView>(Screen, "gridView1");
+                    Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1001;
+                    AddLeave(Rows, 15);
+                    Assert.StartsWith("Maximum allowed leaves for this nature is: 12", Rows.GetColumnError(Rows.Columns["DocPeriod"]));
+                    Screen.SaveLeave_Entry();
+                    Rows.SetRowCellValue(Rows.FocusedRowHandle, "DocPeriod", 4);
+                    Rows.UpdateCurrentRow();
+                    Screen.SaveLeave_Entry();
+                    Assert.Contains("Casual leave can be taken for at most 3 days at a time.", Messages);
+                    Assert.Equal(0, Convert.ToInt32(Sql("select count(*) from t_hrm_detail where DocId = '30000082' and EmpId = 1001").Rows[0][0]));
+
+                    Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1002;
+                    AddLeave(Rows, 2);
+                    Screen.SaveLeave_Entry();
+                }
+                Assert.Contains(Messages, M => M.StartsWith("Saved Successfully For"));
+                DataTable Saved = Sql("select * from t_hrm_detail where DocId = '30000082' and EmpId = 1002");
+                Assert.Equal(1, Saved.Rows.Count);
+                Assert.Equal(2m, Convert.ToDecimal(Saved.Rows[0]["DocPeriod"]));
+
+                // J001-31: the leave document in its view.
+                using (Payroll.Leave.View.LeaveViewFrm View = new Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", Convert.ToString(Saved.Rows[0]["DocNo"])))
+                {
+                    View.Show();
+                    Assert.Equal("Vikram  Shah", Field<LabelControl>(View, "lbl_EmpName").Text);
+                }
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
+        static void AddLeave(GridView Rows, decimal Days)
+        {
+            Rows.AddNewRow();
+            Rows.SetRowCellValue(Rows.FocusedRowHandle, "DocNature", "00000001");
+            Rows.SetRowCellValue(Rows.FocusedRowHandle, "DocPeriod", Days);
+            Rows.SetRowCellValue(Rows.FocusedRowHandle, "Purpose", "Personal");
+            Rows.UpdateCurrentRow();
+        }
+
+        /// <summary>J001-33: attendance of the seeded employees for a day is saved and shown in its view.</summary>
+        [Fact]
+        public void AttendanceEntrySavesTheDayAndShowsItInTheView()
+        {
+            SignIn();
+            try
+            {
+                string DocNo;
+                using (Payroll.Attendance.New_AttendanceEntry Screen = new Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
+                {
+                    Screen.Show();
+                    Screen.DocDate.DateTime = new DateTime(2026, 12, 1);
+                    Screen.Grid.FillGridData(null, true, false);
+                    Screen.Grid.Selection1.SelectAll();
+                    DocNo = Screen.SaveAttendance();
+                }
+                Assert.Equal(2, Sql("select * from t_hrm_detail where DocId = '30000081' and DocNo = " + Convert.ToInt64(DocNo)).Rows.Count);
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period.</summary>
+        [Fact]
+        public void SalaryProcessingRefusesAnEmptyPeriod()
+        {
+            SignIn();
+            try
+            {
+                using (Payroll.iReckSalaryProcessing Screen = new Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
+                {
+                    Screen.Show();
+                    ComboBoxEdit Template = Field<ComboBoxEdit>(Screen, "TemplateName");
+                    Template.SelectedIndex = 0;
+                    Field<LookUpEdit>(Screen, "PeriodId").EditValue = "";
+                    Screen.save();
+                }
+                Assert.Contains("Please Select Period to Proceed further.", Messages);
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>J001-28: the revision screen reads each employee's current salary from his components.</summary>
+        [Fact]
+        public void SalaryRevisionReadsTheEmployeesSalary()
+        {
+            SignIn();
+            try
+            {
+                using (Payroll.iReckSalaryIncrementLatest Screen = new Payroll.iReckSalaryIncrementLatest("Salary Revision", "6_3_4"))
+                {
+                    DataTable Salary = Screen.GetSalaryMasterData();
+                    Assert.Equal(2, Salary.Select("EmployeeId in (1001, 1002)").Length);
+                }
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+#endif
+    }
+}

@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Reckoner.References;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>003/004 printing: a saved sales invoice and a report, through the program's print
+    /// dialogs and 005's PrintTool, into files, a preview window and mail.</summary>
+    public class PrintingTests
+    {
+        const string Unit = "00000001", DocId = "30000027", DocType = "0000", DocNo = "990001";
+        static bool Prepared;
+
+        /// <summary>Signs the print side in as the program does after Login and saves a sales invoice
+        /// (party, header, two lines of the seeded items) straight into the document tables.</summary>
+        static NodeServiceWrapper Prepare()
+        {
+            NodeServiceWrapper Service = Session.Connect();
+            if (Prepared) return Service;
+            Reckoner.References.Common.PrintTool.Init(ConfigurationManager.AppSettings["NodeServiceUrl"], Session.Profile);
+            Current.Template_path = AppDomain.CurrentDomain.BaseDirectory;
+            File.Delete(Path.Combine(Path.GetTempPath(), "PrintSetting.xml"));
+            Service.ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_detail where DocId = '30000027' and DocType = '0000' and DocNo = 990001;" +
+                "delete from t_doc_header where DocId = '30000027' and DocType = '0000' and DocNo = 990001;" +
+                "insert into t_party_master (PartyId, PartyName, PartyType, PerAdd1, PerCity, EmailId) values ('9901', 'Print Test Party', '1', 'Dock Road 7', 'Pune', 'party@customer.localhost') on duplicate key update PartyName = values(PartyName), EmailId = values(EmailId);" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status, DocRemarks) values ('00000001', '30000027', '0000', 990001, 'INV-PT-1', '2026-12-01', '9901', '1', 'Deliver by noon');" +
+                "insert into t_doc_detail (UnitId, DocId, DocType, DocNo, ItemSeqNo, ItemId, ItemUOM, ItemQty, UnitPrice, NetRate) values " +
+                "('00000001', '30000027', '0000', 990001, 1, '5001', 'Nos', 4, 12.5, 12.5), ('00000001', '30000027', '0000', 990001, 2, '5002', 'Nos', 10, 4, 4)");
+            Prepared = true;
+            return Service;
+        }
+
+        static string PdfText(string PdfPath)
+        {
+            using (Process P = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + PdfPath + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string Text = P.StandardOutput.ReadToEnd();
+                P.WaitForExit();
+                return Text;
+            }
+        }
+
+        static string NewFile(string Name)
+        {
+            string FilePath = Path.Combine(Path.GetTempPath(), "iReckoner-print-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "-" + Name);
+            return FilePath;
+        }
+
+        [Fact]
+        public void SavedSalesInvoicePrintsToPdfWithNumberPartyAndLines()
+        {
+            Prepare();
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo);
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("invoice.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            Assert.Contains("INV-PT-1", Text);
+            Assert.Contains("Print Test Party", Text);
+            Assert.Contains("Steel Bolt M8", Text);
+            Assert.Contains("Steel Nut M8", Text);
+            Assert.Contains("50.00", Text);
+        }
+
+        [Fact]
+        public void ListReportExportsToXlsx()
+        {
+            NodeServiceWrapper Service = Prepare();
+            DataTable Units = Service.ExecuteSelectStatement(Session.Profile, "select UnitId, UnitName, City from t_unit_master order by UnitId").Tables[0];
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog("2_2_1", Units, new Dictionary<string, string> { { ":search_text", "" } });
+            Dialog.LoadPrint("");
+            string Xlsx = NewFile("units.xlsx");
+            Dialog.ExportDocument(Xlsx, PrintToolCore.ExportType.Excel_10);
+            string Cells;
+            using (ZipArchive Zip = ZipFile.OpenRead(Xlsx))
+                Cells = string.Join("", Zip.Entries.Where(E => E.FullName.StartsWith("xl/")).Select(E => new StreamReader(E.Open()).ReadToEnd()));
+            Assert.Contains("UnitName", Cells);
+            Assert.Contains(Convert.ToString(Units.Rows[0]["UnitName"]), Cells);
+        }
+
+        [Fact]
+        public void PageReportPrintsOneRowWithItsFields()
+        {
+            NodeServiceWrapper Service = Prepare();
+            DataTable Units = Service.ExecuteSelectStatement(Session.Profile, "select UnitId, UnitName, City from t_unit_master order by UnitId").Tables[0];
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog("2_2_1", Units.Rows[0], new Dictionary<string, string>());
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("unit.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            Assert.Contains("UnitName", Text);
+            Assert.Contains(Convert.ToString(Units.Rows[0]["UnitName"]), Text);
+            Assert.Contains(Convert.ToString(Units.Rows[0]["City"]), Text);
+        }
+
+        [Fact]
+        public void GridPrintCarriesTheCompanyHeader()
+        {
+            NodeServiceWrapper Service = Prepare();
+            DataTable Units = Service.ExecuteSelectStatement(Session.Profile, "select UnitId, UnitName from t_unit_master order by UnitId").Tables[0];
+            string Company = Convert.ToString(Service.ExecuteSelectStatement(Session.Profile, "select CompanyName from t_company_master where CompanyId = '00000001'").Tables[0].Rows[0][0]);
+            DevExpress.XtraGrid.GridControl Grid = new DevExpress.XtraGrid.GridControl();
+            Grid.MainView = new DevExpress.XtraGrid.Views.Grid.GridView(Grid);
+            Grid.DataSource = Units;
+            Print.R3.TemplatePrint.PrintDlg Dialog = new Print.R3.TemplatePrint.PrintDlg(Grid, "Unit List", new List<string> { "Unit : All" }, "00000001", Unit);
+            Dialog.LoadPrint();
+            string Pdf = NewFile("grid.pdf");
+            Dialog.ExportDocument(Pdf, Print.R3.TemplatePrint.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            Assert.Contains(Company, Text);
+            Assert.Contains("Unit List", Text);
+            Assert.Contains(Convert.ToString(Units.Rows[0]["UnitName"]), Text);
+        }
+
+        [Fact]
+        public void DocumentPreviewOpensTheViewerWindow()
+        {
+            Prepare();
+            new Reckoner.References.Common.PrintTool().Document(DocId, Unit, DocType, DocNo, true);
+            Form Viewer = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F is Print.R3.TemplatePrint.PrintViewer);
+            Assert.NotNull(Viewer);
+            Assert.StartsWith("Print Viewer [", Viewer.Text);
+            Viewer.Close();
+        }
+
+        [Fact]
+        public void DocumentPrintsOnTheSystemPrinterWhereOneExists()
+        {
+            Prepare();
+            if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+                return;
+            int Before = CompletedPrintJobs();
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo);
+            Dialog.LoadPrint("");
+            Dialog.PritWithDefaultPrinter();
+            for (int i = 0; i < 40 && CompletedPrintJobs() == Before; i++) Thread.Sleep(500);
+            Assert.True(CompletedPrintJobs() > Before);
+        }
+
+        static int CompletedPrintJobs()
+        {
+            using (Process P = Process.Start(new ProcessStartInfo("lpstat", "-W completed -o") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string Text = P.StandardOutput.ReadToEnd();
+                P.WaitForExit();
+                return Text.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+            }
+        }
+
+        [Fact]
+        public void DocumentMailGoesThroughTheSmtpServer()
+        {
+            Prepare();
+            using (TinySmtp Smtp = new TinySmtp(2525))
+            {
+                new Reckoner.References.Common.PrintTool().DocumentEmail(DocId, Unit, DocType, DocNo, true);
+                string Message = Smtp.WaitForMessage(20000);
+                Assert.Contains("party@customer.localhost", Message);
+                Assert.Contains("INV-PT-1", Message);
+                Assert.Contains("application/pdf", Message);
+            }
+        }
+
+        [Fact]
+        public void TemplatesComeFromTheServerAndAMissingFileIsNull()
+        {
+            NodeServiceWrapper Service = Prepare();
+            string[] Names = Service.GetAllTemplatesName(Session.Profile, "ireckPrint_Doc_30000001_", "Print");
+            Assert.Contains("ireckPrint_Doc_30000001_#_#_[$default].repx", Names);
+            Assert.NotNull(Service.DownloadFile(Names[0], "Print"));
+            Assert.Null(Service.DownloadFile("NoSuchLogo.jpg", @"Templates\Custom\Images\Document"));
+        }
+
+        /// <summary>An SMTP server on 127.0.0.1 that takes one message and keeps its text.</summary>
+        sealed class TinySmtp : IDisposable
+        {
+            readonly TcpListener Listener;
+            readonly ManualResetEventSlim Done = new ManualResetEventSlim();
+            string Message = "";
+
+            public TinySmtp(int Port)
+            {
+                Listener = new TcpListener(IPAddress.Loopback, Port);
+                Listener.Start();
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            void Serve()
+            {
+                try
+                {
+                    using (TcpClient Client = Listener.AcceptTcpClient())
+                    using (NetworkStream Stream = Client.GetStream())
+                    using (StreamReader Reader = new StreamReader(Stream, Encoding.ASCII))
+                    using (StreamWriter Writer = new StreamWriter(Stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
+                    {
+                        Writer.WriteLine("220 localhost ready");
+                        StringBuilder Data = new StringBuilder();
+                        string Line;
+                        while ((Line = Reader.ReadLine()) != null)
+                        {
+                            string Command = Line.ToUpperInvariant();
+                            if (Command.StartsWith("EHLO") || Command.StartsWith("HELO")) Writer.WriteLine("250 localhost");
+                            else if (Command.StartsWith("DATA"))
+                            {
+                                Writer.WriteLine("354 go on");
+                                while ((Line = Reader.ReadLine()) != null && Line != ".") Data.AppendLine(Line);
+                                Message = Data.ToString();
+                                Writer.WriteLine("250 queued");
+                            }
+                            else if (Command.StartsWith("QUIT")) { Writer.WriteLine("221 bye"); break; }
+                            else Writer.WriteLine("250 ok");
+                        }
+                    }
+                }
+                catch (Exception) { }
+                finally { Done.Set(); }
+            }
+
+            public string WaitForMessage(int Milliseconds)
+            {
+                Done.Wait(Milliseconds);
+                return Message;
+            }
+
+            public void Dispose() { Listener.Stop(); }
+        }
+    }
+}
