@@ -242,6 +242,12 @@ insert ignore into t_investment_detail (EmployeeId, FinancialYear, RefSeqNo, Seq
   select 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0 from t_year_master
   union all select 1001, YearName, '6', 1, 'Medical Insurance (80D)', 15000, 0 from t_year_master;
 
+-- The first salary processing template (revision 1): the three grid layouts of template SalaryProcessing1.
+insert ignore into t_srv_xml_file (Type, FileName, Content) values
+  ('Document', '30000083_PreValue_SalaryProcessing1_1.xml', '<XtraSerializer version="1.0" application="View" />'),
+  ('Document', '30000083_ProValue_SalaryProcessing1_1.xml', '<XtraSerializer version="1.0" application="View" />'),
+  ('Document', '30000083_ProAmt_SalaryProcessing1_1.xml', '<XtraSerializer version="1.0" application="View" />');
+
 -- Leave validation rules (common/getGenericFile "Leave_Validation"): most days of one leave at a time.
 insert ignore into t_srv_xml_file (Type, FileName, Content) values
   ('Generic', 'Leave_Validation', '<Leave_Validation><Rule><LeaveId>00000001</LeaveId><MaxPeriod>3</MaxPeriod><Message>Casual leave can be taken for at most 3 days at a time.</Message></Rule></Leave_Validation>');

@@ -31,6 +31,7 @@ namespace iReckoner.Tests
             Current.UnitId = "00000001";
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
             DataFileBesideTheProgram("Entity.xml");
+            DataFileBesideTheProgram(Path.Combine("images", "Item", "128", "default.png"));
         }
 
         public void Dispose() { XtraMessageBox.Answering = null; }
@@ -51,11 +52,12 @@ namespace iReckoner.Tests
             return Obj.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Obj);
         }
 
-        /// <summary>The program reads Entity.xml beside its executable (Application.StartupPath); under the
-        /// test host that is the host's folder, so the shipped file is put there too.</summary>
+        /// <summary>The program reads its data files (Entity.xml, images) beside its executable
+        /// (Application.StartupPath); under the test host that is the host's folder, so the shipped file is put there too.</summary>
         static void DataFileBesideTheProgram(string Name)
         {
             string Target = Path.Combine(Application.StartupPath, Name);
+            Directory.CreateDirectory(Path.GetDirectoryName(Target));
             if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), Name), Target);
         }
 
@@ -182,6 +184,10 @@ namespace iReckoner.Tests
                 Application.DoEvents();
                 Assert.Empty(Messages);
                 Assert.Contains(Party.Controls.Find("PartyName", true).OfType<LabelControl>(), L => L.Text == "Asha Traders");
+                EntityView.ItemView Item = new EntityView.ItemView("5001");
+                Host.Controls.Add(Item);
+                Application.DoEvents();
+                Assert.Contains(Item.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
             }
         }
 
@@ -197,7 +203,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>A field's validation rule (mandatory, bounds) is put into the Val.xml document.</summary>
+        /// <summary>A field's validation rule (mandatory, bounds) is put into the Val.xml document, which the server keeps.</summary>
         [Fact]
         public void ValidationRuleIsWrittenToTheRulesXml()
         {
@@ -212,6 +218,8 @@ namespace iReckoner.Tests
                 string Xml = Dialog.GetXml().OuterXml;
                 Assert.Contains("<ValidatingField>CreditLimit</ValidatingField><DataType>Decimal</DataType><RegFunc>mandatory=1", Xml);
                 Assert.Contains("<ValidatingField>PartyName</ValidatingField>", Xml);
+                Assert.True(Current.SaveGenericFile(Dialog.GetXml(), "Val.xml"));
+                Assert.Contains("<ValidatingField>CreditLimit</ValidatingField>", Current.NodeService.GetGenericFile("Val.xml").OuterXml);
             }
         }
 

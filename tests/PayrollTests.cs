@@ -27,7 +27,17 @@ namespace iReckoner.Tests
             Messages.Clear();
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
             if (SignedIn) return;
-            Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            // The session as Login.SignIn fills it for the seed's user, company and unit.
+            DataSet User = Session.Connect().loginUser(Session.Profile, Session.LoginId, "1.0");
+            Current.DBType = "mysql";
+            Current.UserId = Convert.ToString(User.Tables[0].Rows[0]["UserId"]);
+            Current.UserName = Convert.ToString(User.Tables[0].Rows[0]["UserName"]);
+            Current.RoleId = Convert.ToString(User.Tables[0].Rows[0]["RoleId"]);
+            Current.CompId = Convert.ToString(User.Tables[2].Rows[0]["CompId"]);
+            Current.FinYearStart = Convert.ToDateTime(User.Tables[2].Rows[0]["FinYearFrom"]);
+            Current.FinYearEnd = Convert.ToDateTime(User.Tables[2].Rows[0]["FinYearTo"]);
+            Current.UnitId = "00000001";
+            Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner") + Path.DirectorySeparatorChar;
             SignedIn = true;
         }
 
@@ -61,8 +71,8 @@ namespace iReckoner.Tests
             try
             {
                 XmlDocument Doc = new XmlDocument();
-                Doc.LoadXml("<AutoGeneration><Expression><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>30000085</DocId><DocType>0000</DocType>"
-                    + "<FieldName>Txt_DocNo</FieldName><Expression>concat('REV/', Year, '/', Month)</Expression><Type>Text</Type></Expression></AutoGeneration>");
+                Doc.LoadXml("<AutoGeneration><Field><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>30000085</DocId><DocType>0000</DocType>"
+                    + "<FieldName>Txt_DocNo</FieldName><Expression>concat('REV/', Year, '/', Month)</Expression><Type>Text</Type></Field></AutoGeneration>");
                 Assert.True(new Reckoner2xCurrent().SaveLayoutXml(Doc, "AutoGeneration.xml", DocumentNature.Masters));
                 DataTable Values = new DataTable();
                 Values.Columns.Add("Name");
@@ -70,7 +80,7 @@ namespace iReckoner.Tests
                 Values.Rows.Add("Year", "2026");
                 Values.Rows.Add("Month", "12");
                 TextEdit Edit = new TextEdit { Name = "Txt_DocNo" };
-                Payroll.AutoGeneration.ApplyExpressions("00000001", "00000001", "30000085", "0000", Edit, Values, Current.Profileid);
+                global::Payroll.AutoGeneration.ApplyExpressions("00000001", "00000001", "30000085", "0000", Edit, Values, Current.Profileid);
                 Assert.Equal("REV/2026/12", Convert.ToString(Edit.EditValue));
                 Assert.Empty(Messages);
             }
@@ -92,16 +102,16 @@ namespace iReckoner.Tests
                     + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values "
                     + "('00000001', '30000083', '0000', 900001, 1, 1001, '" + From.ToString("yyyy-MM-dd") + "', 30, 30000, 12000, -2500);"));
                 DataTable Tax = new DataTable();
-                foreach (string C in new[] { "EmployeeId", "Gross", "HRAExempted", "RentDeducted", "Balance(Gross-Allowance)", "IncomeUnderHeadSalaries", "GrossTotalIncome",
+                foreach (string C in new[] { "EmployeeId", "Gross", "80-CCC", "80-CCD", "HRAExempted", "RentDeducted", "Balance(Gross-Allowance)", "IncomeUnderHeadSalaries", "GrossTotalIncome",
                     "AggregateAmtOtherVIA", "TotalIncome", "TaxOnTotalIncome", "EducationCess@3% onTax", "TaxPayable" })
                     Tax.Columns.Add(C, C == "EmployeeId" ? typeof(string) : typeof(decimal));
-                Tax.Rows.Add("1001", 42000m, 0m, 0m, 42000m, 42000m, 42000m, 15000m, 27000m, 0m, 0m, 0m);
+                Tax.Rows.Add("1001", 42000m, 0m, 0m, 0m, 0m, 42000m, 42000m, 42000m, 15000m, 27000m, 0m, 0m, 0m);
                 GridControl Grid = new GridControl();
                 GridView View = new GridView();
                 Grid.MainView = View;
                 View.GridControl = Grid;
                 Grid.DataSource = Tax;
-                Payroll.Form_16.Form16 Report = new Payroll.Form_16.Form16("1001", Tax, View, From.ToString("yyyy-MM-dd"), To.ToString("yyyy-MM-dd"), 0);
+                global::Payroll.Form_16.Form16 Report = new global::Payroll.Form_16.Form16("1001", Tax, View, From.ToString("yyyy-MM-dd"), To.ToString("yyyy-MM-dd"), 0);
                 Assert.Equal("ABCPR1234F", Field<DevExpress.XtraReports.UI.XRLabel>(Report, "xrLabel88").Text);
                 Assert.Equal("42000", Field<DevExpress.XtraReports.UI.XRLabel>(Report, "xrLabel1").Text);
                 DataTable PartA = (DataTable)Field<DevExpress.XtraReports.UI.XRSubreport>(Report, "xrSubreportFrm16").ReportSource.DataSource;
@@ -178,7 +188,7 @@ namespace iReckoner.Tests
             try
             {
                 Assert.Equal(0, Convert.ToInt32(Sql("select count(*) from t_hrm_detail where DocId = '30000082' and EmpId = 1001").Rows[0][0]));
-                using (Payroll.Leave.LeaveEntry Screen = new Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+                using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
                 {
                     Screen.Show();
                     Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
@@ -203,7 +213,7 @@ namespace iReckoner.Tests
                 Assert.Equal(2m, Convert.ToDecimal(Saved.Rows[0]["DocPeriod"]));
 
                 // J001-31: the leave document in its view.
-                using (Payroll.Leave.View.LeaveViewFrm View = new Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", Convert.ToString(Saved.Rows[0]["DocNo"])))
+                using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", Convert.ToString(Saved.Rows[0]["DocNo"])))
                 {
                     View.Show();
                     Assert.Equal("Vikram  Shah", Field<LabelControl>(View, "lbl_EmpName").Text);
@@ -229,7 +239,7 @@ namespace iReckoner.Tests
             try
             {
                 string DocNo;
-                using (Payroll.Attendance.New_AttendanceEntry Screen = new Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
+                using (global::Payroll.Attendance.New_AttendanceEntry Screen = new global::Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
                 {
                     Screen.Show();
                     Screen.DocDate.DateTime = new DateTime(2026, 12, 1);
@@ -249,7 +259,7 @@ namespace iReckoner.Tests
             SignIn();
             try
             {
-                using (Payroll.iReckSalaryProcessing Screen = new Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
+                using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
                 {
                     Screen.Show();
                     ComboBoxEdit Template = Field<ComboBoxEdit>(Screen, "TemplateName");
@@ -269,7 +279,7 @@ namespace iReckoner.Tests
             SignIn();
             try
             {
-                using (Payroll.iReckSalaryIncrementLatest Screen = new Payroll.iReckSalaryIncrementLatest("Salary Revision", "6_3_4"))
+                using (global::Payroll.iReckSalaryIncrementLatest Screen = new global::Payroll.iReckSalaryIncrementLatest("Salary Revision", "6_3_4"))
                 {
                     DataTable Salary = Screen.GetSalaryMasterData();
                     Assert.Equal(2, Salary.Select("EmployeeId in (1001, 1002)").Length);

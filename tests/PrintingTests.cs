@@ -76,6 +76,18 @@ namespace iReckoner.Tests
         }
 
         [Fact]
+        public void MissingDocumentStopsThePrintWithoutAFile()
+        {
+            Prepare();
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, "990999");
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("missing.pdf");
+            Exception Ex = Assert.ThrowsAny<Exception>(() => Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf));
+            Assert.Contains("#DocumentPrint#", Ex.Message);
+            Assert.False(File.Exists(Pdf));
+        }
+
+        [Fact]
         public void ListReportExportsToXlsx()
         {
             NodeServiceWrapper Service = Prepare();

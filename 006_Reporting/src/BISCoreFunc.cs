@@ -7,7 +7,6 @@ using System.Data;
 using Reckoner.Data;
 using System.Xml;
 using System.Threading;
-using System.Windows.Controls;
 using System.Windows;
 using System.Drawing;
 

@@ -1,6 +1,9 @@
 using System;
-using System.Data.SqlClient;
 using System.Data;
+// The database of this machine is MariaDB: the direct path goes through MySqlConnector.
+using SqlConnection = MySqlConnector.MySqlConnection;
+using SqlDataAdapter = MySqlConnector.MySqlDataAdapter;
+using SqlCommandBuilder = MySqlConnector.MySqlCommandBuilder;
 using System.Xml;
 
 namespace Reporting
@@ -19,6 +22,35 @@ namespace Reporting
 
             conn = new SqlConnection(con_str);
 
+        }
+
+        /// <summary>
+        /// Runs query on this instance's connection; the first table of the result.
+        /// </summary>
+        public DataSet ExecuteDataSet(CommandType commandType, string query)
+        {
+            return StatementExecDataset(query, 0, 0, "Table");
+        }
+
+        public DataSet StatementExecDataset(string query)
+        {
+            return StatementExecDataset(query, 0, 0, "Table");
+        }
+
+        /// <summary>
+        /// Runs query on this instance's connection and fills maxRecords rows (0: all) from
+        /// startRecord into a table named srcTable.
+        /// </summary>
+        public DataSet StatementExecDataset(string query, int startRecord, int maxRecords, string srcTable)
+        {
+            DataSet ds = new DataSet();
+            SqlDataAdapter da = new SqlDataAdapter(query, conn);
+            da.SelectCommand.CommandTimeout = 90;
+            if (maxRecords > 0)
+                da.Fill(ds, startRecord, maxRecords, srcTable);
+            else
+                da.Fill(ds, srcTable);
+            return ds;
         }
 
         /// <summary>

@@ -1628,7 +1628,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 Font f = gridControl != null ? gridControl.Font : Control.DefaultFont;
                 int w = TextRenderer.MeasureText(c.GetCaption(), f).Width + 24;
-                int n = Math.Min(RowCount, BestFitRows <= 0 ? RowCount : BestFitRows);
+                int n = Math.Min(RowCount, BestFitRows <= 0 ? 1000 : BestFitRows);
                 for (int h = 0; h < n; h++) w = Math.Max(w, TextRenderer.MeasureText(GetRowCellDisplayText(h, c), f).Width + 12);
                 if (c.MaxWidth > 0) w = Math.Min(w, c.MaxWidth);
                 c.Width = Math.Max(w, c.MinWidth);

@@ -3,7 +3,8 @@
 // t_srv_xml_file (Type = folder, FileName, Content) of the profile's database (db/35_payroll.sql).
 // common/getAllFiles lists the file names of a folder ("Document" also lists the "Common" layouts
 // saved by DocumentNature.Common), common/getXmlLayout and common/getGenericFile give a file's text
-// ("" when none), common/saveXmlLayout stores one. All SQL takes parameters.
+// ("" when none), common/saveXmlLayout stores one; common/saveTemplateXml and getLayoutTemplate keep a
+// document's grid layout templates in the "Document" folder. All SQL takes parameters.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -18,9 +19,11 @@ namespace iReckoner.Server
         public PayrollServer()
         {
             Routes["common/getallfiles"] = GetAllFiles;
-            Routes["common/getxmllayout"] = Q => GetFile(Q, Q.Get("Type"));
-            Routes["common/getgenericfile"] = Q => GetFile(Q, "Generic");
+            Routes["common/getxmllayout"] = Q => GetFile(Q, Q.Get("Type"), Q.Get("FileName"));
+            Routes["common/getgenericfile"] = Q => GetFile(Q, "Generic", Q.Get("FileName"));
             Routes["common/savexmllayout"] = SaveXmlLayout;
+            Routes["common/savetemplatexml"] = SaveTemplateXml;
+            Routes["common/getlayouttemplate"] = Q => GetFile(Q, "Document", TemplateFileName(Q));
         }
 
         public async Task<Reply> Handle(Req Q)
@@ -40,10 +43,24 @@ namespace iReckoner.Server
                     null, "@d", Dir));
         }
 
-        async Task<Reply> GetFile(Req Q, string Type)
+        async Task<Reply> GetFile(Req Q, string Type, string FileName)
         {
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
-                return Reply.Raw(Db.Text(await Db.Scalar(Conn, "select Content from t_srv_xml_file where Type = @t and FileName = @f", null, "@t", Type, "@f", Q.Get("FileName"))));
+                return Reply.Raw(Db.Text(await Db.Scalar(Conn, "select Content from t_srv_xml_file where Type = @t and FileName = @f", null, "@t", Type, "@f", FileName)));
+        }
+
+        /// <summary>A document's layout template as getAllFiles("Document") lists it: DocumentId_Type.xml
+        /// (salary processing reads "..._SalaryProcessing1_3.xml" as template SalaryProcessing1, revision 3).</summary>
+        static string TemplateFileName(Req Q) => Q.Get("DocumentId") + "_" + Q.Get("Type") + ".xml";
+
+        async Task<Reply> SaveTemplateXml(Req Q)
+        {
+            string Content = Q.Get("LayoutXml");
+            if (Q.Get("DocumentId") == "" || Q.Get("Type") == "" || Content == "") throw new ClientError(400, "No document, type or layout in the request");
+            using (MySqlConnection Conn = await Db.Open(Profile(Q)))
+                await Db.Execute(Conn, @"insert into t_srv_xml_file (Type, FileName, Content, ModifyDate) values ('Document', @f, @c, now())
+                                         on duplicate key update Content = @c, ModifyDate = now()", null, "@f", TemplateFileName(Q), "@c", Content);
+            return Reply.Bool(true);
         }
 
         async Task<Reply> SaveXmlLayout(Req Q)

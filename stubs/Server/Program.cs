@@ -105,6 +105,7 @@ namespace iReckoner.Server
             DocumentServer Document = new DocumentServer();
             ReportServer Report = new ReportServer();
             PayrollServer Payroll = new PayrollServer();
+            CommonServer Common = new CommonServer();
             AuthServer Auth = new AuthServer();
             App.Run(async Ctx =>
             {
@@ -127,6 +128,7 @@ namespace iReckoner.Server
                     if (R == null && !IsAuth) R = await Document.Handle(Q);
                     if (R == null && !IsAuth) R = await Report.Handle(Q);
                     if (R == null && !IsAuth) R = await Payroll.Handle(Q);
+                    if (R == null && !IsAuth) R = await Common.Handle(Q);
                     if (R == null && AuthPort == DataPort) R = await Auth.Handle(Q);
                     if (R == null) R = Reply.Error(404, "Unknown endpoint: " + Q.Method + " /" + Q.Path);
                 }

@@ -45,7 +45,7 @@ namespace Payroll
             DataSet Ds = new DataSet("AutoGeneration");
             string Path = new Reckoner2xCurrent().GetXmlLayout("AutoGeneration.xml", DocumentNature.Masters);
             if (Path != "") Ds.ReadXml(Path);
-            if (Ds.Tables.Count == 0) Ds.Tables.Add("Expression");
+            if (Ds.Tables.Count == 0) Ds.Tables.Add("Field");
             foreach (string C in new[] { "CompanyId", "UnitId", "DocId", "DocType", "FieldName", "Expression", "Type" })
                 if (!Ds.Tables[0].Columns.Contains(C)) Ds.Tables[0].Columns.Add(C);
             return Ds.Tables[0];

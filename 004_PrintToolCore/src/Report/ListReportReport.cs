@@ -52,7 +52,8 @@ namespace PrintToolCore.Report
                 foreach (KeyValuePair<string, string> f in FilterInfo)
                     if (!string.IsNullOrEmpty(f.Value))
                         filters.Add(f.Key.TrimStart(':').Replace('_', ' ') + " : " + f.Value);
-            if (string.IsNullOrEmpty(lblTitle.Text))
+            // A table named by the data server's default ("Table1") has no title to show.
+            if (string.IsNullOrEmpty(lblTitle.Text) && !System.Text.RegularExpressions.Regex.IsMatch(DtSource.TableName, "^Table[0-9]*$"))
                 lblTitle.Text = DtSource.TableName;
             lblFilters.Text = string.Join(Environment.NewLine, filters);
             lblCompany.SizeF = lblTitle.SizeF = new SizeF(width, lblTitle.SizeF.Height);

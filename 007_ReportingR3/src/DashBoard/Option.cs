@@ -4,7 +4,6 @@ using DevExpress.XtraGauges.Core.Drawing;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Base;
-using System.Web.Script.Serialization;
 
 namespace Reporting.R3.DashBoard
 {

@@ -99,7 +99,7 @@ namespace Payroll.Attendance
         /// <summary>Saves the ticked employees as one document and shows it; answers the new DocNo.</summary>
         internal string SaveAttendance()
         {
-            DataTable Detail = Grid.GetGridData();
+            DataTable Detail = Grid.GetGridData().Copy();
             Detail.TableName = "t_hrm_detail";
             DataTable Header = Current.NodeService.ExecuteSelectStatement(Profile, "select * from t_doc_header where 1=2").Tables[0].Copy();
             Header.TableName = "t_doc_header";

@@ -1,0 +1,170 @@
+// The report screens come into the program's build when 006's BIS_SQLDB does (see 007's
+// exclude.props); until then this file compiles to nothing: remove these three lines and the last one then.
+#if REPORTING_R3_IN_BUILD
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Reporting.R3.ReportViewer;
+using Reporting.R3.ReportViewer.Chart;
+using Reporting.R3.ReportViewer.UserControls;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>007 reporting: the menu's reports open through 002's ShowInternalReport, load their
+    /// filters, run on the data server for the chosen filters, and show their rows as a grid, pivot,
+    /// chart, tree, spreadsheet and process grid; the grid exports to XLSX.</summary>
+    public class ReportingTests
+    {
+        static readonly List<string> Messages = new List<string>();
+
+        /// <summary>The session as Login leaves it, with the report side's Init.</summary>
+        static void SignIn()
+        {
+            Session.Connect();
+            // What the main window and the installed template folder give the report screens.
+            Reckoner.References.Current.AppMDI = null;
+            Reckoner.References.Current.barstaticItem = new DevExpress.XtraBars.BarStaticItem();
+            Reckoner.References.Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-reports") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Session.ClientId, "Data"));
+            Reporting.R3.Current.Init(Session.LoginId, Session.Profile, false);
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
+        }
+
+        static T Field<T>(object Owner, string Name)
+        {
+            return (T)Owner.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Owner);
+        }
+
+        /// <summary>Opens a menu report as MenuPane does and waits until its filters are filled.</summary>
+        static T Open<T>(string MenuId, string Name) where T : Form
+        {
+            SignIn();
+            Type Show = typeof(CommonReportForm).Assembly.GetType("iReckoner.Common.ShowInternalReport");
+            object Sir = Activator.CreateInstance(Show, true);
+            Show.GetMethod("OpenReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sir, new object[] { MenuId, Name, "Y" });
+            T Form = Application.OpenForms.OfType<T>().Last();
+            DateTime Until = DateTime.Now.AddSeconds(20);
+            FlowLayoutPanel Filters = Form is CommonReportForm ? ((CommonReportForm)(object)Form).FilterPane : Field<FlowLayoutPanel>(Form, "flowLayoutPanel1");
+            while (DateTime.Now < Until && Filters.Controls.OfType<UscNonHrchyDpDown>().Any(F => F.ItemCount == 0))
+                Application.DoEvents();
+            return Form;
+        }
+
+        static UscNonHrchyDpDown Filter(Form Form, int Index)
+        {
+            FlowLayoutPanel Filters = Form is CommonReportForm ? ((CommonReportForm)Form).FilterPane : Field<FlowLayoutPanel>(Form, "flowLayoutPanel1");
+            return Filters.Controls.OfType<UscNonHrchyDpDown>().ElementAt(Index);
+        }
+
+        static DataTable Run(CommonReportForm Form)
+        {
+            Field<SimpleButton>(Form, "BtnExecute").PerformClick();
+            return Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource as DataTable;
+        }
+
+        [Fact]
+        public void GridReportShowsTheRowsOfTheChosenFilter()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            DataTable Rows = Run(Form);
+            Assert.Equal(new[] { "Steel Bolt M8", "Washer 8 mm" }, Rows.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
+            Form.Close();
+        }
+
+        [Fact]
+        public void EmptyFilterIsRefused()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).CheckAll(CheckState.Unchecked);
+            Messages.Clear();
+            DataTable Rows = Run(Form);
+            Assert.Contains("Please select Value in Item DropDown", Messages);
+            Assert.Null(Rows);
+            Form.Close();
+        }
+
+        [Fact]
+        public void PivotChartAndXlsxOfTheGridReport()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            GridView View = Form.ID;
+
+            Field<SimpleButton>(Form, "btnPivot").PerformClick();
+            uscPivotGrid Pivot = Field<uscPivotGrid>(Form, "objPivotGrid");
+            Assert.True(Pivot.Visible);
+            Assert.Equal(3, ((DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Pivot, "pivotGridControl1").DataSource).Rows.Count);
+
+            ChartForm Chart = new ChartForm(View, "2_2_3", GridType.Grid, 0);
+            Chart.LoadForm();
+            Assert.True(Chart.IsChartAvaliable);
+            Assert.Equal(new[] { "SalesPrice", "StdRate" }, Chart.ChartSmallView().chartControl1.Series.Select(S => S.Name).ToArray());
+
+            string Xlsx = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            typeof(CommonReportForm).GetMethod("ExportToEx", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Xlsx, "xlsx", View });
+            using (ZipArchive Zip = ZipFile.OpenRead(Xlsx))
+            {
+                string Sheets = string.Concat(Zip.Entries.Where(E => E.FullName.StartsWith("xl/")).Select(E => new StreamReader(E.Open(), Encoding.UTF8).ReadToEnd()));
+                Assert.Contains("Steel Bolt M8", Sheets);
+            }
+            Form.Close();
+        }
+
+        [Fact]
+        public void DateFilterReportRunsForTheChosenDates()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "insert into t_user_log (LogType, ModuleName, MenuId, MenuName, UserId, LogDate) values ('Menu', 'Sales', '2_2_8', 'User Activity', 'report-test', '2026-03-15 10:00:00')");
+            CommonReportForm Form = Open<CommonReportForm>("2_2_8", "User Activity");
+            Form.usc_fin_year_dropdwnlst1.From_dateP = new DateTime(2026, 3, 1);
+            Form.usc_fin_year_dropdwnlst1.To_dateP = new DateTime(2026, 3, 31);
+            DataTable Rows = Run(Form);
+            Assert.Contains(Rows.Rows.Cast<DataRow>(), R => Convert.ToString(R["UserId"]) == "report-test");
+            Form.usc_fin_year_dropdwnlst1.From_dateP = new DateTime(2025, 1, 1);
+            Form.usc_fin_year_dropdwnlst1.To_dateP = new DateTime(2025, 1, 31);
+            Assert.DoesNotContain(Run(Form).Rows.Cast<DataRow>(), R => Convert.ToString(R["UserId"]) == "report-test");
+            Form.Close();
+        }
+
+        [Fact]
+        public void PivotTreeAndProcessReportWindows()
+        {
+            SqlPivotForm Pivot = Open<SqlPivotForm>("2_2_4", "Price Analysis");
+            Filter(Pivot, 0).SetSelectedItems(new[] { "5002" }, false);
+            Pivot.ExecuteReport();
+            Assert.Equal("Steel Nut M8", Convert.ToString(((DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Pivot, "objPivotGrid"), "pivotGridControl1").DataSource).Rows[0]["ItemName"]));
+            Pivot.Close();
+
+            TreeReportForm Tree = Open<TreeReportForm>("2_2_5", "Menu Tree");
+            Tree.ExecuteReport();
+            Assert.True(Field<DevExpress.XtraTreeList.TreeList>(Field<uscTreeReport>(Tree, "objTreeReport"), "treeList1").Nodes.Count > 0);
+            Tree.Close();
+
+            ProcessReportForm Process = Open<ProcessReportForm>("2_2_9", "Item Review");
+            Process.ExecuteReport();
+            Assert.True(Process.btnUpdate.Enabled);
+            Process.Close();
+        }
+
+        [Fact]
+        public void SpreadsheetReportHasASheetPerResultTable()
+        {
+            SpreadsheetReportForm Form = Open<SpreadsheetReportForm>("2_2_6", "Masters Workbook");
+            Field<SimpleButton>(Form, "btnExecute").PerformClick();
+            DevExpress.Spreadsheet.IWorkbook Book = Field<DevExpress.XtraSpreadsheet.SpreadsheetControl>(Form, "ctrlExcel").Document;
+            Assert.Equal(2, Book.Worksheets.Count);
+            Assert.Equal("Steel Bolt M8", Book.Worksheets[0].Cells[1, 1].Value.ToString());
+            Form.Close();
+        }
+    }
+}
+#endif
