@@ -7,94 +7,9 @@
 -- (the entry screen reads their ids as numbers). Loaded after schema.sql and seed.sql.
 
 -- ---------------------------------------------------------------- masters the documents read
-CREATE TABLE IF NOT EXISTS t_party_master (
-  PartyId varchar(20) NOT NULL,
-  PartyName varchar(150) NOT NULL,
-  ShortName varchar(50) NULL,
-  PartyType varchar(2) NULL,
-  PartyCategory varchar(20) NULL,
-  PartyGroupId varchar(20) NULL,
-  TerritoryId varchar(20) NULL,
-  Location varchar(100) NULL,
-  PromoCode varchar(20) NULL,
-  CurrencyId int NULL,
-  PmtTermsId varchar(20) NULL,
-  AgentId varchar(20) NULL,
-  ExecutiveId varchar(20) NULL,
-  TransporterId varchar(20) NULL,
-  PriceListType varchar(2) NULL,
-  PerAdd1 varchar(200) NULL,
-  PerAdd2 varchar(200) NULL,
-  PerCity varchar(50) NULL,
-  PerState varchar(50) NULL,
-  PerZip varchar(20) NULL,
-  PerTelephone varchar(30) NULL,
-  PerEmail varchar(100) NULL,
-  Address1 varchar(200) NULL,
-  City varchar(50) NULL,
-  State varchar(50) NULL,
-  Country varchar(50) NULL,
-  PinCode varchar(20) NULL,
-  Phone varchar(30) NULL,
-  EmailId varchar(100) NULL,
-  GSTNo varchar(30) NULL,
-  CreditDays int NULL,
-  CreditLimit decimal(18,2) NULL,
-  Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL DEFAULT '00000001',
-  CreatedBy varchar(20) NULL,
-  CreatedDate datetime NULL,
-  ModifyBy varchar(20) NULL,
-  ModifyDate datetime NULL,
-  PRIMARY KEY (PartyId)
-);
-
-CREATE TABLE IF NOT EXISTS t_item_master (
-  ItemId varchar(20) NOT NULL,
-  ItemName varchar(150) NOT NULL,
-  ShortName varchar(50) NULL,
-  ItemRefId varchar(50) NULL,
-  ItemGroupId varchar(20) NULL,
-  ItemType varchar(20) NULL,
-  StockUom varchar(20) NULL,
-  HsnCode varchar(20) NULL,
-  SalesPrice decimal(18,2) NULL,
-  StdRate decimal(18,2) NULL,
-  SalTaxGroupId varchar(20) NULL,
-  PurTaxGroupId varchar(20) NULL,
-  ProdBaseQty decimal(18,3) NULL,
-  Brand varchar(50) NULL,
-  SecondaryUOM varchar(20) NULL,
-  ConvFactor decimal(18,4) NULL,
-  CatalogNo varchar(50) NULL,
-  Type varchar(20) NULL,
-  Size varchar(50) NULL,
-  Design varchar(50) NULL,
-  Colour varchar(50) NULL,
-  Gender varchar(20) NULL,
-  ModelNo varchar(50) NULL,
-  ManufactureCode varchar(50) NULL,
-  PackDesc varchar(100) NULL,
-  PackQty decimal(18,3) NULL,
-  Piece decimal(18,3) NULL,
-  PackWeight decimal(18,3) NULL,
-  PackGrossWeight decimal(18,3) NULL,
-  PackQtyVar decimal(18,3) NULL,
-  PackDimHeight decimal(18,3) NULL,
-  PackDimWidth decimal(18,3) NULL,
-  PackDimLength decimal(18,3) NULL,
-  PackVol decimal(18,3) NULL,
-  PartNo varchar(50) NULL,
-  EntitiyAttr1 varchar(50) NULL,
-  EntitiyAttr2 varchar(50) NULL,
-  Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL DEFAULT '00000001',
-  CreatedBy varchar(20) NULL,
-  CreatedDate datetime NULL,
-  ModifyBy varchar(20) NULL,
-  ModifyDate datetime NULL,
-  PRIMARY KEY (ItemId)
-);
+-- t_party_master and t_item_master are the masters' (20_masters.sql); the entry screen's own
+-- queries also read these party columns.
+alter table t_party_master add column if not exists Location varchar(100) null, add column if not exists PriceListType varchar(2) null;
 
 -- Secondary customers (the header's HeadEntityId1).
 CREATE TABLE IF NOT EXISTS t_SecondaryCustomerDefn (
@@ -454,9 +369,9 @@ insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, Par
   ('2001', 'Deccan Supplies', 'DECCAN', '2', 'A', 1, 'MIDC Plot 12', 'Pune', 'Maharashtra', '411019', 'Y', '00000001');
 
 insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, ItemType, StockUom, HsnCode, SalesPrice, StdRate, SalTaxGroupId, PurTaxGroupId, Active, CompanyId) values
-  ('5001', 'Steel Bolt M8', 'BOLT8', 'B-M8', '1', 'Nos', '7318', 12.50, 9.00, 'GST18', 'PGST18', 'Y', '00000001'),
-  ('5002', 'Steel Nut M8', 'NUT8', 'N-M8', '1', 'Nos', '7318', 4.00, 2.75, 'GST18', 'PGST18', 'Y', '00000001'),
-  ('5003', 'Washer 8 mm', 'WASH8', 'W-8', '1', 'Nos', '7318', 1.00, 0.60, 'GST5', 'PGST18', 'Y', '00000001');
+  ('5001', 'Steel Bolt M8', 'BOLT8', 'B-M8', 'Finished', 'Nos', '7318', 12.50, 9.00, 'GST18', 'PGST18', 'Y', '00000001'),
+  ('5002', 'Steel Nut M8', 'NUT8', 'N-M8', 'Finished', 'Nos', '7318', 4.00, 2.75, 'GST18', 'PGST18', 'Y', '00000001'),
+  ('5003', 'Washer 8 mm', 'WASH8', 'W-8', 'Finished', 'Nos', '7318', 1.00, 0.60, 'GST5', 'PGST18', 'Y', '00000001');
 
 -- Process type of the customer order and sales invoice menus is in seed.sql; the Sales group
 -- rows of the menu (2_1_1, 2_1_2) too.

@@ -24,6 +24,7 @@ ALTER TABLE t_employee_master
   ADD COLUMN IF NOT EXISTS Project varchar(50) NULL,
   ADD COLUMN IF NOT EXISTS Shift varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS LeaveGroup varchar(10) NULL,
+  ADD COLUMN IF NOT EXISTS SalaryTemplate varchar(50) NULL,
   ADD COLUMN IF NOT EXISTS JoiningDate datetime NULL,
   ADD COLUMN IF NOT EXISTS PanNo varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS Gender varchar(10) NULL,
@@ -52,6 +53,9 @@ CREATE OR REPLACE VIEW vLeaveMaster AS
   UNION ALL SELECT LeaveId, LeaveName, ShortName, ifnull(CompanyId, '00000001'), 'E', Active FROM t_leave_master WHERE LeaveGroupE IS NOT NULL;
 
 ALTER TABLE t_sal_compnt_master
+  ADD COLUMN IF NOT EXISTS CompntUnit varchar(2) NULL DEFAULT '2',
+  ADD COLUMN IF NOT EXISTS DependantName varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS Modifyable char(1) NULL DEFAULT 'Y',
   ADD COLUMN IF NOT EXISTS ImpactByAttd char(1) NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS Taxable char(1) NULL DEFAULT 'N',
   ADD COLUMN IF NOT EXISTS Formula varchar(500) NULL;
@@ -59,6 +63,11 @@ ALTER TABLE t_sal_compnt_master
 ALTER TABLE t_shift_master
   ADD COLUMN IF NOT EXISTS StartTime varchar(10) NULL,
   ADD COLUMN IF NOT EXISTS FinishTime varchar(10) NULL;
+
+-- Department (03), division (02) and location (04) values: LeaveEntry lists OptEntityName by Value.
+ALTER TABLE t_optentities_value_defn
+  ADD COLUMN IF NOT EXISTS OptEntityName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS Value varchar(50) NULL;
 
 -- LeaveViewFrm names the document by unit and type.
 ALTER TABLE t_doc_master
@@ -85,6 +94,7 @@ CREATE TABLE IF NOT EXISTS t_employee_sal_compnt_link_defn (
   PRIMARY KEY (EmployeeId, CompntId)
 );
 ALTER TABLE t_employee_sal_compnt_link_defn
+  ADD COLUMN IF NOT EXISTS CompntEndDate datetime NULL,
   ADD COLUMN IF NOT EXISTS Formula varchar(500) NULL,
   ADD COLUMN IF NOT EXISTS AccountId varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS PartyId varchar(20) NULL,
@@ -177,6 +187,13 @@ BEGIN
 END //
 DELIMITER ;
 CALL p_payroll_compnt_columns();
+-- The days of the pre-processing grid: month, present, holiday, absent, weekly-off days and one
+-- column per leave type (LeaveId001 for leave 00000001).
+ALTER TABLE t_doc_sal_day_trans
+  ADD COLUMN IF NOT EXISTS MonthDays decimal(9,2) NULL, ADD COLUMN IF NOT EXISTS PresentDays decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS HoliDays decimal(9,2) NULL, ADD COLUMN IF NOT EXISTS AbsentDays decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS OffDays decimal(9,2) NULL, ADD COLUMN IF NOT EXISTS LeaveId001 decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS LeaveId002 decimal(9,2) NULL;
 DROP PROCEDURE p_payroll_compnt_columns;
 
 -- XML files the client keeps on the server (common/getAllFiles, getXmlLayout, saveXmlLayout,
@@ -206,24 +223,32 @@ insert ignore into t_leave_master (LeaveId, LeaveName, ShortName, Active, Compan
 update t_leave_master set LeaveNature = 'N', AccuralType = 'Y', MaxLimit = 12, RoundOfflimit = 'D' where LeaveId = '00000001';
 update t_leave_master set LeaveNature = 'N', AccuralType = 'Y', MaxLimit = 15, RoundOfflimit = 'D' where LeaveId = '00000002';
 
+-- Component ids are the column names of the salary tables (above CompntId050: deductions).
 insert ignore into t_sal_compnt_master (CompntId, CompntName, ShortName, CompntNature, CompntType, Active, CompanyId) values
-  ('001', 'Basic', 'BASIC', 'E', '1', 'Y', '00000001'),
-  ('002', 'House Rent Allowance', 'HRA', 'E', '1', 'Y', '00000001'),
-  ('051', 'Provident Fund', 'PF', 'D', '2', 'Y', '00000001'),
-  ('052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001');
-update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('001', '002');
+  ('CompntId001', 'Basic', 'BASIC', 'E', '1', 'Y', '00000001'),
+  ('CompntId002', 'House Rent Allowance', 'HRA', 'E', '1', 'Y', '00000001'),
+  ('CompntId051', 'Provident Fund', 'PF', 'D', '2', 'Y', '00000001'),
+  ('CompntId052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001');
+update t_sal_compnt_master set CompntUnit = '2', Modifyable = 'Y' where CompntId in ('CompntId001', 'CompntId002', 'CompntId051', 'CompntId052');
+update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('CompntId001', 'CompntId002');
 
 insert ignore into t_employee_master (EmployeeId) values (1001), (1002);
 update t_employee_master set EmployeeRefId = 'E1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
-  Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
+  Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
   Gender = 'Female', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;
 update t_employee_master set EmployeeRefId = 'E1002', EmployeeFirstName = 'Vikram', EmployeeMidName = '', EmployeeLastName = 'Shah', Designation = 'Storekeeper',
-  Department = 'Stores', Division = 'Operations', Location = 'Pune', Shift = 'General', LeaveGroup = '', JoiningDate = '2021-01-15', PanNo = 'ABCPS5678K',
+  Department = 'Stores', Division = 'Operations', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2021-01-15', PanNo = 'ABCPS5678K',
   Gender = 'Male', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1002;
 
 insert ignore into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, CompntValue, Formula) values
-  (1001, '001', 30000, null), (1001, '002', 12000, null), (1001, '051', 3600, null), (1001, '052', 2500, null),
-  (1002, '001', 20000, null), (1002, '002', 8000, null), (1002, '051', 2400, null), (1002, '052', 1000, null);
+  (1001, 'CompntId001', 30000, null), (1001, 'CompntId002', 12000, null), (1001, 'CompntId051', 3600, null), (1001, 'CompntId052', 2500, null),
+  (1002, 'CompntId001', 20000, null), (1002, 'CompntId002', 8000, null), (1002, 'CompntId051', 2400, null), (1002, 'CompntId052', 1000, null);
+
+insert ignore into t_optentities_value_defn (EntityValueId, EntityValue, EntityId, SeqNo, Active, CompanyId) values
+  ('PAY03001', 'Accounts', '03', 1, 'Y', '00000001'), ('PAY03002', 'Stores', '03', 2, 'Y', '00000001'),
+  ('PAY02001', 'Finance', '02', 1, 'Y', '00000001'), ('PAY02002', 'Operations', '02', 2, 'Y', '00000001'),
+  ('PAY04001', 'Pune', '04', 1, 'Y', '00000001');
+update t_optentities_value_defn set OptEntityName = EntityValue, Value = EntityValue where EntityValueId like 'PAY0%';
 
 -- Leave balances start at the financial year (LeaveEntry's ledger: LeaveOpeningDate).
 insert ignore into t_company_pref_master (PrefId, PrefName, Value, PrefDesc)
@@ -241,12 +266,6 @@ insert ignore into t_fa_fin_yr_defn (fyd_fin_yr_id, fyd_cur_fin_yr_from, fyd_cur
 insert ignore into t_investment_detail (EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount)
   select 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0 from t_year_master
   union all select 1001, YearName, '6', 1, 'Medical Insurance (80D)', 15000, 0 from t_year_master;
-
--- The first salary processing template (revision 1): the three grid layouts of template SalaryProcessing1.
-insert ignore into t_srv_xml_file (Type, FileName, Content) values
-  ('Document', '30000083_PreValue_SalaryProcessing1_1.xml', '<XtraSerializer version="1.0" application="View" />'),
-  ('Document', '30000083_ProValue_SalaryProcessing1_1.xml', '<XtraSerializer version="1.0" application="View" />'),
-  ('Document', '30000083_ProAmt_SalaryProcessing1_1.xml', '<XtraSerializer version="1.0" application="View" />');
 
 -- Leave validation rules (common/getGenericFile "Leave_Validation"): most days of one leave at a time.
 insert ignore into t_srv_xml_file (Type, FileName, Content) values
@@ -271,7 +290,7 @@ insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
     select EmployeeId, concat(ifnull(EmployeeFirstName,''''),'' '',ifnull(EmployeeMidName,''''),'' '',ifnull(EmployeeLastName,'''')), Department, Division, Location
       from t_employee_master where Active = ''Y'''),
   (0, '30000082', 'Grid',
-   'select EmpId, DocNature, DocStartDate, DocStartDate DocEndDate, ''N'' ''Starting Half Day'', ''N'' ''End Half Day'', DocPeriod, SeqStatus, Purpose, Remarks, SeqNo
+   'select EmpId, DocNature, DocStartDate, DocStartDate DocEndDate, ''N'' as `Starting Half Day`, ''N'' as `End Half Day`, DocPeriod, SeqStatus, Purpose, Remarks, SeqNo
       from t_hrm_detail where 1 = 2'),
   (0, '30000082', 'Status',
    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''leave_status'' order by SeqNo'),
@@ -286,10 +305,10 @@ insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
   (0, '30000083', 'Employee',
    'select EmployeeId ID, concat(ifnull(EmployeeFirstName,''''),'' '',ifnull(EmployeeMidName,''''),'' '',ifnull(EmployeeLastName,'''')) Name, EmployeeRefId, Department, Division, Location, Project
       from t_employee_master where Active = ''Y'''),
-  (0, '30000083', 'Department', 'select distinct Department ID, Department Name from t_employee_master where ifnull(Department, ) <> '),
-  (0, '30000083', 'Divison', 'select distinct Division ID, Division Name from t_employee_master where ifnull(Division, ) <> '),
-  (0, '30000083', 'Location', 'select distinct Location ID, Location Name from t_employee_master where ifnull(Location, ) <> '),
-  (0, '30000083', 'Project', 'select distinct Project ID, Project Name from t_employee_master where ifnull(Project, ) <> '),
+  (0, '30000083', 'Department', 'select distinct Department ID, Department Name from t_employee_master where ifnull(Department, '''') <> '''''),
+  (0, '30000083', 'Divison', 'select distinct Division ID, Division Name from t_employee_master where ifnull(Division, '''') <> '''''),
+  (0, '30000083', 'Location', 'select distinct Location ID, Location Name from t_employee_master where ifnull(Location, '''') <> '''''),
+  (0, '30000083', 'Project', 'select distinct Project ID, Project Name from t_employee_master where ifnull(Project, '''') <> '''''),
   (0, '30000083', 'Form16PartA',
    'select date_format(a.SalaryPeriod, ''%b %Y'') Period,
            sum(ifnull(a.CompntId001,0) + ifnull(a.CompntId002,0)) TaxableAmount, abs(sum(ifnull(a.CompntId052,0))) TaxDeducted

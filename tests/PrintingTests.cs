@@ -18,10 +18,18 @@ namespace iReckoner.Tests
 {
     /// <summary>003/004 printing: a saved sales invoice and a report, through the program's print
     /// dialogs and 005's PrintTool, into files, a preview window and mail.</summary>
-    public class PrintingTests
+    public class PrintingTests : IDisposable
     {
         const string Unit = "00000001", DocId = "30000027", DocType = "0000", DocNo = "990001";
         static bool Prepared;
+        readonly List<string> Messages = new List<string>();
+
+        public PrintingTests()
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
+        }
+
+        public void Dispose() { DevExpress.XtraEditors.XtraMessageBox.Answering = null; }
 
         /// <summary>Signs the print side in as the program does after Login and saves a sales invoice
         /// (party, header, two lines of the seeded items) straight into the document tables.</summary>

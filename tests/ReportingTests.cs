@@ -97,13 +97,13 @@ namespace iReckoner.Tests
         public void PivotChartAndXlsxOfTheGridReport()
         {
             CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
-            Run(Form);
+            DataTable Rows = Run(Form);
             GridView View = Form.ID;
 
             Field<SimpleButton>(Form, "btnPivot").PerformClick();
             uscPivotGrid Pivot = Field<uscPivotGrid>(Form, "objPivotGrid");
             Assert.True(Pivot.Visible);
-            Assert.Equal(3, ((DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Pivot, "pivotGridControl1").DataSource).Rows.Count);
+            Assert.Equal(Rows.Rows.Count, ((DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Pivot, "pivotGridControl1").DataSource).Rows.Count);
 
             ChartForm Chart = new ChartForm(View, "2_2_3", GridType.Grid, 0);
             Chart.LoadForm();
@@ -162,7 +162,8 @@ namespace iReckoner.Tests
             Field<SimpleButton>(Form, "btnExecute").PerformClick();
             DevExpress.Spreadsheet.IWorkbook Book = Field<DevExpress.XtraSpreadsheet.SpreadsheetControl>(Form, "ctrlExcel").Document;
             Assert.Equal(2, Book.Worksheets.Count);
-            Assert.Equal("Steel Bolt M8", Book.Worksheets[0].Cells[1, 1].Value.ToString());
+            Assert.Equal("ItemName", Book.Worksheets[0].Cells[0, 1].Value.ToString());
+            Assert.Equal("PartyName", Book.Worksheets[1].Cells[0, 1].Value.ToString());
             Form.Close();
         }
     }

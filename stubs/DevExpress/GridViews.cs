@@ -536,6 +536,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return null;
         }
 
+        int lastRowCount = -1;
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             handleCache = null;
@@ -547,7 +548,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (GridColumn c in columns) UpdateColumnType(c);
             ClampFocus();
             if (IsVisible) gridControl.OnRowsChanged();
-            if (e.ListChangedType != ListChangedType.ItemChanged) RowCountChanged?.Invoke(this, EventArgs.Empty);
+            // Like the real grid: RowCountChanged only when the number of rows changed (a handler may AcceptChanges).
+            if (e.ListChangedType != ListChangedType.ItemChanged && RowCount != lastRowCount) { lastRowCount = RowCount; RowCountChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         /// <summary>The program changed the RowFilter/Sort of the DataView the grid is bound to: the grid follows.</summary>

@@ -19,7 +19,7 @@ namespace iReckoner.Server
         public PayrollServer()
         {
             Routes["common/getallfiles"] = GetAllFiles;
-            Routes["common/getxmllayout"] = Q => GetFile(Q, Q.Get("Type"), Q.Get("FileName"));
+            Routes["common/getxmllayout"] = GetXmlLayout;
             Routes["common/getgenericfile"] = Q => GetFile(Q, "Generic", Q.Get("FileName"));
             Routes["common/savexmllayout"] = SaveXmlLayout;
             Routes["common/savetemplatexml"] = SaveTemplateXml;
@@ -47,6 +47,16 @@ namespace iReckoner.Server
         {
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
                 return Reply.Raw(Db.Text(await Db.Scalar(Conn, "select Content from t_srv_xml_file where Type = @t and FileName = @f", null, "@t", Type, "@f", FileName)));
+        }
+
+        /// <summary>A "Temporary" layout named R3_Company_Unit_DocId_DocType_Type.xml (salary revision's
+        /// name for the templates salary processing saves) is that document's template DocId_Type.xml.</summary>
+        async Task<Reply> GetXmlLayout(Req Q)
+        {
+            Reply R = await GetFile(Q, Q.Get("Type"), Q.Get("FileName"));
+            System.Text.RegularExpressions.Match M = System.Text.RegularExpressions.Regex.Match(Q.Get("FileName"), @"^R3_[^_]+_[^_]+_([^_]+)_[^_]+_(.+\.xml)$");
+            if (R.Body.Length > 0 || Q.Get("Type") != "Temporary" || !M.Success) return R;
+            return await GetFile(Q, "Document", M.Groups[1].Value + "_" + M.Groups[2].Value);
         }
 
         /// <summary>A document's layout template as getAllFiles("Document") lists it: DocumentId_Type.xml

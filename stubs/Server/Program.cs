@@ -105,10 +105,16 @@ namespace iReckoner.Server
             DocumentServer Document = new DocumentServer();
             ReportServer Report = new ReportServer();
             PayrollServer Payroll = new PayrollServer();
+            BisServer Bis = new BisServer();
             CommonServer Common = new CommonServer();
             AuthServer Auth = new AuthServer();
             App.Run(async Ctx =>
             {
+                if (BisServer.IsBis(Ctx.Request) && Ctx.Connection.LocalPort == DataPort)
+                {
+                    await Bis.HandleSoap(Ctx);
+                    return;
+                }
                 if (ReportServer.IsSoap(Ctx.Request) && Ctx.Connection.LocalPort == DataPort)
                 {
                     await Report.HandleSoap(Ctx);

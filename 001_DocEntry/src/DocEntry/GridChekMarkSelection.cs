@@ -29,6 +29,13 @@ namespace DocEntry
             view.CustomUnboundColumnData += View_CustomUnboundColumnData;
         }
 
+        /// <summary>
+        /// The payroll screens pass a third argument; the check column works the same either way.
+        /// </summary>
+        public GridChekMarkSelection(GridView view, string FieldName, bool ShowCheckInHeader) : this(view, FieldName)
+        {
+        }
+
         void View_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
         {
             if (e.Column != CheckMarkColumn) return;
@@ -49,6 +56,20 @@ namespace DocEntry
             int index = view.GetDataSourceRowIndex(rowHandle);
             if (select) selected.Add(index); else selected.Remove(index);
             view.RefreshData();
+        }
+
+        public void ClearSelection()
+        {
+            selected.Clear();
+            view.RefreshData();
+        }
+
+        /// <summary>The index-th ticked row, in data source order, as the row view of the grid's data.</summary>
+        public object GetSelectedRow(int index)
+        {
+            List<int> rows = new List<int>(selected);
+            rows.Sort();
+            return view.GetRow(view.GetRowHandle(rows[index]));
         }
 
         public void SelectAll()

@@ -1439,6 +1439,8 @@ namespace DocEntry
 
         private DataTable ReadJsonFile(string FileName)
         {
+            // The local entity files come from the server the first time they are needed.
+            if (!File.Exists(Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Reckoner.References.Current.ClientId, "Data", FileName))) new FrmEntity().ReadJsonFile(FileName);
             byte[] json_bytes = File.ReadAllBytes(Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Reckoner.References.Current.ClientId, "Data", FileName));
             string json = Encoding.UTF8.GetString(json_bytes);
             DataTable dtURM = Reckoner.References.Current.ParseDataTableFromJson(json);

@@ -40,6 +40,9 @@ namespace iReckoner.Browser
         }
 
         /// <summary>The condition built so far, as a SQL where-clause.</summary>
+        /// <summary>"Account" limits the fields to account columns, as in iReckUscApplicableOn.</summary>
+        public string FilterType { private get; set; }
+
         public string filterString
         {
             get { return memoFilter.Text; }

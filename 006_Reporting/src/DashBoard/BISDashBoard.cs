@@ -64,6 +64,10 @@ namespace Reporting.DashBoard
             InitializeComponent();
             this.LoadTabs();
         }
+
+        public BISDashBoard(string name, string id) : this()
+        {
+        }
         private void BISDashBoard_Load(object sender, System.EventArgs e)
         {
             if (this.tabControl1.TabPages.Count <= 0)

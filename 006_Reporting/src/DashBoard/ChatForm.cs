@@ -4,12 +4,16 @@ using DevExpress.XtraEditors;
 
 namespace Reporting.DashBoard
 {
-    public partial class ChatForm : Form
+    public partial class ChatForm : Reckoner.References.ParentReferenceXtraFrom
     {
         public ChatForm()
         {
             InitializeComponent();
             this.FormClosed += new FormClosedEventHandler(ChatForm_FormClosed);
+        }
+
+        public ChatForm(string name, string id) : this()
+        {
         }
         
         private void ChatForm_Load(object sender, EventArgs e)

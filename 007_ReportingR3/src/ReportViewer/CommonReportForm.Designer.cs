@@ -5,13 +5,14 @@ namespace Reporting.R3.ReportViewer
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// The filter pane on top (date filter, formats, search, view buttons, Execute; the
-        /// report's filters below them), the grid with its chart, map and status panels, and
-        /// the footer with the row counts.
+        /// The filter pane on top (Execute in its caption, then date filter, formats and search,
+        /// then the report's filters), the view buttons below it, the grid with its chart, map
+        /// and status panels, and the footer with the row counts.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CommonReportForm));
             this.clientPanel = new DevExpress.XtraEditors.PanelControl();
             this.panel_ReportViewer = new DevExpress.XtraEditors.PanelControl();
             this.panel_ReportGrid = new DevExpress.XtraEditors.PanelControl();
@@ -108,11 +109,16 @@ namespace Reporting.R3.ReportViewer
             // gridView1
             // 
             this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Images = this.imageCollection1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
             this.gridView1.Layout += new System.EventHandler(this.gridview_Layout);
+            // 
+            // imageCollection1
+            // 
+            this.imageCollection1.AddImage(((System.Drawing.Image)(resources.GetObject("imageCollection1.Images"))));
             // 
             // cardView1
             // 
@@ -153,9 +159,9 @@ namespace Reporting.R3.ReportViewer
             // BtnExecute
             // 
             this.BtnExecute.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BtnExecute.Location = new System.Drawing.Point(900, 2);
+            this.BtnExecute.Location = new System.Drawing.Point(902, 0);
             this.BtnExecute.Name = "BtnExecute";
-            this.BtnExecute.Size = new System.Drawing.Size(80, 26);
+            this.BtnExecute.Size = new System.Drawing.Size(80, 20);
             this.BtnExecute.Text = "Execute";
             this.BtnExecute.Click += new System.EventHandler(this.BtnExecute_Click);
             // 
@@ -164,10 +170,9 @@ namespace Reporting.R3.ReportViewer
             this.panelFilterDate.Controls.Add(this.usc_fin_year_dropdwnlst1);
             this.panelFilterDate.Controls.Add(this.panel_rpt_format);
             this.panelFilterDate.Controls.Add(this.ctrlSearch);
-            this.panelFilterDate.Controls.Add(this.BtnExecute);
             this.panelFilterDate.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelFilterDate.Name = "panelFilterDate";
-            this.panelFilterDate.Size = new System.Drawing.Size(984, 30);
+            this.panelFilterDate.Size = new System.Drawing.Size(984, 26);
             // 
             // flowLayoutPanel3 (view and layout buttons)
             // 
@@ -316,17 +321,17 @@ namespace Reporting.R3.ReportViewer
             // 
             // groupControl1
             // 
+            this.groupControl1.Controls.Add(this.BtnExecute);
             this.groupControl1.Controls.Add(this.panelFilterEntity);
-            this.groupControl1.Controls.Add(this.panel_options);
             this.groupControl1.Controls.Add(this.panelFilterDate);
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Size = new System.Drawing.Size(984, 96);
+            this.groupControl1.Size = new System.Drawing.Size(984, 76);
             this.groupControl1.Text = "Report";
             this.panel_ReportFilter.Controls.Add(this.groupControl1);
             this.panel_ReportFilter.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_ReportFilter.Name = "panel_ReportFilter";
-            this.panel_ReportFilter.Size = new System.Drawing.Size(984, 120);
+            this.panel_ReportFilter.Size = new System.Drawing.Size(984, 76);
             // 
             // panel_status
             // 
@@ -480,6 +485,7 @@ namespace Reporting.R3.ReportViewer
             // 
             this.panel_ReportViewer.Controls.Add(this.panel_ReportGrid);
             this.panel_ReportViewer.Controls.Add(this.panel_ReportFooter);
+            this.panel_ReportViewer.Controls.Add(this.panel_options);
             this.panel_ReportViewer.Controls.Add(this.panel_ReportFilter);
             this.panel_ReportViewer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_ReportViewer.Name = "panel_ReportViewer";

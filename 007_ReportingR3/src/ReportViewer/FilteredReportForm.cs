@@ -57,11 +57,12 @@ namespace Reporting.R3.ReportViewer
             MainMenuStrip = menuStrip1;
             BtnExecute.Click += (s, e) => ExecuteReport();
             objHelper = new ReportViewerHelper(ref flowLayoutPanel1, ref panelFilterParam, ref usc_fin_year_dropdwnlst1);
+            // The formats as in CommonReportForm: item 0 is the base query, then the sub-queries.
+            cmbReportFormat.Properties.Items.Add(_InfoData.SubName != "" ? _InfoData.SubName : "Default");
             foreach (string name in _InfoData.SubQuery.Keys)
                 cmbReportFormat.Properties.Items.Add(name);
-            cmbReportFormat.Visible = cmbReportFormat.Properties.Items.Count > 1;
-            if (cmbReportFormat.Properties.Items.Count > 0)
-                cmbReportFormat.SelectedIndex = 0;
+            cmbReportFormat.Visible = _InfoData.SubQuery.Count > 1;
+            cmbReportFormat.SelectedIndex = 0;
         }
 
         /// <summary>

@@ -17,7 +17,13 @@ namespace iReckoner.Masters.Employee_Master
         private DevExpress.XtraLayout.LayoutControl layoutControl5;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraEditors.TextEdit EmployeeId;
-        private DevExpress.XtraEditors.TextEdit EmployeeName;
+        private DevExpress.XtraEditors.TextEdit EmployeeRefId;
+        private DevExpress.XtraEditors.TextEdit EmployeeFirstName;
+        private DevExpress.XtraEditors.TextEdit EmployeeMidName;
+        private DevExpress.XtraEditors.TextEdit EmployeeLastName;
+        private DevExpress.XtraEditors.DateEdit JoiningDate;
+        private DevExpress.XtraEditors.TextEdit PanNo;
+        private DevExpress.XtraEditors.CheckEdit Active;
         private DevExpress.XtraEditors.LookUpEdit PartyId;
         private DevExpress.XtraEditors.LookUpEdit AccountId;
         private DevExpress.XtraEditors.LookUpEdit AccountIdExpense;
@@ -76,6 +82,13 @@ namespace iReckoner.Masters.Employee_Master
         private DevExpress.XtraGrid.Views.Grid.GridView gridView_FamilyDetails;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView_Document;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView_Components;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem58;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem59;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem60;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem61;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem62;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem63;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem64;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;

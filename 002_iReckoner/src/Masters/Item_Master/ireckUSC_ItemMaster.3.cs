@@ -117,7 +117,7 @@ namespace iReckoner.Masters.Item_Master
                 }
                 //Filling combobox
                 #region Comboitem
-                DataView view = ds_ShowBrowserData.Tables[0].AsDataView();
+                DataView view = new DataView(ds_ShowBrowserData.Tables[0]);
                 DataTable dt = view.ToTable(true, new string[] { "Brand" });
 
                 if (dt.Rows.Count > 0)
@@ -129,7 +129,7 @@ namespace iReckoner.Masters.Item_Master
                     }
                 }
 
-                DataView dv = ds_ShowBrowserData.Tables[0].AsDataView();
+                DataView dv = new DataView(ds_ShowBrowserData.Tables[0]);
                 dt = dv.ToTable(true, new string[] { "SubCategory" });
 
                 if (dt.Rows.Count > 0)
@@ -141,7 +141,7 @@ namespace iReckoner.Masters.Item_Master
                     }
                 }
 
-                DataView dv1 = ds_ShowBrowserData.Tables[0].AsDataView();
+                DataView dv1 = new DataView(ds_ShowBrowserData.Tables[0]);
                 dt = dv1.ToTable(true, new string[] { "ProductLine1" });
                 if (dt.Rows.Count > 0)
                 {
@@ -151,7 +151,7 @@ namespace iReckoner.Masters.Item_Master
                             ProductLine1.Properties.Items.Add(dr[0].ToString());
                     }
                 }
-                DataView dv2 = ds_ShowBrowserData.Tables[0].AsDataView();
+                DataView dv2 = new DataView(ds_ShowBrowserData.Tables[0]);
                 dt = dv2.ToTable(true, new string[] { "ProductLine2" });
                 if (dt.Rows.Count > 0)
                 {

@@ -322,245 +322,245 @@ namespace iReckoner.Masters.Item_Master
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl_Item)).BeginInit();
             this.SuspendLayout();
             // 
-            // LayoutControl
+            // layoutControl_Item
             // 
-            this.LayoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.LayoutControl.Name = "LayoutControl";
-            this.LayoutControl.Root = this.layoutControlGroup1;
-            this.LayoutControl.Controls.Add(this.pictureEdit1);
-            this.LayoutControl.Controls.Add(this.ItemId);
-            this.LayoutControl.Controls.Add(this.PurToStockConv);
-            this.LayoutControl.Controls.Add(this.CatalogNo);
-            this.LayoutControl.Controls.Add(this.PartNo);
-            this.LayoutControl.Controls.Add(this.ShortName);
-            this.LayoutControl.Controls.Add(this.ItemName);
-            this.LayoutControl.Controls.Add(this.ItemRefId);
-            this.LayoutControl.Controls.Add(this.SalesToStockConv);
-            this.LayoutControl.Controls.Add(this.Weighable);
-            this.LayoutControl.Controls.Add(this.Expiry);
-            this.LayoutControl.Controls.Add(this.FOC);
-            this.LayoutControl.Controls.Add(this.WarantyItem);
-            this.LayoutControl.Controls.Add(this.FixedAssets);
-            this.LayoutControl.Controls.Add(this.SalesItem);
-            this.LayoutControl.Controls.Add(this.PurItem);
-            this.LayoutControl.Controls.Add(this.Stockable);
-            this.LayoutControl.Controls.Add(this.Active);
-            this.LayoutControl.Controls.Add(this.Description);
-            this.LayoutControl.Controls.Add(this.Remarks);
-            this.LayoutControl.Controls.Add(this.ModifyBy);
-            this.LayoutControl.Controls.Add(this.CreatedBy);
-            this.LayoutControl.Controls.Add(this.btn_Description);
-            this.LayoutControl.Controls.Add(this.btn_Remarks);
-            this.LayoutControl.Controls.Add(this.lbl_PurToStock);
-            this.LayoutControl.Controls.Add(this.StdRate);
-            this.LayoutControl.Controls.Add(this.MinLvlStkQty);
-            this.LayoutControl.Controls.Add(this.ReorderQty);
-            this.LayoutControl.Controls.Add(this.OrderFreq);
-            this.LayoutControl.Controls.Add(this.SafetyStkQty);
-            this.LayoutControl.Controls.Add(this.LeadTimeInDays);
-            this.LayoutControl.Controls.Add(this.IssueFullLot);
-            this.LayoutControl.Controls.Add(this.PackReturnable);
-            this.LayoutControl.Controls.Add(this.PackDesc);
-            this.LayoutControl.Controls.Add(this.PackQty);
-            this.LayoutControl.Controls.Add(this.SalesPrice);
-            this.LayoutControl.Controls.Add(this.PackVol);
-            this.LayoutControl.Controls.Add(this.PackDimLength);
-            this.LayoutControl.Controls.Add(this.PackQtyVar);
-            this.LayoutControl.Controls.Add(this.PackWeight);
-            this.LayoutControl.Controls.Add(this.PackGrossWeight);
-            this.LayoutControl.Controls.Add(this.PackDimWidth);
-            this.LayoutControl.Controls.Add(this.ModifyDate);
-            this.LayoutControl.Controls.Add(this.CreatedDate);
-            this.LayoutControl.Controls.Add(this.SerialNo);
-            this.LayoutControl.Controls.Add(this.Category);
-            this.LayoutControl.Controls.Add(this.Purpose);
-            this.LayoutControl.Controls.Add(this.Type);
-            this.LayoutControl.Controls.Add(this.Source);
-            this.LayoutControl.Controls.Add(this.Status);
-            this.LayoutControl.Controls.Add(this.PurUom);
-            this.LayoutControl.Controls.Add(this.StockUom);
-            this.LayoutControl.Controls.Add(this.SalesUom);
-            this.LayoutControl.Controls.Add(this.DefaultSupp);
-            this.LayoutControl.Controls.Add(this.PurAccount);
-            this.LayoutControl.Controls.Add(this.PurTaxGroupId);
-            this.LayoutControl.Controls.Add(this.IssueScheme);
-            this.LayoutControl.Controls.Add(this.ConsAccount);
-            this.LayoutControl.Controls.Add(this.StkAccount);
-            this.LayoutControl.Controls.Add(this.StkValueScheme);
-            this.LayoutControl.Controls.Add(this.VarrienceAccount);
-            this.LayoutControl.Controls.Add(this.FSNClass);
-            this.LayoutControl.Controls.Add(this.ABCClass);
-            this.LayoutControl.Controls.Add(this.VEDClass);
-            this.LayoutControl.Controls.Add(this.SalesAccount);
-            this.LayoutControl.Controls.Add(this.SalesTaxGroupId);
-            this.LayoutControl.Controls.Add(this.LotgenertionYN);
-            this.LayoutControl.Controls.Add(this.Brand);
-            this.LayoutControl.Controls.Add(this.HsnCode);
-            this.LayoutControl.Controls.Add(this.PackDimHeight);
-            this.LayoutControl.Controls.Add(this.SecondaryUOM);
-            this.LayoutControl.Controls.Add(this.ItemSalesBarCode);
-            this.LayoutControl.Controls.Add(this.ProductLine2);
-            this.LayoutControl.Controls.Add(this.ProductLine1);
-            this.LayoutControl.Controls.Add(this.SubCategory);
-            this.LayoutControl.Controls.Add(this.MaxLevel);
-            this.LayoutControl.Controls.Add(this.Piece);
-            this.LayoutControl.Controls.Add(this.Gender);
-            this.LayoutControl.Controls.Add(this.Colour);
-            this.LayoutControl.Controls.Add(this.Design);
-            this.LayoutControl.Controls.Add(this.Size1);
-            this.LayoutControl.Controls.Add(this.ManufactureCode);
-            this.LayoutControl.Controls.Add(this.ModelNo);
-            this.LayoutControl.Controls.Add(this.Delivery);
-            this.LayoutControl.Controls.Add(this.DiscontinuedDate);
-            this.LayoutControl.Controls.Add(this.LaunchDate);
-            this.LayoutControl.Controls.Add(this.textEdit1);
-            this.LayoutControl.Controls.Add(this.Substitute);
-            this.LayoutControl.Controls.Add(this.ProdBaseQty);
-            this.LayoutControl.Controls.Add(this.RoutingName);
-            this.LayoutControl.Controls.Add(this.lookUpEdit2);
-            this.LayoutControl.Controls.Add(this.Specification5);
-            this.LayoutControl.Controls.Add(this.ItemAttrValue5);
-            this.LayoutControl.Controls.Add(this.Specification4);
-            this.LayoutControl.Controls.Add(this.ItemAttrValue4);
-            this.LayoutControl.Controls.Add(this.Specification3);
-            this.LayoutControl.Controls.Add(this.ItemAttrValue3);
-            this.LayoutControl.Controls.Add(this.Specification2);
-            this.LayoutControl.Controls.Add(this.ItemAttrValue2);
-            this.LayoutControl.Controls.Add(this.Specifications);
-            this.LayoutControl.Controls.Add(this.ItemAttrValue1);
-            this.LayoutControl.Controls.Add(this.lbl_SalesToStock);
-            this.LayoutControl.Controls.Add(this.ItemGroupId);
-            this.LayoutControl.Controls.Add(this.labelControl9);
-            this.LayoutControl.Controls.Add(this.labelControl8);
-            this.LayoutControl.Controls.Add(this.labelControl7);
-            this.LayoutControl.Controls.Add(this.labelControl6);
-            this.LayoutControl.Controls.Add(this.labelControl4);
-            this.LayoutControl.Controls.Add(this.labelControl3);
-            this.LayoutControl.Controls.Add(this.labelControl2);
-            this.LayoutControl.Controls.Add(this.labelControl1);
-            this.LayoutControl.Controls.Add(this.ConvFactor);
-            this.LayoutControl.Controls.Add(this.ctrlEqual);
-            this.LayoutControl.Controls.Add(this.Attachments);
-            this.LayoutControl.Controls.Add(this.txt_Attachments);
+            this.layoutControl_Item.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl_Item.Name = "layoutControl_Item";
+            this.layoutControl_Item.Root = this.layoutControlGroup1;
+            this.layoutControl_Item.Controls.Add(this.pictureEdit1);
+            this.layoutControl_Item.Controls.Add(this.ItemId);
+            this.layoutControl_Item.Controls.Add(this.PurToStockConv);
+            this.layoutControl_Item.Controls.Add(this.CatalogNo);
+            this.layoutControl_Item.Controls.Add(this.PartNo);
+            this.layoutControl_Item.Controls.Add(this.ShortName);
+            this.layoutControl_Item.Controls.Add(this.ItemName);
+            this.layoutControl_Item.Controls.Add(this.ItemRefId);
+            this.layoutControl_Item.Controls.Add(this.SalesToStockConv);
+            this.layoutControl_Item.Controls.Add(this.Weighable);
+            this.layoutControl_Item.Controls.Add(this.Expiry);
+            this.layoutControl_Item.Controls.Add(this.FOC);
+            this.layoutControl_Item.Controls.Add(this.WarantyItem);
+            this.layoutControl_Item.Controls.Add(this.FixedAssets);
+            this.layoutControl_Item.Controls.Add(this.SalesItem);
+            this.layoutControl_Item.Controls.Add(this.PurItem);
+            this.layoutControl_Item.Controls.Add(this.Stockable);
+            this.layoutControl_Item.Controls.Add(this.Active);
+            this.layoutControl_Item.Controls.Add(this.Description);
+            this.layoutControl_Item.Controls.Add(this.Remarks);
+            this.layoutControl_Item.Controls.Add(this.ModifyBy);
+            this.layoutControl_Item.Controls.Add(this.CreatedBy);
+            this.layoutControl_Item.Controls.Add(this.btn_Description);
+            this.layoutControl_Item.Controls.Add(this.btn_Remarks);
+            this.layoutControl_Item.Controls.Add(this.lbl_PurToStock);
+            this.layoutControl_Item.Controls.Add(this.StdRate);
+            this.layoutControl_Item.Controls.Add(this.MinLvlStkQty);
+            this.layoutControl_Item.Controls.Add(this.ReorderQty);
+            this.layoutControl_Item.Controls.Add(this.OrderFreq);
+            this.layoutControl_Item.Controls.Add(this.SafetyStkQty);
+            this.layoutControl_Item.Controls.Add(this.LeadTimeInDays);
+            this.layoutControl_Item.Controls.Add(this.IssueFullLot);
+            this.layoutControl_Item.Controls.Add(this.PackReturnable);
+            this.layoutControl_Item.Controls.Add(this.PackDesc);
+            this.layoutControl_Item.Controls.Add(this.PackQty);
+            this.layoutControl_Item.Controls.Add(this.SalesPrice);
+            this.layoutControl_Item.Controls.Add(this.PackVol);
+            this.layoutControl_Item.Controls.Add(this.PackDimLength);
+            this.layoutControl_Item.Controls.Add(this.PackQtyVar);
+            this.layoutControl_Item.Controls.Add(this.PackWeight);
+            this.layoutControl_Item.Controls.Add(this.PackGrossWeight);
+            this.layoutControl_Item.Controls.Add(this.PackDimWidth);
+            this.layoutControl_Item.Controls.Add(this.ModifyDate);
+            this.layoutControl_Item.Controls.Add(this.CreatedDate);
+            this.layoutControl_Item.Controls.Add(this.SerialNo);
+            this.layoutControl_Item.Controls.Add(this.Category);
+            this.layoutControl_Item.Controls.Add(this.Purpose);
+            this.layoutControl_Item.Controls.Add(this.Type);
+            this.layoutControl_Item.Controls.Add(this.Source);
+            this.layoutControl_Item.Controls.Add(this.Status);
+            this.layoutControl_Item.Controls.Add(this.PurUom);
+            this.layoutControl_Item.Controls.Add(this.StockUom);
+            this.layoutControl_Item.Controls.Add(this.SalesUom);
+            this.layoutControl_Item.Controls.Add(this.DefaultSupp);
+            this.layoutControl_Item.Controls.Add(this.PurAccount);
+            this.layoutControl_Item.Controls.Add(this.PurTaxGroupId);
+            this.layoutControl_Item.Controls.Add(this.IssueScheme);
+            this.layoutControl_Item.Controls.Add(this.ConsAccount);
+            this.layoutControl_Item.Controls.Add(this.StkAccount);
+            this.layoutControl_Item.Controls.Add(this.StkValueScheme);
+            this.layoutControl_Item.Controls.Add(this.VarrienceAccount);
+            this.layoutControl_Item.Controls.Add(this.FSNClass);
+            this.layoutControl_Item.Controls.Add(this.ABCClass);
+            this.layoutControl_Item.Controls.Add(this.VEDClass);
+            this.layoutControl_Item.Controls.Add(this.SalesAccount);
+            this.layoutControl_Item.Controls.Add(this.SalesTaxGroupId);
+            this.layoutControl_Item.Controls.Add(this.LotgenertionYN);
+            this.layoutControl_Item.Controls.Add(this.Brand);
+            this.layoutControl_Item.Controls.Add(this.HsnCode);
+            this.layoutControl_Item.Controls.Add(this.PackDimHeight);
+            this.layoutControl_Item.Controls.Add(this.SecondaryUOM);
+            this.layoutControl_Item.Controls.Add(this.ItemSalesBarCode);
+            this.layoutControl_Item.Controls.Add(this.ProductLine2);
+            this.layoutControl_Item.Controls.Add(this.ProductLine1);
+            this.layoutControl_Item.Controls.Add(this.SubCategory);
+            this.layoutControl_Item.Controls.Add(this.MaxLevel);
+            this.layoutControl_Item.Controls.Add(this.Piece);
+            this.layoutControl_Item.Controls.Add(this.Gender);
+            this.layoutControl_Item.Controls.Add(this.Colour);
+            this.layoutControl_Item.Controls.Add(this.Design);
+            this.layoutControl_Item.Controls.Add(this.Size1);
+            this.layoutControl_Item.Controls.Add(this.ManufactureCode);
+            this.layoutControl_Item.Controls.Add(this.ModelNo);
+            this.layoutControl_Item.Controls.Add(this.Delivery);
+            this.layoutControl_Item.Controls.Add(this.DiscontinuedDate);
+            this.layoutControl_Item.Controls.Add(this.LaunchDate);
+            this.layoutControl_Item.Controls.Add(this.textEdit1);
+            this.layoutControl_Item.Controls.Add(this.Substitute);
+            this.layoutControl_Item.Controls.Add(this.ProdBaseQty);
+            this.layoutControl_Item.Controls.Add(this.RoutingName);
+            this.layoutControl_Item.Controls.Add(this.lookUpEdit2);
+            this.layoutControl_Item.Controls.Add(this.Specification5);
+            this.layoutControl_Item.Controls.Add(this.ItemAttrValue5);
+            this.layoutControl_Item.Controls.Add(this.Specification4);
+            this.layoutControl_Item.Controls.Add(this.ItemAttrValue4);
+            this.layoutControl_Item.Controls.Add(this.Specification3);
+            this.layoutControl_Item.Controls.Add(this.ItemAttrValue3);
+            this.layoutControl_Item.Controls.Add(this.Specification2);
+            this.layoutControl_Item.Controls.Add(this.ItemAttrValue2);
+            this.layoutControl_Item.Controls.Add(this.Specifications);
+            this.layoutControl_Item.Controls.Add(this.ItemAttrValue1);
+            this.layoutControl_Item.Controls.Add(this.lbl_SalesToStock);
+            this.layoutControl_Item.Controls.Add(this.ItemGroupId);
+            this.layoutControl_Item.Controls.Add(this.labelControl9);
+            this.layoutControl_Item.Controls.Add(this.labelControl8);
+            this.layoutControl_Item.Controls.Add(this.labelControl7);
+            this.layoutControl_Item.Controls.Add(this.labelControl6);
+            this.layoutControl_Item.Controls.Add(this.labelControl4);
+            this.layoutControl_Item.Controls.Add(this.labelControl3);
+            this.layoutControl_Item.Controls.Add(this.labelControl2);
+            this.layoutControl_Item.Controls.Add(this.labelControl1);
+            this.layoutControl_Item.Controls.Add(this.ConvFactor);
+            this.layoutControl_Item.Controls.Add(this.ctrlEqual);
+            this.layoutControl_Item.Controls.Add(this.Attachments);
+            this.layoutControl_Item.Controls.Add(this.txt_Attachments);
             // 
             // pictureEdit1
             // 
             this.pictureEdit1.Name = "pictureEdit1";
-            this.pictureEdit1.StyleController = this.LayoutControl;
+            this.pictureEdit1.StyleController = this.layoutControl_Item;
             // 
             // ItemId
             // 
             this.ItemId.Name = "ItemId";
-            this.ItemId.StyleController = this.LayoutControl;
+            this.ItemId.StyleController = this.layoutControl_Item;
             // 
             // PurToStockConv
             // 
             this.PurToStockConv.Name = "PurToStockConv";
-            this.PurToStockConv.StyleController = this.LayoutControl;
+            this.PurToStockConv.StyleController = this.layoutControl_Item;
             // 
             // CatalogNo
             // 
             this.CatalogNo.Name = "CatalogNo";
-            this.CatalogNo.StyleController = this.LayoutControl;
+            this.CatalogNo.StyleController = this.layoutControl_Item;
             // 
             // PartNo
             // 
             this.PartNo.Name = "PartNo";
-            this.PartNo.StyleController = this.LayoutControl;
+            this.PartNo.StyleController = this.layoutControl_Item;
             // 
             // ShortName
             // 
             this.ShortName.Name = "ShortName";
-            this.ShortName.StyleController = this.LayoutControl;
+            this.ShortName.StyleController = this.layoutControl_Item;
             // 
             // ItemName
             // 
             this.ItemName.Name = "ItemName";
-            this.ItemName.StyleController = this.LayoutControl;
+            this.ItemName.StyleController = this.layoutControl_Item;
             // 
             // ItemRefId
             // 
             this.ItemRefId.Name = "ItemRefId";
-            this.ItemRefId.StyleController = this.LayoutControl;
+            this.ItemRefId.StyleController = this.layoutControl_Item;
             // 
             // SalesToStockConv
             // 
             this.SalesToStockConv.Name = "SalesToStockConv";
-            this.SalesToStockConv.StyleController = this.LayoutControl;
+            this.SalesToStockConv.StyleController = this.layoutControl_Item;
             // 
             // Weighable
             // 
             this.Weighable.Name = "Weighable";
             this.Weighable.Text = "Weighable";
-            this.Weighable.StyleController = this.LayoutControl;
+            this.Weighable.StyleController = this.layoutControl_Item;
             // 
             // Expiry
             // 
             this.Expiry.Name = "Expiry";
             this.Expiry.Text = "Expiry";
-            this.Expiry.StyleController = this.LayoutControl;
+            this.Expiry.StyleController = this.layoutControl_Item;
             // 
             // FOC
             // 
             this.FOC.Name = "FOC";
             this.FOC.Text = "FOC";
-            this.FOC.StyleController = this.LayoutControl;
+            this.FOC.StyleController = this.layoutControl_Item;
             // 
             // WarantyItem
             // 
             this.WarantyItem.Name = "WarantyItem";
             this.WarantyItem.Text = "WarantyItem";
-            this.WarantyItem.StyleController = this.LayoutControl;
+            this.WarantyItem.StyleController = this.layoutControl_Item;
             // 
             // FixedAssets
             // 
             this.FixedAssets.Name = "FixedAssets";
             this.FixedAssets.Text = "FixedAssets";
-            this.FixedAssets.StyleController = this.LayoutControl;
+            this.FixedAssets.StyleController = this.layoutControl_Item;
             // 
             // SalesItem
             // 
             this.SalesItem.Name = "SalesItem";
             this.SalesItem.Text = "SalesItem";
-            this.SalesItem.StyleController = this.LayoutControl;
+            this.SalesItem.StyleController = this.layoutControl_Item;
             // 
             // PurItem
             // 
             this.PurItem.Name = "PurItem";
             this.PurItem.Text = "PurItem";
-            this.PurItem.StyleController = this.LayoutControl;
+            this.PurItem.StyleController = this.layoutControl_Item;
             // 
             // Stockable
             // 
             this.Stockable.Name = "Stockable";
             this.Stockable.Text = "Stockable";
-            this.Stockable.StyleController = this.LayoutControl;
+            this.Stockable.StyleController = this.layoutControl_Item;
             // 
             // Active
             // 
             this.Active.Name = "Active";
             this.Active.Text = "Active";
-            this.Active.StyleController = this.LayoutControl;
+            this.Active.StyleController = this.layoutControl_Item;
             // 
             // Description
             // 
             this.Description.Name = "Description";
-            this.Description.StyleController = this.LayoutControl;
+            this.Description.StyleController = this.layoutControl_Item;
             // 
             // Remarks
             // 
             this.Remarks.Name = "Remarks";
-            this.Remarks.StyleController = this.LayoutControl;
+            this.Remarks.StyleController = this.layoutControl_Item;
             // 
             // ModifyBy
             // 
             this.ModifyBy.Name = "ModifyBy";
-            this.ModifyBy.StyleController = this.LayoutControl;
+            this.ModifyBy.StyleController = this.layoutControl_Item;
             // 
             // CreatedBy
             // 
             this.CreatedBy.Name = "CreatedBy";
-            this.CreatedBy.StyleController = this.LayoutControl;
+            this.CreatedBy.StyleController = this.layoutControl_Item;
             // 
             // btn_Description
             // 
@@ -580,385 +580,385 @@ namespace iReckoner.Masters.Item_Master
             // StdRate
             // 
             this.StdRate.Name = "StdRate";
-            this.StdRate.StyleController = this.LayoutControl;
+            this.StdRate.StyleController = this.layoutControl_Item;
             // 
             // MinLvlStkQty
             // 
             this.MinLvlStkQty.Name = "MinLvlStkQty";
-            this.MinLvlStkQty.StyleController = this.LayoutControl;
+            this.MinLvlStkQty.StyleController = this.layoutControl_Item;
             // 
             // ReorderQty
             // 
             this.ReorderQty.Name = "ReorderQty";
-            this.ReorderQty.StyleController = this.LayoutControl;
+            this.ReorderQty.StyleController = this.layoutControl_Item;
             // 
             // OrderFreq
             // 
             this.OrderFreq.Name = "OrderFreq";
-            this.OrderFreq.StyleController = this.LayoutControl;
+            this.OrderFreq.StyleController = this.layoutControl_Item;
             // 
             // SafetyStkQty
             // 
             this.SafetyStkQty.Name = "SafetyStkQty";
-            this.SafetyStkQty.StyleController = this.LayoutControl;
+            this.SafetyStkQty.StyleController = this.layoutControl_Item;
             // 
             // LeadTimeInDays
             // 
             this.LeadTimeInDays.Name = "LeadTimeInDays";
-            this.LeadTimeInDays.StyleController = this.LayoutControl;
+            this.LeadTimeInDays.StyleController = this.layoutControl_Item;
             // 
             // IssueFullLot
             // 
             this.IssueFullLot.Name = "IssueFullLot";
             this.IssueFullLot.Text = "IssueFullLot";
-            this.IssueFullLot.StyleController = this.LayoutControl;
+            this.IssueFullLot.StyleController = this.layoutControl_Item;
             // 
             // PackReturnable
             // 
             this.PackReturnable.Name = "PackReturnable";
             this.PackReturnable.Text = "PackReturnable";
-            this.PackReturnable.StyleController = this.LayoutControl;
+            this.PackReturnable.StyleController = this.layoutControl_Item;
             // 
             // PackDesc
             // 
             this.PackDesc.Name = "PackDesc";
-            this.PackDesc.StyleController = this.LayoutControl;
+            this.PackDesc.StyleController = this.layoutControl_Item;
             // 
             // PackQty
             // 
             this.PackQty.Name = "PackQty";
-            this.PackQty.StyleController = this.LayoutControl;
+            this.PackQty.StyleController = this.layoutControl_Item;
             // 
             // SalesPrice
             // 
             this.SalesPrice.Name = "SalesPrice";
-            this.SalesPrice.StyleController = this.LayoutControl;
+            this.SalesPrice.StyleController = this.layoutControl_Item;
             // 
             // PackVol
             // 
             this.PackVol.Name = "PackVol";
-            this.PackVol.StyleController = this.LayoutControl;
+            this.PackVol.StyleController = this.layoutControl_Item;
             // 
             // PackDimLength
             // 
             this.PackDimLength.Name = "PackDimLength";
-            this.PackDimLength.StyleController = this.LayoutControl;
+            this.PackDimLength.StyleController = this.layoutControl_Item;
             // 
             // PackQtyVar
             // 
             this.PackQtyVar.Name = "PackQtyVar";
-            this.PackQtyVar.StyleController = this.LayoutControl;
+            this.PackQtyVar.StyleController = this.layoutControl_Item;
             // 
             // PackWeight
             // 
             this.PackWeight.Name = "PackWeight";
-            this.PackWeight.StyleController = this.LayoutControl;
+            this.PackWeight.StyleController = this.layoutControl_Item;
             // 
             // PackGrossWeight
             // 
             this.PackGrossWeight.Name = "PackGrossWeight";
-            this.PackGrossWeight.StyleController = this.LayoutControl;
+            this.PackGrossWeight.StyleController = this.layoutControl_Item;
             // 
             // PackDimWidth
             // 
             this.PackDimWidth.Name = "PackDimWidth";
-            this.PackDimWidth.StyleController = this.LayoutControl;
+            this.PackDimWidth.StyleController = this.layoutControl_Item;
             // 
             // ModifyDate
             // 
             this.ModifyDate.Name = "ModifyDate";
-            this.ModifyDate.StyleController = this.LayoutControl;
+            this.ModifyDate.StyleController = this.layoutControl_Item;
             // 
             // CreatedDate
             // 
             this.CreatedDate.Name = "CreatedDate";
-            this.CreatedDate.StyleController = this.LayoutControl;
+            this.CreatedDate.StyleController = this.layoutControl_Item;
             // 
             // SerialNo
             // 
             this.SerialNo.Name = "SerialNo";
-            this.SerialNo.StyleController = this.LayoutControl;
+            this.SerialNo.StyleController = this.layoutControl_Item;
             // 
             // Category
             // 
             this.Category.Name = "Category";
-            this.Category.StyleController = this.LayoutControl;
+            this.Category.StyleController = this.layoutControl_Item;
             // 
             // Purpose
             // 
             this.Purpose.Name = "Purpose";
-            this.Purpose.StyleController = this.LayoutControl;
+            this.Purpose.StyleController = this.layoutControl_Item;
             // 
             // Type
             // 
             this.Type.Name = "Type";
-            this.Type.StyleController = this.LayoutControl;
+            this.Type.StyleController = this.layoutControl_Item;
             // 
             // Source
             // 
             this.Source.Name = "Source";
-            this.Source.StyleController = this.LayoutControl;
+            this.Source.StyleController = this.layoutControl_Item;
             // 
             // Status
             // 
             this.Status.Name = "Status";
-            this.Status.StyleController = this.LayoutControl;
+            this.Status.StyleController = this.layoutControl_Item;
             // 
             // PurUom
             // 
             this.PurUom.Name = "PurUom";
-            this.PurUom.StyleController = this.LayoutControl;
+            this.PurUom.StyleController = this.layoutControl_Item;
             // 
             // StockUom
             // 
             this.StockUom.Name = "StockUom";
-            this.StockUom.StyleController = this.LayoutControl;
+            this.StockUom.StyleController = this.layoutControl_Item;
             // 
             // SalesUom
             // 
             this.SalesUom.Name = "SalesUom";
-            this.SalesUom.StyleController = this.LayoutControl;
+            this.SalesUom.StyleController = this.layoutControl_Item;
             // 
             // DefaultSupp
             // 
             this.DefaultSupp.Name = "DefaultSupp";
-            this.DefaultSupp.StyleController = this.LayoutControl;
+            this.DefaultSupp.StyleController = this.layoutControl_Item;
             // 
             // PurAccount
             // 
             this.PurAccount.Name = "PurAccount";
-            this.PurAccount.StyleController = this.LayoutControl;
+            this.PurAccount.StyleController = this.layoutControl_Item;
             // 
             // PurTaxGroupId
             // 
             this.PurTaxGroupId.Name = "PurTaxGroupId";
-            this.PurTaxGroupId.StyleController = this.LayoutControl;
+            this.PurTaxGroupId.StyleController = this.layoutControl_Item;
             // 
             // IssueScheme
             // 
             this.IssueScheme.Name = "IssueScheme";
-            this.IssueScheme.StyleController = this.LayoutControl;
+            this.IssueScheme.StyleController = this.layoutControl_Item;
             // 
             // ConsAccount
             // 
             this.ConsAccount.Name = "ConsAccount";
-            this.ConsAccount.StyleController = this.LayoutControl;
+            this.ConsAccount.StyleController = this.layoutControl_Item;
             // 
             // StkAccount
             // 
             this.StkAccount.Name = "StkAccount";
-            this.StkAccount.StyleController = this.LayoutControl;
+            this.StkAccount.StyleController = this.layoutControl_Item;
             // 
             // StkValueScheme
             // 
             this.StkValueScheme.Name = "StkValueScheme";
-            this.StkValueScheme.StyleController = this.LayoutControl;
+            this.StkValueScheme.StyleController = this.layoutControl_Item;
             // 
             // VarrienceAccount
             // 
             this.VarrienceAccount.Name = "VarrienceAccount";
-            this.VarrienceAccount.StyleController = this.LayoutControl;
+            this.VarrienceAccount.StyleController = this.layoutControl_Item;
             // 
             // FSNClass
             // 
             this.FSNClass.Name = "FSNClass";
-            this.FSNClass.StyleController = this.LayoutControl;
+            this.FSNClass.StyleController = this.layoutControl_Item;
             // 
             // ABCClass
             // 
             this.ABCClass.Name = "ABCClass";
-            this.ABCClass.StyleController = this.LayoutControl;
+            this.ABCClass.StyleController = this.layoutControl_Item;
             // 
             // VEDClass
             // 
             this.VEDClass.Name = "VEDClass";
-            this.VEDClass.StyleController = this.LayoutControl;
+            this.VEDClass.StyleController = this.layoutControl_Item;
             // 
             // SalesAccount
             // 
             this.SalesAccount.Name = "SalesAccount";
-            this.SalesAccount.StyleController = this.LayoutControl;
+            this.SalesAccount.StyleController = this.layoutControl_Item;
             // 
             // SalesTaxGroupId
             // 
             this.SalesTaxGroupId.Name = "SalesTaxGroupId";
-            this.SalesTaxGroupId.StyleController = this.LayoutControl;
+            this.SalesTaxGroupId.StyleController = this.layoutControl_Item;
             // 
             // LotgenertionYN
             // 
             this.LotgenertionYN.Name = "LotgenertionYN";
             this.LotgenertionYN.Text = "LotgenertionYN";
-            this.LotgenertionYN.StyleController = this.LayoutControl;
+            this.LotgenertionYN.StyleController = this.layoutControl_Item;
             // 
             // Brand
             // 
             this.Brand.Name = "Brand";
-            this.Brand.StyleController = this.LayoutControl;
+            this.Brand.StyleController = this.layoutControl_Item;
             // 
             // HsnCode
             // 
             this.HsnCode.Name = "HsnCode";
-            this.HsnCode.StyleController = this.LayoutControl;
+            this.HsnCode.StyleController = this.layoutControl_Item;
             // 
             // PackDimHeight
             // 
             this.PackDimHeight.Name = "PackDimHeight";
-            this.PackDimHeight.StyleController = this.LayoutControl;
+            this.PackDimHeight.StyleController = this.layoutControl_Item;
             // 
             // SecondaryUOM
             // 
             this.SecondaryUOM.Name = "SecondaryUOM";
-            this.SecondaryUOM.StyleController = this.LayoutControl;
+            this.SecondaryUOM.StyleController = this.layoutControl_Item;
             // 
             // ItemSalesBarCode
             // 
             this.ItemSalesBarCode.Name = "ItemSalesBarCode";
-            this.ItemSalesBarCode.StyleController = this.LayoutControl;
+            this.ItemSalesBarCode.StyleController = this.layoutControl_Item;
             // 
             // ProductLine2
             // 
             this.ProductLine2.Name = "ProductLine2";
-            this.ProductLine2.StyleController = this.LayoutControl;
+            this.ProductLine2.StyleController = this.layoutControl_Item;
             // 
             // ProductLine1
             // 
             this.ProductLine1.Name = "ProductLine1";
-            this.ProductLine1.StyleController = this.LayoutControl;
+            this.ProductLine1.StyleController = this.layoutControl_Item;
             // 
             // SubCategory
             // 
             this.SubCategory.Name = "SubCategory";
-            this.SubCategory.StyleController = this.LayoutControl;
+            this.SubCategory.StyleController = this.layoutControl_Item;
             // 
             // MaxLevel
             // 
             this.MaxLevel.Name = "MaxLevel";
-            this.MaxLevel.StyleController = this.LayoutControl;
+            this.MaxLevel.StyleController = this.layoutControl_Item;
             // 
             // Piece
             // 
             this.Piece.Name = "Piece";
-            this.Piece.StyleController = this.LayoutControl;
+            this.Piece.StyleController = this.layoutControl_Item;
             // 
             // Gender
             // 
             this.Gender.Name = "Gender";
-            this.Gender.StyleController = this.LayoutControl;
+            this.Gender.StyleController = this.layoutControl_Item;
             // 
             // Colour
             // 
             this.Colour.Name = "Colour";
-            this.Colour.StyleController = this.LayoutControl;
+            this.Colour.StyleController = this.layoutControl_Item;
             // 
             // Design
             // 
             this.Design.Name = "Design";
-            this.Design.StyleController = this.LayoutControl;
+            this.Design.StyleController = this.layoutControl_Item;
             // 
             // Size1
             // 
             this.Size1.Name = "Size1";
-            this.Size1.StyleController = this.LayoutControl;
+            this.Size1.StyleController = this.layoutControl_Item;
             // 
             // ManufactureCode
             // 
             this.ManufactureCode.Name = "ManufactureCode";
-            this.ManufactureCode.StyleController = this.LayoutControl;
+            this.ManufactureCode.StyleController = this.layoutControl_Item;
             // 
             // ModelNo
             // 
             this.ModelNo.Name = "ModelNo";
-            this.ModelNo.StyleController = this.LayoutControl;
+            this.ModelNo.StyleController = this.layoutControl_Item;
             // 
             // Delivery
             // 
             this.Delivery.Name = "Delivery";
-            this.Delivery.StyleController = this.LayoutControl;
+            this.Delivery.StyleController = this.layoutControl_Item;
             // 
             // DiscontinuedDate
             // 
             this.DiscontinuedDate.Name = "DiscontinuedDate";
-            this.DiscontinuedDate.StyleController = this.LayoutControl;
+            this.DiscontinuedDate.StyleController = this.layoutControl_Item;
             // 
             // LaunchDate
             // 
             this.LaunchDate.Name = "LaunchDate";
-            this.LaunchDate.StyleController = this.LayoutControl;
+            this.LaunchDate.StyleController = this.layoutControl_Item;
             // 
             // textEdit1
             // 
             this.textEdit1.Name = "textEdit1";
-            this.textEdit1.StyleController = this.LayoutControl;
+            this.textEdit1.StyleController = this.layoutControl_Item;
             // 
             // Substitute
             // 
             this.Substitute.Name = "Substitute";
-            this.Substitute.StyleController = this.LayoutControl;
+            this.Substitute.StyleController = this.layoutControl_Item;
             // 
             // ProdBaseQty
             // 
             this.ProdBaseQty.Name = "ProdBaseQty";
-            this.ProdBaseQty.StyleController = this.LayoutControl;
+            this.ProdBaseQty.StyleController = this.layoutControl_Item;
             // 
             // RoutingName
             // 
             this.RoutingName.Name = "RoutingName";
-            this.RoutingName.StyleController = this.LayoutControl;
+            this.RoutingName.StyleController = this.layoutControl_Item;
             // 
             // lookUpEdit2
             // 
             this.lookUpEdit2.Name = "lookUpEdit2";
-            this.lookUpEdit2.StyleController = this.LayoutControl;
+            this.lookUpEdit2.StyleController = this.layoutControl_Item;
             // 
             // Specification5
             // 
             this.Specification5.Name = "Specification5";
-            this.Specification5.StyleController = this.LayoutControl;
+            this.Specification5.StyleController = this.layoutControl_Item;
             // 
             // ItemAttrValue5
             // 
             this.ItemAttrValue5.Name = "ItemAttrValue5";
-            this.ItemAttrValue5.StyleController = this.LayoutControl;
+            this.ItemAttrValue5.StyleController = this.layoutControl_Item;
             // 
             // Specification4
             // 
             this.Specification4.Name = "Specification4";
-            this.Specification4.StyleController = this.LayoutControl;
+            this.Specification4.StyleController = this.layoutControl_Item;
             // 
             // ItemAttrValue4
             // 
             this.ItemAttrValue4.Name = "ItemAttrValue4";
-            this.ItemAttrValue4.StyleController = this.LayoutControl;
+            this.ItemAttrValue4.StyleController = this.layoutControl_Item;
             // 
             // Specification3
             // 
             this.Specification3.Name = "Specification3";
-            this.Specification3.StyleController = this.LayoutControl;
+            this.Specification3.StyleController = this.layoutControl_Item;
             // 
             // ItemAttrValue3
             // 
             this.ItemAttrValue3.Name = "ItemAttrValue3";
-            this.ItemAttrValue3.StyleController = this.LayoutControl;
+            this.ItemAttrValue3.StyleController = this.layoutControl_Item;
             // 
             // Specification2
             // 
             this.Specification2.Name = "Specification2";
-            this.Specification2.StyleController = this.LayoutControl;
+            this.Specification2.StyleController = this.layoutControl_Item;
             // 
             // ItemAttrValue2
             // 
             this.ItemAttrValue2.Name = "ItemAttrValue2";
-            this.ItemAttrValue2.StyleController = this.LayoutControl;
+            this.ItemAttrValue2.StyleController = this.layoutControl_Item;
             // 
             // Specifications
             // 
             this.Specifications.Name = "Specifications";
-            this.Specifications.StyleController = this.LayoutControl;
+            this.Specifications.StyleController = this.layoutControl_Item;
             // 
             // ItemAttrValue1
             // 
             this.ItemAttrValue1.Name = "ItemAttrValue1";
-            this.ItemAttrValue1.StyleController = this.LayoutControl;
+            this.ItemAttrValue1.StyleController = this.layoutControl_Item;
             // 
             // lbl_SalesToStock
             // 
@@ -968,7 +968,7 @@ namespace iReckoner.Masters.Item_Master
             // ItemGroupId
             // 
             this.ItemGroupId.Name = "ItemGroupId";
-            this.ItemGroupId.StyleController = this.LayoutControl;
+            this.ItemGroupId.StyleController = this.layoutControl_Item;
             // 
             // labelControl9
             // 
@@ -1013,7 +1013,7 @@ namespace iReckoner.Masters.Item_Master
             // ConvFactor
             // 
             this.ConvFactor.Name = "ConvFactor";
-            this.ConvFactor.StyleController = this.LayoutControl;
+            this.ConvFactor.StyleController = this.layoutControl_Item;
             // 
             // ctrlEqual
             // 
@@ -1028,7 +1028,7 @@ namespace iReckoner.Masters.Item_Master
             // txt_Attachments
             // 
             this.txt_Attachments.Name = "txt_Attachments";
-            this.txt_Attachments.StyleController = this.LayoutControl;
+            this.txt_Attachments.StyleController = this.layoutControl_Item;
             // 
             // layoutControlGroup1
             // 
@@ -1517,7 +1517,7 @@ namespace iReckoner.Masters.Item_Master
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.LayoutControl);
+            this.Controls.Add(this.layoutControl_Item);
             this.Name = "ireckUSC_ItemMaster";
             this.Size = new System.Drawing.Size(950, 721);
             ((System.ComponentModel.ISupportInitialize)(this.LayoutControl)).EndInit();

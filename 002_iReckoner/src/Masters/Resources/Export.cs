@@ -280,6 +280,11 @@ namespace iReckoner.Masters.Resources
                 Top = parent.Top + (parent.Height - Height) / 2;
             }
         }
+        /// <summary>Closes the form from any thread.</summary>
+        public void CloseForm()
+        {
+            if (InvokeRequired) Invoke(new MethodInvoker(Close)); else Close();
+        }
         private void simpleButton1_Click(object sender, System.EventArgs e)
         {
             _thread.Abort();

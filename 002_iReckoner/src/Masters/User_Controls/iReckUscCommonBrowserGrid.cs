@@ -52,6 +52,8 @@ namespace iReckoner.Masters.User_Controls
             ds_ShowBrowserData = Current.NodeService.ExecuteSelectStatement(Current.Profile, StrSql);
             SetData(ds_ShowBrowserData, gridControl1);
             Current.DtGridData = ds_ShowBrowserData.Tables[0].Copy();
+            // Some entry controls read the rows from the references' session instead.
+            Reckoner.References.Current.DtGridData = ds_ShowBrowserData.Tables[0].Copy();
             string LayoutPath = Current.GetRestoreLayoutFilePath(Current.CompId, Current.UnitId, EntityName, "Grid", "I", "Mas", Current.LayoutType.Normal);
             if (LayoutPath != "" && File.Exists(LayoutPath))
                 gridView1.RestoreLayoutFromXml(LayoutPath);

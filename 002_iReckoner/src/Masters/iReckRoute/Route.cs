@@ -107,7 +107,7 @@ namespace iReckoner.Masters.iReckRoute
                 gridView1.FocusedRowHandle = -1;
 
                 dtgrid = (DataTable)gridControl1.DataSource;
-                DataView filterDv = dtgrid.AsDataView();
+                DataView filterDv = new DataView(dtgrid);
                 // Only rows ticked in the Select column are saved; rows left unticked (null or
                 // "N") are dropped here.
                 filterDv.RowFilter = "Select='Y'";

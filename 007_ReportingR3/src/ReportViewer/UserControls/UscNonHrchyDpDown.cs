@@ -54,13 +54,14 @@ namespace Reporting.R3.ReportViewer.UserControls
             displayfield = display_field;
             G_multiple_select = multiple_select;
 
-            Size = new Size(200, 29);
-            pictureBox1.SetBounds(2, 6, 16, 16);
+            Size = new Size(200, 24);
+            Margin = new Padding(3, 1, 3, 1);
+            pictureBox1.SetBounds(2, 4, 16, 16);
             pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
-            txtSelection.SetBounds(20, 4, 156, 21);
+            txtSelection.SetBounds(20, 1, 156, 21);
             txtSelection.ReadOnly = true;
             txtSelection.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
-            btnDrop.SetBounds(177, 4, 21, 21);
+            btnDrop.SetBounds(177, 1, 21, 21);
             btnDrop.Text = "▼";
             btnDrop.Anchor = AnchorStyles.Right | AnchorStyles.Top;
             lstItems.CheckOnClick = true;

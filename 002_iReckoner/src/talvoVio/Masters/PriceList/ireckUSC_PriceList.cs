@@ -603,7 +603,7 @@ group by PriceListId,ItemId)
                     this.gridView_detail.FocusedRowHandle = -1;
                     DataTable dt = (DataTable)gridControl1.DataSource;
                     dt = dt.Copy();
-                    DataView datarows = dt.AsDataView();
+                    DataView datarows = new DataView(dt);
                     datarows.RowFilter = "Select='Y'";
                     dt = datarows.ToTable();
                     foreach (DataRow dr0 in dt.Rows) {

@@ -1,0 +1,10 @@
+namespace Reckoner.Common
+{
+    /// <summary>
+    /// Base of the BIS screens (dashboard, report definition, data screen). It is a menu screen
+    /// (ParentReferenceXtraFrom), so a menu row's Target can open one.
+    /// </summary>
+    public class MyForm : Reckoner.References.ParentReferenceXtraFrom
+    {
+    }
+}

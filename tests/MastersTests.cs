@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using iReckoner.Masters.Agent_Master;
+using iReckoner.Masters.Currency_Master;
+using iReckoner.Masters.Company_Pref_Master;
+using iReckoner.Masters.Customer_Master;
+using iReckoner.Masters.Employee_Master;
+using iReckoner.Masters.Item_Master;
+using iReckoner.Masters.Supplier_Master;
+using iReckoner.Masters.User_Controls;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>002 Masters: the master screens as their menu entries open them (MenuPane), filled,
+    /// saved through their toolbar's or base form's save, found in the browse grid and edited; the
+    /// rows are read back through the data server.</summary>
+    public class MastersTests
+    {
+        static readonly List<string> Messages = new List<string>();
+        static iReckonerMDI Mdi;
+
+        static void SignIn()
+        {
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            if (Mdi != null) return;
+            // A paint-time error of the grid stand-in under Mono would otherwise close the screen.
+            Application.ThreadException += (Sender, Error) => Messages.Add(Error.Exception.Message);
+            Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            Mdi.Show();
+        }
+
+        /// <summary>Opens the menu entry as the main window's menu does and returns the new screen.</summary>
+        static T Open<T>(string Caption, string MenuId) where T : Form
+        {
+            SignIn();
+            Mdi.menuPane.Other_ItemClick(Caption, MenuId, "Y");
+            return Mdi.MdiChildren.OfType<T>().Last();
+        }
+
+        static T Field<T>(object Owner, string Name)
+        {
+            return (T)Owner.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Owner);
+        }
+
+        static Control Editor(Control Screen, string Name)
+        {
+            return Screen.Controls.Find(Name, true)[0];
+        }
+
+        static DataRow[] Rows(string Table, string Filter)
+        {
+            return Current.NodeService.ExecuteSelectStatement(Current.Profile, "select * from " + Table).Tables[0].Select(Filter);
+        }
+
+        /// <summary>A one-table master (currency, menu 1_4_6): new, save, browse, open the row, edit.</summary>
+        [Fact]
+        public void OneTableMasterCreatesBrowsesAndEdits()
+        {
+            string Name = "Test Crown " + DateTime.Now.Ticks;
+            using (iReckCurrencyMasterFrm Screen = Open<iReckCurrencyMasterFrm>("Currency", "1_4_6"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "CurrencyName").Text = Name;
+                Editor(Screen, "ShortName").Text = "TCR";
+                Bar.Save();
+                string Id = Editor(Screen, "CurrencyId").Text;
+                Assert.NotEqual("", Id);
+                Assert.Single(Rows("t_currency_master", "CurrencyName = '" + Name + "'"));
+
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Assert.Single(Grid.ds_ShowBrowserData.Tables[0].Select("CurrencyId = " + Id));
+                Grid._position = Id;
+                Grid.SetPosition();
+                Assert.Equal(Name, Editor(Screen, "CurrencyName").Text);
+                Editor(Screen, "ShortName").Text = "TC2";
+                Bar.Save();
+                Assert.Equal("TC2", Rows("t_currency_master", "CurrencyId = " + Id)[0]["ShortName"]);
+            }
+        }
+
+        /// <summary>An empty required field (the name, NOT NULL) is refused and nothing is saved.</summary>
+        [Fact]
+        public void EmptyRequiredFieldIsRefused()
+        {
+            SignIn();
+            int Before = Rows("t_currency_master", "1 = 1").Length;
+            using (iReckCurrencyMasterFrm Screen = Open<iReckCurrencyMasterFrm>("Currency", "1_4_6"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "ShortName").Text = "NON";
+                Messages.Clear();
+                Bar.Save();
+                Assert.Contains("Enter the valid values.", Messages);
+                Assert.Equal("", Editor(Screen, "CurrencyId").Text);
+            }
+            Assert.Equal(Before, Rows("t_currency_master", "1 = 1").Length);
+        }
+
+        /// <summary>The party screens (agent, menu 1_5_3): a new agent is saved as PartyType 3, found
+        /// in the agent grid and edited through the base form's modify.</summary>
+        [Fact]
+        public void AgentCreatesBrowsesAndEdits()
+        {
+            string Name = "Test Agent " + DateTime.Now.Ticks;
+            using (ireckUSCAgentMasterFrm Screen = Open<ireckUSCAgentMasterFrm>("Agent", "1_5_3"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "PartyName").Text = Name;
+                Screen.save();
+                string Id = Editor(Screen, "PartyId").Text;
+                Assert.NotEqual("", Id);
+                Assert.Equal("3", Rows("t_party_master", "PartyId = '" + Id + "'")[0]["PartyType"]);
+
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Assert.Single(Grid.ds_ShowBrowserData.Tables[0].Select("PartyId = '" + Id + "'"));
+                Grid._position = Id;
+                Screen.modify_del();
+                Assert.Equal(Name, Editor(Screen, "PartyName").Text);
+                Editor(Screen, "PerCity").Text = "Pune";
+                Screen.save();
+                Assert.Equal("Pune", Rows("t_party_master", "PartyId = '" + Id + "'")[0]["PerCity"]);
+            }
+        }
+
+        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1).</summary>
+        [Fact]
+        public void CustomerIsSaved()
+        {
+            string Name = "Test Customer " + DateTime.Now.Ticks;
+            using (iReckCustomerMasterFrm Screen = Open<iReckCustomerMasterFrm>("Customer", "1_5_2"))
+            {
+                Screen.newEntry();
+                Editor(Screen, "PartyName").Text = Name;
+                Editor(Screen, "PartyRefId").Text = "C" + DateTime.Now.Ticks % 1000000;
+                Screen.save();
+                DataRow[] Saved = Rows("t_party_master", "PartyName = '" + Name + "'");
+                Assert.Single(Saved);
+                Assert.Equal("1", Convert.ToString(Saved[0]["PartyType"]));
+            }
+        }
+        /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New.</summary>
+        [Fact]
+        public void SupplierIsSaved()
+        {
+            string Name = "Test Supplier " + DateTime.Now.Ticks;
+            using (iReckSupplierMasterFrm Screen = Open<iReckSupplierMasterFrm>("Supplier", "1_6_1"))
+            {
+                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                Screen.newEntry();
+                Editor(Screen, "PartyName").Text = Name;
+                Screen.save();
+                DataRow[] Saved = Rows("t_party_master", "PartyName = '" + Name + "'");
+                Assert.Single(Saved);
+                Assert.Equal("2", Convert.ToString(Saved[0]["PartyType"]));
+            }
+        }
+
+        /// <summary>The item screen (menu 1_7_4) saves an item with its reference id.</summary>
+        [Fact]
+        public void ItemIsSaved()
+        {
+            string Name = "Test Item " + DateTime.Now.Ticks;
+            using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
+            {
+                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                Screen.newEntry();
+                Editor(Screen, "ItemName").Text = Name;
+                Editor(Screen, "ItemRefId").Text = "I" + DateTime.Now.Ticks % 1000000;
+                Screen.save();
+                Assert.Single(Rows("t_item_master", "ItemName = '" + Name + "'"));
+            }
+        }
+
+        /// <summary>The employee screen (menu 1_8_4) saves an employee.</summary>
+        [Fact]
+        public void EmployeeIsSaved()
+        {
+            string Name = "Emp" + DateTime.Now.Ticks;
+            using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                Bar.AddNew();
+                Editor(Screen, "EmployeeFirstName").Text = Name;
+                Bar.Save();
+                Assert.Single(Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'"));
+            }
+        }
+
+        /// <summary>Company preferences (menu 1_3_8) load and save through the screen's save.</summary>
+        [Fact]
+        public void CompanyPreferencesAreSaved()
+        {
+            using (iReckCompanyPrefMasterFrm Screen = Open<iReckCompanyPrefMasterFrm>("Company Preferences", "1_3_8"))
+            {
+                Messages.Clear();
+                Screen.SaveMaster();
+                Assert.Contains("Records saved successfully.", Messages);
+            }
+        }
+    }
+}
