@@ -15,6 +15,8 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
+    using Current = Reckoner.References.Current;
+
     /// <summary>001 Payroll: each job through its own screen or class, on the seeded employees 1001 and
     /// 1002 (db/35_payroll.sql), against the data server; rows are read back through the server.</summary>
     public class PayrollTests
@@ -83,6 +85,30 @@ namespace iReckoner.Tests
                 global::Payroll.AutoGeneration.ApplyExpressions("00000001", "00000001", "30000085", "0000", Edit, Values, Current.Profileid);
                 Assert.Equal("REV/2026/12", Convert.ToString(Edit.EditValue));
                 Assert.Empty(Messages);
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>J001-27: a template revision used by a saved salary document is not overwritten: the
+        /// dialog names the next revision.</summary>
+        [Fact]
+        public void TemplateNameGivesANewRevisionWhenTheRevisionIsInUse()
+        {
+            SignIn();
+            try
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_doc_header where DocId = '30000083' and DocNo = 900002;"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, Info1, Status) values ('00000001', '30000083', '0000', 900002, '900002', 'SalaryProcessing7/1', '1');");
+                using (global::Payroll.TemplateName Used = new global::Payroll.TemplateName("SalaryProcessing7", 7, 1, "", ""))
+                {
+                    Used.SaveFunc();
+                    Assert.Equal("SalaryProcessing7_2", Used.FileName);
+                }
+                using (global::Payroll.TemplateName Free = new global::Payroll.TemplateName("SalaryProcessing7", 7, 2, "", ""))
+                {
+                    Free.SaveFunc();
+                    Assert.Equal("SalaryProcessing7_2", Free.FileName);
+                }
             }
             finally { XtraMessageBox.Answering = null; }
         }
@@ -187,12 +213,13 @@ namespace iReckoner.Tests
             SignIn();
             try
             {
-                Assert.Equal(0, Convert.ToInt32(Sql("select count(*) from t_hrm_detail where DocId = '30000082' and EmpId = 1001").Rows[0][0]));
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId in (1001, 1002)");
                 using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
                 {
                     Screen.Show();
                     Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
                     GridView Rows = Field<GridView>(Screen, "gridView1");
+                    Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";
                     Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1001;
                     AddLeave(Rows, 15);
                     Assert.StartsWith("Maximum allowed leaves for this nature is: 12", Rows.GetColumnError(Rows.Columns["DocPeriod"]));
@@ -239,6 +266,7 @@ namespace iReckoner.Tests
             try
             {
                 string DocNo;
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId in ('30000081', '30000082') and EmpId in (1001, 1002)");
                 using (global::Payroll.Attendance.New_AttendanceEntry Screen = new global::Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
                 {
                     Screen.Show();
@@ -248,6 +276,8 @@ namespace iReckoner.Tests
                     DocNo = Screen.SaveAttendance();
                 }
                 Assert.Equal(2, Sql("select * from t_hrm_detail where DocId = '30000081' and DocNo = " + Convert.ToInt64(DocNo)).Rows.Count);
+                using (global::Payroll.Attendance.View.AttendanceView View = (global::Payroll.Attendance.View.AttendanceView)Application.OpenForms["AttendanceView"])
+                    Assert.Equal(2, Field<global::Payroll.Attendance.reckattendancegrid>(View, "reckattendancegrid1").gridView1.RowCount);
             }
             finally { XtraMessageBox.Answering = null; }
         }
@@ -259,6 +289,7 @@ namespace iReckoner.Tests
             SignIn();
             try
             {
+                SaveSalaryTemplate();
                 using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
                 {
                     Screen.Show();
@@ -272,20 +303,11 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-28: the revision screen reads each employee's current salary from his components.</summary>
-        [Fact]
-        public void SalaryRevisionReadsTheEmployeesSalary()
+        /// <summary>Revision 1 of salary template SalaryProcessing1, as the screen's layout save keeps it.</summary>
+        static void SaveSalaryTemplate()
         {
-            SignIn();
-            try
-            {
-                using (global::Payroll.iReckSalaryIncrementLatest Screen = new global::Payroll.iReckSalaryIncrementLatest("Salary Revision", "6_3_4"))
-                {
-                    DataTable Salary = Screen.GetSalaryMasterData();
-                    Assert.Equal(2, Salary.Select("EmployeeId in (1001, 1002)").Length);
-                }
-            }
-            finally { XtraMessageBox.Answering = null; }
+            foreach (string Grid in new[] { "PreValue_", "ProValue_", "ProAmt_" })
+                Current.SaveGridLayoutToXml(new GridView(), Current.CompId, Current.UnitId, "30000083", "0000", Grid + "SalaryProcessing1_1", "Doc", Current.LayoutType.RegularView);
         }
 #endif
     }

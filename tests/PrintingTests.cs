@@ -38,7 +38,7 @@ namespace iReckoner.Tests
             NodeServiceWrapper Service = Session.Connect();
             if (Prepared) return Service;
             Reckoner.References.Common.PrintTool.Init(ConfigurationManager.AppSettings["NodeServiceUrl"], Session.Profile);
-            Current.Template_path = AppDomain.CurrentDomain.BaseDirectory;
+            Reckoner.References.Current.Template_path = AppDomain.CurrentDomain.BaseDirectory;
             File.Delete(Path.Combine(Path.GetTempPath(), "PrintSetting.xml"));
             Service.ExecuteDmlStatement(Session.Profile,
                 "delete from t_doc_detail where DocId = '30000027' and DocType = '0000' and DocNo = 990001;" +

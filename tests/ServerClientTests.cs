@@ -6,6 +6,8 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
+    using Current = Reckoner.References.Current;
+
     /// <summary>005's clients against the data server and the sign-in server.</summary>
     public class ServerClientTests
     {

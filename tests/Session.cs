@@ -3,6 +3,8 @@ using Reckoner.References;
 
 namespace iReckoner.Tests
 {
+    using Current = Reckoner.References.Current;
+
     /// <summary>The seed's client and user, and a data-server connection as Login makes it.</summary>
     internal static class Session
     {
