@@ -804,3 +804,234 @@ CREATE TABLE IF NOT EXISTS t_item_master (
   TestPlan varchar(100) NULL,
   PRIMARY KEY (ItemId)
 );
+
+-- Company preferences' lists ("CompanyPref_All": 19 tables in the order the screen names them), and the
+-- lists of the document-stage and stage-user links.
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'CompanyPref', 'CompanyPref_All', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_default_app_menu_id'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_commision_by'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_default_payment_method_ar'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_default_receipt_method_ap'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_submit_credit_voucher'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''exchange_rate_posting'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''budget_initialization'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_default_language'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_default_theme'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_time_format'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_time_zone'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_disp_date_format'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_entry_date_format'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_rep_date_format'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_date_separator'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''thousand_separator'' order by SeqNo;select CurrencyId ID, CurrencyName Name from t_currency_master;select TermId ID, TermName Name from t_term_defn;'),
+  (1, 'DocStage', 'DocId', 'select distinct DocId ID, DocDesc Name from t_doc_defn order by DocId'),
+  (1, 'DocStage', 'DocType', 'select DocType ID, DocType Name, DocId from t_doc_defn order by DocId, DocType'),
+  (1, 'DocStage', 'StageId', 'select StageId ID, StageName Name from t_stage_defn'),
+  (1, 'DocStage', 'InherritedBy', 'select cast(UserId as char) ID, UserName Name from t_user_master'),
+  (1, 'StageUser', 'StageId', 'select StageId ID, StageName Name from t_stage_defn'),
+  (1, 'StageUser', 'UserName', 'select cast(UserId as char) ID, UserName Name from t_user_master'),
+  (1, 'Routing', 'ActivityId', 'select ActivityId ID, ActivityName Name from t_activity_master');
+
+-- Accounts (Account_Master): the columns of the account entry's editors (40_common.sql makes a smaller
+-- table only when none exists), its cost allocation and its lists ("Account_all": 8 tables in order).
+CREATE TABLE IF NOT EXISTS t_account_master (
+  AccountId varchar(20) NOT NULL,
+  AccountName varchar(150) NOT NULL,
+  AccountRefId varchar(50) NULL,
+  ShortName varchar(50) NULL,
+  AccountGroupId varchar(20) NULL,
+  AccountType varchar(20) NULL,
+  Status varchar(20) NULL,
+  AccountNature varchar(20) NULL,
+  AccountSubNature varchar(20) NULL,
+  CurrencyId varchar(20) NULL,
+  PartyType varchar(20) NULL,
+  DrCrType varchar(20) NULL,
+  AccountSeqNo int NULL,
+  Description varchar(200) NULL,
+  Remarks varchar(200) NULL,
+  SecondAccount varchar(20) NULL,
+  Method varchar(20) NULL,
+  PeriodRoundOff varchar(20) NULL,
+  Rate decimal(18,4) NULL,
+  Limits decimal(18,2) NULL,
+  EffectiveDate datetime NULL,
+  StartDate datetime NULL,
+  EndDate datetime NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  CompanyId varchar(20) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (AccountId)
+);
+CREATE TABLE IF NOT EXISTS t_cost_allocation (
+  AccountId varchar(20) NOT NULL,
+  CostCentreId varchar(20) NOT NULL,
+  AllocationPercent decimal(9,4) NULL,
+  CompanyId varchar(20) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (AccountId, CostCentreId)
+);
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'Account', 'Account_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_group'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_type'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_status'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_nature'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_sub_nature'' order by SeqNo;select CurrencyId ID, CurrencyName Name from t_currency_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''dr_cr_type'' order by SeqNo;');
+INSERT INTO t_code_master (CodeId, CodeValue, CodeName, SeqNo) VALUES
+  ('account_group', '1', 'Assets', 1), ('account_group', '2', 'Liabilities', 2), ('account_group', '3', 'Income', 3), ('account_group', '4', 'Expenses', 4),
+  ('dr_cr_type', 'D', 'Debit', 1), ('dr_cr_type', 'C', 'Credit', 2);
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'InvestmentDetail', 'Empid', 'select cast(EmployeeId as char) ID, concat_ws('' '', EmployeeFirstName, EmployeeLastName) Name from t_employee_master'),
+  (1, 'InvestmentDetail', 'Financialyear', 'select YearId ID, YearName Name from t_year_master');
+
+-- Which tests apply to an item (ItemTest) and the routing steps (Routing), with their lists.
+CREATE TABLE IF NOT EXISTS t_ItemTest (
+  CompID varchar(20) NULL,
+  ItemId varchar(20) NOT NULL,
+  TestId varchar(20) NOT NULL,
+  StdValue varchar(100) NULL,
+  StartRange varchar(50) NULL,
+  EndRange varchar(50) NULL,
+  ListOfValues varchar(500) NULL,
+  Mandatory char(1) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (ItemId, TestId)
+);
+CREATE TABLE IF NOT EXISTS t_Routing (
+  CompID varchar(20) NULL,
+  RoutingName varchar(100) NOT NULL,
+  SeqNo int NOT NULL,
+  ActivityId varchar(20) NULL,
+  ActivityPer decimal(9,2) NULL,
+  OverTime decimal(9,2) NULL,
+  Remarks varchar(200) NULL,
+  PRIMARY KEY (RoutingName, SeqNo)
+);
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'ItemTest', 'ItemId', 'select ItemId ID, ItemName Name from t_item_master'),
+  (1, 'ItemTest', 'TestId', 'select TestId ID, TestName Name from t_test_defn'),
+  (1, 'ItemTest', 'GridData', 'select * from t_ItemTest'),
+  (1, 'Routing', 'GridData', 'select * from t_Routing');
+
+-- Tax group rates (TaxGroup) and employee loans (Loan_Definition), with the columns their grids read.
+CREATE TABLE IF NOT EXISTS t_tax_group_detail (
+  CompanyID varchar(20) NULL,
+  TaxGroupID varchar(20) NOT NULL,
+  TaxID varchar(20) NOT NULL,
+  TaxName varchar(100) NULL,
+  TaxCategory varchar(20) NULL,
+  EffectiveRate decimal(9,4) NULL,
+  EndDate datetime NULL,
+  Applicable_On text NULL,
+  Applicable_When text NULL,
+  PRIMARY KEY (TaxGroupID, TaxID)
+);
+CREATE TABLE IF NOT EXISTS t_loan_master (
+  EmployeeId varchar(20) NOT NULL,
+  CompanyId varchar(20) NULL,
+  UnitId varchar(20) NULL,
+  CompntID varchar(20) NULL,
+  SeqNo int NOT NULL,
+  LoanDate datetime NULL,
+  LoanAmount decimal(18,2) NULL,
+  LoanApprovedAmount decimal(18,2) NULL,
+  Installments int NULL,
+  RepaymentStartDate datetime NULL,
+  Status varchar(10) NULL,
+  Description varchar(200) NULL,
+  Remarks varchar(200) NULL,
+  Info1 varchar(100) NULL,
+  Info2 varchar(100) NULL,
+  Info3 varchar(100) NULL,
+  Info4 varchar(100) NULL,
+  Info5 varchar(100) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifiedBy varchar(20) NULL,
+  ModifiedDate datetime NULL,
+  PRIMARY KEY (EmployeeId, SeqNo)
+);
+
+-- Survey questions (Question), customer visit routes (Route) and journal groups (Journal), with the
+-- columns their screens read and their browse queries.
+CREATE TABLE IF NOT EXISTS t_question_master (
+  QuestionId varchar(20) NOT NULL,
+  QuestionName varchar(500) NOT NULL,
+  QuestionCategory varchar(50) NULL,
+  QuestionType varchar(50) NULL,
+  Applicable_As text NULL,
+  Applicable_On text NULL,
+  Applicable_When text NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  PRIMARY KEY (QuestionId)
+);
+CREATE TABLE IF NOT EXISTS t_pos_route_defn (
+  RouteName varchar(100) NOT NULL,
+  CustomerID varchar(20) NOT NULL,
+  RouteDesc varchar(200) NULL,
+  CustomerType varchar(20) NULL,
+  RouteSeq int NULL,
+  Time varchar(20) NULL,
+  PeriodType varchar(20) NULL,
+  Period varchar(20) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (RouteName, CustomerID)
+);
+CREATE TABLE IF NOT EXISTS t_journal_group_defn (
+  JournalGroupId varchar(20) NOT NULL,
+  JournalGroupName varchar(100) NOT NULL,
+  ShortName varchar(50) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (JournalGroupId)
+);
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'Question', 'GridData', 'select * from t_question_master'),
+  (1, 'Route', 'GridData', 'select * from t_pos_route_defn'),
+  (1, 'JournalGroup', 'Grid', 'select * from t_journal_group_defn');
+
+-- Test plans (TestPlan): one row per test of a plan; the validation reads the test definitions' table t_TestDef.
+CREATE TABLE IF NOT EXISTS t_TestPlan (
+  CompID varchar(20) NULL,
+  PlanId varchar(20) NOT NULL,
+  PlanName varchar(100) NULL,
+  TestId varchar(20) NOT NULL,
+  GroupName varchar(100) NULL,
+  StdValue varchar(100) NULL,
+  StartRange decimal(18,4) NULL,
+  EndRange decimal(18,4) NULL,
+  ListOfValues varchar(500) NULL,
+  Mandatory char(1) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (PlanId, TestId)
+);
+CREATE TABLE IF NOT EXISTS t_TestDef (
+  TestId varchar(20) NOT NULL,
+  TestName varchar(100) NULL,
+  PRIMARY KEY (TestId)
+);
+
+-- The lists of the test plan, bill of material and price list entries (GetMultiPreQueryData wants at
+-- least two tables: the server answers a single table as one object).
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'Plan', 'Plan_all', 'select TestId ID, TestName Name from t_test_defn;select TestId ID, TestName Name from t_test_defn where 1 = 2;'),
+  (1, 'BOM', 'BOM_all', 'select ItemId ID, ItemName Name from t_item_master;select ItemId ID, ItemName Name from t_item_master where 1 = 2;'),
+  (1, 'PriceList', 'PriceList_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''price_list_type'' order by SeqNo;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'' order by SeqNo;select CurrencyId ID, CurrencyName Name from t_currency_master;');
+
+-- Price lists (PriceList): the documents' header table (30_documents.sql) with the further columns of the
+-- price list entry's editors.
+CREATE TABLE IF NOT EXISTS t_price_list_header (
+  PriceListId varchar(20) NOT NULL,
+  PriceListName varchar(100) NULL,
+  ShortName varchar(50) NULL,
+  CurrencyId int NULL,
+  CustomerType varchar(20) NULL,
+  PriceListType varchar(2) NULL,
+  EffectiveStDate date NULL,
+  EffectiveEndDate date NULL,
+  Applicable_When varchar(500) NULL,
+  Description varchar(200) NULL,
+  Remarks varchar(200) NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (PriceListId)
+);
+CREATE TABLE IF NOT EXISTS t_price_list_detail (
+  PriceListId varchar(20) NOT NULL,
+  ItemId varchar(20) NOT NULL,
+  ItemPrice decimal(18,4) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  PRIMARY KEY (PriceListId, ItemId)
+);

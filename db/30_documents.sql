@@ -1,15 +1,17 @@
 -- 001 document entry (issue 8): the document tables (t_doc_header, t_doc_detail and the tables
 -- saved and read with them), the lists the entry screen reads (taxes, promotions, price lists,
--- attributes, shipping codes), the document definitions (t_doc_defn, t_doc_master), the process
--- types and menu rows of the document groups, and the stand-in server's rows of the document
--- endpoints (t_srv_doc_query: GetEntryData, getDocumentInfo, getStock; t_srv_doc_table aliases).
--- Columns are those the code's own SQL and DataRow accesses use. Parties and items are numbered
--- (the entry screen reads their ids as numbers). Loaded after schema.sql and seed.sql.
+-- attributes, shipping codes), the document definitions (t_doc_defn, t_doc_master), vouchers
+-- (t_doc_voucher, t_rec_pay_transaction), approval stages, and the stand-in server's rows of the
+-- document endpoints (t_srv_doc_query: GetEntryData, getDocumentInfo, getStock, submitdocument,
+-- authorizeDocument; t_srv_doc_table aliases). Columns are those the code's own SQL and DataRow
+-- accesses use. Parties and items are numbered (the entry screen reads their ids as numbers).
+-- The sales menu rows and process types are in seed.sql. Loaded after schema.sql and seed.sql.
 
 -- ---------------------------------------------------------------- masters the documents read
--- t_party_master and t_item_master are the masters' (20_masters.sql); the entry screen's own
--- queries also read these party columns.
+-- t_party_master, t_item_master and t_term_defn are the masters' (20_masters.sql); the entry
+-- screen's own queries also read these columns.
 alter table t_party_master add column if not exists Location varchar(100) null, add column if not exists PriceListType varchar(2) null;
+alter table t_term_defn add column if not exists CreditDays int null;
 
 -- Secondary customers (the header's HeadEntityId1).
 CREATE TABLE IF NOT EXISTS t_SecondaryCustomerDefn (
@@ -321,16 +323,30 @@ CREATE TABLE IF NOT EXISTS t_history_detail (
 -- ---------------------------------------------------------------- approvals
 CREATE TABLE IF NOT EXISTS t_doc_stage_defn (
   DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL DEFAULT '0000',
   StageId varchar(20) NOT NULL,
   SeqNo int NOT NULL,
+  AuthsNo int NULL,
+  InherritedBy varchar(20) NULL,
+  ValidityDays int NULL,
+  Remarks varchar(500) NULL,
   Active char(1) NULL DEFAULT 'Y',
-  PRIMARY KEY (DocId, StageId)
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (DocId, DocType, StageId)
 );
 
 CREATE TABLE IF NOT EXISTS t_stage_auth_defn (
   StageId varchar(20) NOT NULL,
   UserId varchar(20) NOT NULL,
+  AuthsSeqNo int NULL,
   Active char(1) NULL DEFAULT 'Y',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
   PRIMARY KEY (StageId, UserId)
 );
 
@@ -346,13 +362,74 @@ CREATE TABLE IF NOT EXISTS t_doc_auths_trans (
   Remarks varchar(2000) NULL,
   FileName varchar(200) NULL,
   AuthDate datetime NULL,
+  StageApproval varchar(2) NULL,
+  ApprovedNos int NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
   PRIMARY KEY (DocId, DocType, DocNo, StageId, SeqNo)
+);
+
+-- ---------------------------------------------------------------- vouchers
+-- The account lines of a voucher (saved as its "Voucher" table; the header is t_doc_header).
+CREATE TABLE IF NOT EXISTS t_doc_voucher (
+  UnitId varchar(8) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL,
+  DocNo bigint NOT NULL,
+  VchSeqNo int NOT NULL,
+  AccountId varchar(20) NULL,
+  PartyId varchar(20) NULL,
+  Amount decimal(18,4) NULL,
+  ForeignAmount decimal(18,4) NULL,
+  DocumentAmount decimal(18,4) NULL,
+  CurrencyId int NULL,
+  Rate decimal(18,6) NULL,
+  CostCenter varchar(20) NULL,
+  DetNarration varchar(500) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  PRIMARY KEY (DocId, DocType, DocNo, VchSeqNo)
+);
+
+-- Receipts and payments set against invoices: the invoice line (DocId, DocType, DocNo, DocEntNo)
+-- and the voucher line that pays it (PredDocId, PredVchNo, PredEntNo).
+CREATE TABLE IF NOT EXISTS t_rec_pay_transaction (
+  AdjId bigint NOT NULL AUTO_INCREMENT,
+  UnitId varchar(8) NULL,
+  DocId varchar(8) NULL,
+  DocType varchar(4) NULL,
+  DocNo bigint NULL,
+  DocEntNo int NULL,
+  PredDocId varchar(8) NULL,
+  PredVchNo bigint NULL,
+  PredEntNo int NULL,
+  AdjNo int NULL,
+  AdjSeq int NULL,
+  PartyId varchar(20) NULL,
+  AccountId varchar(20) NULL,
+  DocDate datetime NULL,
+  AdjAmt decimal(18,4) NULL,
+  CurrAdjAmt decimal(18,4) NULL,
+  Remarks varchar(500) NULL,
+  PRIMARY KEY (AdjId)
 );
 
 -- ---------------------------------------------------------------- seed
 insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter, Module) values
   ('30000024', '0000', 'Customer Order', '3', 'Y', 'SALES'),
   ('30000027', '0000', 'Sales Invoice', '3', 'Y', 'SALES');
+
+CREATE TABLE IF NOT EXISTS t_account_master (
+  AccountId varchar(20) NOT NULL,
+  AccountName varchar(150) NOT NULL,
+  Active char(1) NULL DEFAULT 'Y',
+  PRIMARY KEY (AccountId)
+);
+
+insert ignore into t_account_master (AccountId, AccountName) values
+  ('1001', 'Cash'),
+  ('1002', 'Bank'),
+  ('2001', 'Sundry Debtors');
 
 insert ignore into t_doc_master (DocId, DocDesc) values
   ('30000024', 'Customer Order'),
@@ -378,7 +455,8 @@ insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, ItemTy
 
 -- ---------------------------------------------------------------- server rows
 insert ignore into t_srv_doc_table (Alias, TableName) values
-  ('Transporter', 't_shipping_cost_detail');
+  ('Transporter', 't_shipping_cost_detail'),
+  ('Voucher', 't_doc_voucher');
 
 -- document/GetEntryData: the tables ProductDetail.initGrid names by position: the empty item
 -- lines, the empty transporter lines, the shipping lists (ShpChgId, DistributionType,
@@ -395,7 +473,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('GetEntryData', '*', 8, 'RoutStatus', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''route_status'' order by SeqNo'),
   ('GetEntryData', '*', 9, 't_currency_rate_defn', 'select * from t_currency_rate_defn'),
   ('GetEntryData', '*', 10, 't_promo_code', 'select * from t_promo_code where coalesce(Active, ''Y'') = ''Y'''),
-  ('GetEntryData', '*', 11, 't_tax_group_header', 'select TaxGroupId, ShortName, TaxRate, TaxCategory, MinAmount, MaxAmount from t_tax_group_header where coalesce(Active, ''Y'') = ''Y'''),
+  ('GetEntryData', '*', 11, 't_tax_group_header', 'select TaxGroupId, ShortName, TaxRate, TaxCategory, MinAmount, MaxAmount, '''' Applicable_When, '''' Applicable_On from t_tax_group_header where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 12, 'DocMaster', 'select DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter from t_doc_defn where DocId = @DocId'),
   ('GetEntryData', '*', 13, 't_attribute_defn', 'select AttributeId, AttributeName, ShortName, AttributeType, ListValue, coalesce(Active, ''Y'') Active, ''1'' DataType, '''' DocId, '''' DefaultValue, '''' DecimalAllowed from t_attribute_defn'),
   ('GetEntryData', '*', 14, 't_attribute_list_value_defn', 'select AttributeId, SeqNo, AttributeValue from t_attribute_list_value_defn order by AttributeId, SeqNo');
@@ -405,8 +483,9 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
 -- users, and the attribute definitions (Type 0/1/2 by document) the view lays out.
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('getDocumentInfo', '*', 1, 'Document', 'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocSlNo, h.DocDate, h.PartyId, h.CurrencyId, h.CurrencyRate, h.Status, h.DocRemarks, h.HeadAttr40, h.TermId, h.DueDate, h.CustomerRefNo, h.CustRefDate, h.WarehouseId, h.AgentId, h.ExecutiveId, h.ConsigneeId, h.GeneralTerm, h.OtherDiscount, h.RoundingCharge, h.ShipCharges,
-      u.UnitName, concat_ws('' '', u.Address1, u.City, u.State) WarehouseAddress, p.PartyName, p.PerAdd1, p.PerAdd2, p.PerCity, p.PerState, p.PerZip, dd.DocDesc, c.CurrencySymbol, c.ShortName CurrencyName, t.TermName, w.WarehouseName,
-      d.ItemSeqNo, d.ItemId, i.ItemName, i.ItemRefId, d.ItemUOM, d.ItemQty, d.UnitPrice, d.DiscountPercent, d.TaxCd, d.TaxValue, d.TaxAmount, d.NetRate, d.ItemReqDate, d.DeliveryDate, d.ItemRemarks, d.JobNumber JobNumber,
+      u.UnitName, concat_ws('' '', u.Address1, u.City, u.State) WarehouseAddress, p.PartyName, p.PerAdd1, p.PerAdd2, p.PerCity, p.PerState, p.PerZip, p.PerTelephone, dd.DocDesc, c.CurrencySymbol, c.ShortName CurrencyName, t.TermName, w.WarehouseName,
+      d.ItemSeqNo, d.ItemId, i.ItemName, i.ItemRefId, i.ItemRefId ItemRef, d.ItemUOM, d.ItemQty, d.ItemRejectedQty, d.PhysicalQty, 0.0 AvlStockQty, d.UnitPrice,
+      d.UnitPrice * (1 - coalesce(d.DiscountPercent, 0) / 100) NetRateExcludeTax, d.DiscountPercent, d.TaxCd, d.TaxValue, d.TaxAmount, d.NetRate, d.ItemReqDate, d.DeliveryDate, d.ItemRemarks, d.JobNumber JobNumber,
       d.RefUnitId, d.RefDocId, d.RefDocType, d.RefDocNo, r.DocSlNo RefDocSlNo, rd.DocDesc RefDocTypeName
     from t_doc_header h
     left join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
@@ -423,8 +502,12 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     order by d.ItemSeqNo'),
   ('getDocumentInfo', '*', 2, 'Transporter', 'select s.*, p.PartyName, s.ChargeableTo ChargeableToName from t_shipping_cost_detail s left join t_party_master p on p.PartyId = s.PartyId where s.DocId = @DocId and s.DocType = @DocType and s.DocNo = @DocNo order by s.SeqNo'),
   ('getDocumentInfo', '*', 3, 'Voucher', 'select 1 SeqNo, '''' AccountName, 0.0 Amount, 0.0 ForeignAmount from dual where 1 = 2'),
-  ('getDocumentInfo', '*', 4, 'History', 'select h.Id HistoryId, d.Property, d.PropKey, d.OldValue, d.Value, h.UserId, u.UserName, h.CreatedDate from t_history h join t_history_detail d on d.HistoryId = h.Id left join t_user_master u on u.UserId = h.UserId where h.JournalType = ''Document'' and h.JournalId = @DocId and h.JournalNo = @DocNo order by h.Id, d.Id'),
-  ('getDocumentInfo', '*', 5, 't_doc_auths_trans', 'select a.StageId, a.SeqNo, a.StageStatus, s.StageName, a.UserId, a.Remarks, a.AuthDate from t_doc_auths_trans a left join t_stage_defn s on s.StageId = a.StageId where a.DocId = @DocId and a.DocType = @DocType and a.DocNo = @DocNo order by a.SeqNo'),
+  ('getDocumentInfo', '*', 4, 'History', 'select h.Id HistoryId, d.Property, d.PropKey, d.OldValue, d.Value, case when d.Property = ''Attachment'' then ''attach'' else '''' end Icon, case when d.Property = ''Attachment'' then d.Value else '''' end Attachment, h.UserId, u.UserName, h.CreatedDate from t_history h join t_history_detail d on d.HistoryId = h.Id left join t_user_master u on u.UserId = h.UserId where h.JournalType = ''Document'' and h.JournalId = @DocId and h.JournalNo = @DocNo order by h.Id, d.Id'),
+  ('getDocumentInfo', '*', 5, 't_doc_auths_trans', 'select a.DocId, a.DocType, a.DocNo, a.SeqNo, a.StageId, s.StageName, a.StageApproval, a.StageStatus,
+      case a.StageStatus when ''1'' then ''Complete'' when ''2'' then ''Rejected'' when ''-1'' then ''InValid'' else ''Pending'' end StageStatusName,
+      a.ModifyBy LastUserAuthId, u.UserName LastUserAutName, a.ModifyDate LastUserAuthDate, a.ApprovedNos, a.UserId, a.Remarks
+    from t_doc_auths_trans a left join t_stage_defn s on s.StageId = a.StageId left join t_user_master u on u.UserId = a.ModifyBy
+    where a.DocId = @DocId and a.DocType = @DocType and a.DocNo = @DocNo and a.StageStatus <> ''-1'' order by a.SeqNo'),
   ('getDocumentInfo', '*', 6, 'auth_User', 'select sa.StageId, sa.UserId, u.UserName from t_stage_auth_defn sa join t_doc_stage_defn ds on ds.StageId = sa.StageId and ds.DocId = @DocId left join t_user_master u on u.UserId = sa.UserId'),
   ('getDocumentInfo', '*', 7, 'Attribute', 'select AttributeId Id, AttributeName Name, ShortName, AttributeType Type, '''' DocId, ''1'' DataType, ListValue from t_attribute_defn where coalesce(Active, ''Y'') = ''Y''');
 
@@ -436,3 +519,33 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     join t_doc_defn f on f.DocId = h.DocId and f.DocType = h.DocType
     where h.Status = ''1'' and h.DocId <> ''30000024'' and find_in_set(d.ItemId, @ItemIds) > 0 and h.DocDate < date_add(@EndDate, interval 1 day)
     group by d.ItemId, h.WarehouseId');
+
+-- document/submitdocument: posting (Action P) a document with approval stages (t_doc_stage_defn)
+-- makes it pending (Status 3) and opens its stages; without stages it is posted (1); R rejects (2).
+insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('submitdocument', '*', 1, null, 'update t_doc_header set Status = case when @Status <> '''' then @Status when @Action = ''R'' then ''2''
+      when exists (select 1 from t_doc_stage_defn s where s.DocId = @DocId and s.DocType = @DocType and coalesce(s.Active, ''Y'') = ''Y'') then ''3'' else ''1'' end
+    where DocId = @DocId and DocType = @DocType and DocNo = @DocNo and (@UnitId = '''' or UnitId = @UnitId)'),
+  ('submitdocument', '*', 2, null, 'delete from t_doc_auths_trans where DocId = @DocId and DocType = @DocType and DocNo = @DocNo and @Action = ''P'''),
+  ('submitdocument', '*', 3, null, 'insert into t_doc_auths_trans (UnitId, DocId, DocType, DocNo, StageId, SeqNo, StageStatus, StageApproval, ApprovedNos)
+    select h.UnitId, h.DocId, h.DocType, h.DocNo, s.StageId, s.SeqNo, ''0'', ''0'', 0 from t_doc_header h
+    join t_doc_stage_defn s on s.DocId = h.DocId and s.DocType = h.DocType and coalesce(s.Active, ''Y'') = ''Y''
+    where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''3'' and @Action = ''P''');
+
+-- document/authorizeDocument: a stage approved (A) or rejected (R) by a user; the document is
+-- posted (1) when no stage is left open, rejected (2) with its stage.
+insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('authorizeDocument', '*', 1, null, 'update t_doc_auths_trans set StageStatus = case when @Action = ''R'' then ''2'' else ''1'' end, StageApproval = @Action,
+      ApprovedNos = coalesce(ApprovedNos, 0) + 1, UserId = @UserId, Remarks = @Message, FileName = @FileName, AuthDate = now(), ModifyBy = @UserId, ModifyDate = now()
+    where DocId = @DocId and DocType = @DocType and DocNo = @DocNo and StageId = @StageId and (@StageSeqNo = '''' or SeqNo = @StageSeqNo)'),
+  ('authorizeDocument', '*', 2, null, 'update t_doc_header h set Status = case when @Action = ''R'' then ''2''
+      when not exists (select 1 from t_doc_auths_trans a where a.DocId = h.DocId and a.DocType = h.DocType and a.DocNo = h.DocNo and a.StageStatus <> ''1'') then ''1'' else h.Status end
+    where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo');
+
+-- One approval stage for the customer order: the administrator approves.
+insert ignore into t_stage_defn (StageId, StageName, ShortName, Active, CompanyId) values
+  ('ST000001', 'Sales Manager Approval', 'SM', 'Y', '00000001');
+insert ignore into t_doc_stage_defn (DocId, DocType, StageId, SeqNo, AuthsNo) values
+  ('30000024', '0000', 'ST000001', 1, 1);
+insert ignore into t_stage_auth_defn (StageId, UserId, AuthsSeqNo) values
+  ('ST000001', '1', 1);

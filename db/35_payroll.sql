@@ -257,7 +257,7 @@ insert ignore into t_company_pref_master (PrefId, PrefName, Value, PrefDesc)
 -- The twelve periods of each financial year, and the year as Form 16 names it.
 insert ignore into t_period_master (CompanyId, YearId, PeriodId, SeqNo, PeriodName, PeriodFrom, PeriodTo, Status, Active)
   select y.CompanyId, y.YearId, month(y.YearFrom + interval (m.n - 1) month), m.n, monthname(y.YearFrom + interval (m.n - 1) month),
-         y.YearFrom + interval (m.n - 1) month, last_day(y.YearFrom + interval (m.n - 1) month), 'O', 'Y'
+         y.YearFrom + interval (m.n - 1) month, last_day(y.YearFrom + interval (m.n - 1) month), 'O', 'N'
   from t_year_master y
   cross join (select 1 n union select 2 union select 3 union select 4 union select 5 union select 6 union select 7 union select 8
         union select 9 union select 10 union select 11 union select 12) m;

@@ -1,6 +1,3 @@
-// Compiled once 002's Current.cs and the files of issue 7 are in the program's build (they come in
-// with iReckonerMDI and MenuPane): then drop this #if line and the #endif at the end.
-#if COMMON_002_IN_BUILD
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -223,6 +220,46 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>A field's condition (filter and value) is added to the Cond.xml document.</summary>
+        [Fact]
+        public void ConditionIsWrittenToTheConditionsXml()
+        {
+            string Conditions = Path.Combine(Path.GetTempPath(), "Cond_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(Conditions, "<NewDataSet />");
+            using (Browser.ConditionForm Dialog = new Browser.ConditionForm("00000001", "M1_5_2", "Master", "CreditDays", Conditions))
+            {
+                ((Browser.ireckUscCondition)Field(Dialog, "ireckUscCon")).filterString = "PartyType = '1'";
+                ((MemoEdit)Field(Dialog, "memoEdit_cond_value")).Text = "30";
+                ((TextEdit)Field(Dialog, "txtCondName")).Text = "Customers";
+                foreach (string Button in new[] { "BtnConValSave_Click", "simpleButton1_Click" })
+                    typeof(Browser.ConditionForm).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Dialog, new object[] { null, EventArgs.Empty });
+                Assert.Contains("Condition saved", Messages);
+                string Xml = Dialog.GetXml().OuterXml;
+                Assert.Contains("<ConditionName>Customers</ConditionName><Condition>PartyType = '1'</Condition><Conditionvalue>30</Conditionvalue>", Xml);
+            }
+        }
+
+        /// <summary>A report menu item opens its configured report (server report/getReportConfig) as a child of the main window.</summary>
+        [Fact]
+        public void ReportMenuItemOpensItsConfiguredReport()
+        {
+            using (iReckonerMDI Main = new iReckonerMDI())
+            {
+                Current.ObjMdi = Current.AppMDI = Main;
+                Reckoner.References.Current.AppMDI = Main;
+                Main.Show();
+                new Common.ShowInternalReport().OpenReport("2_2_1", "Unit List");
+                Application.DoEvents();
+                Assert.Empty(Messages);
+                Reckoner.References.ParentReferenceXtraFrom Report = Application.OpenForms.OfType<Reckoner.References.ParentReferenceXtraFrom>().Single(F => F.AppMenuId == "2_2_1");
+                Assert.Same(Main, Report.MdiParent);
+                Assert.Equal("Unit List", Report.Text);
+                Report.Close();
+                Current.ObjMdi = Current.AppMDI = null;
+                Reckoner.References.Current.AppMDI = null;
+            }
+        }
+
         /// <summary>Menu 1_4_55: the API pull runs only for its own clients; another client's grids stay empty.</summary>
         [Fact]
         public void ApiSyncKeepsItsClientCheck()
@@ -236,4 +273,3 @@ namespace iReckoner.Tests
         }
     }
 }
-#endif

@@ -29,8 +29,6 @@ namespace iReckoner.Tests
         {
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
             if (Mdi != null) return;
-            // A paint-time error of the grid stand-in under Mono would otherwise close the screen.
-            Application.ThreadException += (Sender, Error) => Messages.Add(Error.Exception.Message);
             Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
             Mdi.Show();
         }

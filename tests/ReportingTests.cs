@@ -1,6 +1,3 @@
-// The report screens come into the program's build when 006's BIS_SQLDB does (see 007's
-// exclude.props); until then this file compiles to nothing: remove these three lines and the last one then.
-#if REPORTING_R3_IN_BUILD
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -31,9 +28,10 @@ namespace iReckoner.Tests
         {
             Session.Connect();
             // What the main window and the installed template folder give the report screens.
-            Reckoner.References.Current.AppMDI = null;
-            Reckoner.References.Current.barstaticItem = new DevExpress.XtraBars.BarStaticItem();
-            Reckoner.References.Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-reports") + Path.DirectorySeparatorChar;
+            if (Reckoner.References.Current.barstaticItem == null)
+                Reckoner.References.Current.barstaticItem = new DevExpress.XtraBars.BarStaticItem();
+            if (string.IsNullOrEmpty(Reckoner.References.Current.Template_path))
+                Reckoner.References.Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-reports") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Session.ClientId, "Data"));
             Reporting.R3.Current.Init(Session.LoginId, Session.Profile, false);
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
@@ -48,10 +46,14 @@ namespace iReckoner.Tests
         static T Open<T>(string MenuId, string Name) where T : Form
         {
             SignIn();
+            // The report opens as a child of the main window when there is one.
+            Form Main = Reckoner.References.Current.AppMDI;
+            Func<IEnumerable<T>> Forms = () => Application.OpenForms.OfType<T>().Concat(Main == null ? new T[0] : Main.MdiChildren.OfType<T>());
+            HashSet<T> Before = new HashSet<T>(Forms());
             Type Show = typeof(CommonReportForm).Assembly.GetType("iReckoner.Common.ShowInternalReport");
             object Sir = Activator.CreateInstance(Show, true);
             Show.GetMethod("OpenReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sir, new object[] { MenuId, Name, "Y" });
-            T Form = Application.OpenForms.OfType<T>().Last();
+            T Form = Forms().First(F => !Before.Contains(F));
             DateTime Until = DateTime.Now.AddSeconds(20);
             FlowLayoutPanel Filters = Form is CommonReportForm ? ((CommonReportForm)(object)Form).FilterPane : Field<FlowLayoutPanel>(Form, "flowLayoutPanel1");
             while (DateTime.Now < Until && Filters.Controls.OfType<UscNonHrchyDpDown>().Any(F => F.ItemCount == 0))
@@ -168,4 +170,3 @@ namespace iReckoner.Tests
         }
     }
 }
-#endif

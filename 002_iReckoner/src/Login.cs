@@ -118,6 +118,7 @@ namespace iReckoner
             Current.AppMDI = Mdi;
             Current.ObjMdi = Mdi;
             Reckoner.References.Current.AppMDI = Mdi;
+            Reckoner.References.Common.PrintTool.Init(ConfigurationManager.AppSettings["NodeServiceUrl"], Current.Profile);
             Mdi.SetMenu(Menu);
             return Mdi;
         }

@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
             if (a.HasFont) c.Font = a.GetFont();
             else if (a.FontStyleDelta != FontStyle.Regular && c.Parent != null) c.Font = new Font(c.Parent.Font, c.Parent.Font.Style | a.FontStyleDelta);
             if (!a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
-            if (!a.BackColor.IsEmpty) c.BackColor = a.BackColor;
+            if (!a.BackColor.IsEmpty && (a.BackColor.A == 255 || c is UserControl || c is Panel || c is Label)) c.BackColor = a.BackColor; // controls without transparency keep their own
         }
     }
 

@@ -655,7 +655,7 @@ namespace DevExpress.XtraEditors.Repository
         protected internal override string GetDisplayTextCore(object editValue)
         {
             if (EditorValues.IsNull(editValue)) return NullText;
-            if (mask.UseMaskAsDisplayFormat && mask.MaskType != MaskType.None && mask.MaskType != MaskType.RegEx && DisplayFormat.IsEmpty) return mask.Format(editValue);
+            if (mask.UseMaskAsDisplayFormat && mask.MaskType != MaskType.None && mask.MaskType != MaskType.RegEx) return mask.Format(editValue); // the mask wins over DisplayFormat
             return base.GetDisplayTextCore(editValue);
         }
         public override void Assign(RepositoryItem item)

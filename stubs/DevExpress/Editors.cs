@@ -245,7 +245,7 @@ namespace DevExpress.XtraEditors
             var a = properties.Appearance;
             if (a.HasFont) inner.Font = a.Font;
             if (!a.ForeColor.IsEmpty) inner.ForeColor = a.ForeColor;
-            if (!a.BackColor.IsEmpty) inner.BackColor = a.BackColor;
+            if (!a.BackColor.IsEmpty && a.BackColor.A == 255) inner.BackColor = a.BackColor; // a transparent editor colour keeps the hosted control's own
             var tb = inner as TextBox;
             if (tb != null && a.TextOptions.HAlignment != HorzAlignment.Default) tb.TextAlign = a.TextOptions.ToHorizontalAlignment();
         }
@@ -382,7 +382,7 @@ namespace DevExpress.XtraEditors
             var tb = TextBox; if (tb == null) return;
             var p = Properties;
             tb.ReadOnly = p.ReadOnly || IsTextEditorDisabled;
-            if (tb.ReadOnly) tb.BackColor = p.Appearance.BackColor.IsEmpty ? SystemColors.Window : p.Appearance.BackColor;
+            if (tb.ReadOnly) tb.BackColor = p.Appearance.BackColor.IsEmpty || p.Appearance.BackColor.A != 255 ? SystemColors.Window : p.Appearance.BackColor;
             tb.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             tb.UseSystemPasswordChar = p.UseSystemPasswordChar;
             tb.PasswordChar = p.UseSystemPasswordChar ? '\0' : p.PasswordChar;

@@ -932,6 +932,8 @@ namespace DevExpress.XtraGrid
                 return base.ProcessDialogKey(keyData);
             }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+            /// <summary>Mono's DataGridView can fail in RefreshScrollBars while painting a grid whose columns were just rebuilt or that was taken off its form; the next paint draws it.</summary>
+            protected override void OnPaint(PaintEventArgs e) { try { base.OnPaint(e); } catch (ArgumentOutOfRangeException) { } }
             protected override void OnClientSizeChanged(EventArgs e) { base.OnClientSizeChanged(e); if (IsHandleCreated) owner.FitColumns(); }
             protected override void OnBindingContextChanged(EventArgs e)
             {

@@ -320,7 +320,7 @@ namespace DevExpress.XtraNavBar
                         var ll = new LinkLabel
                         {
                             Text = l.Caption, AutoSize = false, Height = 22, TextAlign = ContentAlignment.MiddleLeft,
-                            Padding = new System.Windows.Forms.Padding(20, 0, 0, 0), Enabled = l.Item.Enabled, Tag = l,
+                            Enabled = l.Item.Enabled, Tag = l,
                             LinkBehavior = LinkBehavior.HoverUnderline, Image = ImageOf(l.Item), ImageAlign = ContentAlignment.MiddleLeft
                         };
                         if (l == selectedLink) ll.BackColor = SystemColors.Highlight;
@@ -330,7 +330,8 @@ namespace DevExpress.XtraNavBar
                     }
                 }
                 int y = 0, w = Math.Max(10, ClientSize.Width);
-                foreach (var c in list) { c.SetBounds(0, y, w, c.Height); c.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right; y += c.Height; }
+                // Links are indented under their group's header (Mono's LinkLabel draws over its own padding).
+                foreach (var c in list) { int x = c is LinkLabel ? 20 : 0; c.SetBounds(x, y, w - x, c.Height); c.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right; y += c.Height; }
                 Controls.AddRange(list.ToArray());
             }
             finally { ResumeLayout(); }

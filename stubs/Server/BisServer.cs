@@ -133,9 +133,15 @@ namespace iReckoner.Server
                 Adapter.Fill(Set);
             if (Set.Tables.Count == 0) Set.Tables.Add("Table");
             StringBuilder Text = new StringBuilder();
-            using (XmlWriter W = XmlWriter.Create(Text, new XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = ConformanceLevel.Fragment }))
+            using (XmlWriter W = XmlWriter.Create(Text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                W.WriteStartElement("Result");
                 ((IXmlSerializable)Set).WriteXml(W);
-            return Text.ToString();
+                W.WriteEndElement();
+            }
+            XmlDocument Doc = new XmlDocument();
+            Doc.LoadXml(Text.ToString());
+            return Doc.DocumentElement.InnerXml;
         }
 
         /// <summary>The T-SQL forms the BIS screens send, in MariaDB's words: isnull(a,b), getdate(),

@@ -44,7 +44,7 @@ namespace iReckoner.Server
             Routes["master/savemasterdefinitions"] = Q => SaveMaster(Q, "definitions");
             Routes["master/saveindependentmasters"] = Q => SaveMaster(Q, "independent");
             Routes["master/savegridmaster"] = SaveGridMaster;
-            Routes["document/savedocument"] = Q => SaveDocument(Q, new Dictionary<string, string>());
+            Routes["document/savedocument"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["Status"] = "0" });
             Routes["document/savesaldocument"] = Q => SaveDocument(Q, new Dictionary<string, string>
             {
                 ["CompanyId"] = Q.Get("CompanyId"), ["UnitId"] = Q.Get("UnitId"), ["DocId"] = Q.Get("DocumentId"), ["DocType"] = Q.Get("DocumentType"),

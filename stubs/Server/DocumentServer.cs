@@ -101,7 +101,7 @@ namespace iReckoner.Server
                     // Lines of the party's posted documents of other document ids, to refer to.
                     Sql = @"select cast(d.ItemId as signed) ID, i.ItemName Name, d.ItemUOM UOM, d.ItemQty Qty, i.ItemRefId, d.UnitId, d.DocId, d.DocType, d.DocNo, d.ItemSeqNo,
                           h.DocSlNo, d.ItemRemarks, coalesce(d.DetailEntity1, '') DetailEntity1, coalesce(d.DetailEntity2, '') DetailEntity2, d.UnitPrice, d.DiscountPercent,
-                          d.TaxCd SalTaxGroupId, d.TaxCd PurTaxGroupId, d.TaxValue, d.TaxAmount, i.SalesPrice, i.StdRate
+                          d.TaxCd SalesTaxGroupId, d.TaxCd PurTaxGroupId, d.TaxValue, d.TaxAmount, i.SalesPrice, i.StdRate
                         from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
                         join t_item_master i on i.ItemId = d.ItemId
                         where h.Status = '1' and h.DocId <> @DocId and (@PartyId = '' or h.PartyId = @PartyId) order by h.DocDate, h.DocNo, d.ItemSeqNo"; break;
@@ -118,7 +118,7 @@ namespace iReckoner.Server
         static readonly Dictionary<string, string> LocalData = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
             ["Item"] = @"select cast(i.ItemId as signed) ID, i.ItemName Name, i.StockUom UOM, cast(i.ItemId as signed) ItemId, i.ItemName, i.ItemRefId, i.ItemType, i.ItemGroupId,
-                  i.SalesPrice, i.StdRate, i.SalTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
+                  i.SalesPrice, i.StdRate, coalesce(i.SalesTaxGroupId, i.SalTaxGroupId) SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
                   i.Gender, i.ModelNo, i.ManufactureCode, i.PackDesc, i.PackQty, i.Piece, i.PackWeight, i.PackGrossWeight, i.PackQtyVar, i.PackDimHeight, i.PackDimWidth,
                   i.PackDimLength, i.PackVol, i.PartNo, coalesce(i.EntitiyAttr1, '') EntitiyAttr1, coalesce(i.EntitiyAttr2, '') EntitiyAttr2
                 from t_item_master i where coalesce(i.Active, 'Y') = 'Y' order by i.ItemName",

@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    using Current = Reckoner.References.Current;
+
+    /// <summary>001 document entry: a sales invoice entered on FrmDocEntry as the menu opens it (party,
+    /// warehouse and two items picked in the screen's own pick lists), saved, found in its browser,
+    /// viewed, opened again and submitted, against the data server replacement.</summary>
+    [Collection("UI")]
+    public class DocEntryTests
+    {
+        const string SalesInvoice = "30000027";
+        static Form Mdi;
+        readonly List<string> Messages = new List<string>();
+
+        /// <summary>The session as Login leaves it (the user's data from the server's loginUser), an MDI
+        /// window to open the screens in, and fresh local entity files.</summary>
+        static void SignIn()
+        {
+            if (Mdi != null) return;
+            DataSet User = Session.Connect().loginUser(Session.Profile, Session.LoginId, "");
+            DataRow Company = User.Tables[2].Rows[0];
+            Current.UserId = Convert.ToString(User.Tables[0].Rows[0]["UserId"]);
+            Current.UserName = Convert.ToString(User.Tables[0].Rows[0]["UserName"]);
+            Current.RoleId = Convert.ToString(User.Tables[0].Rows[0]["RoleId"]);
+            Current.UnitIdData = User.Tables[1];
+            Current.Userwarehouse = User.Tables[6];
+            Current.UnitId = Convert.ToString(User.Tables[1].Rows[0]["UnitId"]);
+            Current.UnitName = Convert.ToString(User.Tables[1].Rows[0]["UnitName"]);
+            Current.CompId = Convert.ToString(Company["CompId"]);
+            Current.BaseCurrencyId = Convert.ToString(Company["BaseCurrencyId"]);
+            Current.BaseCurrencyRate = 1;
+            Current.FinYearStart = Convert.ToDateTime(Company["FinYearFrom"]);
+            Current.FinYearEnd = Convert.ToDateTime(Company["FinYearTo"]);
+            Current.DBType = "mysql";
+            Current.ModuleName = "Sales";
+            Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-docentry-" + Guid.NewGuid().ToString("N").Substring(0, 8)) + Path.DirectorySeparatorChar;
+            Mdi = new Form { IsMdiContainer = true, Text = "iReckoner" };
+            Mdi.Show();
+            Current.AppMDI = Mdi;
+        }
+
+        /// <summary>Runs a job with the message boxes answered (and kept) and the modal pick lists
+        /// (FrmEntity) answered as a user would: the first two rows ticked, or the first focused, and OK.</summary>
+        void Run(Action Job)
+        {
+            SignIn();
+            EventHandler Idle = (s, e) =>
+            {
+                foreach (Form F in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!F.Visible || F.Tag as string == "answered") continue;
+                    if (F.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add(string.Join(" ", F.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(I => I.FieldType == typeof(string)).Select(I => Convert.ToString(I.GetValue(F)))));
+                        F.DialogResult = DialogResult.OK;
+                    }
+                    else if (F is DocEntry.FrmEntity)
+                    {
+                        F.Tag = "answered";
+                        DataTable Source = (DataTable)Field(F, "DtSource");
+                        if (Source != null && Source.Columns.Contains("Select"))
+                            for (int i = 0; i < Math.Min(2, Source.Rows.Count); i++) Source.Rows[i]["Select"] = true;
+                        Call(F, "btnOk_Click", F, EventArgs.Empty);
+                    }
+                }
+            };
+            var Before = XtraMessageBox.Answering;
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            Application.Idle += Idle;
+            try { Job(); }
+            finally
+            {
+                Application.Idle -= Idle;
+                XtraMessageBox.Answering = Before;
+                foreach (Form F in Mdi.MdiChildren) F.Close();
+            }
+        }
+
+        static object Field(object Target, string Name) =>
+            Target.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Target);
+
+        static object Call(object Target, string Name, params object[] Args) =>
+            Target.GetType().GetMethod(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Target, Args);
+
+        static string Scalar(string Sql) => Current.NodeService.ExecuteScalar(Session.Profile, Sql).Trim('"');
+
+        /// <summary>The sales invoice window as the menu opens it, with the process type row of the signed-in session.</summary>
+        DocEntry.FrmDocEntry OpenEntry(string DocId = SalesInvoice)
+        {
+            DataRow ProcessType = Current.NodeService.ExecuteSelectStatement(Session.Profile, "select DocId, ProcessDesc, ProcessName, ProcessArea, Unit, Id, Name, GeneralTerms from t_process_type where DocId = '" + DocId + "'").Tables[0].Rows[0];
+            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, DocId, "0000", "", ProcessType, false) { MdiParent = Mdi };
+            Frm.Show();
+            Application.DoEvents();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            return Frm;
+        }
+
+        /// <summary>Presses the drop-down button of a header field (party, warehouse).</summary>
+        static void Drop(object Entry, string Handler) =>
+            Call(Entry, Handler, Entry, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)));
+
+        /// <summary>Enters party, warehouse and two item lines through the screen's pick lists and saves; the new DocNo.</summary>
+        string EnterAndSave(string DocId = SalesInvoice)
+        {
+            DocEntry.FrmDocEntry Frm = OpenEntry(DocId);
+            object Entry = Field(Frm, "uscDocEntry1");
+            Drop(Entry, "PartyId_ButtonClick");
+            Drop(Entry, "WarehouseId_ButtonClick");
+            Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+            Frm.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.StartsWith("Document Saved Successfully:"));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            Frm.Close();
+            return Saved.Substring("Document Saved Successfully:".Length).Split('@')[0];
+        }
+
+        [Fact]
+        public void SalesInvoiceWithTwoLinesIsSaved() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            DataTable Lines = Current.NodeService.ExecuteSelectStatement(Session.Profile, "select ItemId, ItemQty, UnitPrice, TaxValue from t_doc_detail where DocId = '" + SalesInvoice + "' and DocType = '0000' and DocNo = " + long.Parse(DocNo) + " order by ItemSeqNo").Tables[0];
+            Assert.Equal(2, Lines.Rows.Count);
+            Assert.All(Lines.Rows.Cast<DataRow>(), R => Assert.True(Convert.ToDecimal(R["UnitPrice"]) > 0 && Convert.ToDecimal(R["ItemQty"]) > 0));
+            Assert.Equal("0", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
+        });
+
+        [Fact]
+        public void BrowserListsTheSavedInvoiceAndOpensItsView() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            Messages.Clear();
+            DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, SalesInvoice, "", false) { MdiParent = Mdi };
+            Browser.Show();
+            Application.DoEvents();
+            DataTable Listed = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gridControl1")).DataSource;
+            DataRow Row = Listed.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["DocNo"]) == DocNo);
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gridView1")).FocusedRowHandle = Listed.Rows.IndexOf(Row);
+            Call(Browser, "OpenDocument");
+            Application.DoEvents();
+            View.ireckView Viewer = Mdi.MdiChildren.OfType<View.ireckView>().Last();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal("Sales Invoice", Viewer.Text);
+            Assert.Equal(2, ((DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Viewer, "docView1"), "gc_product")).DataSource).Rows.Count);
+        });
+
+        [Fact]
+        public void SavedInvoiceOpensAgainWithItsLinesAndIsSubmitted() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Frm.Show();
+            Application.DoEvents();
+            DataTable Grid = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Frm, "uscDocEntry1"), "gridControl_Product")).DataSource;
+            Assert.Equal(2, Grid.Rows.Count);
+            Frm.SubmitDocument();
+            Assert.Equal("1", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
+        });
+
+        [Fact]
+        public void CustomerOrderWaitsForItsStageAndIsApprovedInItsView() => Run(() =>
+        {
+            const string CustomerOrder = "30000024";
+            string DocNo = EnterAndSave(CustomerOrder);
+            DocEntry.Commfunc.PostDocument(Current.UnitId, CustomerOrder, "0000", DocNo, DateTime.Now, false);
+            string Where = " where DocId = '" + CustomerOrder + "' and DocType = '0000' and DocNo = " + long.Parse(DocNo);
+            Assert.Equal("3", Scalar("select Status from t_doc_header" + Where));
+            Messages.Clear();
+            View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, CustomerOrder, "0000", DocNo) { MdiParent = Mdi };
+            Viewer.Show();
+            Application.DoEvents();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            global::Common.DocStageAuth Stage = Viewer.Controls.Find("flowLayoutPanel1", true).Single().Controls.OfType<global::Common.DocStageAuth>().Single();
+            Call(Stage, "ApproveDocument", "A", "", "", "Approved");
+            Assert.Equal("1", Scalar("select StageStatus from t_doc_auths_trans" + Where));
+            Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
+        });
+
+        [Fact]
+        public void VoucherViewShowsTheVouchersAccountLines() => Run(() =>
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990101; delete from t_doc_header where DocId = '30000002' and DocNo = 990101;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status, DocRemarks) values ('" + Current.UnitId + "', '30000002', '0000', 990101, 'RCT-1', now(), '1001', 1, 1, '0', 'Cash received');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration) values ('" + Current.UnitId + "', '30000002', '0000', 990101, 1, '1001', null, 500, 'Cash'), ('" + Current.UnitId + "', '30000002', '0000', 990101, 2, '2001', '1001', -500, 'Asha Traders')");
+            DocEntry.Voucher.VoucherView Viewer = new DocEntry.Voucher.VoucherView(Current.UnitId, "30000002", "0000", "990101") { MdiParent = Mdi };
+            Viewer.Show();
+            Application.DoEvents();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            DataTable Lines = (DataTable)Field(Field(Viewer, "uscVoucherView1"), "DtHeader");
+            Assert.Equal(new[] { "Dr", "Cr" }, Lines.Rows.Cast<DataRow>().OrderBy(R => Convert.ToInt32(R["VchSeqNo"])).Select(R => Convert.ToString(R["DrCr"])).ToArray());
+        });
+
+        [Fact]
+        public void InvoiceWithoutItemLinesIsRefused() => Run(() =>
+        {
+            DocEntry.FrmDocEntry Frm = OpenEntry();
+            object Entry = Field(Frm, "uscDocEntry1");
+            Drop(Entry, "PartyId_ButtonClick");
+            Drop(Entry, "WarehouseId_ButtonClick");
+            string Before = Scalar("select count(*) from t_doc_header");
+            Frm.SaveDocument();
+            Assert.Contains("Please Select Some Items...", Messages);
+            Assert.Equal(Before, Scalar("select count(*) from t_doc_header"));
+        });
+    }
+}
