@@ -873,9 +873,10 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 
 -- Which tests apply to an item (ItemTest) and the routing steps (Routing), with their lists.
 CREATE TABLE IF NOT EXISTS t_ItemTest (
-  CompID varchar(20) NULL,
+  CompId varchar(20) NULL,
   ItemId varchar(20) NOT NULL,
   TestId varchar(20) NOT NULL,
+  UOM varchar(20) NULL,
   StdValue varchar(100) NULL,
   StartRange varchar(50) NULL,
   EndRange varchar(50) NULL,
@@ -1035,3 +1036,30 @@ CREATE TABLE IF NOT EXISTS t_price_list_detail (
   CreatedDate datetime NULL,
   PRIMARY KEY (PriceListId, ItemId)
 );
+
+-- Bills of material (BOM, and 001's document entry): one row per component (CompItemId) of an item, in the
+-- columns both read; the documents' smaller definition (30_documents.sql) is kept as a subset.
+CREATE TABLE IF NOT EXISTS t_item_bom_defn (
+  CompanyID varchar(20) NULL,
+  ItemId varchar(20) NOT NULL,
+  ItemSeqNo int NOT NULL DEFAULT 0,
+  SeqNo int NULL,
+  CompItemId varchar(20) NULL,
+  BomItemId varchar(20) NULL,
+  Qty decimal(18,4) NULL,
+  Uom varchar(20) NULL,
+  ItemQty decimal(18,4) NULL,
+  ItemUOM varchar(20) NULL,
+  ActivityId varchar(20) NULL,
+  BomBuffer decimal(18,4) NULL,
+  EntitiyAttr varchar(50) NULL,
+  ProdEntitiyAttr varchar(50) NULL,
+  Remarks varchar(200) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (ItemId, ItemSeqNo)
+);
+INSERT INTO t_code_master (CodeId, CodeValue, CodeName, SeqNo) VALUES
+  ('price_list_type', 'S', 'Sales', 1), ('price_list_type', 'P', 'Purchase', 2);

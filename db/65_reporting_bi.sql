@@ -3,7 +3,7 @@
 -- (t_dash_comp_defn, t_dash_obj_extn, t_dash_user_asso, t_sa_sql_defn[_extn]), modules
 -- (t_sa_module), the chat (t_Chat, with the users online from t_sa_user_sessions / t_sa_user),
 -- a dashboard graph of the sales module for the admin (user id 1), and the menu entries that
--- open the dashboard and the chat (group 2_6 of the sales module; Target = the screen's type).
+-- open the dashboard, the chat and the mail (group 2_6 of the sales module; Target = the screen's type).
 -- Loaded after schema.sql, seed.sql and the other parts' files.
 
 create table if not exists t_sa_module (
@@ -112,3 +112,6 @@ insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('2_6_2', '2_6', 'Chat', null, 'Reporting.DashBoard.ChatForm', 2);
 insert into t_menu_role (MenuId, RoleId, Access)
   select MenuId, 'SA', 'Y' from t_menu where MenuId in ('2_6', '2_6_1', '2_6_2');
+insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('2_6_3', '2_6', 'Mail', null, 'Reporting.Component.OutLook.MailForm', 3);
+insert into t_menu_role (MenuId, RoleId, Access) values ('2_6_3', 'SA', 'Y');

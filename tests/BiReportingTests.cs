@@ -52,5 +52,49 @@ namespace iReckoner.Tests
             db.ExecuteQuery("insert into t_Chat (user_id, user_name, recv_user, msg_date, msg) values ('2', 'Other', '1', now(), 'hello')", false);
             Assert.Equal("You Have 1 New Chat.", new ChatOperation().GetAlert());
         }
+    
+        [Fact]
+        public void MailWithoutOutlookSaysItWasNotSent()
+        {
+            // Outlook is not on this machine (its stand-in fails as Outlook would be missing).
+            var seen = new System.Collections.Generic.List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.Answering = (text, caption, buttons) => { seen.Add(text); return System.Windows.Forms.DialogResult.OK; };
+            try
+            {
+                using (Reporting.Component.OutLook.MailForm form = new Reporting.Component.OutLook.MailForm("Mail", "2_6_3"))
+                    typeof(Reporting.Component.OutLook.MailForm).GetMethod("sendMailButton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, System.EventArgs.Empty });
+            }
+            finally
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Answering = null;
+            }
+            Assert.Equal(new[] { "Mail has not been Sent." }, seen);
+        }
+    
+        [Fact]
+        public void PivotShowsAQueryResult()
+        {
+            Init();
+            DataSet ds = BISCoreFunc.Exec_Select_query("select Name, cast(SeqNo as double) SeqNo from t_menu where ParentId is null");
+            ds.Tables[0].TableName = "MdxTable";
+            using (System.Windows.Forms.Form host = new System.Windows.Forms.Form())
+            {
+                Reporting.UscMDXDataGridDevX grid = new Reporting.UscMDXDataGridDevX(ds);
+                host.Controls.Add(grid);
+                host.Show();
+                DevExpress.XtraPivotGrid.PivotGridControl pivot = grid.Controls.OfType<DevExpress.XtraPivotGrid.PivotGridControl>().First();
+                Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.RowArea, pivot.Fields["Name"].Area);
+                Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.DataArea, pivot.Fields["SeqNo"].Area);
+            }
+        }
+
+        [Fact]
+        public void CubeQueryWithoutAnOlapServerFails()
+        {
+            Init();
+            // No Analysis Services server on this machine: the query fails with the connection's message.
+            Assert.Throws<System.Exception>(() => new BIS_ADOMDDB(Reporting.Current.OLAP_ConStr, "ReckonerBIS").Execute_Cellset("select from [ReckonerBIS]"));
+        }
     }
 }

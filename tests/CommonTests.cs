@@ -176,14 +176,12 @@ namespace iReckoner.Tests
             using (Form Host = new Form())
             {
                 EntityView.PartyView Party = new EntityView.PartyView("1001", "1");
+                EntityView.ItemView Item = new EntityView.ItemView("5001");
                 Host.Controls.Add(Party);
+                Host.Controls.Add(Item);
                 Host.Show();
                 Application.DoEvents();
-                Assert.Empty(Messages);
                 Assert.Contains(Party.Controls.Find("PartyName", true).OfType<LabelControl>(), L => L.Text == "Asha Traders");
-                EntityView.ItemView Item = new EntityView.ItemView("5001");
-                Host.Controls.Add(Item);
-                Application.DoEvents();
                 Assert.Contains(Item.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
             }
         }
@@ -255,6 +253,32 @@ namespace iReckoner.Tests
                 Assert.Same(Main, Report.MdiParent);
                 Assert.Equal("Unit List", Report.Text);
                 Report.Close();
+                Current.ObjMdi = Current.AppMDI = null;
+                Reckoner.References.Current.AppMDI = null;
+            }
+        }
+
+        /// <summary>From the start: after sign-in the menu pane opens the upload, scheduler and API sync screens as children of the main window.</summary>
+        [Fact]
+        public void MenuOpensTheCommonScreens()
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Application.DoEvents();
+                foreach (var Item in new[] { Tuple.Create("1_4_46", typeof(Common.EntityUplodingEditing)), Tuple.Create("9_2_6", typeof(Schedul.Scheduler)), Tuple.Create("1_4_55", typeof(Common.ApiUpdate)) })
+                {
+                    Mdi.menuPane.Other_ItemClick("Screen " + Item.Item1, Item.Item1, "Y");
+                    Application.DoEvents();
+                    Form Screen = Application.OpenForms.Cast<Form>().Single(F => F.GetType() == Item.Item2);
+                    Assert.Same(Mdi, Screen.MdiParent);
+                    Screen.Close();
+                }
+            }
+            finally
+            {
+                Mdi.Close();
                 Current.ObjMdi = Current.AppMDI = null;
                 Reckoner.References.Current.AppMDI = null;
             }

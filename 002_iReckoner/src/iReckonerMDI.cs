@@ -42,24 +42,25 @@ namespace iReckoner
         Dictionary<ToolStripItem, Delegate> ScreenActions()
         {
             Reckoner.References.ParentReferenceXtraFrom Screen = ActiveScreen;
+            Reckoner.References.Common.MyForm PayrollScreen = Screen as Reckoner.References.Common.MyForm;
             Dictionary<ToolStripItem, Delegate> Actions = new Dictionary<ToolStripItem, Delegate>();
             Actions[btnNew] = Screen?.newEntry;
-            Actions[btnSave] = (Delegate)Screen?.save ?? Screen?.saveDocument;
+            Actions[btnSave] = (Delegate)Screen?.save ?? (Delegate)Screen?.saveDocument ?? PayrollScreen?.Save_del;
             Actions[btnModify] = Screen?.modify_del;
             Actions[btnPost] = Screen?.view_del;
             Actions[btnReject] = Screen?.refresh_del;
             Actions[btnReset] = Screen?.reset_del;
-            Actions[btnPrint] = Screen?.PrintEntity;
+            Actions[btnPrint] = (Delegate)Screen?.PrintEntity ?? PayrollScreen?.Print_rpt;
             Actions[btnPreview] = Screen?.Print_Priview;
             Actions[btnExport] = Screen?.ExportDocument;
             Actions[btnStock] = Screen?.getStock;
             Actions[btnCalculate] = Screen?.getCalculate;
             Actions[btnPromotion] = Screen?.ApplyPromotion;
             Actions[btnGenerate] = Screen?.funGenerateDocument;
-            Actions[btnSaveLayout] = Screen?.SaveLayout;
-            Actions[btnEditLayout] = Screen?.EditLayout;
+            Actions[btnSaveLayout] = (Delegate)Screen?.SaveLayout ?? PayrollScreen?.SaveLayout_del;
+            Actions[btnEditLayout] = (Delegate)Screen?.EditLayout ?? PayrollScreen?.EditLayout_del;
             Actions[btnRestoreLayout] = Screen?.RestoreDefault;
-            Actions[btnClose] = Screen?.close_del;
+            Actions[btnClose] = (Delegate)Screen?.close_del ?? PayrollScreen?.Close_del;
             return Actions;
         }
 

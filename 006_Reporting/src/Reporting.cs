@@ -5,6 +5,9 @@ using System.Data;
 using System.Data.OleDb;
 using Microsoft.AnalysisServices;
 using Microsoft.AnalysisServices.AdomdClient;
+// Both libraries name a Dimension and a Hierarchy: these are AMO's.
+using Dimension = Microsoft.AnalysisServices.Dimension;
+using Hierarchy = Microsoft.AnalysisServices.Hierarchy;
 using Reckoner.Data;
 using System.Windows.Forms;
 using Reckoner.Data.EllalixWebService;

@@ -11,10 +11,17 @@ namespace Microsoft.Office.Interop.Outlook
 
     public enum OlBodyFormat { olFormatUnspecified = 0, olFormatPlain = 1, olFormatHTML = 2, olFormatRichText = 3 }
 
-    public interface Application
+    public enum OlDefaultFolders { olFolderInbox = 6, olFolderNotes = 12, olFolderContacts = 10, olFolderTasks = 13 }
+
+    public interface _Application
     {
         NameSpace GetNamespace(string Type);
         object CreateItem(OlItemType ItemType);
+    }
+
+    [ComImport, Guid("00063001-0000-0000-C000-000000000046"), CoClass(typeof(ApplicationClass))]
+    public interface Application : _Application
+    {
     }
 
     public class ApplicationClass : Application
@@ -35,18 +42,61 @@ namespace Microsoft.Office.Interop.Outlook
         }
     }
 
-    public interface NameSpace
+    public interface _NameSpace
     {
         void Logon(object Profile, object Password, object ShowDialog, object NewSession);
+        void Logoff();
+        MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType);
+    }
+
+    public interface NameSpace : _NameSpace
+    {
+    }
+
+    public interface MAPIFolder
+    {
+        Items Items { get; }
+    }
+
+    public interface Items
+    {
+        int Count { get; }
+        object this[object Index] { get; }
+        Items Restrict(string Filter);
     }
 
     public interface Attachment
     {
+        string FileName { get; }
+        void SaveAsFile(string Path);
     }
 
     public interface Attachments
     {
+        int Count { get; }
+        Attachment this[object Index] { get; }
         Attachment Add(object Source, object Type, object Position, object DisplayName);
+    }
+
+    public interface TaskItem
+    {
+        string Subject { get; set; }
+        System.DateTime StartDate { get; set; }
+        System.DateTime DueDate { get; set; }
+    }
+
+    public interface ContactItem
+    {
+        string FullName { get; set; }
+        string MobileTelephoneNumber { get; set; }
+        string BusinessAddress { get; set; }
+        string Email1Address { get; set; }
+    }
+
+    public interface NoteItem
+    {
+        System.DateTime CreationTime { get; }
+        string Subject { get; }
     }
 
     public interface MailItem
@@ -58,6 +108,10 @@ namespace Microsoft.Office.Interop.Outlook
         string HTMLBody { get; set; }
         OlBodyFormat BodyFormat { get; set; }
         Attachments Attachments { get; }
+        bool UnRead { get; set; }
+        string SenderEmailAddress { get; }
+        System.DateTime SentOn { get; }
+        System.DateTime ReceivedTime { get; }
         void Display(object Modal);
         void Send();
     }

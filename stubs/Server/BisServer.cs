@@ -45,7 +45,7 @@ namespace iReckoner.Server
                 string Arg(string Key) => Args.TryGetValue(Key, out XmlElement E) ? E.InnerText : "";
                 XmlElement Doc(string Key) => Args.TryGetValue(Key, out XmlElement E) ? E.ChildNodes.OfType<XmlElement>().FirstOrDefault() : null;
                 string Result = null, Out = null;
-                string Field(XmlElement D, string Key) => D?.SelectSingleNode(Key)?.InnerText ?? "";
+                string Field(XmlElement D, string Key) => Child(D, Key);
                 switch (Name)
                 {
                     case "Exec_Select_query":
@@ -121,6 +121,9 @@ namespace iReckoner.Server
             await Ctx.Response.Body.WriteAsync(Body, 0, Body.Length);
         }
 
+        /// <summary>The text of the child element named Key (in whatever namespace the client wrote it).</summary>
+        static string Child(XmlElement D, string Key) => D?.ChildNodes.OfType<XmlElement>().FirstOrDefault(E => E.LocalName == Key)?.InnerText ?? "";
+
         static string SecurityElementEscape(string Text) => System.Security.SecurityElement.Escape(Text ?? "");
 
         /// <summary>The result sets of the SQL as a DataSet (schema + diffgram), tables Table, Table1, ...</summary>
@@ -141,7 +144,8 @@ namespace iReckoner.Server
             }
             XmlDocument Doc = new XmlDocument();
             Doc.LoadXml(Text.ToString());
-            return Doc.DocumentElement.InnerXml;
+            // The tables are in no namespace (the answer's elements are in the method's).
+            return Doc.DocumentElement.InnerXml.Replace("<NewDataSet>", "<NewDataSet xmlns=\"\">");
         }
 
         /// <summary>The T-SQL forms the BIS screens send, in MariaDB's words: isnull(a,b), getdate(),
@@ -165,7 +169,7 @@ namespace iReckoner.Server
         /// name. Answers the object id.</summary>
         static async Task<string> SaveReportDefn(XmlElement D, bool Update, string Typ)
         {
-            string F(string Key) => D?.SelectSingleNode(Key)?.InnerText ?? "";
+            string F(string Key) => Child(D, Key);
             string Id = F("dcd_obj_id").Trim();
             string[] Ent = (F("Entity_Val") + "////").Split('/');
             bool Sql = Typ == "Q";

@@ -79,7 +79,7 @@ namespace iReckoner.Server
         {
             string S = Q.Get("qry", "StrSql");
             if (S.Trim() == "") throw new ClientError(400, "No query in the request");
-            return S;
+            return Dialect.ToMariaDb(S);
         }
 
         // ------------------------------------------------------------------ common/ queries
@@ -562,8 +562,9 @@ namespace iReckoner.Server
                 {
                     if (i >= Tables.Count) break;
                     string Name = Aliases.TryGetValue(Tables[i].Key, out string Real) ? Real : Tables[i].Key;
-                    Db.Saved S = new Db.Saved { Table = await Db.RequireTable(Conn, Tx, Name) };
                     List<JObject> Rows = Tables[i].Value.OfType<JObject>().ToList();
+                    if (Header != null && Rows.Count == 0) continue;
+                    Db.Saved S = new Db.Saved { Table = await Db.RequireTable(Conn, Tx, Name) };
                     if (Header == null)
                     {
                         if (Rows.Count == 0) throw new ClientError(400, "The document has no header row");

@@ -2,9 +2,9 @@ namespace Reckoner.References.Common
 {
     /// <summary>
     /// Base of the payroll and leave screens; the screen puts its toolbar actions into the
-    /// delegate fields.
+    /// delegate fields. They open from the menu like the other screens.
     /// </summary>
-    public class MyForm : DevExpress.XtraEditors.XtraForm
+    public class MyForm : ParentReferenceXtraFrom
     {
         public delegate void Save_Delegate();
         public delegate void SaveLayout_Delegate();

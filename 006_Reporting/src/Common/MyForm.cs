@@ -8,3 +8,11 @@ namespace Reckoner.Common
     {
     }
 }
+
+namespace Reckoner.Common
+{
+    /// <summary>
+    /// The file kinds a report pivot exports to.
+    /// </summary>
+    public enum ExportType { PDF, XLSX, XLS, MHT, RTF }
+}

@@ -9,7 +9,6 @@ using System.IO;
 using System.Diagnostics;
 using DevExpress.XtraCharts;
 using Reckoner.Common;
-using System.Speech.Synthesis;
 using Reporting.ReportViewer;
 using Reporting.Component;
 using System.Data.OleDb;

@@ -13,7 +13,7 @@ namespace Reporting.Component.OutLook
     /// This form gives us the option to compose and send mail using outlook,
     /// or to view a mail that is passed in as a data row.
     /// </summary>
-    public partial class MailForm : XtraForm
+    public partial class MailForm : Reckoner.References.ParentReferenceXtraFrom
     {
         /// <summary>
         /// Set only by the viewing constructor. The compose constructor leaves it null.
@@ -62,6 +62,10 @@ namespace Reporting.Component.OutLook
             labelAttachment.Visible = false;
             textAttachment.Visible = false;
             textFrom.Visible = false;
+        }
+
+        public MailForm(string name, string id) : this()
+        {
         }
 
 

@@ -1,7 +1,6 @@
 namespace Reporting.Component.OutLook
 {
     using System;
-    using System.Windows;
     using System.Reflection;
     using Microsoft.Office.Interop.Outlook;
 
