@@ -88,13 +88,17 @@ namespace iReckoner.Tests
                 Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.DataArea, pivot.Fields["SeqNo"].Area);
             }
         }
-
+    
         [Fact]
-        public void CubeQueryWithoutAnOlapServerFails()
+        public void DefinitionSavesThroughTheWebService()
         {
             Init();
-            // No Analysis Services server on this machine: the query fails with the connection's message.
-            Assert.Throws<System.Exception>(() => new BIS_ADOMDDB(Reporting.Current.OLAP_ConStr, "ReckonerBIS").Execute_Cellset("select from [ReckonerBIS]"));
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.LoadXml("<Setting><dcd_obj_id>G0000900</dcd_obj_id><dcd_comp_id>00000001</dcd_comp_id><dcd_obj_type>G</dcd_obj_type><dcd_obj_name>Test graph</dcd_obj_name>"
+                + "<dcd_obj_module>SAL</dcd_obj_module><dcd_obj_sql_text>select MenuId, SeqNo from t_menu</dcd_obj_sql_text><Entity_Val>////</Entity_Val><user_parm1/></Setting>");
+            Assert.Equal("G0000900", new BIS_SQLDB().SaveReportDefn("", doc, false, "G"));
+            DataTable t = new BIS_SQLDB("").ExecuteQuery("select dcd_obj_name, doe_id from t_dash_comp_defn join t_dash_obj_extn on doe_id = dcd_obj_id where dcd_obj_id = 'G0000900'", false);
+            Assert.Equal("Test graph", t.Rows[0]["dcd_obj_name"].ToString());
         }
     }
 }

@@ -8,7 +8,7 @@ namespace iReckoner.Server
 {
     static class Dialect
     {
-        /// <summary>isnull(a,b), getdate(), :sql_getdate(), [name], "select top n", "delete t where"
+        /// <summary>isnull(a,b), getdate(), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
         /// and "exec sp_tables 'name'" in MariaDB's words; text inside quotes is left as it is.</summary>
         public static string ToMariaDb(string Sql)
         {
@@ -46,6 +46,7 @@ namespace iReckoner.Server
             Part = Regex.Replace(Part, @":sql_getdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bgetdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
+            Part = Regex.Replace(Part, @"\bcast\s+\(", "cast(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\[([A-Za-z_][A-Za-z0-9_ ]*)\]", "`$1`");
             Part = Regex.Replace(Part, @"^\s*delete\s+(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
             return Part;
