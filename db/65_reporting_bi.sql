@@ -3,7 +3,7 @@
 -- (t_dash_comp_defn, t_dash_obj_extn, t_dash_user_asso, t_sa_sql_defn[_extn]), modules
 -- (t_sa_module), the chat (t_Chat, with the users online from t_sa_user_sessions / t_sa_user),
 -- a dashboard graph of the sales module for the admin (user id 1), and the menu entries that
--- open the dashboard, the chat and the mail (group 2_6 of the sales module; Target = the screen's type).
+-- open the dashboard, the chat, the mail and the report definition (group 2_6 of the sales module; Target = the screen's type).
 -- Loaded after schema.sql, seed.sql and the other parts' files.
 
 create table if not exists t_sa_module (
@@ -115,3 +115,17 @@ insert into t_menu_role (MenuId, RoleId, Access)
 insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('2_6_3', '2_6', 'Mail', null, 'Reporting.Component.OutLook.MailForm', 3);
 insert into t_menu_role (MenuId, RoleId, Access) values ('2_6_3', 'SA', 'Y');
+
+-- System codes the report definition screen lists: gadget display types.
+create table if not exists t_sys_code (
+  sys_cod_nam   varchar(30)  not null,
+  sys_cod_val   varchar(10)  not null,
+  sys_cod_desc  varchar(100) not null,
+  primary key (sys_cod_nam, sys_cod_val)
+);
+insert into t_sys_code (sys_cod_nam, sys_cod_val, sys_cod_desc) values
+  ('gad_type', 'T', 'Table'), ('gad_type', 'G', 'Graph');
+
+insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('2_6_4', '2_6', 'BI Report Definition', null, 'Reporting.Definition.BISRpt_defn', 4);
+insert into t_menu_role (MenuId, RoleId, Access) values ('2_6_4', 'SA', 'Y');

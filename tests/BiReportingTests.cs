@@ -100,5 +100,18 @@ namespace iReckoner.Tests
             DataTable t = new BIS_SQLDB("").ExecuteQuery("select dcd_obj_name, doe_id from t_dash_comp_defn join t_dash_obj_extn on doe_id = dcd_obj_id where dcd_obj_id = 'G0000900'", false);
             Assert.Equal("Test graph", t.Rows[0]["dcd_obj_name"].ToString());
         }
+    
+        [Fact]
+        public void DefinitionScreenListsTheDefinitions()
+        {
+            Init();
+            using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
+            {
+                form.Show();
+                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn)
+                    .GetField("treeView1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                Assert.Contains(tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>(), n => n.Tag.ToString() == "G0000001");
+            }
+        }
     }
 }

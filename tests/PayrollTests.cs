@@ -200,11 +200,6 @@ namespace iReckoner.Tests
                     using (StreamWriter W = new StreamWriter(Zip.CreateEntry(P.Key).Open())) W.Write(P.Value);
         }
 
-#if PAYROLL_FULL
-        // The screens below come into the build with the classes of other parts they use (see
-        // 001_DocEntry/exclude.props: GridChekMarkSelection members, GridviewSettings, DocStageAuth,
-        // iReckUscCommonBrowserGrid, ireck_GridTextView); build the tests with -p:DefineConstants=PAYROLL_FULL then.
-
         /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused,
         /// longer than the rule of Leave_Validation (3 at a time) too; 2 days of employee 1002 are saved.</summary>
         [Fact]
@@ -282,9 +277,9 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period.</summary>
+        /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees.</summary>
         [Fact]
-        public void SalaryProcessingRefusesAnEmptyPeriod()
+        public void SalaryProcessingRefusesAnEmptyPeriodAndSavesAMonth()
         {
             SignIn();
             try
@@ -295,10 +290,24 @@ namespace iReckoner.Tests
                     Screen.Show();
                     ComboBoxEdit Template = Field<ComboBoxEdit>(Screen, "TemplateName");
                     Template.SelectedIndex = 0;
-                    Field<LookUpEdit>(Screen, "PeriodId").EditValue = "";
+                    LookUpEdit Period = Field<LookUpEdit>(Screen, "PeriodId");
+                    Period.EditValue = "";
+                    Screen.save();
+                    Assert.Contains("Please Select Period to Proceed further.", Messages);
+
+                    // The first month of the year: both employees are listed, ticked and saved.
+                    Period.EditValue = ((DataTable)Period.Properties.DataSource).Rows[0]["Month"];
+                    GridView Employees = Field<GridView>(Screen, "gridView1");
+                    Assert.Equal(2, Employees.RowCount);
+                    for (int i = 0; i < Employees.RowCount; i++)
+                    {
+                        Employees.FocusedRowHandle = i;
+                        Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
+                        Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
+                    }
                     Screen.save();
                 }
-                Assert.Contains("Please Select Period to Proceed further.", Messages);
+                Assert.True(Messages.Exists(M => M.StartsWith("Document Saved successfully")), string.Join(" | ", Messages));
             }
             finally { XtraMessageBox.Answering = null; }
         }
@@ -309,6 +318,5 @@ namespace iReckoner.Tests
             foreach (string Grid in new[] { "PreValue_", "ProValue_", "ProAmt_" })
                 Current.SaveGridLayoutToXml(new GridView(), Current.CompId, Current.UnitId, "30000083", "0000", Grid + "SalaryProcessing1_1", "Doc", Current.LayoutType.RegularView);
         }
-#endif
     }
 }

@@ -110,6 +110,8 @@ namespace iReckoner
             Current.Template_path = Root;
             Current.TemplatesPath = Root + "Templates";
             Reckoner.References.Current.Template_path = Root;
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Root, "Templates", "Client", ClientId, "Data"));
+            Reporting.R3.Current.Init(Current.UserId, Current.Profile, false);
 
             Current.SetFormatMasking();
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using Reckoner.DA;
+using Reporting.MyControl;
 using Microsoft.AnalysisServices.AdomdClient;
 using System.Collections;
 using System.IO;

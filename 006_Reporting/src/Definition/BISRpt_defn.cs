@@ -35,6 +35,10 @@ namespace Reporting.Definition
             InitializeComponent();
         }
 
+        public BISRpt_defn(string name, string id) : this()
+        {
+        }
+
         public BISRpt_defn(string Qry, ArrayList def_entity, string def_cal)
         {
             InitializeComponent();

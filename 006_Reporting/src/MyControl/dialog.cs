@@ -81,5 +81,25 @@ namespace Reporting
     /// </summary>
     public class MyForm : Reckoner.Common.MyForm
     {
+        public delegate string ColorDelegate(string str);
+        public delegate void SaveExcelDelegate();
+        public delegate void ResizeRpt_Delegate();
+        public delegate void RefreshRpt_Delegate();
+        public delegate void PrintRpt_Delegate();
+        public delegate void Help_Delegate();
+        public delegate void SaveLocalDelegate();
+        public delegate void Mail_Delegate();
+        public delegate void Export_Delegate(Reporting.MyControl.ExportType exp_typ);
+
+        /// <summary>The screen's toolbar actions; the main window's toolbar calls them.</summary>
+        public ColorDelegate Color_del;
+        public SaveExcelDelegate SaveExl_del;
+        public ResizeRpt_Delegate Resize_rpt;
+        public RefreshRpt_Delegate Refresh_rpt;
+        public PrintRpt_Delegate Print_rpt;
+        public Help_Delegate Help_del;
+        public SaveLocalDelegate SaveLocal_del;
+        public Mail_Delegate Mail_del;
+        public Export_Delegate Export_del;
     }
 }
