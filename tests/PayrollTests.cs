@@ -305,9 +305,12 @@ namespace iReckoner.Tests
                         Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
                         Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
                     }
+                    AppDomain.CurrentDomain.FirstChanceException += (o, e) => Console.WriteLine("FCE: " + e.Exception.GetType().Name + ": " + e.Exception.Message + " @ " + new System.Diagnostics.StackTrace(1, false).ToString().Split('\n')[0]);
                     Screen.save();
                 }
-                Assert.True(Messages.Exists(M => M.StartsWith("Document Saved successfully")), string.Join(" | ", Messages));
+                string Saved = Messages.Find(M => M.StartsWith("Document Saved successfully : "));
+                Assert.True(Saved != null, string.Join(" | ", Messages));
+                Assert.Equal(2, Sql("select * from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(Saved.Split(':')[1].Split('@')[0].Trim())).Rows.Count);
             }
             finally { XtraMessageBox.Answering = null; }
         }

@@ -93,7 +93,7 @@ namespace Reporting.R3.ReportViewer
             cmbStyles.Properties.Items.BeginUpdate();
             cmbStyles.Properties.Items.Add(new MyControl.options("Default", _templatefile));
             string err = "";
-            Dictionary<string, string> subtemps = new Reckoner.BusinessLogicLayer.BISCoreFunc().GetSubLayoutTemplate("Client\\Report",_templatefile, ref err);
+            Dictionary<string, string> subtemps = new BISCoreFunc().GetSubLayoutTemplate("Client\\Report",_templatefile, ref err);
             cmbStyles.Properties.Items.EndUpdate();
             cmbStyles.SelectedIndex = 0;
             cmbStyles.SelectedIndexChanged += new EventHandler(cmbStyles_SelectedIndexChanged);
@@ -101,7 +101,7 @@ namespace Reporting.R3.ReportViewer
 
         void cmbStyles_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Reckoner.BusinessLogicLayer.BISCoreFunc bc = new Reckoner.BusinessLogicLayer.BISCoreFunc();
+            BISCoreFunc bc = new BISCoreFunc();
             string errmsg = "";
             // The client layout is tried first. The default layout is used only when the client
             // lookup returns an empty path. Each returned file is deleted once it has been
@@ -246,12 +246,12 @@ namespace Reporting.R3.ReportViewer
             pivotGridControl1.EndUpdate();
             pivotGridControl1.CollapseAll();
               pivotGridControl1.BestFit();
-            Reckoner.BusinessLogicLayer.BISCoreFunc bc = new Reckoner.BusinessLogicLayer.BISCoreFunc();
+            BISCoreFunc bc = new BISCoreFunc();
             string errmsg = "";
             // A saved template layout is applied after the fields are built, so it can override
             // the areas and order chosen above. The number formats below run after it, so they are
             // not lost to the restored layout.
-            string templateFile = new Reckoner.BusinessLogicLayer.BISCoreFunc().GetLayoutTemplate(_templatefile);
+            string templateFile = new BISCoreFunc().GetLayoutTemplate(_templatefile);
             if (templateFile != "") pivotGridControl1.RestoreLayoutFromXml(templateFile, DevExpress.Utils.OptionsLayoutBase.FullLayout);
             foreach (PivotGridField _fields in pivotGridControl1.Fields)
             {
@@ -814,7 +814,7 @@ namespace Reporting.R3.ReportViewer
 
         internal void btnSaveLayout_Click(object sender, EventArgs e)
         {
-            Reckoner.BusinessLogicLayer.BISCoreFunc bc = new Reckoner.BusinessLogicLayer.BISCoreFunc();
+            BISCoreFunc bc = new BISCoreFunc();
             string errmsg = "";
             // The layout is written to a fixed temp file name and read back as XML. Because the
             // name never changes, two saves at the same time would overwrite each other. The file
@@ -836,7 +836,7 @@ namespace Reporting.R3.ReportViewer
 
         internal void btnLoadLayout_Click(object sender, EventArgs e)
         {
-            Reckoner.BusinessLogicLayer.BISCoreFunc bc = new Reckoner.BusinessLogicLayer.BISCoreFunc();
+            BISCoreFunc bc = new BISCoreFunc();
             string errmsg = "";
             string path = bc.LoadLayoutTemplate("Client\\Report", _templatefile, ref errmsg);
             if (path != "")
@@ -850,7 +850,7 @@ namespace Reporting.R3.ReportViewer
 
         internal void btnDelLayout_Click(object sender, EventArgs e)
         {
-             Reckoner.BusinessLogicLayer.BISCoreFunc bc = new Reckoner.BusinessLogicLayer.BISCoreFunc();
+             BISCoreFunc bc = new BISCoreFunc();
             string errmsg = "";
             bc.DeleteLayoutTemplate(_templatefile, ref errmsg);
             // The client layout is deleted first, then the default template is restored in its

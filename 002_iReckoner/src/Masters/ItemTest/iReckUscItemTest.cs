@@ -269,11 +269,11 @@ namespace iReckoner.Masters.ItemTest
                 else
                     this.ItemId.Properties.DropDownRows = DsPrequery.Tables[0].Rows.Count;
                 this.ItemId.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name"));
-                ItemId.EditValue = "";
 
                 // gridProp builds the TestId lookup from this data set, so this call must run
                 // before any item's grid is loaded.
                 DsPrequery1 = Current.NodeService.GetPreQueryData(Current.Profile, "TestId", "ItemTest", Convert.ToInt32(Current.TYPE.MASTER));
+                ItemId.EditValue = "";
                 // Once set, AddNewValue and SetPosition skip reloading the lookup data, and
                 // SetPosition goes on to refill DtVal instead.
                 flag_First = true;
