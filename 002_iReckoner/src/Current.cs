@@ -365,14 +365,14 @@ namespace iReckoner
             {
                 string ClientFile = FileName + ".xml";
                 // Find the path in the Client Folder
-                string FullPath = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR\\Templates\\Client\\" + ClientId + "\\General\\") + ClientFile;
+                string FullPath = Path.Combine(Template_path, "Templates", "Client", ClientId, "General", ClientFile);
                 if (File.Exists(FullPath))
                 {
                     FilePath = FullPath;
                 }
                 else
                 {
-                    FullPath = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR\\Templates\\Default\\General\\") + ClientFile;
+                    FullPath = Path.Combine(Template_path, "Templates", "Default", "General", ClientFile);
                     if (File.Exists(FullPath))
                         FilePath = FullPath;
                 }
@@ -432,7 +432,7 @@ namespace iReckoner
                 else
                     ClientFile = string.Format(FileName, Document, CompanyId, UnitId, DocumentId, DocType, Type);
                 string SubFolder = Document == "Mas" ? "Master" : "Document";
-                string FullPath = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR\\Templates\\Client\\" + ClientId + "\\" + SubFolder + "\\") + ClientFile;
+                string FullPath = Path.Combine(Template_path, "Templates", "Client", ClientId, SubFolder, ClientFile);
                 if (File.Exists(FullPath))
                 {
                     FilePath = FullPath;
@@ -440,7 +440,7 @@ namespace iReckoner
                 else
                 {
                     // Otherwise use the Default Folder
-                    FullPath = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR\\Templates\\Default\\" + SubFolder + "\\") + ClientFile;
+                    FullPath = Path.Combine(Template_path, "Templates", "Default", SubFolder, ClientFile);
                     if (File.Exists(FullPath))
                         FilePath = FullPath;
                 }
@@ -467,7 +467,10 @@ namespace iReckoner
                     FileName = string.Format("iR_{0}_{1}_{2}_{3}.xml", Document, CompanyId, LayoutName, LayoutTyp);
 
                 string SubFolder = Document == "Mas" ? "Master" : "General";
-                string FullPath = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR\\Templates\\Client\\" + ClientId + "\\" + SubFolder + "\\") + FileName;
+                string FullPath = Path.Combine(Template_path, "Templates", "Client", ClientId, SubFolder, FileName);
+                // The layout saved on the server (SaveMasterLayoutToXml) becomes the client's copy.
+                XmlDocument Saved = NodeService.GetMasterLayoutTemplate(CompanyId, Document, LayoutTyp.ToString(), LayoutName);
+                if (Saved != null) { Directory.CreateDirectory(Path.GetDirectoryName(FullPath)); Saved.Save(FullPath); }
                 if (File.Exists(FullPath))
                 {
                     FilePath = FullPath;
@@ -475,7 +478,7 @@ namespace iReckoner
                 else
                 {
                     // Otherwise use the Default Folder
-                    FullPath = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR\\Templates\\Default\\" + SubFolder + "\\") + FileName;
+                    FullPath = Path.Combine(Template_path, "Templates", "Default", SubFolder, FileName);
                     if (File.Exists(FullPath))
                         FilePath = FullPath;
                 }

@@ -112,6 +112,7 @@ namespace iReckoner
             Reckoner.References.Current.Template_path = Root;
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Root, "Templates", "Client", ClientId, "Data"));
             Reporting.R3.Current.Init(Current.UserId, Current.Profile, false);
+            Reporting.Current.Init(Current.UserId, "", Current.Profile, "", "", ConfigurationManager.AppSettings["BisServiceUrl"], false);
 
             Current.SetFormatMasking();
 

@@ -64,7 +64,7 @@ namespace iReckoner.Server
                     {
                         XmlElement D = Doc("xmldoc");
                         using (MySqlConnection Conn = await Db.Open(Field(D, "database")))
-                            Result = SecurityElementEscape(Convert.ToString(await Db.Execute(Conn, ToMariaDb(Field(D, "query")))));
+                            Result = SecurityElementEscape(Convert.ToString(await Db.Execute(Conn, Dialect.ToMariaDb(Field(D, "query")))));
                         break;
                     }
                     case "SaveReportDefn":
@@ -131,7 +131,7 @@ namespace iReckoner.Server
         {
             DataSet Set = new DataSet("NewDataSet");
             using (MySqlConnection Conn = await Db.Open(Database))
-            using (MySqlCommand Cmd = Db.Command(Conn, ToMariaDb(Sql), null, Parameters))
+            using (MySqlCommand Cmd = Db.Command(Conn, Dialect.ToMariaDb(Sql), null, Parameters))
             using (MySqlDataAdapter Adapter = new MySqlDataAdapter(Cmd))
                 Adapter.Fill(Set);
             if (Set.Tables.Count == 0) Set.Tables.Add("Table");
@@ -146,23 +146,6 @@ namespace iReckoner.Server
             Doc.LoadXml(Text.ToString());
             // The tables are in no namespace (the answer's elements are in the method's).
             return Doc.DocumentElement.InnerXml.Replace("<NewDataSet>", "<NewDataSet xmlns=\"\">");
-        }
-
-        /// <summary>The T-SQL forms the BIS screens send, in MariaDB's words: isnull(a,b), getdate(),
-        /// "--" comments, "select top n", "delete t where", "exec sp_tables 'name'".</summary>
-        public static string ToMariaDb(string Sql)
-        {
-            Sql = Regex.Replace(Sql, @"--[^\r\n]*", " ");
-            Match Tables = Regex.Match(Sql, @"^\s*exec\s+sp_tables\s+'([^']*)'\s*$", RegexOptions.IgnoreCase);
-            if (Tables.Success)
-                return "select table_name TABLE_NAME from information_schema.tables where table_schema = database() and lower(table_name) = lower('" + Tables.Groups[1].Value.Replace("'", "''") + "')";
-            Sql = Regex.Replace(Sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
-            Sql = Regex.Replace(Sql, @"\bgetdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
-            Sql = Regex.Replace(Sql, @"^\s*delete\s+(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
-            Match Top = Regex.Match(Sql, @"^\s*select\s+top\s+(\d+)\s+", RegexOptions.IgnoreCase);
-            if (Top.Success)
-                Sql = "select " + Sql.Substring(Top.Length) + " limit " + Top.Groups[1].Value;
-            return Sql;
         }
 
         /// <summary>Writes a definition: the elements of the document go into the columns of the same

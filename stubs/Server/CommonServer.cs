@@ -3,9 +3,14 @@
 // in t_srv_xml_file) doesn't answer. common/saveGenericFile stores a rule file (Val.xml, Cond.xml ...,
 // 002 Current.SaveGenericFile) as Type 'Generic', which common/getGenericFile gives back;
 // common/saveMasterTemplateXml stores a master's layout (Current.SaveMasterLayoutToXml) as Type 'Master'
-// under the file name the client restores it by (Current.GetMasterRestoreLayoutFilePath). All SQL takes parameters.
+// under the file name the client restores it by (Current.GetMasterRestoreLayoutFilePath), which
+// common/getMasterLayoutTemplate gives back; common/restoredefaultLayoutTemplate drops a saved layout
+// (Directory = its folder: Document, Master) so the default applies again; common/restoreLayoutTemplate
+// deletes a file the client keeps in its template folder here (Directory "Docs": an attachment).
+// All SQL takes parameters.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading.Tasks;
 using MySqlConnector;
 
@@ -18,9 +23,37 @@ namespace iReckoner.Server
         public CommonServer()
         {
             Routes["common/savegenericfile"] = Q => Save(Q, "Generic", Q.Get("FileName"));
-            Routes["common/savemastertemplatexml"] = Q => Save(Q, "Master", string.Format(
-                string.Equals(Q.Get("LayoutType"), "Normal", StringComparison.OrdinalIgnoreCase) ? "iR_{0}_{1}_{2}.xml" : "iR_{0}_{1}_{2}_{3}.xml",
-                Q.Get("Document"), Q.Get("CompanyId"), Q.Get("LayoutName"), Q.Get("LayoutType")));
+            Routes["common/savemastertemplatexml"] = Q => Save(Q, "Master", MasterFileName(Q));
+            Routes["common/getmasterlayouttemplate"] = Q => Get(Q, "Master", MasterFileName(Q));
+            Routes["common/restoredefaultlayouttemplate"] = Q => Delete(Q, false);
+            Routes["common/restorelayouttemplate"] = Q => Delete(Q, true);
+        }
+
+        static string MasterFileName(Req Q) => string.Format(
+            string.Equals(Q.Get("LayoutType"), "Normal", StringComparison.OrdinalIgnoreCase) ? "iR_{0}_{1}_{2}.xml" : "iR_{0}_{1}_{2}_{3}.xml",
+            Q.Get("Document"), Q.Get("CompanyId"), Q.Get("LayoutName"), Q.Get("LayoutType"));
+
+        static string Profile(Req Q) => Q.Get("ProfileId", "pProfileId") is string P && P != "" ? P : Q.Get("ClientId") + "_Live";
+
+        async Task<Reply> Get(Req Q, string Type, string FileName)
+        {
+            using (MySqlConnection Conn = await Db.Open(Profile(Q)))
+                return Reply.Raw(Db.Text(await Db.Scalar(Conn, "select Content from t_srv_xml_file where Type = @t and FileName = @f", null, "@t", Type, "@f", FileName)));
+        }
+
+        /// <summary>Drops the client's saved file (FileName in Directory): the stored layout, and with
+        /// InFolder the file in the client's template folder on this server.</summary>
+        async Task<Reply> Delete(Req Q, bool InFolder)
+        {
+            string Client = Q.Get("ClientId"), Dir = Q.Get("Directory"), Name = Q.Get("FileName");
+            foreach (string Part in new[] { Client, Dir, Name })
+                if (Part == "" || Part.IndexOfAny(new[] { '/', '\\' }) >= 0 || Part.Contains("..")) throw new ClientError(400, "Bad client, folder or file name");
+            int Dropped;
+            using (MySqlConnection Conn = await Db.Open(Profile(Q)))
+                Dropped = await Db.Execute(Conn, "delete from t_srv_xml_file where Type = @t and FileName = @f", null, "@t", Dir, "@f", Name);
+            string FilePath = Path.Combine(Path.GetFullPath(Program.Config["TemplateFolder"] ?? Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "data", "Templates")), "Client", Client, Dir, Name);
+            if (InFolder && File.Exists(FilePath)) { File.Delete(FilePath); Dropped++; }
+            return Reply.Raw(Dropped > 0 ? "File deleted" : "File not found");
         }
 
         public async Task<Reply> Handle(Req Q)
