@@ -143,3 +143,10 @@ ALTER TABLE t_tax_group_header ADD COLUMN IF NOT EXISTS TaxGroupName varchar(100
 ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, ADD COLUMN IF NOT EXISTS Source varchar(20) NULL, ADD COLUMN IF NOT EXISTS Purpose varchar(20) NULL, ADD COLUMN IF NOT EXISTS Status varchar(20) NULL, ADD COLUMN IF NOT EXISTS DefaultSupp varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesTaxGroupId varchar(20) NULL, ADD COLUMN IF NOT EXISTS PurAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS StkAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS VarrienceAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS ConsAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS TestPlan varchar(20) NULL;
 -- The documents' seed items (30_documents.sql) as the price list reads them: sold, bought, stocked, not closed.
 UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'A' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
+-- Generic files the client copies into its template folder (Current.GetGenericFilePath, common/getGenericFile):
+-- the validation and condition rules (empty until a rule is saved from the dialogs) and the tax list of the
+-- tax group screen (Tax_Code, Tax_Name, Global_Local, Status, Country_Code).
+INSERT IGNORE INTO t_srv_xml_file (Type, FileName, Content) VALUES
+  ('Generic', 'Val.xml', '<NewDataSet />'),
+  ('Generic', 'Cond.xml', '<NewDataSet />'),
+  ('Generic', 'TaxMaster.xml', '<NewDataSet><Tax><Tax_Code>CGST</Tax_Code><Tax_Name>Central GST</Tax_Name><Global_Local>L</Global_Local><Status>A</Status><Country_Code>IN</Country_Code></Tax><Tax><Tax_Code>SGST</Tax_Code><Tax_Name>State GST</Tax_Name><Global_Local>L</Global_Local><Status>A</Status><Country_Code>IN</Country_Code></Tax><Tax><Tax_Code>IGST</Tax_Code><Tax_Name>Integrated GST</Tax_Name><Global_Local>L</Global_Local><Status>A</Status><Country_Code>IN</Country_Code></Tax></NewDataSet>');

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -205,6 +206,47 @@ namespace iReckoner.Tests
                 Messages.Clear();
                 Screen.SaveMaster();
                 Assert.Contains("Records saved successfully.", Messages);
+            }
+        }
+    
+        /// <summary>From the menu: BOM 1_9_8, item tests 1_9_14, price list 1_5_6 and tax group 1_4_15 start a
+        /// new record, and the screens whose queries are T-SQL (1_3_14, 1_3_16, 1_8_8, 1_8_6) load, all without an error.</summary>
+        [Fact]
+        public void ScreensStartANewRecordWithoutError()
+        {
+            SignIn();
+            foreach (string MenuId in new[] { "1_9_8", "1_9_14", "1_5_6", "1_4_15", "1_3_14", "1_3_16", "1_8_8", "1_8_6" })
+            {
+                Messages.Clear();
+                using (Form Screen = Open<Form>("Screen " + MenuId, MenuId))
+                {
+                    iReckMasterToolbar Bar = Screen.Controls.Find("iReckMasterToolbar1", true).OfType<iReckMasterToolbar>().FirstOrDefault();
+                    if (MenuId.StartsWith("1_9") || MenuId.StartsWith("1_4") || MenuId == "1_5_6") Bar.AddNew();
+                    Assert.True(Messages.Count == 0, MenuId + ": " + string.Join(" | ", Messages));
+                }
+            }
+        }
+
+        /// <summary>A master's layout saved from its toolbar is kept on the server; a client folder without
+        /// it gets it back on the next restore, and restoring the default drops it from the server.</summary>
+        [Fact]
+        public void LayoutIsSavedAndRestoredFromTheServer()
+        {
+            using (iReckCurrencyMasterFrm Screen = Open<iReckCurrencyMasterFrm>("Currency", "1_4_6"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.LoadXMLTemplate();
+                Messages.Clear();
+                Bar.Savelayout();
+                Assert.True(Messages.Contains("Template saved successfully."), string.Join(" | ", Messages));
+                string Kept = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Master", "iR_Mas_00000001_" + Bar.Name + ".xml");
+                File.Delete(Kept);
+                Messages.Clear();
+                Bar.LoadXMLTemplate();
+                Assert.Empty(Messages);
+                Assert.True(File.Exists(Kept));
+                Assert.Equal("File deleted", Current.NodeService.restoredefaultLayoutTemplate(Current.ClientId, "Master", Path.GetFileName(Kept)));
+                Assert.Null(Current.NodeService.GetMasterLayoutTemplate("00000001", "Mas", "Normal", Bar.Name));
             }
         }
     }

@@ -305,7 +305,10 @@ namespace iReckoner.Tests
                         Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
                         Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
                     }
-                    AppDomain.CurrentDomain.FirstChanceException += (o, e) => Console.WriteLine("FCE: " + e.Exception.GetType().Name + ": " + e.Exception.Message + " @ " + new System.Diagnostics.StackTrace(1, false).ToString().Split('\n')[0]);
+                    AppDomain.CurrentDomain.FirstChanceException += (o, e) => File.AppendAllText("/tmp/p001f_fce.txt", "FCE: " + e.Exception.ToString() + "\n");
+                    try { throw new InvalidOperationException("probe"); } catch { }
+                    Call(Screen, "CalculateSalary");
+                    File.AppendAllText("/tmp/p001f_fce.txt", "DBG " + Field<System.Collections.IDictionary>(Screen, "objEmployeeRowHandle").Count + " " + Field<DataTable>(Screen, "DtGrid1").Rows.Count + " " + Field<DataTable>(Screen, "DtGrid2").Rows.Count + " " + Field<DataTable>(Screen, "DtGrid3").Rows.Count + " " + Field<DataTable>(Screen, "DtGrid2").Columns.Count + " pk " + Field<DataTable>(Screen, "DtGrid2").PrimaryKey.Length + string.Join(" | ", Messages) + "\n");
                     Screen.save();
                 }
                 string Saved = Messages.Find(M => M.StartsWith("Document Saved successfully : "));

@@ -366,6 +366,9 @@ namespace iReckoner
                 string ClientFile = FileName + ".xml";
                 // Find the path in the Client Folder
                 string FullPath = Path.Combine(Template_path, "Templates", "Client", ClientId, "General", ClientFile);
+                // The generic file kept on the server (SaveGenericFile) becomes the client's copy.
+                XmlDocument Saved = NodeService?.GetGenericFile(ClientFile);
+                if (Saved != null) { Directory.CreateDirectory(Path.GetDirectoryName(FullPath)); Saved.Save(FullPath); }
                 if (File.Exists(FullPath))
                 {
                     FilePath = FullPath;
@@ -469,7 +472,7 @@ namespace iReckoner
                 string SubFolder = Document == "Mas" ? "Master" : "General";
                 string FullPath = Path.Combine(Template_path, "Templates", "Client", ClientId, SubFolder, FileName);
                 // The layout saved on the server (SaveMasterLayoutToXml) becomes the client's copy.
-                XmlDocument Saved = NodeService.GetMasterLayoutTemplate(CompanyId, Document, LayoutTyp.ToString(), LayoutName);
+                XmlDocument Saved = NodeService?.GetMasterLayoutTemplate(CompanyId, Document, LayoutTyp.ToString(), LayoutName);
                 if (Saved != null) { Directory.CreateDirectory(Path.GetDirectoryName(FullPath)); Saved.Save(FullPath); }
                 if (File.Exists(FullPath))
                 {

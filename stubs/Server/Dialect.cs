@@ -9,7 +9,7 @@ namespace iReckoner.Server
     static class Dialect
     {
         /// <summary>isnull(a,b), getdate(), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
-        /// and "exec sp_tables 'name'" in MariaDB's words; text inside quotes is left as it is.</summary>
+        /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is.</summary>
         public static string ToMariaDb(string Sql)
         {
             Match Tables = Regex.Match(Sql, @"^\s*exec\s+sp_tables\s+'([^']*)'\s*$", RegexOptions.IgnoreCase);
@@ -28,8 +28,14 @@ namespace iReckoner.Server
                     i = End + 1;
                     continue;
                 }
+                if (C == '-' && i + 1 < Sql.Length && Sql[i + 1] == '-')
+                {
+                    while (i < Sql.Length && Sql[i] != '\n' && Sql[i] != '\r') i++;
+                    Out.Append(' ');
+                    continue;
+                }
                 int Next = i;
-                while (Next < Sql.Length && Sql[Next] != '\'' && Sql[Next] != '"' && Sql[Next] != '`') Next++;
+                while (Next < Sql.Length && Sql[Next] != '\'' && Sql[Next] != '"' && Sql[Next] != '`' && !(Sql[Next] == '-' && Next + 1 < Sql.Length && Sql[Next + 1] == '-')) Next++;
                 Out.Append(Code(Sql.Substring(i, Next - i)));
                 i = Next;
             }
@@ -42,7 +48,6 @@ namespace iReckoner.Server
 
         static string Code(string Part)
         {
-            Part = Regex.Replace(Part, @"--[^\r\n]*", " ");
             Part = Regex.Replace(Part, @":sql_getdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bgetdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
