@@ -391,6 +391,18 @@ CREATE TABLE IF NOT EXISTS t_doc_voucher (
   PRIMARY KEY (DocId, DocType, DocNo, VchSeqNo)
 );
 
+-- The voucher entry's own columns of a line (uscVoucherEntry.InitDetGrid).
+ALTER TABLE t_doc_voucher
+  ADD COLUMN IF NOT EXISTS ModifyBy varchar(20) NULL, ADD COLUMN IF NOT EXISTS ModifyDate datetime NULL,
+  ADD COLUMN IF NOT EXISTS Division varchar(20) NULL, ADD COLUMN IF NOT EXISTS Location varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS Project varchar(20) NULL, ADD COLUMN IF NOT EXISTS Department varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS JobNumber varchar(20) NULL, ADD COLUMN IF NOT EXISTS DetailSegment1 varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS DetailSegment2 varchar(50) NULL, ADD COLUMN IF NOT EXISTS DetAttr1 varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS DetAttr2 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr3 varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS DetAttr4 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr5 varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS DetAttr6 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr7 varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS DetAttr8 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr9 varchar(100) NULL;
+
 -- Receipts and payments set against invoices: the invoice line (DocId, DocType, DocNo, DocEntNo)
 -- and the voucher line that pays it (PredDocId, PredVchNo, PredEntNo).
 CREATE TABLE IF NOT EXISTS t_rec_pay_transaction (
@@ -411,8 +423,11 @@ CREATE TABLE IF NOT EXISTS t_rec_pay_transaction (
   AdjAmt decimal(18,4) NULL,
   CurrAdjAmt decimal(18,4) NULL,
   Remarks varchar(500) NULL,
+  ExchangeVchNo bigint NULL,
+  TxnType varchar(10) NULL,
   PRIMARY KEY (AdjId)
 );
+ALTER TABLE t_rec_pay_transaction ADD COLUMN IF NOT EXISTS ExchangeVchNo bigint NULL, ADD COLUMN IF NOT EXISTS TxnType varchar(10) NULL;
 
 -- ---------------------------------------------------------------- seed
 insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter, Module) values
@@ -549,3 +564,7 @@ insert ignore into t_doc_stage_defn (DocId, DocType, StageId, SeqNo, AuthsNo) va
   ('30000024', '0000', 'ST000001', 1, 1);
 insert ignore into t_stage_auth_defn (StageId, UserId, AuthsSeqNo) values
   ('ST000001', '1', 1);
+
+-- Successor documents of a posted customer order (pre-query GenerateDoc, Commfunc.generateSuccessorDocument): the sales invoice.
+insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
+  (0, '30000024', 'GenerateDoc', 'select DocId ID, DocDesc Name from t_doc_master where DocId = ''30000027''');

@@ -170,7 +170,13 @@ CREATE TABLE IF NOT EXISTS t_doc_sal_day_trans (
 );
 CREATE TABLE IF NOT EXISTS t_doc_sal_val_trans LIKE t_doc_sal_day_trans;
 CREATE TABLE IF NOT EXISTS t_doc_sal_amount_trans LIKE t_doc_sal_day_trans;
-CREATE TABLE IF NOT EXISTS t_hrm_increment_detail LIKE t_doc_sal_day_trans;
+-- Revised components of a salary revision (30000085): one row an employee and component; read joined
+-- to its header on UnitId, DocType and DocNo only.
+CREATE TABLE IF NOT EXISTS t_hrm_increment_detail (
+  UnitId varchar(8) NOT NULL, DocType varchar(4) NOT NULL, DocNo bigint NOT NULL, SeqNo int NOT NULL AUTO_INCREMENT,
+  EmployeeId bigint NULL, CompntId varchar(20) NULL, CompntValue decimal(18,2) NULL,
+  PRIMARY KEY (SeqNo), KEY (UnitId, DocType, DocNo)
+);
 
 DELIMITER //
 CREATE OR REPLACE PROCEDURE p_payroll_compnt_columns()
@@ -181,7 +187,6 @@ BEGIN
     SET @s = concat('ALTER TABLE t_doc_sal_day_trans ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
     SET @s = concat('ALTER TABLE t_doc_sal_val_trans ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
     SET @s = concat('ALTER TABLE t_doc_sal_amount_trans ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
-    SET @s = concat('ALTER TABLE t_hrm_increment_detail ADD COLUMN IF NOT EXISTS ', @c, ' decimal(18,2) NULL'); PREPARE st FROM @s; EXECUTE st;
     SET i = i + 1;
   END WHILE;
 END //
@@ -271,6 +276,10 @@ insert ignore into t_investment_detail (EmployeeId, FinancialYear, RefSeqNo, Seq
 insert ignore into t_srv_xml_file (Type, FileName, Content) values
   ('Generic', 'Leave_Validation', '<Leave_Validation><Rule><LeaveId>00000001</LeaveId><MaxPeriod>3</MaxPeriod><Message>Casual leave can be taken for at most 3 days at a time.</Message></Rule></Leave_Validation>');
 
+-- Auto-numbering (AutoGeneration.xml, folder Masters): the number field of salary processing and revision.
+insert ignore into t_srv_xml_file (Type, FileName, Content) values
+  ('Masters', 'AutoGeneration.xml', '<AutoGeneration><Field><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>30000083</DocId><DocType>0000</DocType><FieldName>Txt_DocNo</FieldName><Expression>concat(''SAL/'', FinancialYear, ''/'', PeriodId)</Expression><Type>Text</Type></Field></AutoGeneration>');
+
 -- ---------------------------------------------------------------- pre-queries and document queries
 
 insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
@@ -341,7 +350,10 @@ insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('6_3_2', '6_3', 'Leave Entry', '30000082', 'Payroll.Leave.LeaveEntry', 2),
   ('6_3_3', '6_3', 'Salary Processing', '30000083', 'Payroll.iReckSalaryProcessing', 3),
   ('6_3_4', '6_3', 'Salary Revision', '30000085', 'Payroll.iReckSalaryIncrementLatest', 4),
-  ('6_3_5', '6_3', 'Projected Salary Tax', null, 'Payroll.SalaryProjectedTax.ProjectedSalaryTax', 5);
+  ('6_3_5', '6_3', 'Projected Salary Tax', null, 'Payroll.SalaryProjectedTax.ProjectedSalaryTax', 5),
+  ('6_3_6', '6_3', 'Attendance Documents', '30000081', null, 6),
+  ('6_3_7', '6_3', 'Leave Documents', '30000082', null, 7),
+  ('6_3_8', '6_3', 'Salary Documents', '30000083', null, 8);
 insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '6' or MenuId like '6\_%';
 
 -- The Roman numeral function Form 16 numbers its section 80C lines with (dbo.udf_ConvertIntToRoman).
@@ -360,3 +372,10 @@ BEGIN
 END //
 DELIMITER ;
 GRANT EXECUTE ON FUNCTION dbo.udf_ConvertIntToRoman TO PUBLIC;
+
+-- The base currency's decimal places (code '000'), which the salary revision grids format their amounts with.
+CREATE TABLE IF NOT EXISTS t_fa_currency_master (
+  cur_cur_cd varchar(8) NOT NULL PRIMARY KEY, cur_sht_desc varchar(50) NULL, cur_cur_sym varchar(10) NULL,
+  cur_cou_cd varchar(8) NULL, cur_dec_pos_rqd int NULL
+);
+insert ignore into t_fa_currency_master (cur_cur_cd, cur_sht_desc, cur_cur_sym, cur_dec_pos_rqd) values ('000', 'Rupee', 'Rs', 2);

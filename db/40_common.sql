@@ -141,8 +141,8 @@ CREATE TABLE IF NOT EXISTS t_TestPlan (
 );
 ALTER TABLE t_tax_group_header ADD COLUMN IF NOT EXISTS TaxGroupName varchar(100) NULL;
 ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, ADD COLUMN IF NOT EXISTS Source varchar(20) NULL, ADD COLUMN IF NOT EXISTS Purpose varchar(20) NULL, ADD COLUMN IF NOT EXISTS Status varchar(20) NULL, ADD COLUMN IF NOT EXISTS DefaultSupp varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesTaxGroupId varchar(20) NULL, ADD COLUMN IF NOT EXISTS PurAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS StkAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS VarrienceAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS ConsAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS TestPlan varchar(20) NULL;
--- The documents' seed items (30_documents.sql) as the price list reads them: sold, bought, stocked, not closed.
-UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'A' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
+-- The documents' seed items (30_documents.sql) as the price list and BOM read them: sold, bought, stocked, open ('O').
+UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
 -- Generic files the client copies into its template folder (Current.GetGenericFilePath, common/getGenericFile):
 -- the validation and condition rules (empty until a rule is saved from the dialogs) and the tax list of the
 -- tax group screen (Tax_Code, Tax_Name, Global_Local, Status, Country_Code).
@@ -150,3 +150,27 @@ INSERT IGNORE INTO t_srv_xml_file (Type, FileName, Content) VALUES
   ('Generic', 'Val.xml', '<NewDataSet />'),
   ('Generic', 'Cond.xml', '<NewDataSet />'),
   ('Generic', 'TaxMaster.xml', '<NewDataSet><Tax><Tax_Code>CGST</Tax_Code><Tax_Name>Central GST</Tax_Name><Global_Local>L</Global_Local><Status>A</Status><Country_Code>IN</Country_Code></Tax><Tax><Tax_Code>SGST</Tax_Code><Tax_Name>State GST</Tax_Name><Global_Local>L</Global_Local><Status>A</Status><Country_Code>IN</Country_Code></Tax><Tax><Tax_Code>IGST</Tax_Code><Tax_Name>Integrated GST</Tax_Name><Global_Local>L</Global_Local><Status>A</Status><Country_Code>IN</Country_Code></Tax></NewDataSet>');
+-- The employee card (EntityView/EmployeeView): the employee columns it shows and the family rows.
+ALTER TABLE t_employee_master ADD COLUMN IF NOT EXISTS BankName varchar(100) NULL, ADD COLUMN IF NOT EXISTS FatherName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS MotherName varchar(100) NULL, ADD COLUMN IF NOT EXISTS ReferredBy varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS EmployeeType varchar(20) NULL, ADD COLUMN IF NOT EXISTS Category varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS ReferredType varchar(20) NULL, ADD COLUMN IF NOT EXISTS Nationality varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS BirthDate datetime NULL, ADD COLUMN IF NOT EXISTS Remarks varchar(500) NULL,
+  ADD COLUMN IF NOT EXISTS Description varchar(500) NULL, ADD COLUMN IF NOT EXISTS MaritalStatus varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS LeavingDate datetime NULL, ADD COLUMN IF NOT EXISTS PFAccNo varchar(50) NULL,
+  ADD COLUMN IF NOT EXISTS EsiNo varchar(50) NULL, ADD COLUMN IF NOT EXISTS EsiDespName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS BankAccNo varchar(50) NULL;
+CREATE TABLE IF NOT EXISTS t_employee_family_detail (
+  EmployeeId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  RelationType varchar(20) NULL,
+  RelationName varchar(100) NULL,
+  BirthDate datetime NULL,
+  Gender varchar(20) NULL,
+  Education varchar(100) NULL,
+  Occupation varchar(100) NULL,
+  MarriageDate datetime NULL,
+  Nationality varchar(50) NULL,
+  Remarks varchar(500) NULL,
+  PRIMARY KEY (EmployeeId, SeqNo)
+);

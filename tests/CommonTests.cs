@@ -26,6 +26,7 @@ namespace iReckoner.Tests
             Current.UserId = "1";
             Current.CompId = "00000001";
             Current.UnitId = "00000001";
+            Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-common") + Path.DirectorySeparatorChar;
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
             DataFileBesideTheProgram("Entity.xml");
             DataFileBesideTheProgram(Path.Combine("images", "Item", "128", "default.png"));
@@ -214,7 +215,7 @@ namespace iReckoner.Tests
                 Assert.Contains("<ValidatingField>CreditLimit</ValidatingField><DataType>Decimal</DataType><RegFunc>mandatory=1", Xml);
                 Assert.Contains("<ValidatingField>PartyName</ValidatingField>", Xml);
                 Assert.True(Current.SaveGenericFile(Dialog.GetXml(), "Val.xml"));
-                Assert.Contains("<ValidatingField>CreditLimit</ValidatingField>", Current.NodeService.GetGenericFile("Val.xml").OuterXml);
+                Assert.Contains("<ValidatingField>CreditLimit</ValidatingField>", File.ReadAllText(Current.GetGenericFilePath("Val")));
             }
         }
 
@@ -222,8 +223,7 @@ namespace iReckoner.Tests
         [Fact]
         public void ConditionIsWrittenToTheConditionsXml()
         {
-            string Conditions = Path.Combine(Path.GetTempPath(), "Cond_" + Guid.NewGuid().ToString("N") + ".xml");
-            File.WriteAllText(Conditions, "<NewDataSet />");
+            string Conditions = Current.GetGenericFilePath("Cond");
             using (Browser.ConditionForm Dialog = new Browser.ConditionForm("00000001", "M1_5_2", "Master", "CreditDays", Conditions))
             {
                 ((Browser.ireckUscCondition)Field(Dialog, "ireckUscCon")).filterString = "PartyType = '1'";

@@ -201,6 +201,52 @@ namespace iReckoner.Tests
         });
 
         [Fact]
+        public void PostedCustomerOrderGeneratesAnInvoiceWithItsLines() => Run(() =>
+        {
+            const string CustomerOrder = "30000024";
+            string DocNo = EnterAndSave(CustomerOrder);
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_header set Status = '1' where DocId = '" + CustomerOrder + "' and DocNo = " + long.Parse(DocNo));
+            DocEntry.FrmDocEntry Order = new DocEntry.FrmDocEntry(Current.UnitId, CustomerOrder, "0000", DocNo) { MdiParent = Mdi };
+            Order.Show();
+            Application.DoEvents();
+            Order.funGenerateDocument();
+            DocEntry.FrmDocEntry Invoice = Mdi.MdiChildren.OfType<DocEntry.FrmDocEntry>().Last();
+            Assert.NotSame(Order, Invoice);
+            Assert.Equal(2, ((DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Invoice, "uscDocEntry1"), "gridControl_Product")).DataSource).Rows.Count);
+        });
+
+        [Fact]
+        public void SavedInvoiceIsRejected() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            DocEntry.Commfunc.RejectDocument(Current.UnitId, SalesInvoice, "0000", DocNo, DocNo, "0", DateTime.Now);
+            Assert.Equal("2", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
+        });
+
+        [Fact]
+        public void JournalVoucherIsSavedBalancedAndAnUnbalancedOneRefused() => Run(() =>
+        {
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000001", "") { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            object Entry = Field(Voucher, "uscVchEntry1");
+            DataTable Lines = (DataTable)typeof(DocEntry.uscVoucherEntry).GetField("DtGridSrc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
+            Lines.Rows.Clear();
+            Lines.Rows.Add(Lines.NewRow().ItemArray);
+            Lines.Rows[0]["AccountId"] = "1002"; Lines.Rows[0]["DrCr"] = "D"; Lines.Rows[0]["Amount"] = 750;
+            Lines.Rows.Add(Lines.NewRow().ItemArray);
+            Lines.Rows[1]["AccountId"] = "1001"; Lines.Rows[1]["DrCr"] = "C"; Lines.Rows[1]["Amount"] = 700;
+            Voucher.SaveDocument();
+            Assert.Contains(Messages, M => M.Contains("Debit not mached with credit"));
+            Lines.Rows[1]["Amount"] = 750;
+            Voucher.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            string DocNo = Saved.Split('[', '@')[1];
+            Assert.Equal("2", Scalar("select count(*) from t_doc_voucher where DocId = '30000001' and DocNo = " + long.Parse(DocNo)));
+        });
+
+        [Fact]
         public void InvoiceWithoutItemLinesIsRefused() => Run(() =>
         {
             DocEntry.FrmDocEntry Frm = OpenEntry();

@@ -181,6 +181,21 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>A row picked in the item browser (menu 1_7_4) is shown in the read-only item card.</summary>
+        [Fact]
+        public void ItemCardShowsThePickedRow()
+        {
+            using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "5001";
+                Grid.SetPosition();
+                Application.DoEvents();
+                Assert.Contains(Screen.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
+            }
+        }
+
         /// <summary>The employee screen (menu 1_8_4) saves an employee.</summary>
         [Fact]
         public void EmployeeIsSaved()
@@ -235,7 +250,7 @@ namespace iReckoner.Tests
             using (iReckCurrencyMasterFrm Screen = Open<iReckCurrencyMasterFrm>("Currency", "1_4_6"))
             {
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
-                Bar.LoadXMLTemplate();
+                Bar.AddNew();
                 Messages.Clear();
                 Bar.Savelayout();
                 Assert.True(Messages.Contains("Template saved successfully."), string.Join(" | ", Messages));

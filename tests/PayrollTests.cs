@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.IO.Compression;
 using System.Reflection;
 using System.Text;
@@ -234,12 +235,16 @@ namespace iReckoner.Tests
                 Assert.Equal(1, Saved.Rows.Count);
                 Assert.Equal(2m, Convert.ToDecimal(Saved.Rows[0]["DocPeriod"]));
 
-                // J001-31: the leave document in its view.
-                using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", Convert.ToString(Saved.Rows[0]["DocNo"])))
+                // J001-31: the leave document found in its browser (menu 6_3_7) and opened in its view.
+                using (DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, "30000082", "", true))
                 {
-                    View.Show();
-                    Assert.Equal("Vikram  Shah", Field<LabelControl>(View, "lbl_EmpName").Text);
+                    Browser.Show();
+                    DataTable Listed = (DataTable)Field<GridControl>(Browser, "gridControl1").DataSource;
+                    Field<GridView>(Browser, "gridView1").FocusedRowHandle = Listed.Rows.IndexOf(Listed.Select("DocNo = " + Saved.Rows[0]["DocNo"])[0]);
+                    Call(Browser, "OpenDocument");
                 }
+                using (global::Payroll.Leave.View.LeaveViewFrm View = Application.OpenForms.OfType<global::Payroll.Leave.View.LeaveViewFrm>().Last())
+                    Assert.Equal("Vikram  Shah", Field<LabelControl>(View, "lbl_EmpName").Text);
             }
             finally { XtraMessageBox.Answering = null; }
         }
@@ -285,6 +290,7 @@ namespace iReckoner.Tests
             try
             {
                 SaveSalaryTemplate();
+                DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'");
                 using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
                 {
                     Screen.Show();
@@ -305,17 +311,78 @@ namespace iReckoner.Tests
                         Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
                         Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
                     }
-                    AppDomain.CurrentDomain.FirstChanceException += (o, e) => File.AppendAllText("/tmp/p001f_fce.txt", "FCE: " + e.Exception.ToString() + "\n");
-                    try { throw new InvalidOperationException("probe"); } catch { }
-                    Call(Screen, "CalculateSalary");
-                    File.AppendAllText("/tmp/p001f_fce.txt", "DBG " + Field<System.Collections.IDictionary>(Screen, "objEmployeeRowHandle").Count + " " + Field<DataTable>(Screen, "DtGrid1").Rows.Count + " " + Field<DataTable>(Screen, "DtGrid2").Rows.Count + " " + Field<DataTable>(Screen, "DtGrid3").Rows.Count + " " + Field<DataTable>(Screen, "DtGrid2").Columns.Count + " pk " + Field<DataTable>(Screen, "DtGrid2").PrimaryKey.Length + string.Join(" | ", Messages) + "\n");
                     Screen.save();
                 }
                 string Saved = Messages.Find(M => M.StartsWith("Document Saved successfully : "));
                 Assert.True(Saved != null, string.Join(" | ", Messages));
-                Assert.Equal(2, Sql("select * from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(Saved.Split(':')[1].Split('@')[0].Trim())).Rows.Count);
+                DataTable Amounts = Sql("select EmployeeId, CompntId001, CompntId052 from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(Saved.Split(':')[1].Split('@')[0].Trim()) + " order by EmployeeId");
+                Assert.Equal(2, Amounts.Rows.Count);
+                Assert.Equal(-2500m, Convert.ToDecimal(Amounts.Rows[0]["CompntId052"]));
+            }
+            finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
+        }
+
+        /// <summary>J001-28: a revised basic of employee 1001 is saved as a pending revision (SaveSalDocument);
+        /// a second save is refused while that one is pending.</summary>
+        [Fact]
+        public void SalaryRevisionSavesTheChangedComponentAndRefusesASecondPendingOne()
+        {
+            SignIn();
+            try
+            {
+                SaveSalaryTemplate();
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_doc_header where DocId = '30000085'; delete from t_hrm_increment_detail");
+                using (global::Payroll.iReckSalaryIncrementLatest Screen = new global::Payroll.iReckSalaryIncrementLatest("Salary Revision", "6_3_4"))
+                {
+                    Screen.Show();
+                    Field<ComboBoxEdit>(Screen, "TemplateName").SelectedIndex = 0;
+                    DataTable Revised = Field<DataTable>(Screen, "DtGrid2");
+                    Assert.Equal(2, Revised.Rows.Count);
+                    Revised.Select("EmployeeId = 1001")[0]["CompntId001"] = 33000m;
+                    Call(Screen, "Save");
+                    Call(Screen, "Save");
+                }
+                Assert.True(Messages.Exists(M => M.StartsWith("Document Saved successfully")), string.Join(" | ", Messages));
+                Assert.Contains("There is already a pending document.", Messages);
+                DataTable Rows = Sql("select EmployeeId, CompntId, CompntValue from t_hrm_increment_detail");
+                Assert.Equal(1, Rows.Rows.Count);
+                Assert.Equal("CompntId001", Convert.ToString(Rows.Rows[0]["CompntId"]));
+                Assert.Equal(33000m, Convert.ToDecimal(Rows.Rows[0]["CompntValue"]));
             }
             finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>J001-35: projected tax of the employees from their processed salary and salary master.</summary>
+        [Fact]
+        public void ProjectedSalaryTaxListsTheEmployeesWithTheirRemainingMonths()
+        {
+            SignIn();
+            try
+            {
+                SaveSalaryTemplate();
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid,
+                    "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 900003; delete from t_doc_header where DocId = '30000083' and DocNo = 900003;"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900003, '900003', now(), '1');"
+                    + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values "
+                    + "('00000001', '30000083', '0000', 900003, 1, 1001, now(), 30, 30000, 12000, -2500), ('00000001', '30000083', '0000', 900003, 2, 1002, now(), 30, 20000, 8000, -1000);");
+                using (global::Payroll.SalaryProjectedTax.ProjectedSalaryTax Screen = new global::Payroll.SalaryProjectedTax.ProjectedSalaryTax("Projected Salary Tax", "6_3_5"))
+                {
+                    Screen.Show();
+                    DataTable Tax = (DataTable)Field<GridControl>(Screen, "gridControl1").DataSource;
+                    Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                    Assert.Equal(2, Tax.Rows.Count);
+                    Assert.True(Convert.ToDecimal(Tax.Select("EmployeeId = 1001")[0]["YTDTaxawableIncome"]) >= 42000m);
+                }
+            }
+            finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.DocNo = 900003"); }
+        }
+
+        /// <summary>Salary processing documents (30000083) of the condition on their header h, with their rows.</summary>
+        static void DeleteSalaryDocuments(string Where)
+        {
+            foreach (DataRow Doc in Sql("select DocNo from t_doc_header h where h.DocId = '30000083' and " + Where).Rows)
+                foreach (string Table in new[] { "t_doc_sal_day_trans", "t_doc_sal_val_trans", "t_doc_sal_amount_trans", "t_doc_header" })
+                    Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from " + Table + " where DocId = '30000083' and DocNo = " + Doc["DocNo"]);
         }
 
         /// <summary>Revision 1 of salary template SalaryProcessing1, as the screen's layout save keeps it.</summary>

@@ -106,7 +106,7 @@ namespace iReckoner
             Reckoner.References.Current.FinYearStart = Current.FinYearFrom;
             Reckoner.References.Current.FinYearEnd = Current.FinYearTo;
 
-            string Root = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "iReckoner") + System.IO.Path.DirectorySeparatorChar;
+            string Root = AppDomain.CurrentDomain.BaseDirectory;
             Current.Template_path = Root;
             Current.TemplatesPath = Root + "Templates";
             Reckoner.References.Current.Template_path = Root;

@@ -6,11 +6,14 @@
 // under the file name the client restores it by (Current.GetMasterRestoreLayoutFilePath), which
 // common/getMasterLayoutTemplate gives back; common/restoredefaultLayoutTemplate drops a saved layout
 // (Directory = its folder: Document, Master) so the default applies again; common/restoreLayoutTemplate
-// deletes a file the client keeps in its template folder here (Directory "Docs": an attachment).
-// All SQL takes parameters.
+// also deletes the client's file kept here (Directory "Docs": an attachment; DocumentServer's folder).
+// common[1]/saleinvoice, saveReturn and purnvoice write the documents the API sync (002 ApiUpdate,
+// for its own two clients only) uploads. All SQL takes parameters.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;
 using MySqlConnector;
 
@@ -27,6 +30,27 @@ namespace iReckoner.Server
             Routes["common/getmasterlayouttemplate"] = Q => Get(Q, "Master", MasterFileName(Q));
             Routes["common/restoredefaultlayouttemplate"] = Q => Delete(Q, false);
             Routes["common/restorelayouttemplate"] = Q => Delete(Q, true);
+            foreach (string Prefix in new[] { "common/", "common1/" })
+                foreach (string Name in new[] { "saleinvoice", "savereturn", "purnvoice" })
+                    Routes[Prefix + Name] = SaveSynced;
+        }
+
+        /// <summary>The sync's upload (JSONDataset: t_doc_header and the other tables it checked): every
+        /// row of every posted table is written in one transaction; "" is success to the client.</summary>
+        async Task<Reply> SaveSynced(Req Q)
+        {
+            var Tables = Db.Tables(Q.BodyToken("JSONDataset"));
+            using (MySqlConnection Conn = await Db.Open(Profile(Q)))
+            using (MySqlTransaction Tx = await Conn.BeginTransactionAsync())
+            {
+                foreach (var Table in Tables)
+                {
+                    TableInfo T = await Db.RequireTable(Conn, Tx, Table.Key);
+                    foreach (JObject Row in Table.Value.OfType<JObject>()) await Db.Upsert(Conn, Tx, T, Db.RowValues(T, Row));
+                }
+                await Tx.CommitAsync();
+            }
+            return Reply.Raw("");
         }
 
         static string MasterFileName(Req Q) => string.Format(
@@ -42,7 +66,7 @@ namespace iReckoner.Server
         }
 
         /// <summary>Drops the client's saved file (FileName in Directory): the stored layout, and with
-        /// InFolder the file in the client's template folder on this server.</summary>
+        /// InFolder the client's file on this server (the folder dms/downloadExactFile serves).</summary>
         async Task<Reply> Delete(Req Q, bool InFolder)
         {
             string Client = Q.Get("ClientId"), Dir = Q.Get("Directory"), Name = Q.Get("FileName");
@@ -51,7 +75,7 @@ namespace iReckoner.Server
             int Dropped;
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
                 Dropped = await Db.Execute(Conn, "delete from t_srv_xml_file where Type = @t and FileName = @f", null, "@t", Dir, "@f", Name);
-            string FilePath = Path.Combine(Path.GetFullPath(Program.Config["TemplateFolder"] ?? Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "data", "Templates")), "Client", Client, Dir, Name);
+            string FilePath = Path.Combine(Path.GetFullPath(Program.Config["ClientFileFolder"] ?? Path.Combine(AppContext.BaseDirectory, "ClientFiles")), Client, Dir, Name);
             if (InFolder && File.Exists(FilePath)) { File.Delete(FilePath); Dropped++; }
             return Reply.Raw(Dropped > 0 ? "File deleted" : "File not found");
         }

@@ -26,6 +26,7 @@ namespace DocEntry
             CheckMarkColumn.Caption = "Select";
             CheckMarkColumn.VisibleIndex = 0;
             CheckMarkColumn.OptionsColumn.AllowEdit = true;
+            CheckMarkColumn.ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             view.CustomUnboundColumnData += View_CustomUnboundColumnData;
         }
 

@@ -510,7 +510,7 @@ namespace Payroll
             }
             catch (Exception e)
             {
-                XtraMessageBox.Show("Error in employees loading." + e.ToString(), "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show("Error in employees loading." + e.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
         }

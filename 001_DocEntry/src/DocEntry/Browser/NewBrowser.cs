@@ -113,6 +113,10 @@ namespace DocEntry.Browser
             {
                 if (IsVoucher(DocId))
                     new DocEntry.Voucher.VoucherView(Convert.ToString(dr["UnitId"]), DocId, Convert.ToString(dr["DocType"]), Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
+                else if (DocId == "30000082")
+                    new Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, CompId, Current.UserId, Convert.ToString(dr["UnitId"]), Convert.ToString(dr["DocType"]), DocId, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
+                else if (DocId == "30000081")
+                    new Payroll.Attendance.View.AttendanceView("Attendance", Current.Profileid, CompId, Current.UserId, Convert.ToString(dr["UnitId"]), Convert.ToString(dr["DocType"]), DocId, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
                 else
                     new View.ireckView(CompId, Convert.ToString(dr["UnitId"]), DocId, Convert.ToString(dr["DocType"]), Convert.ToString(dr["DocNo"]))
                     { HeaderName = Text, Text = Common.DocName.SetHeader(DocId) + " View [ " + Convert.ToString(dr["DocSlNo"]) + " ]", MdiParent = Current.AppMDI }.Show();

@@ -715,7 +715,7 @@ namespace iReckoner.Masters.BOM
                 var strs = (from row in GridItem.AsEnumerable() select row["ItemId"]);
                 var asdf = strs.ToArray();
                                 
-                var result = rows.AsDataView();
+                var result = new DataView(rows.Any() ? rows.CopyToDataTable() : dt.Clone());
                 // Items already in the component grid are excluded. The ids are joined without
                 // quotes, so this filter assumes numeric ids.
                 result.RowFilter = "ItemId NOT IN(" + string.Join(",", asdf) + ")";
@@ -723,7 +723,7 @@ namespace iReckoner.Masters.BOM
             }
             else
             {
-                dtGrid = rows.AsDataView().ToTable("t_item_master", false, "IsSelect", "ItemId", "ItemName", "StdRate", "StockUom", "TypeDesc", "ProductLine1").Copy();
+                dtGrid = new DataView(rows.Any() ? rows.CopyToDataTable() : dt.Clone()).ToTable("t_item_master", false, "IsSelect", "ItemId", "ItemName", "StdRate", "StockUom", "TypeDesc", "ProductLine1").Copy();
             }            
 
             BOM_Grid objmd = new BOM_Grid();

@@ -35,7 +35,7 @@ namespace iReckoner.Masters.Item_Master
             objGrid = new iReckUscCommonBrowserGrid();
             objGrid.EntityName = "Item";
             objGrid._MenuId = MenuId;
-            objGrid.SetPosition = new iReckUscCommonBrowserGrid.SetPositionDel(SetPosition);
+            objGrid.SetPosition = new iReckUscCommonBrowserGrid.SetPositionDel(ShowView);
             this.iReckMasterToolbar1.Browser = new iReckMasterToolbar.BrowserDelegate(BrowserClick);
             this.iReckMasterToolbar1.Save = new iReckMasterToolbar.SaveDelegate(SaveMaster);
             this.iReckMasterToolbar1.AddNew = new iReckMasterToolbar.AddNewDelegate(AddNew);
@@ -101,6 +101,26 @@ namespace iReckoner.Masters.Item_Master
                 if (string.IsNullOrEmpty(objGrid._position)) return;
                 ShowEntry();
                 ireckUSC_ItemMaster1.SetPosition(objGrid._position);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// As on the customer and employee screens, the picked row is shown in its read-only card
+        /// (ItemView); modify opens it for editing.
+        /// </summary>
+        private void ShowView()
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(objGrid._position)) return;
+                panelMain.Controls.Clear();
+                panelMain.Controls.Add(new EntityView.ItemView(objGrid._position) { Dock = DockStyle.Fill });
+                ShowEntryButtons(false);
+                this.iReckMasterToolbar1.btn_Browser.Visible = true;
             }
             catch (Exception ex)
             {
