@@ -224,26 +224,70 @@ namespace iReckoner.Tests
         });
 
         [Fact]
-        public void JournalVoucherIsSavedBalancedAndAnUnbalancedOneRefused() => Run(() =>
+        public void ReceiptVoucherNeedsItsHeaderAccountAndIsSaved() => Run(() =>
         {
-            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000001", "") { MdiParent = Mdi };
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000002", "") { MdiParent = Mdi };
             Voucher.Show();
             Application.DoEvents();
             object Entry = Field(Voucher, "uscVchEntry1");
-            DataTable Lines = (DataTable)typeof(DocEntry.uscVoucherEntry).GetField("DtGridSrc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
-            Lines.Rows.Clear();
-            Lines.Rows.Add(Lines.NewRow().ItemArray);
-            Lines.Rows[0]["AccountId"] = "1002"; Lines.Rows[0]["DrCr"] = "D"; Lines.Rows[0]["Amount"] = 750;
-            Lines.Rows.Add(Lines.NewRow().ItemArray);
-            Lines.Rows[1]["AccountId"] = "1001"; Lines.Rows[1]["DrCr"] = "C"; Lines.Rows[1]["Amount"] = 700;
+            Func<string, object> Own = Name => typeof(DocEntry.uscVoucherEntry).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
+            typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
+            var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)Own("gvVoucher");
+            int Line = Rows.FocusedRowHandle;
+            Rows.SetRowCellValue(Line, "AccountId", "2001"); Rows.SetRowCellValue(Line, "PartyId", "1001");
+            Rows.SetRowCellValue(Line, "Amount", 750m);
+            Rows.SetRowCellValue(0, "DrCr", "C");
             Voucher.SaveDocument();
-            Assert.Contains(Messages, M => M.Contains("Debit not mached with credit"));
-            Lines.Rows[1]["Amount"] = 750;
+            Assert.Contains(Messages, M => M.Contains("Please Select Header Account..."));
+            ((ButtonEdit)Own("ctrl_MainAccount")).Tag = "1001";
             Voucher.SaveDocument();
             string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
             Assert.True(Saved != null, string.Join(" | ", Messages));
-            string DocNo = Saved.Split('[', '@')[1];
-            Assert.Equal("2", Scalar("select count(*) from t_doc_voucher where DocId = '30000001' and DocNo = " + long.Parse(DocNo)));
+            Assert.Equal("2", Scalar("select count(*) from t_doc_voucher where DocId = '30000002' and DocNo = " + long.Parse(Saved.Split('[', '@')[1])));
+        });
+
+        [Fact]
+        public void PartyBrowserListsThePartysDocuments() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            string Party = Scalar("select PartyId from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo));
+            Messages.Clear();
+            DocEntry.Browser.CommonPartyBrowser Browser = new DocEntry.Browser.CommonPartyBrowser { MdiParent = Mdi };
+            Browser.Show();
+            Application.DoEvents();
+            DataTable Parties = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gcParty")).DataSource;
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gvParty")).FocusedRowHandle = Parties.Rows.IndexOf(Parties.Select("PartyId = " + Party)[0]);
+            Call(Browser, "gvParty_DoubleClick", Browser, EventArgs.Empty);
+            DataTable Docs = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gcDocs")).DataSource;
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Contains(Docs.Rows.Cast<DataRow>(), R => Convert.ToString(R["DocId"]) == SalesInvoice && Convert.ToString(R["DocNo"]) == DocNo);
+        });
+
+        [Fact]
+        public void NewInvoiceCopiesTheLinesOfASavedOne() => Run(() =>
+        {
+            EnterAndSave();
+            Messages.Clear();
+            DocEntry.FrmDocEntry Frm = OpenEntry();
+            object Entry = Field(Frm, "uscDocEntry1");
+            Drop(Entry, "PartyId_ButtonClick");
+            Call(Entry, "copyFromToolStripMenuItem_Click", Entry, EventArgs.Empty);
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(2, ((DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource).Rows.Count);
+        });
+
+        [Fact]
+        public void SavedInvoicePreviewsFromItsEntryWindow() => Run(() =>
+        {
+            Reckoner.References.Common.PrintTool.Init(System.Configuration.ConfigurationManager.AppSettings["NodeServiceUrl"], Session.Profile);
+            string DocNo = EnterAndSave();
+            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Frm.Show();
+            Application.DoEvents();
+            Frm.Print_Priview();
+            Form Viewer = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F is Print.R3.TemplatePrint.PrintViewer);
+            Assert.True(Viewer != null, string.Join(" | ", Messages));
+            Viewer.Close();
         });
 
         [Fact]

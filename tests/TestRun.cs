@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 // The program keeps its session in static classes and runs WinForms on the test's thread: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+[assembly: Xunit.TestCollectionOrderer("iReckoner.Tests.WebServicesLast", "iReckoner.Tests")]
 
 namespace System.Runtime.CompilerServices
 {
@@ -47,6 +48,19 @@ namespace iReckoner.Tests
                 }
                 catch (Exception) { }
             }, null, 1000, 1000);
+        }
+    }
+
+    /// <summary>
+    /// Under Mono's test host, the first web-service client (System.Web.Services) swaps the
+    /// configuration system for one that no longer sees the test's App.config: the classes in the
+    /// "Web services" collection, which use those clients, run after all the others.
+    /// </summary>
+    public class WebServicesLast : Xunit.ITestCollectionOrderer
+    {
+        public IEnumerable<Xunit.Abstractions.ITestCollection> OrderTestCollections(IEnumerable<Xunit.Abstractions.ITestCollection> Collections)
+        {
+            return Collections.OrderBy(C => C.DisplayName.Contains("Web services") ? 1 : 0).ThenBy(C => C.DisplayName).ToList();
         }
     }
 }
