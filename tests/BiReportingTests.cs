@@ -8,7 +8,6 @@ namespace iReckoner.Tests
 {
     /// <summary>006 reporting (BIS): its SQL through the BIS web service (stubs/Server/BisServer.cs),
     /// the dashboard and the chat, as the admin of the seed (user id 1).</summary>
-    [Collection("Web services")]
     public class BiReportingTests
     {
         static void Init()

@@ -19,7 +19,6 @@ namespace iReckoner.Tests
     /// <summary>007 reporting: the menu's reports open through 002's ShowInternalReport, load their
     /// filters, run on the data server for the chosen filters, and show their rows as a grid, pivot,
     /// chart, tree, spreadsheet and process grid; the grid exports to XLSX.</summary>
-    [Collection("Web services")]
     public class ReportingTests
     {
         static readonly List<string> Messages = new List<string>();

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 // The program keeps its session in static classes and runs WinForms on the test's thread: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-[assembly: Xunit.TestCollectionOrderer("iReckoner.Tests.WebServicesLast", "iReckoner.Tests")]
 
 namespace System.Runtime.CompilerServices
 {
@@ -16,6 +15,24 @@ namespace System.Runtime.CompilerServices
 
 namespace iReckoner.Tests
 {
+    /// <summary>
+    /// Under Mono's test host the first web-service client (System.Web.Services) swaps the
+    /// configuration system for one that doesn't see the test's App.config: the swap is made here,
+    /// before any test, and the new system is given the test's settings.
+    /// </summary>
+    static class TestHostSettings
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Keep()
+        {
+            var Settings = System.Configuration.ConfigurationManager.AppSettings.AllKeys.ToDictionary(K => K, K => System.Configuration.ConfigurationManager.AppSettings[K]);
+            new Reckoner.Data.EllalixWebService.Service1();
+            foreach (var Setting in Settings)
+                if (System.Configuration.ConfigurationManager.AppSettings[Setting.Key] == null)
+                    System.Configuration.ConfigurationManager.AppSettings[Setting.Key] = Setting.Value;
+        }
+    }
+
     /// <summary>
     /// The program also shows plain WinForms message boxes, which no test can answer: a run that
     /// reaches one would wait for ever. This closes any message box left open for two seconds and
@@ -48,19 +65,6 @@ namespace iReckoner.Tests
                 }
                 catch (Exception) { }
             }, null, 1000, 1000);
-        }
-    }
-
-    /// <summary>
-    /// Under Mono's test host, the first web-service client (System.Web.Services) swaps the
-    /// configuration system for one that no longer sees the test's App.config: the classes in the
-    /// "Web services" collection, which use those clients, run after all the others.
-    /// </summary>
-    public class WebServicesLast : Xunit.ITestCollectionOrderer
-    {
-        public IEnumerable<Xunit.Abstractions.ITestCollection> OrderTestCollections(IEnumerable<Xunit.Abstractions.ITestCollection> Collections)
-        {
-            return Collections.OrderBy(C => C.DisplayName.Contains("Web services") ? 1 : 0).ThenBy(C => C.DisplayName).ToList();
         }
     }
 }
