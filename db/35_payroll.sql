@@ -350,7 +350,6 @@ insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('6_3_2', '6_3', 'Leave Entry', '30000082', 'Payroll.Leave.LeaveEntry', 2),
   ('6_3_3', '6_3', 'Salary Processing', '30000083', 'Payroll.iReckSalaryProcessing', 3),
   ('6_3_4', '6_3', 'Salary Revision', '30000085', 'Payroll.iReckSalaryIncrementLatest', 4),
-  ('6_3_5', '6_3', 'Projected Salary Tax', null, 'Payroll.SalaryProjectedTax.ProjectedSalaryTax', 5),
   ('6_3_6', '6_3', 'Attendance Documents', '30000081', null, 6),
   ('6_3_7', '6_3', 'Leave Documents', '30000082', null, 7),
   ('6_3_8', '6_3', 'Salary Documents', '30000083', null, 8);

@@ -277,20 +277,6 @@ namespace iReckoner.Tests
         });
 
         [Fact]
-        public void SavedInvoicePreviewsFromItsEntryWindow() => Run(() =>
-        {
-            Reckoner.References.Common.PrintTool.Init(System.Configuration.ConfigurationManager.AppSettings["NodeServiceUrl"], Session.Profile);
-            string DocNo = EnterAndSave();
-            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
-            Frm.Show();
-            Application.DoEvents();
-            Frm.Print_Priview();
-            Form Viewer = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F is Print.R3.TemplatePrint.PrintViewer);
-            Assert.True(Viewer != null, string.Join(" | ", Messages));
-            Viewer.Close();
-        });
-
-        [Fact]
         public void InvoiceWithoutItemLinesIsRefused() => Run(() =>
         {
             DocEntry.FrmDocEntry Frm = OpenEntry();

@@ -29,7 +29,8 @@ namespace iReckoner.Tests
         static void SignIn()
         {
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            if (Mdi != null) return;
+            // A test may run on another thread than the one before it: the main window belongs to this one.
+            if (Mdi != null && !Mdi.InvokeRequired) return;
             Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
             Mdi.Show();
         }

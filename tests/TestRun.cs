@@ -34,9 +34,10 @@ namespace iReckoner.Tests
     }
 
     /// <summary>
-    /// The program also shows plain WinForms message boxes, which no test can answer: a run that
-    /// reaches one would wait for ever. This closes any message box left open for two seconds and
-    /// keeps its text in Closed, so the test goes on (and fails on what it checks) instead.
+    /// The program also shows plain WinForms message boxes and modal dialogs, which no test can
+    /// answer: a run that reaches one would wait for ever. This closes any message box left open for
+    /// two seconds (any other modal form after ten) and keeps its text in Closed, so the test goes on
+    /// (and fails on what it checks) instead.
     /// </summary>
     static class MessageBoxWatch
     {
@@ -51,14 +52,14 @@ namespace iReckoner.Tests
             {
                 try
                 {
-                    foreach (Form Box in Application.OpenForms.Cast<Form>().ToList().Where(F => F.GetType().Name == "MessageBoxForm"))
+                    foreach (Form Box in Application.OpenForms.Cast<Form>().ToList().Where(F => F.GetType().Name == "MessageBoxForm" || F.Modal))
                     {
                         if (!Seen.ContainsKey(Box)) { Seen[Box] = DateTime.Now; continue; }
-                        if (DateTime.Now - Seen[Box] < TimeSpan.FromSeconds(2)) continue;
+                        if (DateTime.Now - Seen[Box] < TimeSpan.FromSeconds(Box.GetType().Name == "MessageBoxForm" ? 2 : 10)) continue;
                         // Mono's message box draws its text itself and keeps it in a field.
                         string Text = Convert.ToString(Box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(Box));
                         lock (Closed) Closed.Add(Text);
-                        Console.WriteLine("Message box closed by the test run: " + Box.Text + ": " + Text);
+                        Console.WriteLine("Dialog closed by the test run: " + Box.Text + ": " + Text);
                         Box.BeginInvoke(new Action(Box.Close));
                         Seen.Remove(Box);
                     }

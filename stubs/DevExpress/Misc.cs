@@ -136,7 +136,7 @@ namespace DevExpress.XtraSplashScreen
                 var ui = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
                 if (ui != null && ui.InvokeRequired)
                 {
-                    ui.Invoke((Action)(() => ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened)));
+                    ui.BeginInvoke((Action)(() => ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened)));
                     return;
                 }
                 var f = (Form)Activator.CreateInstance(type);
