@@ -8,9 +8,14 @@ bash scripts/services.sh
 export MONO_IOMAP=all
 passed=0; failed=0
 for class in $(grep -ho 'public class [A-Za-z]*Tests\b' tests/*.cs | awk '{print $3}' | sort -u); do
-    out=$(xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/iReckoner.Tests.csproj --no-build \
-        --blame-hang --blame-hang-timeout 5m --blame-hang-dump-type none \
-        --filter "FullyQualifiedName~iReckoner.Tests.$class." "$@" 2>&1) || true
+    for attempt in 1 2; do
+        # A test host that hangs is stopped after 3 minutes, and the class runs once more.
+        out=$(xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/iReckoner.Tests.csproj --no-build \
+            --blame-hang --blame-hang-timeout 3m --blame-hang-dump-type none \
+            --filter "FullyQualifiedName~iReckoner.Tests.$class." "$@" 2>&1) || true
+        echo "$out" | grep -qE "(Passed|Failed)!  - Failed:" && break
+        echo "$class: the test host hung"
+    done
     echo "$out" | grep -vE "^\s*$" | grep -E "Failed |Error Message|Assert|Exception|Passed!|Failed!|Total tests|aborted|hang" || true
     summary=$(echo "$out" | grep -E "(Passed|Failed)!  - Failed:" | tail -1)
     if [ -z "$summary" ]; then echo "$class: no result"; failed=$((failed + 1)); continue; fi
