@@ -26,10 +26,14 @@ CREATE TABLE IF NOT EXISTS t_SecondaryCustomerDefn (
 CREATE TABLE IF NOT EXISTS t_tax_group_header (
   TaxGroupId varchar(20) NOT NULL,
   ShortName varchar(50) NOT NULL,
+  TaxGroupName varchar(100) NULL,
   TaxRate decimal(9,4) NOT NULL DEFAULT 0,
   TaxCategory varchar(2) NOT NULL DEFAULT '02',
   MinAmount decimal(18,2) NULL,
   MaxAmount decimal(18,2) NULL,
+  Applicable_On varchar(50) NULL,
+  Applicable_When varchar(50) NULL,
+  PrimaryAccountId varchar(20) NULL,
   Active char(1) NULL DEFAULT 'Y',
   PRIMARY KEY (TaxGroupId)
 );
@@ -97,6 +101,7 @@ CREATE TABLE IF NOT EXISTS t_attribute_list_value_defn (
   AttributeId varchar(20) NOT NULL,
   SeqNo int NOT NULL,
   AttributeValue varchar(100) NULL,
+  AttributeCondn varchar(500) NULL,
   PRIMARY KEY (AttributeId, SeqNo)
 );
 
@@ -104,10 +109,10 @@ CREATE TABLE IF NOT EXISTS t_item_bom_defn (
   ItemId varchar(20) NOT NULL,
   SeqNo int NOT NULL,
   BomItemId varchar(20) NULL,
-  ItemQty decimal(18,4) NULL,
-  ItemUOM varchar(20) NULL,
   PRIMARY KEY (ItemId, SeqNo)
 );
+-- The subcontract return joins it with t_doc_detail and reads ItemQty, ItemUOM unqualified: they are the lines' only.
+ALTER TABLE t_item_bom_defn DROP COLUMN IF EXISTS ItemQty, DROP COLUMN IF EXISTS ItemUOM;
 
 -- ---------------------------------------------------------------- document definitions
 -- DocSlNoId: numbering type the entry checks the document date by (1 = by financial year).
@@ -153,6 +158,9 @@ CREATE TABLE IF NOT EXISTS t_doc_header (
   BillDate datetime NULL,
   ChequeNo varchar(30) NULL,
   ChequeDate datetime NULL,
+  ReceiptNo varchar(50) NULL,
+  ReceiptDate datetime NULL,
+  EmployeeId varchar(20) NULL,
   TermId varchar(20) NULL,
   AgentId varchar(20) NULL,
   ExecutiveId varchar(20) NULL,
@@ -401,7 +409,7 @@ ALTER TABLE t_doc_voucher
   ADD COLUMN IF NOT EXISTS DetAttr2 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr3 varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS DetAttr4 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr5 varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS DetAttr6 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr7 varchar(100) NULL,
-  ADD COLUMN IF NOT EXISTS DetAttr8 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr9 varchar(100) NULL;
+  ADD COLUMN IF NOT EXISTS DetAttr8 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr9 varchar(100) NULL, ADD COLUMN IF NOT EXISTS DetAttr10 varchar(100) NULL;
 
 -- Receipts and payments set against invoices: the invoice line (DocId, DocType, DocNo, DocEntNo)
 -- and the voucher line that pays it (PredDocId, PredVchNo, PredEntNo).
@@ -444,7 +452,8 @@ CREATE TABLE IF NOT EXISTS t_account_master (
 insert ignore into t_account_master (AccountId, AccountName) values
   ('1001', 'Cash'),
   ('1002', 'Bank'),
-  ('2001', 'Sundry Debtors');
+  ('2001', 'Sundry Debtors'),
+  ('2101', 'TDS Payable');
 
 insert ignore into t_doc_master (DocId, DocDesc) values
   ('30000024', 'Customer Order'),
@@ -454,6 +463,9 @@ insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxRate, TaxCatego
   ('GST5', 'GST 5%', 5, '02'),
   ('GST18', 'GST 18%', 18, '02'),
   ('PGST18', 'Input GST 18%', 18, '01');
+-- Tax deducted at source on a voucher's party line (the browser's TDS, Commfunc.DeductTDS: category 3 with its account).
+insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxGroupName, TaxRate, TaxCategory, Applicable_On, Applicable_When, PrimaryAccountId) values
+  ('TDS1', 'TDS 1%', 'TDS on Contracts 1%', 1, '3', 'Amount', 'Payment', '2101');
 
 insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, PartyCategory, CurrencyId, PerAdd1, PerCity, PerState, PerZip, Active, CompanyId) values
   ('1001', 'Asha Traders', 'ASHA', '1', 'A', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),
@@ -481,11 +493,11 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('GetEntryData', '*', 1, 't_doc_detail', 'select d.*, i.ItemName, i.ItemRefId, cast(null as char(30)) DocSlNo, cast(null as char(100)) CostCentreName, 0 ChangeColor from t_doc_detail d left join t_item_master i on i.ItemId = d.ItemId where 1 = 2'),
   ('GetEntryData', '*', 2, 'Transporter', 'select * from t_shipping_cost_detail where 1 = 2'),
   ('GetEntryData', '*', 3, 'ShpChgId', 'select ShippingChargeId ID, ShippingChargeName Name from t_shipping_charge_master where coalesce(Active, ''Y'') = ''Y'''),
-  ('GetEntryData', '*', 4, 'DistributionType', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''distribution_type'' order by SeqNo'),
-  ('GetEntryData', '*', 5, 'ChargeableTo', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''chargeable_to'' order by SeqNo'),
-  ('GetEntryData', '*', 6, 'ShpChgUnit', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''shipping_charge_unit'' order by SeqNo'),
+  ('GetEntryData', '*', 4, 'DistributionType', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''distribution_type'''),
+  ('GetEntryData', '*', 5, 'ChargeableTo', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''chargeable_to'''),
+  ('GetEntryData', '*', 6, 'ShpChgUnit', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''shipping_charge_unit'''),
   ('GetEntryData', '*', 7, 'CurrencyId', 'select CurrencyId ID, ShortName Name from t_currency_master where coalesce(Active, ''Y'') = ''Y'''),
-  ('GetEntryData', '*', 8, 'RoutStatus', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''route_status'' order by SeqNo'),
+  ('GetEntryData', '*', 8, 'RoutStatus', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''route_status'''),
   ('GetEntryData', '*', 9, 't_currency_rate_defn', 'select * from t_currency_rate_defn'),
   ('GetEntryData', '*', 10, 't_promo_code', 'select * from t_promo_code where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 11, 't_tax_group_header', 'select TaxGroupId, ShortName, TaxRate, TaxCategory, MinAmount, MaxAmount, '''' Applicable_When, '''' Applicable_On from t_tax_group_header where coalesce(Active, ''Y'') = ''Y'''),
@@ -568,3 +580,48 @@ insert ignore into t_stage_auth_defn (StageId, UserId, AuthsSeqNo) values
 -- Successor documents of a posted customer order (pre-query GenerateDoc, Commfunc.generateSuccessorDocument): the sales invoice.
 insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
   (0, '30000024', 'GenerateDoc', 'select DocId ID, DocDesc Name from t_doc_master where DocId = ''30000027''');
+
+-- ---------------------------------------------------------------- subcontracting
+-- Issue to a job worker (30000093), goods received back against the job (GRIN 30000094, whose
+-- product menu has "Show Return"), and the return of unused material it saves (30000095): the
+-- Production module's documents; the bill of material the return works out from.
+insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter, Module) values
+  ('30000093', '0000', 'Subcontracting Issue', '3', 'N', 'SUBCONTRACT'),
+  ('30000094', '0000', 'Subcontracting GRIN', '3', 'N', 'SUBCONTRACT'),
+  ('30000095', '0000', 'Subcontracting Return', '3', 'N', 'SUBCONTRACT');
+insert ignore into t_doc_master (DocId, DocDesc) values
+  ('30000093', 'Subcontracting Issue'),
+  ('30000094', 'Subcontracting GRIN'),
+  ('30000095', 'Subcontracting Return');
+insert ignore into t_process_type (Id, DocId, ProcessName, ProcessDesc, ProcessArea, Unit, Name, GeneralTerms, SeqNo) values
+  ('PT0093', '30000093', 'SCI', 'Subcontracting Issue', 'Production', '', 'Subcontracting Issue', null, 1),
+  ('PT0094', '30000094', 'SCG', 'Subcontracting GRIN', 'Production', '', 'Subcontracting GRIN', null, 2),
+  ('PT0095', '30000095', 'SCR', 'Subcontracting Return', 'Production', '', 'Subcontracting Return', null, 3);
+insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('7_1', '7', 'Production Documents', null, null, 0),
+  ('7_1_93', '7_1', 'Subcontracting Issue', '30000093', null, 1),
+  ('7_1_94', '7_1', 'Subcontracting GRIN', '30000094', null, 2),
+  ('7_1_95', '7_1', 'Subcontracting Return', '30000095', null, 3);
+insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '7_1' or MenuId like '7\_1\_%';
+insert ignore into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, Uom) values
+  ('00000001', '5001', 1, 1, '5002', 1, 'Nos'),
+  ('00000001', '5001', 2, 2, '5003', 2, 'Nos');
+
+-- Upload of documents from a CSV or Excel file (DocEntry.CommonDoc.DocumentUpload; templates in Document.xml beside the program).
+insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('1_4_77', '1_4', 'Upload Documents', null, 'DocEntry.CommonDoc.DocumentUpload', 27);
+insert ignore into t_menu_role (MenuId, RoleId, Access) values ('1_4_77', 'SA', 'Y');
+
+-- Vouchers from the menu: the Accounts module's document group lists receipts, payments and journals in their
+-- browser (no process type: the items open the browser, whose New opens the voucher entry).
+insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter, Module) values
+  ('30000002', '0000', 'Receipt Voucher', '3', 'N', 'FINANCE'),
+  ('30000003', '0000', 'Payment Voucher', '3', 'N', 'FINANCE'),
+  ('30000004', '0000', 'Journal Voucher', '3', 'N', 'FINANCE');
+insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('3', null, 'Accounts', null, null, 3),
+  ('3_1', '3', 'Vouchers', null, null, 1),
+  ('3_1_2', '3_1', 'Receipt Voucher', '30000002', null, 1),
+  ('3_1_3', '3_1', 'Payment Voucher', '30000003', null, 2),
+  ('3_1_4', '3_1', 'Journal Voucher', '30000004', null, 3);
+insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '3' or MenuId like '3\_1%';

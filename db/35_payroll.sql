@@ -27,6 +27,7 @@ ALTER TABLE t_employee_master
   ADD COLUMN IF NOT EXISTS SalaryTemplate varchar(50) NULL,
   ADD COLUMN IF NOT EXISTS JoiningDate datetime NULL,
   ADD COLUMN IF NOT EXISTS PanNo varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS Ref1 varchar(50) NULL,
   ADD COLUMN IF NOT EXISTS Gender varchar(10) NULL,
   ADD COLUMN IF NOT EXISTS Active char(1) NULL DEFAULT 'Y',
   ADD COLUMN IF NOT EXISTS Status int NULL DEFAULT 1;
@@ -280,6 +281,14 @@ insert ignore into t_srv_xml_file (Type, FileName, Content) values
 insert ignore into t_srv_xml_file (Type, FileName, Content) values
   ('Masters', 'AutoGeneration.xml', '<AutoGeneration><Field><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>30000083</DocId><DocType>0000</DocType><FieldName>Txt_DocNo</FieldName><Expression>concat(''SAL/'', FinancialYear, ''/'', PeriodId)</Expression><Type>Text</Type></Field></AutoGeneration>');
 
+-- Salary template SalaryProcessing1, revision 1 (the employees' SalaryTemplate): the layouts of salary processing's
+-- three grids as the screen saves them (common/saveTemplateXml); the program ships them as default layouts too
+-- (data/Templates/Default/Document), which the screen restores.
+insert ignore into t_srv_xml_file (Type, FileName, Content) values
+  ('Document', '30000083_PreValue_SalaryProcessing1_1.xml', '<GridViewLayout standIn="1" ActiveFilterString="" ShowFooter="False" ShowGroupPanel="True" />'),
+  ('Document', '30000083_ProValue_SalaryProcessing1_1.xml', '<GridViewLayout standIn="1" ActiveFilterString="" ShowFooter="False" ShowGroupPanel="True" />'),
+  ('Document', '30000083_ProAmt_SalaryProcessing1_1.xml', '<GridViewLayout standIn="1" ActiveFilterString="" ShowFooter="False" ShowGroupPanel="True" />');
+
 -- ---------------------------------------------------------------- pre-queries and document queries
 
 insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
@@ -302,12 +311,13 @@ insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
    'select EmpId, DocNature, DocStartDate, DocStartDate DocEndDate, ''N'' as `Starting Half Day`, ''N'' as `End Half Day`, DocPeriod, SeqStatus, Purpose, Remarks, SeqNo
       from t_hrm_detail where 1 = 2'),
   (0, '30000082', 'Status',
-   'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''leave_status'' order by SeqNo'),
+   'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''leave_status'''),
   (0, '30000082', 'Leave_Type',
    'select LeaveId ID, LeaveName Name from t_leave_master where Active = ''Y'''),
   (0, '30000082', 'View',
    'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocDate, d.SeqNo, d.EmpId, concat(ifnull(e.EmployeeFirstName,''''),'' '',ifnull(e.EmployeeMidName,''''),'' '',ifnull(e.EmployeeLastName,'''')) ''Employee Name'',
-           d.DocNature, d.DocStartDate, d.DocStartDate + interval (ceiling(d.DocPeriod) - 1) day DocEndDate, d.DocPeriod, d.SeqStatus, d.Purpose, d.Remarks
+           d.DocNature, d.DocStartDate, d.DocStartDate + interval (ceiling(d.DocPeriod) - 1) day DocEndDate, ''N'' as `Starting Half Day`, ''N'' as `End Half Day`,
+           d.DocPeriod, d.SeqStatus, d.Purpose, d.Remarks, e.Department, e.Division, e.Location, h.DocRemarks
       from t_doc_header h join t_hrm_detail d on d.UnitId = h.UnitId and d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
       join t_employee_master e on e.EmployeeId = d.EmpId
      where h.DocId = ''30000082'' order by h.DocNo, d.SeqNo'),
@@ -329,10 +339,10 @@ insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
    'select InvestmentName, InvestmentAmount GrossAmount, QualifyAmount, InvestmentAmount - ifnull(QualifyAmount,0) DeductibleAmount
       from t_investment_detail where RefSeqNo <> ''3'' and EmployeeId = P_PARTYID and FinancialYear = P_DOCSLNO order by SeqNo');
 
-insert ignore into t_code_master (CodeId, CodeValue, CodeName, SeqNo) values
-  ('leave_status', '1', 'Applied', 1),
-  ('leave_status', '3', 'Sanctioned', 2),
-  ('leave_status', '2', 'Cancelled', 3);
+insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
+  ('leave_status', '1', 'Applied'),
+  ('leave_status', '3', 'Sanctioned'),
+  ('leave_status', '2', 'Cancelled');
 
 -- An empty leave document to fill (DocNo -1) or a saved one: its header and lines.
 insert ignore into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
@@ -345,14 +355,16 @@ insert ignore into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) va
 
 insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('6', null, 'Payroll', null, null, 6),
+  ('6_1', '6', 'Payroll Documents', null, null, 1),
+  ('6_1_1', '6_1', 'Attendance', '30000081', null, 1),
+  ('6_1_2', '6_1', 'Leave', '30000082', null, 2),
+  ('6_1_3', '6_1', 'Salary Processing', '30000083', null, 3),
   ('6_3', '6', 'Payroll Entries', null, null, 3),
   ('6_3_1', '6_3', 'Attendance Entry', '30000081', 'Payroll.Attendance.New_AttendanceEntry', 1),
   ('6_3_2', '6_3', 'Leave Entry', '30000082', 'Payroll.Leave.LeaveEntry', 2),
   ('6_3_3', '6_3', 'Salary Processing', '30000083', 'Payroll.iReckSalaryProcessing', 3),
   ('6_3_4', '6_3', 'Salary Revision', '30000085', 'Payroll.iReckSalaryIncrementLatest', 4),
-  ('6_3_6', '6_3', 'Attendance Documents', '30000081', null, 6),
-  ('6_3_7', '6_3', 'Leave Documents', '30000082', null, 7),
-  ('6_3_8', '6_3', 'Salary Documents', '30000083', null, 8);
+  ('6_3_5', '6_3', 'Projected Salary Tax', '30000083', 'Payroll.SalaryProjectedTax.ProjectedSalaryTax', 5);
 insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '6' or MenuId like '6\_%';
 
 -- The Roman numeral function Form 16 numbers its section 80C lines with (dbo.udf_ConvertIntToRoman).

@@ -174,3 +174,69 @@ CREATE TABLE IF NOT EXISTS t_employee_family_detail (
   Remarks varchar(500) NULL,
   PRIMARY KEY (EmployeeId, SeqNo)
 );
+-- API sync (Common/ApiUpdate, menu 1_4_55): what the outside system offers, served by
+-- common[1]/apiitemhit, apifront, apihit, Apisaleinvoice, ApisaleDetailinvoice, ApisaleReturn and
+-- Apipurnvoice (stubs/Server/CommonServer.cs) under the names of the program's tables. The sync runs
+-- only for its own clients (ApiUpdate's client-id check): client 92000089 signs in to the same database.
+CREATE TABLE IF NOT EXISTS t_api_item_master (
+  ItemId varchar(20) NOT NULL, ItemRefId varchar(30) NULL, ItemName varchar(150) NOT NULL, ShortName varchar(50) NULL,
+  Description varchar(200) NULL, PackWeight decimal(18,3) NULL, SalesUom varchar(20) NULL, PurUom varchar(20) NULL,
+  StockUom varchar(20) NULL, HsnCode varchar(20) NULL, Type varchar(20) NULL, Source varchar(20) NULL, Category varchar(20) NULL,
+  StdRate decimal(18,2) NULL, SalesPrice decimal(18,2) NULL, Status varchar(20) NULL, Active char(1) NULL,
+  CompanyId varchar(20) NULL, CreatedBy varchar(20) NULL, CreatedDate datetime NULL,
+  PRIMARY KEY (ItemId)
+);
+CREATE TABLE IF NOT EXISTS t_api_party_master (
+  PartyId varchar(20) NOT NULL, PartyRefId varchar(30) NULL, PartyName varchar(150) NOT NULL, PartyType varchar(2) NOT NULL,
+  PerAdd1 varchar(200) NULL, PerAdd2 varchar(200) NULL, PerCity varchar(50) NULL, PerState varchar(50) NULL,
+  PerCountryId varchar(20) NULL, PerTelephone varchar(30) NULL, PerEmail varchar(100) NULL, MobileNo varchar(30) NULL,
+  TinNo varchar(30) NULL, ContactPerson varchar(100) NULL, CurrencyId varchar(20) NULL, AccountId varchar(20) NULL,
+  Remarks varchar(200) NULL, Status varchar(10) NULL, Active char(1) NULL, CompanyId varchar(20) NULL,
+  CreatedBy varchar(20) NULL, CreatedDate datetime NULL,
+  PRIMARY KEY (PartyId)
+);
+-- Documents: Entity is the sync's entity (Sales Invoice, Sales Return, Purchase Invoice); a detail
+-- row's DocNo is its header's DocSlNo (ApiUpdate swaps in the header's DocNo).
+CREATE TABLE IF NOT EXISTS t_api_doc_header (
+  Entity varchar(30) NOT NULL, DocNo bigint NOT NULL, DocSlNo varchar(30) NOT NULL, UnitId varchar(8) NULL, DocId varchar(8) NULL,
+  DocType varchar(4) NULL, DocDate datetime NULL, CustRefDate datetime NULL, BillDate datetime NULL, DocRemarks varchar(200) NULL,
+  Status varchar(2) NULL, PartyId varchar(20) NULL, WarehouseId varchar(20) NULL, CurrencyId varchar(20) NULL,
+  CurrencyRate decimal(18,4) NULL, HeadAttr1 varchar(100) NULL, HeadAttr40 varchar(100) NULL, CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  PRIMARY KEY (Entity, DocNo)
+);
+CREATE TABLE IF NOT EXISTS t_api_doc_detail (
+  Entity varchar(30) NOT NULL, DocNo varchar(30) NOT NULL, ItemSeqNo int NOT NULL, DocSlNo varchar(30) NULL, UnitId varchar(8) NULL,
+  DocId varchar(8) NULL, DocType varchar(4) NULL, ItemId varchar(20) NULL, ItemName varchar(150) NULL, ItemUOM varchar(20) NULL,
+  ItemQty decimal(18,3) NULL, ItemRejectedQty decimal(18,3) NULL, UnitPrice decimal(18,2) NULL, DiscountPercent decimal(9,2) NULL,
+  TaxCd varchar(20) NULL, TaxValue decimal(9,2) NULL, NetRate decimal(18,2) NULL, TaxAmount decimal(18,2) NULL,
+  CalculatedAmount decimal(18,2) NULL, VoucherAmount decimal(18,2) NULL, VoucherTaxAmount decimal(18,2) NULL, CreatedBy varchar(20) NULL,
+  PRIMARY KEY (Entity, DocNo, ItemSeqNo)
+);
+INSERT IGNORE INTO t_api_item_master (ItemId, ItemRefId, ItemName, ShortName, Description, PackWeight, SalesUom, PurUom, StockUom, HsnCode, Type, Source, Category, StdRate, SalesPrice, Status, Active, CompanyId, CreatedBy, CreatedDate) VALUES
+  ('API0001', 'K-1001', 'Hex Bolt M10', 'BOLT10', 'Zinc plated hex bolt', 0.020, 'NOS', 'NOS', 'NOS', '7318', 'I', 'P', 'RM', 6, 9, 'O', 'Y', '00000001', '1', NOW()),
+  ('API0002', 'K-1002', 'Spring Washer 10', 'SW10', 'Spring washer 10 mm', 0.005, 'NOS', 'NOS', 'NOS', '7318', 'I', 'P', 'RM', 1, 2, 'O', 'Y', '00000001', '1', NOW());
+INSERT IGNORE INTO t_api_party_master (PartyId, PartyRefId, PartyName, PartyType, PerAdd1, PerAdd2, PerCity, PerState, PerCountryId, PerTelephone, PerEmail, MobileNo, TinNo, ContactPerson, CurrencyId, AccountId, Remarks, Status, Active, CompanyId, CreatedBy, CreatedDate) VALUES
+  ('APIC0001', 'KC-01', 'Kiran Stores', '1', 'Market Yard', 'Gate 2', 'Pune', 'Maharashtra', '00000001', '020-2400100', 'kiran@localhost', '9800000001', '27AAAPK0001A1Z1', 'Kiran', '1', '', '', 'A', 'Y', '00000001', '1', NOW()),
+  ('APIS0001', 'KS-01', 'Deccan Fasteners', '2', 'MIDC Bhosari', 'Plot 7', 'Pune', 'Maharashtra', '00000001', '020-2700200', 'deccan@localhost', '9800000002', '27AAAPD0002B1Z2', 'Mehta', '1', '', '', 'A', 'Y', '00000001', '1', NOW());
+INSERT IGNORE INTO t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, CustRefDate, BillDate, DocRemarks, Status, PartyId, WarehouseId, CurrencyId, CurrencyRate, HeadAttr1, HeadAttr40, CreatedBy, CreatedDate) VALUES
+  ('Sales Invoice', 9100001, 'KSI-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '1001', '1', '1', 1, 'Cash', '118', '1', NOW()),
+  ('Sales Return', 9200001, 'KSR-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '1001', '1', '1', 1, 'Cash', '59', '1', NOW()),
+  ('Purchase Invoice', 9300001, 'KPI-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '1001', '1', '1', 1, 'Credit', '236', '1', NOW());
+INSERT IGNORE INTO t_api_doc_detail (Entity, DocNo, ItemSeqNo, DocSlNo, UnitId, DocId, DocType, ItemId, ItemName, ItemUOM, ItemQty, ItemRejectedQty, UnitPrice, DiscountPercent, TaxCd, TaxValue, NetRate, TaxAmount, CalculatedAmount, VoucherAmount, VoucherTaxAmount, CreatedBy) VALUES
+  ('Sales Invoice', 'KSI-0001', 1, 'KSI-0001', '00000001', '30000027', '0000', '5001', 'Steel Bolt M8', 'NOS', 10, 0, 10, 0, 'GST18', 18, 10, 18, 118, 100, 18, '1');
+INSERT IGNORE INTO t_client (ClientId, AuthClientId, ClientName, ProfileId, DbName, Active) VALUES
+  ('92000089', '00000089', 'API Sync Client', '92000089_Live', 'ireckoner', 'Y');
+INSERT IGNORE INTO t_client_module (ClientId, AppId, ModuleId, ModuleName) VALUES ('92000089', 5, '1', 'Masters');
+INSERT IGNORE INTO t_app_users (client_id, app_user_id, app_id, app_user_pwd, password, user_name, email_id, mac_id, PwdExpire, Active) VALUES
+  ('00000089', 'admin', 5, 'Admin@123', 'Admin@123', 'Administrator', 'admin@localhost', null, null, 'Y');
+-- Payroll reports (module 6): the employee update process report, whose configuration names its
+-- helper (ShowInternalReport.DocHelperClass: DocHelperEmplMastrUpdation).
+INSERT IGNORE INTO t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) VALUES
+  ('6_2', '6', 'Payroll Reports', null, null, 2),
+  ('6_2_1', '6_2', 'Employee Update', null, null, 1);
+INSERT IGNORE INTO t_menu_role (MenuId, RoleId, Access) VALUES ('6_2', 'SA', 'Y'), ('6_2_1', 'SA', 'Y');
+INSERT IGNORE INTO t_srv_report (ReportId, Name, Type, Config) VALUES
+  ('6_2_1', 'Employee Update', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DocHelper":"DocHelperEmplMastrUpdation"}');
+INSERT IGNORE INTO t_srv_report_query (ReportId, QrySeq, Name, Query) VALUES
+  ('6_2_1', 1, 'Employees', 'select EmployeeId, EmployeeRefId, concat(EmployeeFirstName, '' '', EmployeeLastName) EmployeeName, Designation, Department, Location, JoiningDate from t_employee_master where Active = ''Y'' order by EmployeeId');

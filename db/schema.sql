@@ -142,7 +142,6 @@ create table t_code_master (
   CodeId     varchar(50)  not null,
   CodeValue  varchar(20)  not null,
   CodeName   varchar(200) not null,
-  SeqNo      int          null,
   Active     char(1)      not null default 'Y',
   primary key (CodeId, CodeValue)
 );

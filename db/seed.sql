@@ -31,22 +31,22 @@ insert into t_year_master (YearId, CompanyId, YearName, YearFrom, YearTo, Active
   select y, '00000001', concat(y, '-', lpad((y + 1) mod 100, 2, '0')), makedate(y, 1) + interval 3 month, makedate(y + 1, 1) + interval 3 month - interval 1 day, 'Y'
   from (select year(curdate()) - (month(curdate()) < 4) y) t;
 
-insert into t_code_master (CodeId, CodeValue, CodeName, SeqNo) values
-  ('user_role_id', 'SA', 'System Administrator', 1),
-  ('user_role_id', 'PU', 'Power User', 2),
-  ('user_role_id', 'SM', 'Sales Manager', 3),
-  ('user_role_id', 'SE', 'Sales Executive', 4),
-  ('user_role_type', '1', 'Administrator', 1),
-  ('user_role_type', '2', 'Power User', 2),
-  ('user_role_type', '3', 'Functional', 3),
-  ('user_type', 'I', 'Internal', 1),
-  ('user_type', 'E', 'External', 2),
-  ('user_group', '1', 'Head Office', 1),
-  ('secret_question', '1', 'Name of your first school', 1),
-  ('doc_status', '0', 'Saved', 1),
-  ('doc_status', '1', 'Posted', 2),
-  ('doc_status', '2', 'Rejected', 3),
-  ('doc_status', '3', 'Pending Approval', 4);
+insert into t_code_master (CodeId, CodeValue, CodeName) values
+  ('user_role_id', 'SA', 'System Administrator'),
+  ('user_role_id', 'PU', 'Power User'),
+  ('user_role_id', 'SM', 'Sales Manager'),
+  ('user_role_id', 'SE', 'Sales Executive'),
+  ('user_role_type', '1', 'Administrator'),
+  ('user_role_type', '2', 'Power User'),
+  ('user_role_type', '3', 'Functional'),
+  ('user_type', 'I', 'Internal'),
+  ('user_type', 'E', 'External'),
+  ('user_group', '1', 'Head Office'),
+  ('secret_question', '1', 'Name of your first school'),
+  ('doc_status', '0', 'Saved'),
+  ('doc_status', '1', 'Posted'),
+  ('doc_status', '2', 'Rejected'),
+  ('doc_status', '3', 'Pending Approval');
 
 -- Decimal places of amounts, percentages, prices and rates (read at the start).
 insert into t_company_pref_master (PrefId, PrefName, Value, PrefDesc) values
@@ -186,15 +186,15 @@ insert into t_srv_doc_table (Alias, TableName) values
 -- Pre-queries of the user master (GetMultiPreQueryData "User_all" of entity "User": 7 tables).
 insert into t_pre_query (QueryType, DocId, ControlName, Query) values
   (1, 'User', 'User_all', concat(
-    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_group'' order by SeqNo;',
-    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'' order by SeqNo;',
-    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_type'' order by SeqNo;',
-    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_type'' order by SeqNo;',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_group'';',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'';',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_type'';',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_type'';',
     'select cast(UserId as char) ID, UserName Name from t_user_master where 1 = 2;',
-    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''secret_question'' order by SeqNo;',
+    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''secret_question'';',
     'select UnitId ID, UnitName Name from t_unit_master where Active = ''Y'' order by UnitId;')),
   (1, '*', 'UnitId', 'select UnitId ID, UnitName Name from t_unit_master where CompanyId=P_COMPID order by UnitId'),
-  (1, '*', 'RoleId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'' order by SeqNo');
+  (1, '*', 'RoleId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id''');
 
 -- Reports: the user list (menu 1_4_73) by role, and the unit list (menu 2_2_1).
 insert into t_srv_report (ReportId, Name, Type, Config) values
@@ -206,7 +206,7 @@ insert into t_srv_report_query (ReportId, QrySeq, Name, Query) values
   ('2_2_1', 1, 'Units', 'select UnitId, UnitName, ShortName, City, State from t_unit_master order by UnitId');
 
 insert into t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, DependUponSeqNo, PreQry, Qry) values
-  ('ROLE', 'Role', 'Y', 'N', 'N', 0, '', 'select CodeValue val, CodeName name, ''00000000'' p_val from t_code_master where CodeId = ''user_role_id'' order by SeqNo');
+  ('ROLE', 'Role', 'Y', 'N', 'N', 0, '', 'select CodeValue val, CodeName name, ''00000000'' p_val from t_code_master where CodeId = ''user_role_id''');
 
 insert into t_srv_report_filter (ReportId, SeqNo, FilterId) values
   ('1_4_73', 1, 'ROLE');

@@ -45,6 +45,11 @@ namespace iReckoner.Tests
             return null;
         }
 
+        static IEnumerable<Control> All(Control Parent)
+        {
+            return Parent.Controls.Cast<Control>().SelectMany(C => new[] { C }.Concat(All(C)));
+        }
+
         static object Field(object Obj, string Name)
         {
             return Obj.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Obj);
@@ -275,6 +280,113 @@ namespace iReckoner.Tests
                     Assert.Same(Mdi, Screen.MdiParent);
                     Screen.Close();
                 }
+            }
+            finally
+            {
+                Mdi.Close();
+                Current.ObjMdi = Current.AppMDI = null;
+                Reckoner.References.Current.AppMDI = null;
+            }
+        }
+
+        /// <summary>From the start: the Sales report tab lists the custom reports of CustomReport.xml, and one opens its report window.</summary>
+        [Fact]
+        public void CustomReportMenuItemOpensItsReport()
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.SetTab(2);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Reports = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "2_2");
+                DevExpress.XtraNavBar.NavBarItemLink Link = Reports.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Credit Terms");
+                Reports.PerformLinkClick(Link);
+                Application.DoEvents();
+                Form Report = Application.OpenForms.OfType<Reporting.R3.ReportViewer.ReportViewerForm>().Single();
+                Assert.Same(Mdi, Report.MdiParent);
+                Assert.Contains("from t_party_master", ((Reporting.R3.ReportViewer.ReportData)Field(Report, "_InfoData")).Query);
+                Report.Close();
+            }
+            finally
+            {
+                Mdi.Close();
+                Current.ObjMdi = Current.AppMDI = null;
+                Reckoner.References.Current.AppMDI = null;
+            }
+        }
+
+        /// <summary>From the start: Payroll Reports' Employee Update opens as a process report whose configuration names its helper; Update runs it.</summary>
+        [Fact]
+        public void EmployeeUpdateReportRunsItsNamedHelper()
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.SetTab(6);
+                Application.DoEvents();
+                // The test host's base folder (Login's template root) comes without the separator the program's has.
+                Reckoner.References.Current.Template_path = Reckoner.References.Current.Template_path.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                DevExpress.XtraNavBar.NavBarControl Reports = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_2");
+                Reports.PerformLinkClick(Reports.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Employee Update"));
+                Application.DoEvents();
+                Reporting.R3.ReportViewer.ProcessReportForm Report = Mdi.MdiChildren.OfType<Reporting.R3.ReportViewer.ProcessReportForm>().Single();
+                Assert.IsType<Common.DocHelperEmplMastrUpdation>(((Reporting.R3.ReportViewer.ReportData)typeof(Reporting.R3.ReportViewer.FilteredReportForm).GetField("_InfoData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Report)).DocHelper);
+                Report.ExecuteReport();
+                Assert.Contains(((DataTable)((GridControl)Field(Report, "gridControl1")).DataSource).Rows.Cast<DataRow>(), R => Convert.ToString(R["EmployeeName"]) == "Asha Rao");
+                Report.btnUpdate.PerformClick();
+                Assert.Empty(Messages);
+                Report.Close();
+            }
+            finally
+            {
+                Mdi.Close();
+                Current.ObjMdi = Current.AppMDI = null;
+                Reckoner.References.Current.AppMDI = null;
+            }
+        }
+
+        /// <summary>Login's Test: the connectivity self-test reaches the sign-in server, the data server and the database.</summary>
+        [Fact]
+        public void SelfTestReachesTheServersAndTheDatabase()
+        {
+            using (Test_iReckoner Test = new Test_iReckoner(Session.ClientId, Session.LoginId, Session.Password))
+            {
+                typeof(Test_iReckoner).GetMethod("btnTest_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Test, new object[] { null, EventArgs.Empty });
+                string[] Lines = ((ListBoxControl)Field(Test, "lbCtrl")).Items.Cast<object>().Select(Convert.ToString).ToArray();
+                Assert.Contains("    Auth Service Connected...", Lines);
+                Assert.Contains("iReckoner Service Connected", Lines);
+                Assert.Contains("    Database Connected", Lines);
+                Assert.DoesNotContain("Invalid Password...", Lines);
+            }
+        }
+
+        /// <summary>From the start, as the sync's own client (92000089): menu 1_4_55 pulls the offered items, keeps the new ones and saves them.</summary>
+        [Fact]
+        public void ApiSyncPullsValidatesAndSavesNewItems()
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_item_master where ItemId in ('API0001', 'API0002')");
+            iReckonerMDI Mdi = Login.SignIn("92000089", Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.Other_ItemClick("API Sync", "1_4_55", "Y");
+                Application.DoEvents();
+                Common.ApiUpdate Sync = Application.OpenForms.OfType<Common.ApiUpdate>().Single();
+                ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Item";
+                foreach (string Button in new[] { "simpleButton4_Click", "simpleButton3_Click" })
+                    typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "API0001", "API0002" }, ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemId"])));
+                typeof(Common.ApiUpdate).GetMethod("simpleButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Assert.Contains("Records saved successfully.", Messages);
+                Assert.Equal("K-1001", Scalar("select ItemRefId from t_item_master where ItemId = 'API0001'"));
+                // A dated pull over days with nothing offered says so.
+                ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Sales Return";
+                ((DateEdit)Field(Sync, "start_date")).EditValue = ((DateEdit)Field(Sync, "end_date")).EditValue = new DateTime(2001, 1, 1);
+                typeof(Common.ApiUpdate).GetMethod("simpleButton4_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Assert.Contains("No data return by the api", Messages);
+                Sync.Close();
             }
             finally
             {

@@ -19,6 +19,8 @@ namespace iReckoner.Tests
     public class DocEntryTests
     {
         const string SalesInvoice = "30000027";
+        /// <summary>The seed's items (other classes' tests add items of their own to the shared database).</summary>
+        static readonly string[] SeedItems = { "5001", "5002" };
         static Form Mdi;
         readonly List<string> Messages = new List<string>();
 
@@ -39,6 +41,7 @@ namespace iReckoner.Tests
             Current.CompId = Convert.ToString(Company["CompId"]);
             Current.BaseCurrencyId = Convert.ToString(Company["BaseCurrencyId"]);
             Current.BaseCurrencyRate = 1;
+            Current.BaseCurrencyCode = Current.BaseCurrencyId;
             Current.FinYearStart = Convert.ToDateTime(Company["FinYearFrom"]);
             Current.FinYearEnd = Convert.ToDateTime(Company["FinYearTo"]);
             Current.DBType = "mysql";
@@ -69,9 +72,28 @@ namespace iReckoner.Tests
                         F.Tag = "answered";
                         DataTable Source = (DataTable)Field(F, "DtSource");
                         if (Source != null && Source.Columns.Contains("Select"))
-                            for (int i = 0; i < Math.Min(2, Source.Rows.Count); i++) Source.Rows[i]["Select"] = true;
+                            foreach (DataRow R in Source.Rows.Cast<DataRow>().Where(R => !Source.Columns.Contains("ItemName") || SeedItems.Contains(Convert.ToString(R["ID"]))).Take(2).ToList())
+                                R["Select"] = true;
                         Call(F, "btnOk_Click", F, EventArgs.Empty);
                     }
+                    else if (F is DocEntry.SubcontractReturn)
+                        Later(F, () =>
+                        {
+                            ((CheckEdit)Field(F, "chkIncludeRetrun")).Checked = true;
+                            foreach (DataRow R in ((DataTable)((DevExpress.XtraGrid.GridControl)Field(F, "gc_Return")).DataSource).Rows)
+                                R["ReturnRM"] = Math.Max(0m, Convert.ToDecimal(R["ToBeReturnRM"]));
+                            Call(F, "btnOk_Click", F, EventArgs.Empty);
+                        });
+                    else if (F is DocEntry.Browser.TDSDedFrm)
+                        Later(F, () => typeof(DocEntry.GridPopup).GetMethod("OnOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F, null));
+                    else if (F is DocEntry.FrmAttributewiseEntity)
+                        Later(F, () =>
+                        {
+                            DataTable Cells = (DataTable)((DevExpress.XtraGrid.GridControl)Field(F, "gcItemAttrib")).DataSource;
+                            Cells.Rows[0]["S"] = 2m;
+                            Cells.Rows[0]["M"] = 3m;
+                            Call(F, "btnOk_Click", F, EventArgs.Empty);
+                        });
                 }
             };
             var Before = XtraMessageBox.Answering;
@@ -84,6 +106,15 @@ namespace iReckoner.Tests
                 XtraMessageBox.Answering = Before;
                 foreach (Form F in Mdi.MdiChildren) F.Close();
             }
+        }
+
+        /// <summary>Answers a modal dialog once it runs: Mono's modal loop fails on a dialog closed while it loads.</summary>
+        static void Later(Form Dialog, Action Answer)
+        {
+            Dialog.Tag = "answered";
+            Timer Wait = new Timer { Interval = 300 };
+            Wait.Tick += (o, a) => { Wait.Dispose(); Answer(); };
+            Wait.Start();
         }
 
         static object Field(object Target, string Name) =>
@@ -110,13 +141,15 @@ namespace iReckoner.Tests
             Call(Entry, Handler, Entry, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)));
 
         /// <summary>Enters party, warehouse and two item lines through the screen's pick lists and saves; the new DocNo.</summary>
-        string EnterAndSave(string DocId = SalesInvoice)
+        string EnterAndSave(string DocId = SalesInvoice, string Job = "", Action<object> Before = null)
         {
             DocEntry.FrmDocEntry Frm = OpenEntry(DocId);
             object Entry = Field(Frm, "uscDocEntry1");
             Drop(Entry, "PartyId_ButtonClick");
             Drop(Entry, "WarehouseId_ButtonClick");
+            ((ComboBoxEdit)Field(Entry, "ctrl_JobNo")).Text = Job;
             Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+            if (Before != null) Before(Entry);
             Frm.SaveDocument();
             string Saved = Messages.FirstOrDefault(M => M.StartsWith("Document Saved Successfully:"));
             Assert.True(Saved != null, string.Join(" | ", Messages));
@@ -287,6 +320,139 @@ namespace iReckoner.Tests
             Frm.SaveDocument();
             Assert.Contains("Please Select Some Items...", Messages);
             Assert.Equal(Before, Scalar("select count(*) from t_doc_header"));
+        });
+
+        /// <summary>J001-43: the payment browser works out the TDS of the focused voucher's party line.</summary>
+        [Fact]
+        public void PaymentBrowserWorksOutTheTdsOfTheVouchersPartyLine() => Run(() =>
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000003' and DocNo = 990201; delete from t_doc_header where DocId = '30000003' and DocNo = 990201;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status, DocRemarks) values ('" + Current.UnitId + "', '30000003', '0000', 990201, 'PAY-1', now(), '2001', 1, 1, '0', 'Contract work');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration) values ('" + Current.UnitId + "', '30000003', '0000', 990201, 1, '1001', null, -500, 'Cash'), ('" + Current.UnitId + "', '30000003', '0000', 990201, 2, '2001', '2001', 500, 'Deccan Supplies')");
+            DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, "30000003", "", false) { MdiParent = Mdi };
+            Browser.Show();
+            Application.DoEvents();
+            DataTable Listed = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gridControl1")).DataSource;
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gridView1")).FocusedRowHandle = Listed.Rows.IndexOf(Listed.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["DocNo"]) == "990201"));
+            Call(Browser, "DeductTDS");
+            Assert.Contains("TDS on Contracts 1% on Deccan Supplies : 5.00", Messages);
+        });
+
+        /// <summary>J001-38: with the items' two list attributes defined, picked items go through the
+        /// quantity-per-attribute matrix and come back as one line per attribute pair entered.</summary>
+        [Fact]
+        public void ItemsPickedWithListAttributesGetALineEachAttributePair() => Run(() =>
+        {
+            const string Define = "insert into t_attribute_defn (AttributeId, AttributeName, ShortName, ListValue, Active) values ('EntitiyAttr1', 'Colour', 'Colour', 'Y', 'Y'), ('EntitiyAttr2', 'Size', 'Size', 'Y', 'Y');" +
+                "insert into t_attribute_list_value_defn (AttributeId, SeqNo, AttributeValue) values ('EntitiyAttr1', 1, 'Red'), ('EntitiyAttr2', 1, 'S,M')";
+            const string Undefine = "delete from t_attribute_list_value_defn where AttributeId in ('EntitiyAttr1', 'EntitiyAttr2'); delete from t_attribute_defn where AttributeId in ('EntitiyAttr1', 'EntitiyAttr2')";
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine + ";" + Define);
+            try
+            {
+                DocEntry.FrmDocEntry Frm = OpenEntry();
+                object Entry = Field(Frm, "uscDocEntry1");
+                Drop(Entry, "PartyId_ButtonClick");
+                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(new[] { "Red S 2", "Red M 3" }, Lines.Rows.Cast<DataRow>().Select(R => R["DetailEntity1"] + " " + R["DetailEntity2"] + " " + Convert.ToDecimal(R["ItemQty"]).ToString("0")).ToArray());
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine); }
+        });
+
+        /// <summary>J001-10: a GRIN against a job issued to a job worker works out the job's unused
+        /// material from the bill of material (Show Return) and saves it as a subcontracting return.</summary>
+        [Fact]
+        public void SubcontractGrinSavesTheReturnOfTheJobsUnusedMaterial() => Run(() =>
+        {
+            string Job = "JOB-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            EnterAndSave("30000093", Job);
+            Messages.Clear();
+            EnterAndSave("30000094", Job, Entry => Call(Entry, "contextMenuStripProductShowReturn_Click", Entry, EventArgs.Empty));
+            string Saved = Messages.FirstOrDefault(M => M.StartsWith("Return Document generate Successfully:"));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            long DocNo = long.Parse(Saved.Split(':')[1].Split('@')[0]);
+            Assert.Equal("1", Scalar("select sum(ItemQty) from t_doc_detail where DocId = '30000095' and ItemId = '5001' and DocNo = " + DocNo + " and JobNumber = '" + Job + "'").Split('.')[0]);
+        });
+
+        /// <summary>Show Return on a GRIN without a warehouse is refused (the dialog needs it).</summary>
+        [Fact]
+        public void SubcontractReturnWithoutAWarehouseIsRefused() => Run(() =>
+        {
+            DocEntry.FrmDocEntry Frm = OpenEntry("30000094");
+            object Entry = Field(Frm, "uscDocEntry1");
+            Drop(Entry, "PartyId_ButtonClick");
+            Call(Entry, "contextMenuStripProductShowReturn_Click", Entry, EventArgs.Empty);
+            Assert.Single(Messages);
+            Assert.Null(Field(Entry, "DsSubContractRetun"));
+        });
+
+        /// <summary>J001-11: a file attached to a new invoice goes to the server on save, is listed on the
+        /// attachments tab when the invoice is opened again, and downloads with its content.</summary>
+        [Fact]
+        public void AttachedFileIsUploadedAndListedWhenTheInvoiceOpensAgain() => Run(() =>
+        {
+            string Local = Path.Combine(Path.GetTempPath(), "note" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            File.WriteAllText(Local, "delivery note");
+            string DocNo = EnterAndSave(SalesInvoice, "", Entry =>
+            {
+                DataTable Files = (DataTable)Field(Entry, "FileList");
+                Files.Rows.Clear();
+                Files.Rows.Add(null, Path.GetFileName(Local), ".txt", "0 KB ", Local);
+            });
+            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Frm.Show();
+            Application.DoEvents();
+            object Again = Field(Frm, "uscDocEntry1");
+            string Name = Path.GetFileNameWithoutExtension(Local) + "_" + DocNo + "_1.txt", Copy = Local + ".copy";
+            for (int i = 0; i < 40 && Scalar("select count(*) from t_history_detail where Property = 'Attachment' and Value = '" + Name + "'") == "0"; i++) System.Threading.Thread.Sleep(250);
+            ((DevExpress.XtraTab.XtraTabControl)Field(Again, "ctrlTabpage")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Field(Again, "FileAttachment");
+            Assert.Contains(((DataTable)Field(Again, "FileList")).Rows.Cast<DataRow>(), R => Convert.ToString(R["FileName"]) == Name);
+            for (int i = 0; i < 40 && !File.Exists(Copy); i++)
+            {
+                try { Current.NodeService.DownloadExactFile(true, "Docs", Name, Copy); } catch (Exception) { System.Threading.Thread.Sleep(250); }
+            }
+            Assert.Equal("delivery note", File.ReadAllText(Copy));
+        });
+
+        /// <summary>J001-40: the Upload Documents menu entry's screen reads an Excel sheet of the sales
+        /// invoice template (Document.xml) and saves one invoice per document number.</summary>
+        [Fact]
+        public void DocumentUploadSavesOneInvoiceADocumentNumberOfAnExcelSheet() => Run(() =>
+        {
+            string Target = Path.Combine(Application.StartupPath, "Document.xml");
+            if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), "Document.xml"), Target);
+            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6), Sheet = Path.Combine(Path.GetTempPath(), SlNo + ".xlsx");
+            using (ClosedXML.Excel.XLWorkbook Book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var Rows = Book.AddWorksheet("Invoices");
+                string[][] Cells = { new[] { "Document No", "Document Date", "Party", "Warehouse", "Item", "Quantity", "Price" },
+                    new[] { SlNo, DateTime.Today.ToString("yyyy-MM-dd"), "1001", "1", "5001", "2", "12.5" }, new[] { SlNo, DateTime.Today.ToString("yyyy-MM-dd"), "1001", "1", "5002", "3", "4" } };
+                for (int r = 0; r < Cells.Length; r++) for (int c = 0; c < Cells[r].Length; c++) Rows.Cell(r + 1, c + 1).Value = Cells[r][c];
+                Book.SaveAs(Sheet);
+            }
+            DocEntry.CommonDoc.DocumentUpload Upload = new DocEntry.CommonDoc.DocumentUpload("Upload Documents", "1_4_77") { MdiParent = Mdi };
+            Upload.Show();
+            Application.DoEvents();
+            ((LookUpEdit)Field(Upload, "DocIdLookUp")).EditValue = SalesInvoice;
+            ((LookUpEdit)Field(Upload, "UnitIdLookUp")).EditValue = Current.UnitId;
+            Upload.ReadExcel(Sheet, "Yes", "T" + SalesInvoice);
+            ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
+            Upload.save();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal("2", Scalar("select count(*) from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo where h.DocId = '" + SalesInvoice + "' and h.DocSlNo = '" + SlNo + "'"));
+        });
+
+        /// <summary>An upload without a document type chosen is refused.</summary>
+        [Fact]
+        public void DocumentUploadWithoutADocumentTypeIsRefused() => Run(() =>
+        {
+            DocEntry.CommonDoc.DocumentUpload Upload = new DocEntry.CommonDoc.DocumentUpload("Upload Documents", "1_4_77") { MdiParent = Mdi };
+            Upload.Show();
+            Application.DoEvents();
+            Call(Upload, "XlsUploading_Click", Upload, EventArgs.Empty);
+            Assert.Contains("Plz Select master for upload", Messages);
         });
     }
 }

@@ -6,6 +6,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraNavBar;
+using iReckoner.Masters.Account_Link_Definition;
 using iReckoner.Masters.Agent_Master;
 using iReckoner.Masters.Currency_Master;
 using iReckoner.Masters.Company_Pref_Master;
@@ -13,6 +16,7 @@ using iReckoner.Masters.Customer_Master;
 using iReckoner.Masters.Employee_Master;
 using iReckoner.Masters.Item_Master;
 using iReckoner.Masters.Supplier_Master;
+using iReckoner.Masters.User_Group;
 using iReckoner.Masters.User_Controls;
 using Xunit;
 
@@ -32,6 +36,8 @@ namespace iReckoner.Tests
             // A test may run on another thread than the one before it: the main window belongs to this one.
             if (Mdi != null && !Mdi.InvokeRequired) return;
             Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            // The test host's base folder has no closing separator, which the program's own has.
+            Current.Template_path = Reckoner.References.Current.Template_path = Current.Template_path.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
             Mdi.Show();
         }
 
@@ -43,9 +49,26 @@ namespace iReckoner.Tests
             return Mdi.MdiChildren.OfType<T>().Last();
         }
 
+        /// <summary>Clicks the menu pane's link of a menu row (a row with a Target opens that form by reflection).</summary>
+        static T Click<T>(int Module, string Group, string Caption) where T : Form
+        {
+            SignIn();
+            Mdi.menuPane.SetTab(Module);
+            Application.DoEvents();
+            Func<Control, IEnumerable<Control>> All = null;
+            All = C => C.Controls.Cast<Control>().SelectMany(K => new[] { K }.Concat(All(K)));
+            NavBarControl Bar = All(Mdi.menuPane).OfType<NavBarControl>().Single(N => Convert.ToString(N.Tag) == Group);
+            Bar.PerformLinkClick(Bar.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == Caption));
+            return Mdi.MdiChildren.OfType<T>().Last();
+        }
+
         static T Field<T>(object Owner, string Name)
         {
-            return (T)Owner.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Owner);
+            for (Type Of = Owner.GetType(); ; Of = Of.BaseType)
+            {
+                FieldInfo Found = Of.GetField(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (Found != null) return (T)Found.GetValue(Owner);
+            }
         }
 
         static Control Editor(Control Screen, string Name)
@@ -134,7 +157,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1).</summary>
-        [Fact(Skip = "Under Mono the customer screen's New now and then waits for ever on its wait form; to be looked at")]
+        [Fact]
         public void CustomerIsSaved()
         {
             string Name = "Test Customer " + DateTime.Now.Ticks;
@@ -264,6 +287,105 @@ namespace iReckoner.Tests
                 Assert.Equal("File deleted", Current.NodeService.restoredefaultLayoutTemplate(Current.ClientId, "Master", Path.GetFileName(Kept)));
                 Assert.Null(Current.NodeService.GetMasterLayoutTemplate("00000001", "Mas", "Normal", Bar.Name));
             }
+        }
+
+        /// <summary>A group screen's entry: an empty name is refused; then new, save, found in the browse grid, opened and edited.</summary>
+        static void CreatesBrowsesAndEdits(Form Screen, string NameColumn, string Table, string IdColumn)
+        {
+            string Name = "Test Group " + DateTime.Now.Ticks;
+            iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+            Bar.AddNew();
+            Messages.Clear();
+            Bar.Save();
+            Assert.Contains("Enter the valid values.", Messages);
+            Editor(Screen, NameColumn).Text = Name;
+            Bar.Save();
+            string Id = Editor(Screen, IdColumn).Text;
+            Assert.NotEqual("", Id);
+            iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+            Grid.LoadGrid("");
+            Assert.Single(Grid.ds_ShowBrowserData.Tables[0].Select(IdColumn + " = '" + Id + "'"));
+            Grid._position = Id;
+            Messages.Clear();
+            Grid.SetPosition();
+            Assert.Empty(Messages);
+            Assert.Equal(Name, Editor(Screen, NameColumn).Text);
+            Editor(Screen, "ShortName").Text = "TG2";
+            Bar.Save();
+            DataRow Saved = Rows(Table, IdColumn + " = '" + Id + "'")[0];
+            Assert.Equal("TG2", Saved["ShortName"]);
+            Assert.Equal(Current.UserId, Convert.ToString(Saved["CreatedBy"]));
+        }
+
+        /// <summary>Party groups (1_3_4), item groups (1_7_3) and cost centres (1_4_12) from their menu entries.</summary>
+        [Theory]
+        [InlineData("1_3_4", "PartyGroupName", "t_party_group_defn", "PartyGroupId")]
+        [InlineData("1_7_3", "ItemGroupName", "t_item_group_defn", "ItemGroupId")]
+        [InlineData("1_4_12", "CostCentreName", "t_cost_centre_master", "CostCentreId")]
+        public void GroupScreenCreatesBrowsesAndEdits(string MenuId, string NameColumn, string Table, string IdColumn)
+        {
+            using (Form Screen = Open<Form>("Group", MenuId))
+                CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
+        }
+
+        /// <summary>User groups open from their menu row's Target (1_3_15) and create, browse and edit a group.</summary>
+        [Fact]
+        public void UserGroupOpensFromItsMenuRowAndSaves()
+        {
+            using (UserGroupFrm Screen = Click<UserGroupFrm>(1, "1_3", "User Group"))
+                CreatesBrowsesAndEdits(Screen, "UserGroupName", "t_user_group_master", "UserGroupId");
+        }
+
+        /// <summary>Account links open from their menu row's Target (1_4_9); the screen says it is not available and shows its entry.</summary>
+        [Fact]
+        public void AccountLinkOpensFromItsMenuRow()
+        {
+            SignIn();
+            Messages.Clear();
+            using (iReckAccountLinkMasterFrm Screen = Click<iReckAccountLinkMasterFrm>(1, "1_4", "Account Link"))
+            {
+                Application.DoEvents();
+                Assert.Contains("Functionality is not avilable", Messages);
+                Assert.Equal(1, Screen.Controls.Find("LinkName", true).Length);
+            }
+        }
+
+        /// <summary>The employee card (menu 1_8_4, a row opened from the grid) shows the employee and the family rows.</summary>
+        [Fact]
+        public void EmployeeCardShowsTheEmployeeAndFamily()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_employee_family_detail (EmployeeId, SeqNo, RelationName) values ('1001', 1, 'Ravi')");
+            using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Messages.Clear();
+                Grid._position = "1001";
+                Grid.SetPosition();
+                Application.DoEvents();
+                Assert.Empty(Messages);
+                Assert.Contains(Screen.Controls.Find("EmployeeFirstName", true).OfType<LabelControl>(), L => L.Text == "Asha");
+                DataTable Family = (DataTable)Screen.Controls.Find("gridControl1", true).OfType<GridControl>().Single().DataSource;
+                Assert.Equal("Ravi", Family.Rows[0]["RelationName"]);
+            }
+        }
+
+        /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder.</summary>
+        [Fact]
+        public void MasterImageIsUploadedToTheServer()
+        {
+            SignIn();
+            string Picture = Path.Combine(Path.GetTempPath(), "h" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".png"), Copy = Picture + ".copy";
+            using (System.Drawing.Bitmap Image = new System.Drawing.Bitmap(64, 48)) Image.Save(Picture, System.Drawing.Imaging.ImageFormat.Png);
+            Current.FIleLinkPath("Images", "Item_5001");
+            Assert.True(Current.ImageUplode(Picture, "Item", "5001"));
+            for (int i = 0; i < 40 && !File.Exists(Copy); i++)
+            {
+                try { Current.NodeService.DownloadExactFile(true, "Images", "Item_5001.PNG", Copy); } catch (Exception) { System.Threading.Thread.Sleep(250); }
+            }
+            using (System.Drawing.Image Uploaded = System.Drawing.Image.FromFile(Copy))
+                Assert.Equal(new System.Drawing.Size(180, 120), Uploaded.Size);
         }
     }
 }

@@ -235,7 +235,7 @@ namespace iReckoner.Tests
                 Assert.Equal(1, Saved.Rows.Count);
                 Assert.Equal(2m, Convert.ToDecimal(Saved.Rows[0]["DocPeriod"]));
 
-                // J001-31: the leave document found in its browser (menu 6_3_7) and opened in its view.
+                // J001-31: the leave document found in its browser (menu 6_1_2) and opened in its view.
                 using (DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, "30000082", "", true))
                 {
                     Browser.Show();
@@ -352,11 +352,13 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-35: projected tax of the employees from their processed salary and salary master.</summary>
+        /// <summary>J001-35: projected tax, opened from its menu entry (6_3_5), lists the employees from their processed
+        /// salary and salary master.</summary>
         [Fact]
         public void ProjectedSalaryTaxListsTheEmployeesWithTheirRemainingMonths()
         {
             SignIn();
+            iReckonerMDI Mdi = null;
             try
             {
                 SaveSalaryTemplate();
@@ -365,16 +367,63 @@ namespace iReckoner.Tests
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900003, '900003', now(), '1');"
                     + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values "
                     + "('00000001', '30000083', '0000', 900003, 1, 1001, now(), 30, 30000, 12000, -2500), ('00000001', '30000083', '0000', 900003, 2, 1002, now(), 30, 20000, 8000, -1000);");
-                using (global::Payroll.SalaryProjectedTax.ProjectedSalaryTax Screen = new global::Payroll.SalaryProjectedTax.ProjectedSalaryTax("Projected Salary Tax", "6_3_5"))
+                Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+                Mdi.Show();
+                Mdi.menuPane.SetTab(6);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_3");
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Projected Salary Tax"));
+                Application.DoEvents();
+                using (global::Payroll.SalaryProjectedTax.ProjectedSalaryTax Screen = Application.OpenForms.OfType<global::Payroll.SalaryProjectedTax.ProjectedSalaryTax>().Single())
                 {
-                    Screen.Show();
+                    Assert.Same(Mdi, Screen.MdiParent);
                     DataTable Tax = (DataTable)Field<GridControl>(Screen, "gridControl1").DataSource;
                     Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                     Assert.Equal(2, Tax.Rows.Count);
                     Assert.True(Convert.ToDecimal(Tax.Select("EmployeeId = 1001")[0]["YTDTaxawableIncome"]) >= 42000m);
                 }
             }
-            finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.DocNo = 900003"); }
+            finally
+            {
+                XtraMessageBox.Answering = null;
+                DeleteSalaryDocuments("h.DocNo = 900003");
+                Mdi?.Close();
+                global::iReckoner.Current.ObjMdi = global::iReckoner.Current.AppMDI = null;
+                Current.AppMDI = null;
+            }
+        }
+
+        static IEnumerable<Control> All(Control Parent)
+        {
+            return Parent.Controls.Cast<Control>().SelectMany(C => new[] { C }.Concat(All(C)));
+        }
+
+        /// <summary>J001-32: the leave ledger of employee 1002 printed from the leave view (the main window's Print):
+        /// casual leave 12 at the opening, the 2 days taken, 10 left.</summary>
+        [Fact]
+        public void LeaveLedgerPrintShowsTheLeaveTakenAndTheBalance()
+        {
+            SignIn();
+            try
+            {
+                string Day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 3).ToString("yyyy-MM-dd");
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocId = '30000082' and DocNo = 900004;"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000082', '0000', 900004, '900004', '" + Day + "', '1');"
+                    + "insert into t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) values ('00000001', '30000082', '0000', 900004, 1, 1002, '00000001', '" + Day + "', 2, '1', 'Personal');");
+                List<string> Texts = new List<string>();
+                using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", "900004"))
+                {
+                    View.Show();
+                    View.Print_rpt();
+                    using (Form Preview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last())
+                        foreach (object Page in (System.Collections.IEnumerable)Field<object>(Field<object>(Preview, "document"), "Pages"))
+                            foreach (object Item in (System.Collections.IEnumerable)Field<object>(Page, "Items"))
+                                if (Item.GetType().GetField("Text") != null) Texts.Add(Convert.ToString(Item.GetType().GetField("Text").GetValue(Item)).Trim());
+                }
+                Assert.Equal(new[] { "Opening", "12", "15" }, Texts.SkipWhile(T => T != "Opening").Take(3).Select(T => T.Split('.')[0]));
+                Assert.Equal(new[] { "Balance", "10", "15" }, Texts.SkipWhile(T => T != "Balance").Take(3).Select(T => T.Split('.')[0]));
+            }
+            finally { XtraMessageBox.Answering = null; }
         }
 
         /// <summary>Salary processing documents (30000083) of the condition on their header h, with their rows.</summary>

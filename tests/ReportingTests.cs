@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.IO;
 using System.IO.Compression;
@@ -9,6 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using Reporting.R3.DashBoard;
 using Reporting.R3.ReportViewer;
 using Reporting.R3.ReportViewer.Chart;
 using Reporting.R3.ReportViewer.UserControls;
@@ -167,6 +169,70 @@ namespace iReckoner.Tests
             Assert.Equal("ItemName", Book.Worksheets[0].Cells[0, 1].Value.ToString());
             Assert.Equal("PartyName", Book.Worksheets[1].Cells[0, 1].Value.ToString());
             Form.Close();
+        }
+
+        /// <summary>The approval worklist in a window, loaded for user 1 (admin) as Login sets up the report side.</summary>
+        static WorkList OpenWorkList(Form Host)
+        {
+            SignIn();
+            Reporting.R3.Current.Init("1", Session.Profile, false);
+            Reporting.Current.Init("1", "", Session.Profile, "", "", ConfigurationManager.AppSettings["BisServiceUrl"], false);
+            WorkList List = new WorkList { Dock = DockStyle.Fill };
+            Host.Controls.Add(List);
+            Host.Show();
+            return List;
+        }
+
+        [Fact]
+        public void WorkListShowsWaitingDocumentsAndTheirDetail()
+        {
+            using (Form Host = new Form())
+            {
+                WorkList List = OpenWorkList(Host);
+                DataTable Waiting = Field<DataSet>(List, "dsData").Tables[1];
+                DataRow Voucher = Waiting.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["DocNo"]) == "JV/0001");
+                Assert.Equal(25000m, Convert.ToDecimal(Voucher["Amount"]));
+                MethodInfo Detail = typeof(WorkList).GetMethod("LoadDetailGrid", BindingFlags.Instance | BindingFlags.NonPublic);
+                DevExpress.XtraGrid.GridControl Grid = Field<DevExpress.XtraGrid.GridControl>(List, "gridControl2");
+                Detail.Invoke(List, new object[] { "00000002", "00000001", "JV", "JV/0001" });
+                Assert.Equal(new[] { "D", "C" }, ((DataTable)Grid.DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["DrCr"])).ToArray());
+                Detail.Invoke(List, new object[] { "00000000", "00000001", "SI", "SI/0001" });
+                Assert.Equal("Sharma Traders", Convert.ToString(((DataTable)Grid.DataSource).Rows[0]["Customer"]));
+            }
+        }
+
+        [Fact]
+        public void WorkListReportsADocumentThatIsNotWaiting()
+        {
+            using (Form Host = new Form())
+            {
+                WorkList List = OpenWorkList(Host);
+                DataRow Row = Field<DataSet>(List, "dsData").Tables[1].Rows[0];
+                Row["DocNo"] = "NONE/0000";
+                Row["Action"] = "Authorize";
+                Messages.Clear();
+                Field<SimpleButton>(List, "btnSave").PerformClick();
+                Assert.Contains(Messages, M => M.Contains("Error in Authorizing") && M.Contains("is not waiting for the authorisation of user 1"));
+            }
+        }
+
+        /// <summary>The older viewer of a custom report (as MenuPane opens a CustomReport.xml row) runs its query on Execute and shows the rows.</summary>
+        [Fact]
+        public void CustomReportViewerShowsTheRowsOfItsQuery()
+        {
+            SignIn();
+            Reporting.Current.Init("1", "", Session.Profile, "", "", ConfigurationManager.AppSettings["BisServiceUrl"], false);
+            ReportData Data = new ReportData(GridType.NoGroup, "2_2_101", "Credit Terms") { Query = "select PartyId, PartyName from t_party_master where PartyType = '1' order by PartyName" };
+            using (ReportViewerForm Form = new ReportViewerForm(Data, false, false))
+            {
+                Form.Show();
+                SimpleButton Execute = Field<SimpleButton>(Form, "BtnExecute");
+                for (DateTime Until = DateTime.Now.AddSeconds(20); DateTime.Now < Until && !Execute.Enabled; )
+                    Application.DoEvents();
+                Execute.PerformClick();
+                DataTable Rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
+                Assert.Contains(Rows.Rows.Cast<DataRow>(), R => Convert.ToString(R["PartyName"]) == "Asha Traders");
+            }
         }
     }
 }

@@ -159,7 +159,7 @@ namespace iReckoner
                 System.IO.File.Copy(FilePath, Template_path + "/temp.jpg");
                 FilePath = Template_path + "temp.jpg";
                 Image img = Image.FromFile(FilePath);
-                string EntityPath = Template_path + "Templates\\Client\\" + ClientId + "\\Images\\";
+                string EntityPath = (Template_path + "Templates\\Client\\" + ClientId + "\\Images\\").Replace('\\', Path.DirectorySeparatorChar);
                 if (!Directory.Exists(EntityPath))
                 {
                     Directory.CreateDirectory(EntityPath);

@@ -50,6 +50,15 @@ namespace iReckoner
         }
 
         /// <summary>
+        /// The connectivity self-test (sign-in server, data server, database) for the typed client and user.
+        /// </summary>
+        private void btnTest_Click(object sender, EventArgs e)
+        {
+            using (Test_iReckoner Test = new Test_iReckoner(txtClientId.Text.Trim(), txtUserId.Text.Trim(), txtPassword.Text))
+                Test.ShowDialog(this);
+        }
+
+        /// <summary>
         /// Signs in and returns the main window, not yet shown. Throws with the server's message when
         /// the sign-in is refused.
         /// </summary>
@@ -103,6 +112,8 @@ namespace iReckoner
             Current.FinYearTo = Convert.ToDateTime(Company["FinYearTo"]);
             Reckoner.References.Current.CompId = Current.CompId;
             Reckoner.References.Current.BaseCurrencyId = Current.BaseCurrencyId;
+            Reckoner.References.Current.BaseCurrencyCode = Current.BaseCurrencyId;
+            Current.BaseCurrencyRate = Reckoner.References.Current.BaseCurrencyRate = 1;
             Reckoner.References.Current.FinYearStart = Current.FinYearFrom;
             Reckoner.References.Current.FinYearEnd = Current.FinYearTo;
 

@@ -73,6 +73,18 @@ namespace iReckoner
         private void iReckonerMDI_MdiChildActivate(object sender, EventArgs e)
         {
             UpdateToolbar();
+            // A screen sets its actions as it loads and is still the active child while it closes: look again after both.
+            if (ActiveMdiChild != null)
+            {
+                ActiveMdiChild.FormClosed -= MdiChild_FormClosed;
+                ActiveMdiChild.FormClosed += MdiChild_FormClosed;
+            }
+            BeginInvoke((MethodInvoker)UpdateToolbar);
+        }
+
+        private void MdiChild_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            BeginInvoke((MethodInvoker)UpdateToolbar);
         }
 
         private void toolBar_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

@@ -1251,6 +1251,8 @@ namespace DevExpress.XtraGrid.Views.Base
             bool isChecked = IsChecked(col, chk, v);
             object nv = chk != null ? (isChecked ? chk.ValueUnchecked : chk.ValueChecked) : (object)!isChecked;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(h, col, nv));
+            // the in-place check editor's change: the column's repository item raises EditValueChanged
+            if (chk != null) using (var ed = (DevExpress.XtraEditors.BaseEdit)chk.CreateEditor()) { ed.SetEditValueSilently(v); ed.EditValue = nv; }
             SetRowCellValue(h, col, nv);
             rowModified = true;
         }

@@ -417,7 +417,7 @@ namespace DevExpress.Utils
         public int Add(Image image, string key) { images.Add(image); keys.Add(key ?? ""); return images.Count - 1; }
         public void AddImage(Image image) { Add(image); }
         public void AddImage(Image image, string key) { Add(image, key); }
-        public void SetKeyName(int index, string key) { while (keys.Count <= index) { keys.Add(""); images.Add(null); } keys[index] = key ?? ""; }
+        public void SetKeyName(int index, string key) { while (keys.Count <= index) { keys.Add(""); images.Add(new Bitmap(16, 16)); } keys[index] = key ?? ""; }
         public string[] Keys { get { return keys.ToArray(); } }
         internal void SetAt(int index, Image image) { while (images.Count <= index) { images.Add(null); keys.Add(""); } images[index] = image; }
         public void Clear() { images.Clear(); keys.Clear(); }

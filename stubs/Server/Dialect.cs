@@ -10,12 +10,15 @@ namespace iReckoner.Server
     static class Dialect
     {
         /// <summary>isnull(a,b), getdate(), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
-        /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is.</summary>
+        /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
+        /// but for a date written 'dd/MMM/yyyy' (read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
+        /// and a script with #temp tables, variables and while/if blocks (Script).</summary>
         public static string ToMariaDb(string Sql)
         {
             Match Tables = Regex.Match(Sql, @"^\s*exec\s+sp_tables\s+'([^']*)'\s*$", RegexOptions.IgnoreCase);
             if (Tables.Success)
                 return "select table_name TABLE_NAME from information_schema.tables where table_schema = database() and lower(table_name) = lower('" + Tables.Groups[1].Value.Replace("'", "''") + "')";
+            Sql = Script(Sql);
             StringBuilder Out = new StringBuilder(Sql.Length);
             int i = 0;
             while (i < Sql.Length)
@@ -25,7 +28,10 @@ namespace iReckoner.Server
                 {
                     int End = i + 1;
                     while (End < Sql.Length && !(Sql[End] == C && (End + 1 >= Sql.Length || Sql[End + 1] != C))) End += Sql[End] == C ? 2 : 1;
-                    Out.Append(Sql, i, System.Math.Min(End + 1, Sql.Length) - i);
+                    string Quoted = Sql.Substring(i, System.Math.Min(End + 1, Sql.Length) - i);
+                    if (C == '\'' && System.DateTime.TryParseExact(Quoted.Trim('\''), "d/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out System.DateTime Day))
+                        Quoted = "'" + Day.ToString("yyyy-MM-dd") + "'";
+                    Out.Append(Quoted);
                     i = End + 1;
                     continue;
                 }
@@ -40,7 +46,7 @@ namespace iReckoner.Server
                 Out.Append(Code(Sql.Substring(i, Next - i)));
                 i = Next;
             }
-            Sql = Batch(Concat(Out.ToString()));
+            Sql = Batch(Concat(Dates(Out.ToString())));
             Match Top = Regex.Match(Sql, @"^\s*select\s+top\s+(\d+)\s+", RegexOptions.IgnoreCase);
             if (Top.Success)
                 Sql = "select " + Sql.Substring(Top.Length) + " limit " + Top.Groups[1].Value;
@@ -53,7 +59,8 @@ namespace iReckoner.Server
             Part = Regex.Replace(Part, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bgetdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bcast\s+\(", "cast(", RegexOptions.IgnoreCase);
-            Part = Regex.Replace(Part, @"\[([A-Za-z_][A-Za-z0-9_ ]*)\]", "`$1`");
+            Part = Regex.Replace(Part, @"\[([A-Za-z0-9_][A-Za-z0-9_ /]*)\]", "`$1`");
+            Part = Regex.Replace(Part, @";(\s*;)+", ";");
             Part = Regex.Replace(Part, @"^\s*delete\s+(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bconvert\s*\(\s*n?varchar\s*(\(\s*\d+\s*\))?\s*,", "convert_varchar(", RegexOptions.IgnoreCase);
             return Part;
@@ -122,13 +129,158 @@ namespace iReckoner.Server
         {
             Match Call = Regex.Match(Operand, @"^([\w.]+)\s*\((.*)\)$", RegexOptions.Singleline);
             if (!Call.Success) return Operand.StartsWith("(") && Operand.EndsWith(")") ? "(" + Concat(Operand.Substring(1, Operand.Length - 2)) + ")" : Operand;
-            if (Call.Groups[1].Value.Equals("convert_varchar", System.StringComparison.OrdinalIgnoreCase)) return "cast(" + Concat(Call.Groups[2].Value) + " as char)";
+            if (Call.Groups[1].Value.Equals("convert_varchar", System.StringComparison.OrdinalIgnoreCase))
+            {
+                List<string> A = Args(Call.Groups[2].Value);
+                if (A.Count == 2 && Styles.TryGetValue(A[1].Trim(), out string Style)) return "date_format(" + Concat(A[0]) + ", '" + Style + "')";
+                return "cast(" + Concat(Call.Groups[2].Value) + " as char)";
+            }
             return Call.Groups[1].Value + "(" + Concat(Call.Groups[2].Value) + ")";
         }
 
         static readonly HashSet<string> Joins = new HashSet<string>(System.StringComparer.OrdinalIgnoreCase)
             { "union", "all", "distinct", "as", "in", "exists", "then", "else", "when", "not", "and", "or", "by", "on", "from", "where", "select", "is", "like", "any", "some", "return", "begin", "insert", "into",
               "case", "end", "values", "join", "over", "set", "update", "delete", "with", "having", "group", "order", "limit", "top" };
+
+        /// <summary>convert(varchar, date, style): the formats of the styles.</summary>
+        static readonly Dictionary<string, string> Styles = new Dictionary<string, string>
+            { ["101"] = "%m/%d/%Y", ["103"] = "%d/%m/%Y", ["105"] = "%d-%m-%Y", ["106"] = "%d %b %Y", ["108"] = "%H:%i:%s", ["112"] = "%Y%m%d", ["120"] = "%Y-%m-%d %H:%i:%s", ["23"] = "%Y-%m-%d" };
+
+        /// <summary>The arguments of a call (the text inside its brackets), split at its own commas.</summary>
+        static List<string> Args(string Inside)
+        {
+            List<string> A = new List<string>();
+            StringBuilder Arg = new StringBuilder();
+            int Depth = 0;
+            foreach (Match M in Token.Matches(Inside))
+            {
+                if (M.Value == "(") Depth++;
+                else if (M.Value == ")") Depth--;
+                if (M.Value == "," && Depth == 0) { A.Add(Arg.ToString()); Arg.Clear(); }
+                else Arg.Append(M.Value);
+            }
+            A.Add(Arg.ToString());
+            return A;
+        }
+
+        static readonly Dictionary<string, string> Units = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase)
+        {
+            ["year"] = "YEAR", ["yy"] = "YEAR", ["yyyy"] = "YEAR", ["quarter"] = "QUARTER", ["qq"] = "QUARTER", ["q"] = "QUARTER",
+            ["month"] = "MONTH", ["mm"] = "MONTH", ["m"] = "MONTH", ["day"] = "DAY", ["dd"] = "DAY", ["d"] = "DAY", ["dayofyear"] = "DAY", ["dy"] = "DAY", ["y"] = "DAY",
+            ["weekday"] = "DAY", ["dw"] = "DAY", ["w"] = "DAY", ["week"] = "WEEK", ["wk"] = "WEEK", ["ww"] = "WEEK",
+            ["hour"] = "HOUR", ["hh"] = "HOUR", ["minute"] = "MINUTE", ["mi"] = "MINUTE", ["n"] = "MINUTE", ["second"] = "SECOND", ["ss"] = "SECOND", ["s"] = "SECOND"
+        };
+
+        /// <summary>A date argument: T-SQL's date 0 is 1900-01-01; a quoted date in the client's own text form
+        /// (e.g. '12/14/2026 00:00:00') is read here.</summary>
+        static string DateArg(string A)
+        {
+            string T = A.Trim();
+            if (T == "0") return "cast('1900-01-01' as datetime)";
+            if (T.Length > 1 && T[0] == '\'' && T[T.Length - 1] == '\''
+                && (System.DateTime.TryParse(T.Trim('\''), out System.DateTime D) || System.DateTime.TryParse(T.Trim('\''), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out D)))
+                return "cast('" + D.ToString("yyyy-MM-dd HH:mm:ss") + "' as datetime)";
+            return A;
+        }
+
+        /// <summary>dateadd(unit, n, d), datediff(unit, a, b) (boundaries crossed, as T-SQL counts), datepart(unit, d)
+        /// and convert(type, x) in MariaDB's words.</summary>
+        static string Dates(string Sql)
+        {
+            if (!Regex.IsMatch(Sql, @"\b(dateadd|datediff|datepart|convert)\s*\(", RegexOptions.IgnoreCase)) return Sql;
+            List<string> T = new List<string>();
+            foreach (Match M in Token.Matches(Sql)) T.Add(M.Value);
+            StringBuilder Out = new StringBuilder(Sql.Length);
+            for (int i = 0; i < T.Count; i++)
+            {
+                string Name = T[i].ToLowerInvariant();
+                int k = i + 1; while (k < T.Count && T[k].Trim() == "") k++;
+                if ((Name == "dateadd" || Name == "datediff" || Name == "datepart" || Name == "convert") && k < T.Count && T[k] == "(")
+                {
+                    int Depth = 0, j = k;
+                    for (; j < T.Count; j++) { if (T[j] == "(") Depth++; else if (T[j] == ")" && --Depth == 0) break; }
+                    List<string> A = Args(Dates(string.Concat(T.GetRange(k + 1, System.Math.Max(0, j - k - 1)))));
+                    string Unit = A[0].Trim(), U;
+                    string Done = null;
+                    if (Name == "dateadd" && A.Count == 3 && Units.TryGetValue(Unit, out U))
+                        Done = "timestampadd(" + U + ", " + A[1].Trim() + ", " + DateArg(A[2]).Trim() + ")";
+                    else if (Name == "datediff" && A.Count == 3 && Units.TryGetValue(Unit, out U))
+                    {
+                        string From = DateArg(A[1]).Trim(), To = DateArg(A[2]).Trim();
+                        Done = U == "YEAR" ? "(year(" + To + ") - year(" + From + "))"
+                            : U == "QUARTER" ? "((year(" + To + ") * 4 + quarter(" + To + ")) - (year(" + From + ") * 4 + quarter(" + From + ")))"
+                            : U == "MONTH" ? "period_diff(extract(year_month from " + To + "), extract(year_month from " + From + "))"
+                            : U == "DAY" ? "datediff(" + To + ", " + From + ")"
+                            : "timestampdiff(" + U + ", " + From + ", " + To + ")";
+                    }
+                    else if (Name == "datepart" && A.Count == 2 && Units.TryGetValue(Unit, out U))
+                        Done = Regex.IsMatch(Unit, "^(dayofyear|dy|y)$", RegexOptions.IgnoreCase) ? "dayofyear(" + DateArg(A[1]).Trim() + ")"
+                            : Regex.IsMatch(Unit, "^(weekday|dw|w)$", RegexOptions.IgnoreCase) ? "dayofweek(" + DateArg(A[1]).Trim() + ")"
+                            : "extract(" + U + " from " + DateArg(A[1]).Trim() + ")";
+                    else if (Name == "convert" && A.Count == 2 && !Regex.IsMatch(A[1].Trim(), @"^(char|date|datetime|time|signed|unsigned|decimal|double|float|int|integer|binary)\b", RegexOptions.IgnoreCase))
+                    {
+                        Match Type = Regex.Match(Unit, @"^(\w+)\s*(\([\d\s,]+\))?$");
+                        string To = !Type.Success ? null : Regex.IsMatch(Type.Groups[1].Value, "^(int|bigint|smallint|tinyint)$", RegexOptions.IgnoreCase) ? "signed"
+                            : Regex.IsMatch(Type.Groups[1].Value, "^(datetime|smalldatetime|datetime2)$", RegexOptions.IgnoreCase) ? "datetime"
+                            : Regex.IsMatch(Type.Groups[1].Value, "^(date|char|nchar|decimal|numeric|time|float|double)$", RegexOptions.IgnoreCase) ? Type.Groups[1].Value.ToLowerInvariant().TrimStart('n') + Type.Groups[2].Value
+                            : null;
+                        if (To == "umeric") To = "decimal";
+                        if (To != null) Done = "cast(" + (To == "datetime" || To == "date" ? DateArg(A[1]) : A[1]).Trim() + " as " + To + ")";
+                    }
+                    if (Done != null) { Out.Append(Done); i = j; continue; }
+                }
+                Out.Append(T[i]);
+            }
+            return Out.ToString();
+        }
+
+        /// <summary>A T-SQL script (declare @v, #temp tables, print, while/if ... begin ... end, exec sp_rename) as
+        /// MariaDB statements: @v user variables, temporary tables tmp_name, an anonymous block for a loop.</summary>
+        static string Script(string Sql)
+        {
+            if (!Regex.IsMatch(Sql, @"^\s*(declare\s+@|if\s+object_id\s*\(|while\s)", RegexOptions.IgnoreCase | RegexOptions.Multiline)) return Sql;
+            Sql = Regex.Replace(Sql, @"\bif\s+object_id\s*\(\s*'tempdb\.\.(#\w+)'\s*\)\s+is\s+not\s+null\s+begin\s+drop\s+table\s+#\w+\s*;?\s*end\b", "drop temporary table if exists $1;", RegexOptions.IgnoreCase);
+            Sql = Regex.Replace(Sql, @"^(\s*)declare\s+(@\w+)\s+\w+(\s*\([\d\s,]*\))?\s*=\s*(.*?)\s*$", "$1set $2 = $4;", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+            Sql = Regex.Replace(Sql, @"^\s*declare\s+@\w+\s+\w+(\s*\([\d\s,]*\))?\s*;?\s*$", "", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+            Sql = Regex.Replace(Sql, @"^\s*print\b.*$", ";", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+            // select ... into #t from ...: create temporary table #t as select ... from ...
+            for (Match Into; (Into = Regex.Match(Sql, @"\binto\s+(#\w+)", RegexOptions.IgnoreCase)).Success;)
+            {
+                int Start = Sql.LastIndexOf(';', Into.Index) + 1;
+                Match Select = Regex.Match(Sql.Substring(Start), @"\bselect\b", RegexOptions.IgnoreCase);
+                Sql = Sql.Substring(0, Start + Select.Index) + "create temporary table " + Into.Groups[1].Value + " as " + Sql.Substring(Start + Select.Index, Into.Index - Start - Select.Index) + Sql.Substring(Into.Index + Into.Length);
+            }
+            StringBuilder Out = new StringBuilder(Sql.Length);
+            Stack<string> Blocks = new Stack<string>();
+            bool Begin = false;
+            foreach (string Line in Sql.Split('\n'))
+            {
+                string L = Line.Trim();
+                Match M;
+                if (Begin && Regex.IsMatch(L, @"^begin$", RegexOptions.IgnoreCase)) { Begin = false; continue; }
+                if ((M = Regex.Match(L, @"^while\s+(.+)$", RegexOptions.IgnoreCase)).Success) { Out.Append(";\nbegin not atomic while " + M.Groups[1].Value + " do\n"); Blocks.Push("while"); Begin = true; }
+                else if (Blocks.Count == 0 || L == "" || L.StartsWith("--")) Out.Append(Line + "\n");
+                else if ((M = Regex.Match(L, @"^if\s*(.+)$", RegexOptions.IgnoreCase)).Success) { Out.Append("if " + M.Groups[1].Value + " then\n"); Blocks.Push("if"); Begin = true; }
+                else if (Regex.IsMatch(L, @"^end$", RegexOptions.IgnoreCase)) Out.Append(Blocks.Pop() == "while" ? "end while; end;\n" : "end if;\n");
+                else if ((M = Regex.Match(L, @"^select\s+(@\w+)\s*=\s*(.+)$", RegexOptions.IgnoreCase)).Success)
+                    Out.Append(Regex.IsMatch(M.Groups[2].Value, @"\bfrom\b", RegexOptions.IgnoreCase) ? "set " + M.Groups[1].Value + " = (select " + M.Groups[2].Value + ");\n" : "set " + M.Groups[1].Value + " = " + M.Groups[2].Value + ";\n");
+                else if ((M = Regex.Match(L, @"^exec\s+(?:tempdb\.\.)?sp_rename\s+(@\w+|'[^']*')\s*,\s*(@\w+|'[^']*')\s*,\s*'column'$", RegexOptions.IgnoreCase)).Success)
+                    Out.Append("execute immediate concat('alter table tmp_', lower(replace(substring_index(" + M.Groups[1].Value + ", '.', 1), '#', '')), ' rename column `', substring_index("
+                        + M.Groups[1].Value + ", '.', -1), '` to `', " + M.Groups[2].Value + ", '`');\n");
+                else Out.Append(Line.TrimEnd() + ";\n");
+            }
+            // Names are read without regard to case there: a derived table's alias as its "as" names it.
+            Dictionary<string, string> Aliases = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
+            foreach (Match M in Regex.Matches(Out.ToString(), @"\)\s*as\s+(\w+)", RegexOptions.IgnoreCase)) Aliases[M.Groups[1].Value] = M.Groups[1].Value;
+            List<string> T = new List<string>();
+            foreach (Match M in Token.Matches(Out.ToString()))
+            {
+                Match Qualified = Regex.Match(M.Value, @"^(\w+)\.(.*)$");
+                T.Add(Regex.IsMatch(M.Value, @"^#\w+$") ? "tmp_" + M.Value.Substring(1).ToLowerInvariant()
+                    : Qualified.Success && Aliases.TryGetValue(Qualified.Groups[1].Value, out string Alias) ? Alias + "." + Qualified.Groups[2].Value : M.Value);
+            }
+            return string.Concat(T).Trim().TrimStart(';');
+        }
 
         /// <summary>A batch of selects written without ';' between them (T-SQL): a "select" that follows a
         /// name, number, text or ')' (not a keyword) starts the next statement.</summary>

@@ -5,7 +5,9 @@
 // documents, reference lines ...). common/generateLocalData writes the client's local entity files
 // (entity_Item.json, entity_Party.json as a {schema,data} table, each also zipped) into the folder
 // of the setting "ClientFileFolder" (default: ClientFiles beside the built server, out/ClientFiles) as
-// <client>/Data/<file>; dms/downloadExactFile hands such a file out. All SQL takes parameters.
+// <client>/Data/<file>; dms/downloadExactFile hands such a file out. common/saveEntityFile keeps a
+// document's attachment (the multipart upload) there as <client>/<EntityType>/<FileName>, where
+// dms/downloadExactFile finds it again. All SQL takes parameters.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,6 +32,7 @@ namespace iReckoner.Server
             Routes["document/getentitydocdata"] = EntityDocData;
             Routes["common/generatelocaldata"] = GenerateLocalData;
             Routes["dms/downloadexactfile"] = Q => Task.FromResult(DownloadExactFile(Q));
+            Routes["common/saveentityfile"] = SaveEntityFile;
         }
 
         public async Task<Reply> Handle(Req Q)
@@ -41,7 +44,8 @@ namespace iReckoner.Server
         static string Profile(Req Q) => Q.Get("ProfileId", "pProfileId");
 
         const string DocumentList = @"select h.UnitId, h.DocId, h.DocType, cast(h.DocNo as char) DocNo, h.DocSlNo, h.DocDate, f.DocDesc, h.PartyId, p.PartyName,
-              c.ShortName Currency, sum(coalesce(d.ItemQty, 0) * coalesce(d.UnitPrice, 0) * (1 - coalesce(d.DiscountPercent, 0) / 100) * (1 + coalesce(d.TaxValue, 0) / 100)) Amount,
+              c.ShortName Currency, case when count(d.ItemSeqNo) = 0 then (select sum(greatest(v.Amount, 0)) from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)
+                else sum(coalesce(d.ItemQty, 0) * coalesce(d.UnitPrice, 0) * (1 - coalesce(d.DiscountPercent, 0) / 100) * (1 + coalesce(d.TaxValue, 0) / 100)) end Amount,
               h.Status, s.CodeName StatusName, h.DocRemarks
             from t_doc_header h
             left join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
@@ -158,6 +162,17 @@ namespace iReckoner.Server
                 E.Write(B, 0, B.Length);
             }
             return Reply.Raw("");
+        }
+
+        async Task<Reply> SaveEntityFile(Req Q)
+        {
+            string Name = Path.GetFileName(Q.Get("FileName"));
+            if (Name == "" || Q.Files == null || Q.Files.Count == 0) throw new ClientError(400, "No file to save");
+            string Dir = ClientFolder(Q.Get("ClientId"), Q.Get("EntityType"));
+            Directory.CreateDirectory(Dir);
+            using (FileStream S = new FileStream(Path.Combine(Dir, Name), FileMode.Create))
+                await Q.Files[0].CopyToAsync(S);
+            return Reply.Bool(true);
         }
 
         Reply DownloadExactFile(Req Q)

@@ -26,6 +26,7 @@ namespace iReckoner.Server
         public Dictionary<string, string> Query = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public JObject Body = new JObject();
         public Dictionary<string, string> Form = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public IFormFileCollection Files;
 
         /// <summary>First query value, then body value, then form value of any of the keys; "" when none.</summary>
         public string Get(params string[] Keys)
@@ -170,6 +171,7 @@ namespace iReckoner.Server
             {
                 IFormCollection Form = await Http.ReadFormAsync();
                 foreach (var Pair in Form) Q.Form[Pair.Key] = Pair.Value.ToString();
+                Q.Files = Form.Files;
             }
             else if (Http.Method != "GET")
             {

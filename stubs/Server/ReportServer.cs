@@ -7,14 +7,19 @@
 //   GetXmlLayout, SaveXmlLayout, UploadTemplate, DownloadTemplate (SOAP 1.1, document/literal)
 //                           layouts and templates by file name and type (t_srv_layout); the "General"
 //                           layout ReportsChartInfo.xml is made from t_srv_report_chart.
+//   GetView, AuthoriseDocument (SOAP)   the approval worklist (007 DashBoard/WorkList): a document's view
+//                           by the query of its document id (t_srv_doc_view, parameters @UnitId, @DocType,
+//                           @DocNo) as a DataSet; authorising stamps the user's pending row of t_sa_doc_auths.
 // All reads and writes take their values as parameters.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
+using System.Xml.Serialization;
 using Microsoft.AspNetCore.Http;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
@@ -84,6 +89,14 @@ namespace iReckoner.Server
                         byte[] File = await ReadLayout(Arg("ProfileId"), Arg("FileName"), Arg("Type"));
                         Result = File == null ? null : Convert.ToBase64String(File);
                         break;
+                    case "GetView":
+                        Result = await GetView(Arg("ProfileId"), Arg("UnitId"), Arg("DocumentId"), Arg("DocumentType"), Arg("DocumentNo"));
+                        break;
+                    case "AuthoriseDocument":
+                        await AuthoriseDocument(Arg("ProfileId"), Arg("UnitId"), Arg("DocumentId"), Arg("DocumentType"), Arg("DocumentNo"),
+                            Args.TryGetValue("DocumentDetail", out XmlElement Detail) ? Detail : null);
+                        Result = "true";
+                        break;
                     default:
                         throw new ClientError(404, "Unknown web method " + Name);
                 }
@@ -124,6 +137,41 @@ namespace iReckoner.Server
             XmlDocument Doc = new XmlDocument();
             Doc.LoadXml(Encoding.UTF8.GetString(Content));
             return Doc.DocumentElement.OuterXml;
+        }
+
+        /// <summary>The view of one document: the query kept for its document id, as a DataSet (schema + diffgram).</summary>
+        async Task<string> GetView(string ProfileId, string UnitId, string DocumentId, string DocumentType, string DocumentNo)
+        {
+            DataSet Set = new DataSet("NewDataSet");
+            using (MySqlConnection Conn = await Db.Open(ProfileId))
+            {
+                string Query = Db.Text(await Db.Scalar(Conn, "select Query from t_srv_doc_view where DocId = @d", null, "@d", DocumentId));
+                if (Query == "") throw new ClientError(404, "No view of document " + DocumentId);
+                using (MySqlCommand Cmd = Db.Command(Conn, Query, null, "@UnitId", UnitId, "@DocType", DocumentType, "@DocNo", DocumentNo))
+                using (MySqlDataAdapter Adapter = new MySqlDataAdapter(Cmd))
+                    Adapter.Fill(Set);
+            }
+            StringBuilder Text = new StringBuilder();
+            using (XmlWriter W = XmlWriter.Create(Text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                W.WriteStartElement("Result");
+                ((IXmlSerializable)Set).WriteXml(W);
+                W.WriteEndElement();
+            }
+            XmlDocument Doc = new XmlDocument();
+            Doc.LoadXml(Text.ToString());
+            return Doc.DocumentElement.InnerXml.Replace("<NewDataSet>", "<NewDataSet xmlns=\"\">");
+        }
+
+        /// <summary>Authorises a document for the user of the posted DtExtraParam: stamps the user's pending
+        /// authorisation of it. An error when nothing of the document waits for that user.</summary>
+        async Task AuthoriseDocument(string ProfileId, string UnitId, string DocumentId, string DocumentType, string DocumentNo, XmlElement Detail)
+        {
+            string UserId = Detail?.GetElementsByTagName("DtExtraParam").OfType<XmlElement>().SelectMany(E => E.ChildNodes.OfType<XmlElement>()).FirstOrDefault(E => E.LocalName == "UserId")?.InnerText ?? "";
+            using (MySqlConnection Conn = await Db.Open(ProfileId))
+                if (await Db.Execute(Conn, "update t_sa_doc_auths set sds_dt_ath_rej = now() where sds_unit_id = @u and sds_doc_id = @d and sds_doc_typ = @t and sds_doc_sl_no = @n and sds_ath_usr_id = @user and sds_dt_ath_rej is null and sds_ath_no != 0",
+                    null, "@u", UnitId, "@d", DocumentId, "@t", DocumentType, "@n", DocumentNo, "@user", UserId) == 0)
+                    throw new ClientError(409, "Document " + DocumentNo + " is not waiting for the authorisation of user " + UserId);
         }
 
         async Task<byte[]> ReadLayout(string ProfileId, string FileName, string Type)

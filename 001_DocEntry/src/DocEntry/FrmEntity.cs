@@ -13,7 +13,9 @@ namespace DocEntry
     /// <summary>
     /// Entity picker of the document entry: items and parties come from the client's local entity
     /// files (entity_Item.json, entity_Party.json), the other entities from the server
-    /// (GetEntityData). OK leaves the chosen rows in DtEntity.
+    /// (GetEntityData). OK leaves the chosen rows in DtEntity; with ShowAttribute (the items' list
+    /// attributes are defined) the chosen items first get their quantities per attribute pair
+    /// (FrmAttributewiseEntity).
     /// </summary>
     public class FrmEntity : XtraForm
     {
@@ -170,6 +172,13 @@ namespace DocEntry
             }
             if (DtEntity.Columns.Contains("Select")) DtEntity.Columns.Remove("Select");
             if (DtEntity.Rows.Count == 0) { XtraMessageBox.Show("Please Select a Row...", "iReckoner"); return; }
+            if (ShowAttribute && EntityType == PartyType.Item)
+            {
+                if (!DtEntity.Columns.Contains("Qty")) { DtEntity.Columns.Add("Qty", typeof(decimal)); foreach (DataRow Row in DtEntity.Rows) Row["Qty"] = 1m; }
+                FrmAttributewiseEntity Attributes = new FrmAttributewiseEntity(DtEntity, Width, Height, DocId);
+                if (Attributes.ShowDialog(this) != DialogResult.OK || Attributes.RetDtEntity == null) return;
+                DtEntity = Attributes.RetDtEntity;
+            }
             duplicateEntry = chkDuplicate.Checked;
             DialogResult = DialogResult.OK;
         }

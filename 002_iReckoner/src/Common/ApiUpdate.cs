@@ -1932,7 +1932,7 @@ namespace iReckoner.Common
                     // The upload button is shown only after a validation run, so dt, dtnew and the
                     // detail and voucher grids are already filled when it is pressed.
                     layoutControlItem1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                    simpleButton1.Visible = false;
+                    simpleButton1.Visible = true;
                 }
             }
 

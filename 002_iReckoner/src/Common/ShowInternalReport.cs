@@ -228,6 +228,15 @@ namespace iReckoner.Common
             {
                 data.DocHelper = new DocHelperPurchaseGoods();
             }
+
+            if (ClassName == "DocHelperSalaryPaymentProcess")
+                data.DocHelper = new DocHelperSalaryPaymentProcess();
+            if (ClassName == "DocHelperEmplMastrUpdation")
+                data.DocHelper = new DocHelperEmplMastrUpdation();
+            if (ClassName == "AttendanceSheet")
+                data.DocHelper = new AttendanceSheet();
+            if (ClassName == "docLeaveAdjust")
+                data.DocHelper = new docLeaveAdjust();
         }
 
         //  start window

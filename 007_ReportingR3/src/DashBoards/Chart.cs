@@ -77,12 +77,12 @@ namespace Reporting.R3.DashBoards
             return dt[argument];
         }
 
-        private c<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal> SummarizeGroup(IGrouping<object, DataRow> grp)
+        private (string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal) SummarizeGroup(IGrouping<object, DataRow> grp)
         {
             Func<int, decimal> total = idx => (idx > 0 && valueColumns[idx] == "")
                 ? 0
                 : grp.Sum(o => Convert.ToDecimal(o[valueColumns[idx]] == DBNull.Value ? 0 : o[valueColumns[idx]]));
-            return new c<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal>(
+            return (
                 grp.Key.ToString(), total(0), total(1), total(2), total(3), total(4), total(5), total(6), total(7), total(8), total(9));
         }
 

@@ -48,7 +48,7 @@ namespace Reporting.R3.ReportViewer
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.pictureBox_blink = new System.Windows.Forms.PictureBox();
             this.panelFilterParam = new System.Windows.Forms.FlowLayoutPanel();
-            this.panel_options = new System.Windows.Forms.Panel();
+            this.panel_options = new System.Windows.Forms.FlowLayoutPanel();
             this.btnChangeView = new DevExpress.XtraEditors.SimpleButton();
             this.btnRemoveZeroRows = new DevExpress.XtraEditors.SimpleButton();
             this.btnPlay = new DevExpress.XtraEditors.SimpleButton();
@@ -87,6 +87,7 @@ namespace Reporting.R3.ReportViewer
             this.localReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LblCreatedTime = new DevExpress.XtraEditors.LabelControl();
             this.checkedComboBoxEdit_IgnoreNonZeroClmn = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.usc_fin_year_dropdwnlst1 = new usc_fin_year_dropdwnlst();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView(this.gridControl1);
             this.cardView1 = new DevExpress.XtraGrid.Views.Card.CardView(this.gridControl1);
             this.SuspendLayout();
@@ -95,12 +96,15 @@ namespace Reporting.R3.ReportViewer
             this.gridControl1.Name = "gridControl1";
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            this.gridView1.Images = this.imageCollection1;
+            this.imageCollection1.AddImage(new System.Drawing.Bitmap(16, 16));
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.Layout += new System.EventHandler(this.gridview_Layout);
             this.cardView1.GridControl = this.gridControl1;
             this.cardView1.Name = "cardView1";
             this.usc_fin_year_dropdwnlst1.Location = new System.Drawing.Point(4, 2);
             this.usc_fin_year_dropdwnlst1.Name = "usc_fin_year_dropdwnlst1";
+            this.usc_fin_year_dropdwnlst1.Size = new System.Drawing.Size(560, 26);
             this.labelControl2.Location = new System.Drawing.Point(2, 6);
             this.labelControl2.Text = "Format :";
             this.cmbReportFormat.Location = new System.Drawing.Point(50, 3);
@@ -116,11 +120,11 @@ namespace Reporting.R3.ReportViewer
             this.BtnExecute.Size = new System.Drawing.Size(80, 26);
             this.BtnExecute.Text = "Execute";
             this.BtnExecute.Click += new System.EventHandler(this.BtnExecute_Click);
+            this.panelFilterDate.Size = new System.Drawing.Size(984, 30);
             this.panelFilterDate.Controls.Add(this.usc_fin_year_dropdwnlst1);
             this.panelFilterDate.Controls.Add(this.panel_rpt_format);
             this.panelFilterDate.Controls.Add(this.BtnExecute);
             this.panelFilterDate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelFilterDate.Size = new System.Drawing.Size(984, 30);
             this.btnChangeView.Text = "Card View";
             this.btnChangeView.Size = new System.Drawing.Size(77, 22);
             this.panel_options.Controls.Add(this.btnChangeView);
@@ -154,7 +158,7 @@ namespace Reporting.R3.ReportViewer
             this.btnOptions.Text = "Options";
             this.btnOptions.Size = new System.Drawing.Size(63, 22);
             this.panel_options.Controls.Add(this.btnOptions);
-            this.btnPrintExp.Text = "Print";
+            this.btnPrintExp.Text = "Export";
             this.btnPrintExp.Size = new System.Drawing.Size(49, 22);
             this.panel_options.Controls.Add(this.btnPrintExp);
             this.btnSaveLayout.Text = "Save Layout";
@@ -264,6 +268,26 @@ namespace Reporting.R3.ReportViewer
             btnRowNo.Click += (s, e) => gridView1.OptionsView.ShowIndicator = !gridView1.OptionsView.ShowIndicator;
             btnHideTotals.Click += (s, e) => gridView1.OptionsView.ShowFooter = !gridView1.OptionsView.ShowFooter;
             btnHideFilter.Click += (s, e) => panel_ReportFilter.Visible = !panel_ReportFilter.Visible;
+            btnSaveLayout.Click += (s, e) => SaveLayout();
+            InitExportData();
+            btnPrintExp.Click += (s, e) => contextMenuStrip2.Show(btnPrintExp, 0, btnPrintExp.Height);
+        }
+
+        /// <summary>
+        /// Save Layout (Ctrl + L, or the Save Layout button): the grid's layout is kept as the
+        /// report's layout template (template_file).
+        /// </summary>
+        public void SaveLayout()
+        {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            gridView1.SaveLayoutToStream(stream, DevExpress.Utils.OptionsLayoutBase.FullLayout);
+            stream.Position = 0;
+            System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+            xmlDoc.Load(stream);
+            string msgL = "";
+            new BISCoreFunc().SaveLayoutTemplate(xmlDoc, "Client\\Report", template_file, ref msgL);
+            isLayoutChanged = msgL != "";
+            XtraMessageBox.Show(msgL == "" ? "Layout has been saved Successfully." : msgL);
         }
 
         /// <summary>

@@ -432,8 +432,6 @@ namespace Reporting.R3.ReportViewer
                 try
                 {
                     #region //direct connection
-                    // The query only runs on a direct connection; otherwise this method does
-                    // nothing after building the query.
                     if (Current.isDirectConnection)
                     {
                         // Runs on the UI thread before the worker starts: it shows the status
@@ -455,6 +453,13 @@ namespace Reporting.R3.ReportViewer
                         _workerthread.Start();
                     }
                     #endregion
+                    else
+                    {
+                        // Without a direct connection the query runs on the report web service
+                        // of the session (Reporting.Current.WebService).
+                        onstartexec();
+                        onendexc(sqldb.ExecuteQuery(finalQuery, false));
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -579,8 +584,16 @@ namespace Reporting.R3.ReportViewer
 
         private void InitExportData()
         {
-
-
+            for (int i = 0; i < exportData.GetLength(0); i++)
+            {
+                int row = i;
+                contextMenuStrip2.Items.Add(exportData[row, 0], null, delegate
+                {
+                    string fileName = ShowSaveFileDialog(exportData[row, 0], exportData[row, 1]);
+                    if (fileName != "" && ExportToEx(fileName, exportData[row, 2], gridControl1.MainView))
+                        OpenFile(fileName);
+                });
+            }
         }
         /// <summary>
         /// Starts the progress thread and then exports on the calling thread. EndExport is called

@@ -11,7 +11,8 @@ namespace DocEntry.Browser
     /// <summary>
     /// Document browser of one document id: lists the documents of a date range from the server
     /// (browser/GetBrowserData) and opens, modifies, posts or rejects the focused one, starts a new
-    /// one, or asks the menu to open the document's register.
+    /// one, asks the menu to open the document's register, exports the list, or works out the TDS
+    /// of the focused voucher.
     /// </summary>
     public class NewBrowser : ParentReferenceXtraFrom
     {
@@ -148,6 +149,17 @@ namespace DocEntry.Browser
                 new FrmDocEntry(UnitId, DocId, "0000", "") { MdiParent = Current.AppMDI }.Show();
         }
 
+        void ExportList()
+        {
+            try { Commfunc.sbExport_Click(Text, Commfunc.ExportTo.Excel_2007, gridView1); }
+            catch (Exception ex) { XtraMessageBox.Show(ex.Message, "iReckoner"); }
+        }
+
+        void DeductTDS()
+        {
+            Act(dr => Commfunc.DeductTDS(Convert.ToString(dr["UnitId"]), DocId, Convert.ToString(dr["DocType"]), Convert.ToString(dr["DocNo"])), false);
+        }
+
         void OpenRegister()
         {
             Register reg = ListRegister.GetRegisterList(DocId);
@@ -170,7 +182,7 @@ namespace DocEntry.Browser
             gridView1.DoubleClick += (s, e) => OpenDocument();
             gridControl1.Dock = DockStyle.Fill;
             pnlTop.Dock = DockStyle.Top;
-            pnlTop.Height = 32;
+            pnlTop.AutoSize = true;
             cmbDates.Width = 120;
             cmbDates.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             cmbDates.SelectedIndexChanged += cmbDates_SelectedIndexChanged;
@@ -179,7 +191,7 @@ namespace DocEntry.Browser
             pnlTop.Controls.AddRange(new Control[] { cmbDates, dtFrom, dtTo, txtSearch });
             foreach (var b in new[] { Tuple.Create("Show", (Action)LoadData), Tuple.Create("New", (Action)NewDocument), Tuple.Create("Open", (Action)OpenDocument),
                 Tuple.Create("Modify", (Action)ModifyDocument), Tuple.Create("Post", (Action)PostDocument), Tuple.Create("Reject", (Action)RejectDocument),
-                Tuple.Create("Register", (Action)OpenRegister) })
+                Tuple.Create("Register", (Action)OpenRegister), Tuple.Create("Export", (Action)ExportList), Tuple.Create("TDS", (Action)DeductTDS) })
             {
                 SimpleButton btn = new SimpleButton { Text = b.Item1, Name = "btn" + b.Item1, Width = 70 };
                 Action act = b.Item2;

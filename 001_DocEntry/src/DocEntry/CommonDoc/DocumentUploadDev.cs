@@ -36,6 +36,12 @@ namespace DocEntry.CommonDoc
             // saveDocument1 is registered as this form's Save delegate.
             save = new Save(saveDocument1);
         }
+
+        /// <summary>Opened from the menu (its Target).</summary>
+        public DocumentUpload(string Caption, string MenuId) : this()
+        {
+            Text = Caption;
+        }
         /// <summary>
         /// This is the save handler wired in the constructor. It sends only the rows ticked in the
         /// check-mark column, grouped into documents by DocSlNo.
@@ -1156,6 +1162,11 @@ namespace DocEntry.CommonDoc
                     else if (fileinfo.Extension.ToLower() == ".xlsx")
                         connectionString = " Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + fileName + ";Extended Properties=\"Excel 12.0;HDR=" + HDR + ";IMEX=1\"";
 
+                    if (!iReckoner.Common.ExcelSheet.OleDbExcel)
+                    {
+                        GridProperties(EntityName, DataSets.Tables[EntityName].Copy(), iReckoner.Common.ExcelSheet.ReadFirstSheet(fileName, HDR));
+                        return;
+                    }
                     DataSet ds = new DataSet();
                     using (OleDbConnection connection = new OleDbConnection(connectionString))
                     {

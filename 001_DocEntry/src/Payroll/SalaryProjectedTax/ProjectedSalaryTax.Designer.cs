@@ -89,6 +89,7 @@ namespace Payroll.SalaryProjectedTax
             // gridView1
             // 
             this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Images = this.imageCollection2;
             this.gridView1.Name = "gridView1";
             // 
             // layoutControlGroup1

@@ -117,7 +117,7 @@ namespace Payroll.SalaryProjectedTax
                // binding, so the grid is bound to the joined result rather than to either source
                // table.
                DataTable dt2 = ExtensionMethods.CopyinDataTable(query.ToArray());
-               dt2.TableName = "ProjectedTax";
+               if (dt2 != null) dt2.TableName = "ProjectedTax";
                 if (dt2 != null)
                   
                    gridControl1.DataSource = dt2;

@@ -1,71 +1,31 @@
-using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using iReckoner.Masters.Resources;
 
 namespace iReckoner.Masters.Customer_Master
 {
+    /// <summary>
+    /// The entry's steps, shared with the other party entries (PartyEntry): customer is party type 1.
+    /// </summary>
     public partial class iReckUSC_CustomerMaster : UserControl
     {
-        /// <summary>
-        /// Binds the validations and the dropdown lists once, on the first new or shown record.
-        /// </summary>
         internal void GetDataWithSettings()
         {
-            try
-            {
-                PartyId.Properties.ReadOnly = true;
-                ValiDate = new Validation(this, layoutControl_Customer, dxValidationProvider1, "t_party_master");
-                Validation _Validation = new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Customer, dxErrorProvider1);
-                DsPrequery = PartyEntry.BindLookups(layoutControl_Customer, "Customer");
-                RegisterEventHandler();
-                flag_First = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.Settings(this, layoutControl_Customer, dxValidationProvider1, dxErrorProvider1, menuid, "Customer", ref ValiDate, ref DsPrequery, ref flag_First, RegisterEventHandler);
         }
 
         internal void AddNewValue()
         {
-            try
-            {
-                if (!flag_First)
-                    GetDataWithSettings();
-                Current.ResetBindComboBoxValues(layoutControl_Customer, "", CurrentToPerm.Name + CurrentToCorres.Name + CorresToPerm.Name);
-                PartyType.EditValue = "1";
-                layoutControlGroup1.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.New(layoutControl_Customer, "1", flag_First, GetDataWithSettings);
         }
 
         internal void CancelThis()
         {
-            if (PartyId.Text != "")
-                SetPosition(PartyId.Text);
-            else
-                AddNewValue();
+            PartyEntry.Cancel(PartyId.Text, SetPosition, AddNewValue);
         }
 
         internal void SetPosition(string _id)
         {
-            try
-            {
-                if (!flag_First)
-                    GetDataWithSettings();
-                DtVal = PartyEntry.Fill(layoutControl_Customer, _id);
-                if (DtVal != null)
-                    BindLookUPEditorValues();
-                layoutControlGroup1.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.Show(layoutControl_Customer, _id, ref DtVal, flag_First, GetDataWithSettings, BindLookUPEditorValues);
         }
     }
 }

@@ -1,103 +1,42 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using iReckoner.Masters.Resources;
 
 namespace iReckoner.Masters.Executive_Master
 {
+    /// <summary>
+    /// The entry's steps, shared with the other party entries (PartyEntry): executive is party type 4.
+    /// </summary>
     public partial class ireckUSC_ExecutiveMaster : UserControl
     {
-        /// <summary>
-        /// Binds the validations and the dropdown lists once, on the first new or shown record.
-        /// </summary>
         internal void GetDataWithSettings()
         {
-            try
-            {
-                PartyId.Properties.ReadOnly = true;
-                ValiDate = new Validation(this, layoutControl_Executive, dxValidationProvider1, "t_party_master");
-                Validation _Validation = new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Executive, dxErrorProvider1);
-                DsPrequery = PartyEntry.BindLookups(layoutControl_Executive, "Executive");
-                flag_First = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.Settings(this, layoutControl_Executive, dxValidationProvider1, dxErrorProvider1, menuid, "Executive", ref ValiDate, ref DsPrequery, ref flag_First, null);
         }
 
         internal void AddNewValue()
         {
-            try
-            {
-                if (!flag_First)
-                    GetDataWithSettings();
-                Current.ResetBindComboBoxValues(layoutControl_Executive, "", CurrentToPerm.Name + CurrentToCorres.Name + CorresToPerm.Name);
-                PartyType.EditValue = "4";
-                layoutControlGroup1.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.New(layoutControl_Executive, "4", flag_First, GetDataWithSettings);
         }
 
         internal void CancelThis()
         {
-            if (PartyId.Text != "")
-                SetPosition(PartyId.Text);
-            else
-                AddNewValue();
+            PartyEntry.Cancel(PartyId.Text, SetPosition, AddNewValue);
         }
 
         internal void SetPosition(string _id)
         {
-            try
-            {
-                if (!flag_First)
-                    GetDataWithSettings();
-                DtVal = PartyEntry.Fill(layoutControl_Executive, _id);
-                if (DtVal != null)
-                    BindLookUPEditorValues();
-                layoutControlGroup1.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.Show(layoutControl_Executive, _id, ref DtVal, flag_First, GetDataWithSettings, BindLookUPEditorValues);
         }
 
         internal void SavePartyMasterUSC()
         {
-            if (!flag_First)
-                GetDataWithSettings();
-            if (!(ValiDate.Validate() && !dxErrorProvider1.HasErrors))
-            {
-                XtraMessageBox.Show("Enter the valid values.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            try
-            {
-                string Id = PartyEntry.Save(layoutControl_Executive, PartyId.Text, "4");
-                if (Id != "")
-                    PartyId.Text = Id;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("Unable to Enter the value" + ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.SaveEntry(layoutControl_Executive, "4", ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings);
         }
 
         void btn_Remarks_Click(object sender, EventArgs e)
         {
-            // btn_Remarks opens the text of Remarks in the text view.
-            string sname = ((SimpleButton)sender).Name.ToString().Split('_')[1].ToString();
-            Control[] obj = layoutControl_Executive.Controls.Find(sname, true);
-            if (obj.Length > 0)
-            {
-                TextViewFrm submission_lot = new TextViewFrm(((TextEdit)obj[0]).Text.ToString(), (TextEdit)obj[0]);
-                submission_lot.ShowDialog();
-            }
+            PartyEntry.Remarks(layoutControl_Executive, sender);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
@@ -121,106 +120,32 @@ namespace iReckoner.Masters.Party_Master
 
         internal void GetDataWithSettings()
         {
-            try
-            {
-                PartyId.Properties.ReadOnly = true;
-                ValiDate = new Validation(this, layoutControl_Party, dxValidationProvider1, "t_party_master");
-                Validation _Validation = new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Party, dxErrorProvider1);
-                DsPrequery = PartyEntry.BindLookups(layoutControl_Party, "Party");
-                txt_Attachments.ReadOnly = true;
-                flag_First = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.Settings(this, layoutControl_Party, dxValidationProvider1, dxErrorProvider1, menuid, "Party", ref ValiDate, ref DsPrequery, ref flag_First, () => txt_Attachments.ReadOnly = true);
         }
 
         internal void AddNewValue()
         {
-            try
-            {
-                if (!flag_First)
-                    GetDataWithSettings();
-                Current.ResetBindComboBoxValues(layoutControl_Party, "", CurrentToPerm.Name + CurrentToCorres.Name + CorresToPerm.Name);
-                layoutControlGroup1.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.New(layoutControl_Party, null, flag_First, GetDataWithSettings);
         }
 
         internal void CancelThis()
         {
-            if (PartyId.Text != "")
-                SetPosition(PartyId.Text);
-            else
-                AddNewValue();
+            PartyEntry.Cancel(PartyId.Text, SetPosition, AddNewValue);
         }
 
         internal void SetPosition(string _id)
         {
-            try
-            {
-                if (!flag_First)
-                    GetDataWithSettings();
-                DtVal = PartyEntry.Fill(layoutControl_Party, _id);
-                layoutControlGroup1.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.Show(layoutControl_Party, _id, ref DtVal, flag_First, GetDataWithSettings, null);
         }
 
         internal void SavePartyMasterUSC()
         {
-            if (!flag_First)
-                GetDataWithSettings();
-            if (!(ValiDate.Validate() && !dxErrorProvider1.HasErrors))
-            {
-                XtraMessageBox.Show("Enter the valid values.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            try
-            {
-                string Id = PartyEntry.Save(layoutControl_Party, PartyId.Text, Convert.ToString(PartyType.EditValue));
-                if (Id != "")
-                    PartyId.Text = Id;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("Unable to Enter the value" + ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.SaveEntry(layoutControl_Party, null, ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings);
         }
 
-        /// <summary>
-        /// This opens the validation editor for the focused field and saves its rules to Val.xml.
-        /// </summary>
         internal void AddValidations()
         {
-            try
-            {
-                if (CurrentFocusedCtrl != null)
-                {
-                    Browser.ValidationControl m_succ = new Browser.ValidationControl();
-                    string m_sfname = Current.GetGenericFilePath("Val");
-                    string m_sSql = string.Format("select {0} from t_party_master where 1=2", CurrentFocusedCtrl.Name);
-                    DataTable m_htCustomMenu = Current.NodeService.TableSchemaReader(Current.Profile, m_sSql);
-                    m_succ.ApplyValidations("00000001", "00000001", "M" + menuid, "Master", CurrentFocusedCtrl.Name, m_sfname, m_htCustomMenu.Rows[0]["DataTypeName"].ToString());
-                    m_succ.ShowDialog();
-                    XmlDocument m_sxmlCusDoc = m_succ.GetXml();
-                    if (m_sxmlCusDoc != null)
-                        Current.SaveGenericFile(m_sxmlCusDoc, "Val.xml");
-                }
-                else
-                    XtraMessageBox.Show("Please focus on the field to proceed further.", "iReckoner");
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner");
-            }
+            PartyEntry.AddValidations(CurrentFocusedCtrl, menuid);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 
 namespace iReckoner.Masters.Resources
@@ -104,6 +105,152 @@ namespace iReckoner.Masters.Resources
             else
                 XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return result;
+        }
+
+        static BaseEdit Editor(LayoutControl LayoutCtrl, string Name)
+        {
+            return (BaseEdit)LayoutCtrl.Controls.Find(Name, true)[0];
+        }
+
+        /// <summary>
+        /// An entry control's GetDataWithSettings: binds the validations and the dropdown lists once;
+        /// Then is the control's own last step.
+        /// </summary>
+        internal static void Settings(Control Uc, LayoutControl LayoutCtrl, DXValidationProvider Vp, DXErrorProvider Ep, string menuid, string Entity, ref iReckoner.Validation ValiDate, ref DataSet DsPrequery, ref bool flag_First, Action Then)
+        {
+            try
+            {
+                ((TextEdit)Editor(LayoutCtrl, "PartyId")).Properties.ReadOnly = true;
+                ValiDate = new iReckoner.Validation(Uc, LayoutCtrl, Vp, "t_party_master");
+                iReckoner.Validation _Validation = new iReckoner.Validation(Uc, "00000001", "00000001", "M" + menuid, "Master", LayoutCtrl, Ep);
+                DsPrequery = BindLookups(LayoutCtrl, Entity);
+                if (Then != null)
+                    Then();
+                flag_First = true;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// An entry control's AddNewValue: clears the entry for a new party of the given type (none: the type is left as it is).
+        /// </summary>
+        internal static void New(LayoutControl LayoutCtrl, string PartyType, bool flag_First, Action Settings)
+        {
+            try
+            {
+                if (!flag_First)
+                    Settings();
+                Current.ResetBindComboBoxValues(LayoutCtrl, "", "CurrentToPerm" + "CurrentToCorres" + "CorresToPerm");
+                if (PartyType != null)
+                    Editor(LayoutCtrl, "PartyType").EditValue = PartyType;
+                LayoutCtrl.Root.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// An entry control's CancelThis: shows the saved party again, or a new entry.
+        /// </summary>
+        internal static void Cancel(string Id, Action<string> SetPosition, Action AddNewValue)
+        {
+            if (Id != "")
+                SetPosition(Id);
+            else
+                AddNewValue();
+        }
+
+        /// <summary>
+        /// An entry control's SetPosition: shows the party Id (Fill); Bind, if any, then sets the lookup editors.
+        /// </summary>
+        internal static void Show(LayoutControl LayoutCtrl, string Id, ref DataTable DtVal, bool flag_First, Action Settings, Action Bind)
+        {
+            try
+            {
+                if (!flag_First)
+                    Settings();
+                DtVal = Fill(LayoutCtrl, Id);
+                if (DtVal != null && Bind != null)
+                    Bind();
+                LayoutCtrl.Root.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// An entry control's save: validates the entry and saves it as a party of the given type
+        /// (none: the type chosen in PartyType).
+        /// </summary>
+        internal static void SaveEntry(LayoutControl LayoutCtrl, string PartyType, ref iReckoner.Validation ValiDate, DXErrorProvider Ep, bool flag_First, Action Settings)
+        {
+            if (!flag_First)
+                Settings();
+            if (!(ValiDate.Validate() && !Ep.HasErrors))
+            {
+                XtraMessageBox.Show("Enter the valid values.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            try
+            {
+                BaseEdit PartyId = Editor(LayoutCtrl, "PartyId");
+                string Id = Save(LayoutCtrl, PartyId.Text, PartyType ?? Convert.ToString(Editor(LayoutCtrl, "PartyType").EditValue));
+                if (Id != "")
+                    PartyId.Text = Id;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("Unable to Enter the value" + ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// btn_Remarks (btn_Description) opens the text of Remarks (Description) in the text view.
+        /// </summary>
+        internal static void Remarks(LayoutControl LayoutCtrl, object sender)
+        {
+            string sname = ((SimpleButton)sender).Name.ToString().Split('_')[1].ToString();
+            Control[] obj = LayoutCtrl.Controls.Find(sname, true);
+            if (obj.Length > 0)
+            {
+                TextViewFrm submission_lot = new TextViewFrm(((TextEdit)obj[0]).Text.ToString(), (TextEdit)obj[0]);
+                submission_lot.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Opens the validation editor for the focused field and saves its rules to Val.xml.
+        /// </summary>
+        internal static void AddValidations(Control CurrentFocusedCtrl, string menuid)
+        {
+            try
+            {
+                if (CurrentFocusedCtrl != null)
+                {
+                    Browser.ValidationControl m_succ = new Browser.ValidationControl();
+                    string m_sfname = Current.GetGenericFilePath("Val");
+                    string m_sSql = string.Format("select {0} from t_party_master where 1=2", CurrentFocusedCtrl.Name);
+                    DataTable m_htCustomMenu = Current.NodeService.TableSchemaReader(Current.Profile, m_sSql);
+                    m_succ.ApplyValidations("00000001", "00000001", "M" + menuid, "Master", CurrentFocusedCtrl.Name, m_sfname, m_htCustomMenu.Rows[0]["DataTypeName"].ToString());
+                    m_succ.ShowDialog();
+                    XmlDocument m_sxmlCusDoc = m_succ.GetXml();
+                    if (m_sxmlCusDoc != null)
+                        Current.SaveGenericFile(m_sxmlCusDoc, "Val.xml");
+                }
+                else
+                    XtraMessageBox.Show("Please focus on the field to proceed further.", "iReckoner");
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "iReckoner");
+            }
         }
     }
 }

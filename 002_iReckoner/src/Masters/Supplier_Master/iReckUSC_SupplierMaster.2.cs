@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
@@ -237,53 +236,14 @@ namespace iReckoner.Masters.Supplier_Master
             }
         }
 
-        /// <summary>
-        /// This opens the validation editor for the focused field and saves its rules to Val.xml.
-        /// </summary>
         internal void AddValidations()
         {
-            try
-            {
-                if (CurrentFocusedCtrl != null)
-                {
-                    Browser.ValidationControl m_succ = new Browser.ValidationControl();
-                    string m_sfname = Current.GetGenericFilePath("Val");
-                    string m_sSql = string.Format("select {0} from t_party_master where 1=2", CurrentFocusedCtrl.Name);
-                    DataTable m_htCustomMenu = Current.NodeService.TableSchemaReader(Current.Profile, m_sSql);
-                    m_succ.ApplyValidations("00000001", "00000001", "M" + menuid, "Master", CurrentFocusedCtrl.Name, m_sfname, m_htCustomMenu.Rows[0]["DataTypeName"].ToString());
-                    m_succ.ShowDialog();
-                    XmlDocument m_sxmlCusDoc = m_succ.GetXml();
-                    if (m_sxmlCusDoc != null)
-                        Current.SaveGenericFile(m_sxmlCusDoc, "Val.xml");
-                }
-                else
-                    XtraMessageBox.Show("Please focus on the field to proceed further.", "iReckoner");
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(ex.Message, "iReckoner");
-            }
+            PartyEntry.AddValidations(CurrentFocusedCtrl, menuid);
         }
 
         internal void SaveSupplierMasterUSC()
         {
-            if (!flag_First)
-                GetDataWithSettings();
-            if (!(ValiDate.Validate() && !dxErrorProvider1.HasErrors))
-            {
-                XtraMessageBox.Show("Enter the valid values.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            try
-            {
-                string Id = PartyEntry.Save(layoutControl_Supplier, PartyId.Text, "2");
-                if (Id != "")
-                    PartyId.Text = Id;
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("Unable to Enter the value" + ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            PartyEntry.SaveEntry(layoutControl_Supplier, "2", ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings);
         }
     }
 }

@@ -658,6 +658,21 @@ namespace iReckoner.MDIControls
                             }
                         }
                     }
+                    // A report tab also lists the custom reports of CustomReport.xml whose GroupId is the tab's Id.
+                    string customPath = nav_type == "report" && nb.Groups.Count > 0 ? Current.GetGenericFilePath("CustomReport") : "";
+                    if (customPath != "")
+                    {
+                        DataSet customDS = new DataSet();
+                        customDS.ReadXml(customPath);
+                        foreach (DataRow cr in customDS.Tables[0].Select("GroupId='" + Convert.ToString(g["Id"]) + "'"))
+                        {
+                            NavBarItem customItem = new NavBarItem(Convert.ToString(cr["MenuName"]));
+                            customItem.Tag = Convert.ToString(cr["MenuId"]);
+                            customItem.LinkClicked += new NavBarLinkEventHandler(CustomRptMenuItem_LinkClicked);
+                            nb.Items.Add(customItem);
+                            nb.Groups[nb.Groups.Count - 1].ItemLinks.Add(new NavBarItemLink(customItem));
+                        }
+                    }
                 }
             }
             catch (Exception)
@@ -1448,14 +1463,17 @@ namespace iReckoner.MDIControls
                 else
                 {
                     // "Target" must be a full type name in this assembly, whose type has a (name,
-                    // id) constructor and derives from ParentReferenceXtraFrom. An unknown name
+                    // id) constructor and is a Form. An unknown name
                     // gives a null type, the creation then throws, and the catch shows nothing.
                     System.Type t = System.Reflection.Assembly.GetExecutingAssembly().GetType(Convert.ToString(obj["Target"]));
 
-                    ParentReferenceXtraFrom xrfh = ((ParentReferenceXtraFrom)System.Activator.CreateInstance(t, new object[] { Convert.ToString(obj["Name"]), Convert.ToString(obj["Id"]) }));
+                    Form xrfh = ((Form)System.Activator.CreateInstance(t, new object[] { Convert.ToString(obj["Name"]), Convert.ToString(obj["Id"]) }));
                     ((Form)xrfh).MdiParent = Current.AppMDI;
-                    xrfh.AppMenuId = Convert.ToString(obj["Id"]);
-                    xrfh.AppAccessLevel = Convert.ToString(obj["Access"]);
+                    if (xrfh is ParentReferenceXtraFrom prx)
+                    {
+                        prx.AppMenuId = Convert.ToString(obj["Id"]);
+                        prx.AppAccessLevel = Convert.ToString(obj["Access"]);
+                    }
                     ((Form)xrfh).Show();
                 }
             }
