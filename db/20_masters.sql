@@ -594,6 +594,7 @@ CREATE TABLE IF NOT EXISTS t_party_master (
   Phone varchar(30) NULL,
   EmailId varchar(100) NULL,
   GSTNo varchar(30) NULL,
+  PortalPassword varchar(100) NULL,
   Active char(1) NULL DEFAULT 'Y',
   CompanyId varchar(20) NULL,
   CreatedBy varchar(20) NULL,

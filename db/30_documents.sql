@@ -625,3 +625,21 @@ insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('3_1_3', '3_1', 'Payment Voucher', '30000003', null, 2),
   ('3_1_4', '3_1', 'Journal Voucher', '30000004', null, 3);
 insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '3' or MenuId like '3\_1%';
+
+-- Purchase module: the purchase order (30000044) bought from a supplier, entered, browsed and printed like the sales documents.
+insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter, Module) values
+  ('30000044', '0000', 'Purchase Order', '3', 'Y', 'PURCHASE');
+insert ignore into t_doc_master (DocId, DocDesc) values
+  ('30000044', 'Purchase Order');
+insert ignore into t_process_type (Id, DocId, ProcessName, ProcessDesc, ProcessArea, Unit, Name, GeneralTerms, SeqNo) values
+  ('PT0044', '30000044', 'PO', 'Purchase Order', 'Purchase', '', 'Purchase Order', null, 1);
+insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('4', null, 'Purchase', null, null, 4),
+  ('4_1', '4', 'Purchase Documents', null, null, 1),
+  ('4_1_44', '4_1', 'Purchase Order', '30000044', null, 1);
+insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '4' or MenuId like '4\_1%';
+
+-- Accounts the vouchers offer (open, with their types) and the customers' control account.
+update t_account_master set Status = 'O', AccountType = case AccountId when '1001' then 'CA' when '1002' then 'BN' when '2101' then 'TD' else 'GN' end
+  where AccountId in ('1001', '1002', '2001', '2101');
+update t_party_master set AccountId = '2001' where PartyType = '1' and AccountId is null;

@@ -342,7 +342,10 @@ insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
 insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
   ('leave_status', '1', 'Applied'),
   ('leave_status', '3', 'Sanctioned'),
-  ('leave_status', '2', 'Cancelled');
+  ('leave_status', '2', 'Cancelled'),
+  ('emp_attend_status', '0', 'Absent'),
+  ('emp_attend_status', '1', 'Present'),
+  ('emp_attend_status', '4', 'Half Day');
 
 -- An empty leave document to fill (DocNo -1) or a saved one: its header and lines.
 insert ignore into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values

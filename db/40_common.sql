@@ -240,3 +240,42 @@ INSERT IGNORE INTO t_srv_report (ReportId, Name, Type, Config) VALUES
   ('6_2_1', 'Employee Update', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DocHelper":"DocHelperEmplMastrUpdation"}');
 INSERT IGNORE INTO t_srv_report_query (ReportId, QrySeq, Name, Query) VALUES
   ('6_2_1', 1, 'Employees', 'select EmployeeId, EmployeeRefId, concat(EmployeeFirstName, '' '', EmployeeLastName) EmployeeName, Designation, Department, Location, JoiningDate from t_employee_master where Active = ''Y'' order by EmployeeId');
+
+-- Payroll reports 6_2_2..6_2_4: process reports whose configuration names their helper. ProcessReportForm hands the
+-- helper the report's dates and filters: the Nth filter is EntityValueN (the unit of the leave adjustment), a filter
+-- whose Id names a DocumentValue field fills it (the payment's voucher type GenDocValue1 and bank GenDocValue2).
+INSERT IGNORE INTO t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) VALUES
+  ('6_2_2', '6_2', 'Salary Payment', null, null, 2),
+  ('6_2_3', '6_2', 'Attendance Sheet', null, null, 3),
+  ('6_2_4', '6_2', 'Leave Adjustment', null, null, 4);
+INSERT IGNORE INTO t_menu_role (MenuId, RoleId, Access) VALUES ('6_2_2', 'SA', 'Y'), ('6_2_3', 'SA', 'Y'), ('6_2_4', 'SA', 'Y');
+INSERT IGNORE INTO t_srv_report (ReportId, Name, Type, Config) VALUES
+  ('6_2_2', 'Salary Payment', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DocHelper":"DocHelperSalaryPaymentProcess","GenerationDocId":"30000003"}'),
+  ('6_2_3', 'Attendance Sheet', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":true,"DocHelper":"AttendanceSheet"}'),
+  ('6_2_4', 'Leave Adjustment', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":true,"DocHelper":"docLeaveAdjust"}');
+INSERT IGNORE INTO t_srv_report_query (ReportId, QrySeq, Name, Query) VALUES
+  ('6_2_2', 1, 'Salary Dues', 'select ''N'' GenVch, h.DocSlNo `Ref Doc No`, date_format(h.DocDate, ''%d-%m-%Y'') `Date`, concat(e.EmployeeFirstName, '' '', e.EmployeeLastName) Employee, ''2201'' acc_acc_no, cast(e.EmployeeId as char) ctrl_subledger_cd, ifnull(a.CompntId001, 0) + ifnull(a.CompntId002, 0) + ifnull(a.CompntId051, 0) + ifnull(a.CompntId052, 0) PendingAmount, 0.0 AdjustAmount from t_doc_sal_amount_trans a join t_doc_header h on h.DocId = a.DocId and h.DocType = a.DocType and h.DocNo = a.DocNo join t_employee_master e on e.EmployeeId = a.EmployeeId where a.DocId = ''30000083'' and h.Status <> ''2'' order by h.DocNo, a.SeqNo'),
+  ('6_2_3', 1, 'Attendance', 'select cast(e.EmployeeId as char) `Emp Id`, e.EmployeeRefId `Employee RefId`, concat(e.EmployeeFirstName, '' '', e.EmployeeLastName) EmployeeName, max(case when day(a.DocStartDate) = 1 then ''PP'' else '''' end) `1`, max(case when day(a.DocStartDate) = 2 then ''PP'' else '''' end) `2`, max(case when day(a.DocStartDate) = 3 then ''PP'' else '''' end) `3`, max(case when day(a.DocStartDate) = 4 then ''PP'' else '''' end) `4`, max(case when day(a.DocStartDate) = 5 then ''PP'' else '''' end) `5`, max(case when day(a.DocStartDate) = 6 then ''PP'' else '''' end) `6`, max(case when day(a.DocStartDate) = 7 then ''PP'' else '''' end) `7`, max(case when day(a.DocStartDate) = 8 then ''PP'' else '''' end) `8`, max(case when day(a.DocStartDate) = 9 then ''PP'' else '''' end) `9`, max(case when day(a.DocStartDate) = 10 then ''PP'' else '''' end) `10`, max(case when day(a.DocStartDate) = 11 then ''PP'' else '''' end) `11`, max(case when day(a.DocStartDate) = 12 then ''PP'' else '''' end) `12`, max(case when day(a.DocStartDate) = 13 then ''PP'' else '''' end) `13`, max(case when day(a.DocStartDate) = 14 then ''PP'' else '''' end) `14`, max(case when day(a.DocStartDate) = 15 then ''PP'' else '''' end) `15`, max(case when day(a.DocStartDate) = 16 then ''PP'' else '''' end) `16`, max(case when day(a.DocStartDate) = 17 then ''PP'' else '''' end) `17`, max(case when day(a.DocStartDate) = 18 then ''PP'' else '''' end) `18`, max(case when day(a.DocStartDate) = 19 then ''PP'' else '''' end) `19`, max(case when day(a.DocStartDate) = 20 then ''PP'' else '''' end) `20`, max(case when day(a.DocStartDate) = 21 then ''PP'' else '''' end) `21`, max(case when day(a.DocStartDate) = 22 then ''PP'' else '''' end) `22`, max(case when day(a.DocStartDate) = 23 then ''PP'' else '''' end) `23`, max(case when day(a.DocStartDate) = 24 then ''PP'' else '''' end) `24`, max(case when day(a.DocStartDate) = 25 then ''PP'' else '''' end) `25`, max(case when day(a.DocStartDate) = 26 then ''PP'' else '''' end) `26`, max(case when day(a.DocStartDate) = 27 then ''PP'' else '''' end) `27`, max(case when day(a.DocStartDate) = 28 then ''PP'' else '''' end) `28`, max(case when day(a.DocStartDate) = 29 then ''PP'' else '''' end) `29`, max(case when day(a.DocStartDate) = 30 then ''PP'' else '''' end) `30`, max(case when day(a.DocStartDate) = 31 then ''PP'' else '''' end) `31`, 0 `Total PP`, 0 `Total OD`, 0 `Total LEV`, 0 `Total LWP`, 0 `Total AA`, 0 `Total OFD`, 0 `Total Lt. Min`, 0 `Total Lt. Hrs` from t_employee_master e left join t_hrm_detail a on a.EmpId = e.EmployeeId and a.DocId = ''30000081'' and a.DocStartDate between :start_date and :end_date where e.Active = ''Y'' group by e.EmployeeId, e.EmployeeRefId, e.EmployeeFirstName, e.EmployeeLastName order by e.EmployeeId'),
+  ('6_2_4', 1, 'Leave Balance', 'select ''N'' Generate, cast(e.EmployeeId as char) EmployeeId, concat(e.EmployeeFirstName, '' '', e.EmployeeLastName) EmployeeName, l.LeaveId LeaveID, l.LeaveName, l.MaxLimit AccumulatedLeaves, 0 LeaveTakenBefFinYear, 0 AccumulatedBefStartDate, 0 TakenBeforestartdate, 0 LeaveAccured, -ifnull(sum(d.DocPeriod), 0) leaveavailed, l.MaxLimit - ifnull(sum(d.DocPeriod), 0) Custom_col4, 0 EnCashLeave, date(:end_date) EnCashmentDate from t_employee_master e join t_leave_master l on l.LeaveId = ''00000002'' left join t_hrm_detail d on d.EmpId = e.EmployeeId and d.DocId = ''30000082'' and d.DocNature = l.LeaveId and d.UnitId in (:entity1) where e.Active = ''Y'' group by e.EmployeeId, e.EmployeeFirstName, e.EmployeeLastName, l.LeaveId, l.LeaveName, l.MaxLimit order by e.EmployeeId');
+INSERT IGNORE INTO t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, DependUponSeqNo, PreQry, Qry) VALUES
+  ('GenDocValue1', 'Voucher Type', 'N', 'N', 'N', 0, '', 'select DocType val, DocDesc name, ''00000000'' p_val from t_doc_defn where DocId = ''30000003'''),
+  ('GenDocValue2', 'Bank Account', 'N', 'N', 'N', 0, '', 'select AccountId val, AccountName name, ''00000000'' p_val from t_account_master where AccountName like ''%Bank%'''),
+  ('UNIT', 'Unit', 'N', 'N', 'N', 0, '', 'select UnitId val, UnitName name, ''00000000'' p_val from t_unit_master');
+INSERT IGNORE INTO t_srv_report_filter (ReportId, SeqNo, FilterId) VALUES
+  ('6_2_2', 1, 'GenDocValue1'), ('6_2_2', 2, 'GenDocValue2'), ('6_2_4', 1, 'UNIT');
+INSERT IGNORE INTO t_account_master (AccountId, AccountName) VALUES ('2201', 'Salary Payable');
+-- The salary payment voucher (DocHelperCollectionProcess: document/sumbitvoucher, Action Generate) as a payment voucher header.
+INSERT IGNORE INTO t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) VALUES
+  ('sumbitvoucher', '30000003', 1, null, 'insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, TotalAmount, DocRemarks, Status, CreatedBy, CreatedDate)
+     select @UnitId, @DocId, @DocType, ifnull(max(DocNo), 0) + 1, ifnull(max(DocNo), 0) + 1, @DocDate, @Amount, ''Payment made for Salary'', ''1'', @UserId, now()
+     from t_doc_header where DocId = @DocId and DocType = @DocType having @Action = ''Generate''');
+-- Leave documents' authorisation (docLeaveAdjust: status 3 when the unit's leave encashment needs one), and a leave in
+-- November 2026 that the attendance sheet marks.
+CREATE TABLE IF NOT EXISTS t_sa_doc_auth_defn (
+  sda_unit_id varchar(8) NOT NULL, sda_doc_id varchar(8) NOT NULL, sda_doc_typ varchar(4) NOT NULL, sda_auth_levels int NULL,
+  PRIMARY KEY (sda_unit_id, sda_doc_id, sda_doc_typ)
+);
+INSERT IGNORE INTO t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status, CreatedBy, CreatedDate) VALUES
+  ('00000001', '30000082', '0000', 940001, '940001', '2026-11-09', '1', '1', '2026-11-09');
+INSERT IGNORE INTO t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) VALUES
+  ('00000001', '30000082', '0000', 940001, 1, 1001, '00000001', '2026-11-09', 2, '1', 'Family function');

@@ -407,5 +407,126 @@ namespace iReckoner.Tests
                 Assert.Empty(Messages);
             }
         }
+
+        /// <summary>Signs in and opens a Payroll Reports process report by its caption, with its filters loaded.</summary>
+        static Reporting.R3.ReportViewer.ProcessReportForm OpenPayrollReport(iReckonerMDI Mdi, string Caption)
+        {
+            Mdi.Show();
+            Mdi.menuPane.SetTab(6);
+            Application.DoEvents();
+            Reckoner.References.Current.Template_path = Reckoner.References.Current.Template_path.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            DevExpress.XtraNavBar.NavBarControl Reports = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_2");
+            Reports.PerformLinkClick(Reports.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == Caption));
+            Application.DoEvents();
+            Reporting.R3.ReportViewer.ProcessReportForm Report = Mdi.MdiChildren.OfType<Reporting.R3.ReportViewer.ProcessReportForm>().Single();
+            for (DateTime Until = DateTime.Now.AddSeconds(20); !Report.BtnExecute.Enabled && DateTime.Now < Until; System.Threading.Thread.Sleep(50))
+                Application.DoEvents();
+            return Report;
+        }
+
+        static DataRow ReportRow(Reporting.R3.ReportViewer.ProcessReportForm Report, string Column, string Value)
+        {
+            return ((DataTable)((GridControl)Field(Report, "gridControl1")).DataSource).Rows.Cast<DataRow>().Single(R => Convert.ToString(R[Column]) == Value);
+        }
+
+        static void CloseMdi(iReckonerMDI Mdi)
+        {
+            Mdi.Close();
+            Current.ObjMdi = Current.AppMDI = null;
+            Reckoner.References.Current.AppMDI = null;
+        }
+
+        /// <summary>From the start: Payroll Reports' Salary Payment pays the ticked salary due as one payment voucher of the
+        /// voucher type and bank chosen in its filters.</summary>
+        [Fact]
+        public void SalaryPaymentReportGeneratesThePaymentVoucher()
+        {
+            string Count = "select count(*) N from t_doc_header where DocId = '30000003' and DocType = '0000' and DocRemarks = 'Payment made for Salary' and TotalAmount = 39500";
+            int Before = Convert.ToInt32(Current.NodeService.ExecuteSelectStatement(Session.Profile, Count).Tables[0].Rows[0][0]);
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 940101; delete from t_doc_header where DocId = '30000083' and DocNo = 940101;"
+                + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 940101, 'SALPAY-T', '2026-11-30', '1');"
+                + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values"
+                + " ('00000001', '30000083', '0000', 940101, 1, 1001, '2026-11-01', 30, 30000, 12000, -2500);");
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Reporting.R3.ReportViewer.ProcessReportForm Report = OpenPayrollReport(Mdi, "Salary Payment");
+                Report.ExecuteReport();
+                DataRow Due = ReportRow(Report, "Ref Doc No", "SALPAY-T");
+                Due["GenVch"] = "Y";
+                Due["AdjustAmount"] = Due["PendingAmount"];
+                Report.btnUpdate.PerformClick();
+                Assert.Contains(Messages, M => M.StartsWith("Saved Successfully"));
+                Assert.Equal(Before + 1, Convert.ToInt32(Current.NodeService.ExecuteSelectStatement(Session.Profile, Count).Tables[0].Rows[0][0]));
+                Report.Close();
+            }
+            finally
+            {
+                CloseMdi(Mdi);
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 940101; delete from t_doc_header where DocId = '30000083' and DocNo = 940101;");
+            }
+        }
+
+        /// <summary>The salary payment helper refuses to make a voucher when no voucher type is given.</summary>
+        [Fact]
+        public void SalaryPaymentWithoutVoucherTypeIsRefused()
+        {
+            DataTable Dues = new DataTable();
+            Dues.Columns.Add("GenVch");
+            Dues.Rows.Add("Y");
+            Assert.Equal("error", new Common.DocHelperSalaryPaymentProcess().GenerateDocument(new Reporting.R3.ReportViewer.ProcessReport.DocumentValue(), Dues));
+            Assert.Equal(new[] { "Please Select Voucher Type to Generate." }, Messages);
+        }
+
+        /// <summary>From the start: Payroll Reports' Attendance Sheet for November 2026 marks the approved leave on its days
+        /// and counts it.</summary>
+        [Fact]
+        public void AttendanceSheetMarksTheLeavesOfThePeriod()
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Reporting.R3.ReportViewer.ProcessReportForm Report = OpenPayrollReport(Mdi, "Attendance Sheet");
+                ((DateEdit)Field(Report.usc_fin_year_dropdwnlst1, "dateEdit_From")).DateTime = new DateTime(2026, 11, 1);
+                ((DateEdit)Field(Report.usc_fin_year_dropdwnlst1, "dateEdit_To")).DateTime = new DateTime(2026, 11, 30);
+                Report.ExecuteReport();
+                Assert.Empty(Messages);
+                DataRow Asha = ReportRow(Report, "Emp Id", "1001");
+                Assert.Equal(new[] { "CL", "CL" }, new[] { Asha["9"], Asha["10"] }.Select(Convert.ToString));
+                Assert.Equal("2", Convert.ToString(Asha["Total LEV"]));
+                Assert.DoesNotContain("Period is not Define.", MessageBoxWatch.Closed);
+                Report.Close();
+            }
+            finally
+            {
+                CloseMdi(Mdi);
+            }
+        }
+
+        /// <summary>From the start: Payroll Reports' Leave Adjustment saves the ticked employee's encashed leave as a leave
+        /// document (type 99) of the unit chosen in its filter.</summary>
+        [Fact]
+        public void LeaveAdjustmentSavesTheEncashedLeave()
+        {
+            string Count = "select count(*) N from t_hrm_detail where UnitId = '00000001' and DocId = '30000082' and DocType = '99' and EmpId = 1001 and DocNature = '00000002' and DocPeriod = 1";
+            int Before = Convert.ToInt32(Current.NodeService.ExecuteSelectStatement(Session.Profile, Count).Tables[0].Rows[0][0]);
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Reporting.R3.ReportViewer.ProcessReportForm Report = OpenPayrollReport(Mdi, "Leave Adjustment");
+                Report.ExecuteReport();
+                DataRow Asha = ReportRow(Report, "EmployeeId", "1001");
+                Asha["Generate"] = "Y";
+                Asha["EnCashLeave"] = 1;
+                Report.btnUpdate.PerformClick();
+                Assert.Contains("Document Generated Successfully", Messages);
+                Assert.Equal(Before + 1, Convert.ToInt32(Current.NodeService.ExecuteSelectStatement(Session.Profile, Count).Tables[0].Rows[0][0]));
+                Report.Close();
+            }
+            finally
+            {
+                CloseMdi(Mdi);
+            }
+        }
     }
 }

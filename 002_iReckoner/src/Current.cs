@@ -62,7 +62,7 @@ namespace iReckoner
             try
             {
                 List<string> Path = new List<string>();
-                string FilePath = Reckoner.References.Current.Template_path + "Templates\\Client\\" + ClientId + "\\" + EntityName;
+                string FilePath = (Reckoner.References.Current.Template_path + "Templates\\Client\\" + ClientId + "\\" + EntityName).Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 if (!Directory.Exists(FilePath))
                     Directory.CreateDirectory(FilePath);
                 string[] files = Directory.GetFiles(FilePath);
@@ -90,7 +90,7 @@ namespace iReckoner
             try
             {
                 String FilePath = "";
-                string EntityPath = Application.StartupPath + "\\\\images\\\\" + Size + "\\png";
+                string EntityPath = (Application.StartupPath + "\\\\images\\\\" + Size + "\\png").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 if (Directory.Exists(EntityPath))
                 {
                     string[] files = Directory.GetFiles(EntityPath);
@@ -118,7 +118,7 @@ namespace iReckoner
             try
             {
                 String FilePath = "";
-                string EntityPath = Application.StartupPath + "\\\\images\\\\" + Path;
+                string EntityPath = (Application.StartupPath + "\\\\images\\\\" + Path).Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 if (Directory.Exists(EntityPath))
                 {
                     string[] files = Directory.GetFiles(EntityPath);

@@ -940,9 +940,17 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
         DateTimePicker Picker { get { return InnerControl as DateTimePicker; } }
         bool open;
+        string typed;
+        /// <summary>Picker whose digits and separators make up a typed date (DevExpress's masked text) instead of stepping one part.</summary>
+        sealed class TypingPicker : DateTimePicker
+        {
+            internal Func<char, bool> Typed;
+            protected override void OnKeyPress(KeyPressEventArgs e) { if (Typed != null && Typed(e.KeyChar)) e.Handled = true; else base.OnKeyPress(e); }
+        }
         protected override Control CreateInnerControl()
         {
-            var p = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = " " };
+            var p = new TypingPicker { Format = DateTimePickerFormat.Custom, CustomFormat = " ", Typed = TypeChar };
+            p.LostFocus += (s, e) => CommitTyped();
             p.ValueChanged += (s, e) => { if (!Syncing) OnPicked(); };
             p.DropDown += (s, e) => { open = true; Properties.RaiseQueryPopUp(this); Properties.RaisePopup(this); };
             p.CloseUp += (s, e) =>
@@ -1017,7 +1025,7 @@ namespace DevExpress.XtraEditors
             var p = Picker; if (p == null) return;
             var v = EditValue;
             bool isNull = EditorValues.IsNull(v) || DateTime == DateTime.MinValue || DateTime == Properties.NullDate;
-            if (isNull) { p.CustomFormat = " "; return; }
+            if (isNull) { p.CustomFormat = " "; p.Invalidate(); return; }
             var d = Clamp(DateTime);
             p.CustomFormat = PickerFormat();
             if (d < p.MinDate) d = p.MinDate; if (d > p.MaxDate) d = p.MaxDate;
@@ -1032,8 +1040,31 @@ namespace DevExpress.XtraEditors
             SetEditValue(d, true);
             UpdateDisplay();
         }
+        bool TypeChar(char c)
+        {
+            if (ReadOnly || open || !(char.IsDigit(c) || c == '/' || c == '-' || c == '.' || c == ':' || (c == ' ' && typed != null))) return false;
+            typed += c;
+            Picker.CustomFormat = typed; Picker.Invalidate();
+            return true;
+        }
+        void CommitTyped()
+        {
+            if (typed == null) return;
+            var t = typed; typed = null;
+            DateTime d;
+            if (DateTime.TryParseExact(t, PickerFormat(), CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d) || DateTime.TryParse(t, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d))
+                SetEditValue(Properties.ShowsTime ? d : d.Date, true);
+            UpdateDisplay();
+        }
         protected override void ProcessEditorKey(KeyEventArgs e)
         {
+            if (typed != null && (e.KeyCode == Keys.Back || e.KeyCode == Keys.Escape))
+            {
+                typed = e.KeyCode == Keys.Back && typed.Length > 1 ? typed.Substring(0, typed.Length - 1) : null;
+                if (typed == null) UpdateDisplay(); else { Picker.CustomFormat = typed; Picker.Invalidate(); }
+                e.Handled = true; return;
+            }
+            if (e.KeyCode == Keys.Enter) CommitTyped();
             if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !ReadOnly && Properties.AllowNullInput != DefaultBoolean.False)
             {
                 SetEditValue(null, true); e.Handled = true; return;

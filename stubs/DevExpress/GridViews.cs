@@ -540,6 +540,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             handleCache = null;
+            if (pendingNew != null && !committing && !pendingNew.IsNew) pendingNew = null; // the DataView itself ended or dropped its new row
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.ItemAdded)
             {
                 selected.Clear(); selectedCells.Clear();
@@ -1131,7 +1132,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Rectangle r = gridControl.GetCellBounds(h, col);
             if (r.IsEmpty) { ed.Dispose(); return; }
             object v = GetRowCellValue(h, col);
-            ed.EditValue = v;
+            ed.SetEditValueSilently(v); ed.RefreshEditValue(); // the cell's value is the editor's starting value, not a change
             ed.Bounds = r;
             editorRow = h; editorColumn = col; EditingValueModified = false;
             editorValueChanged = (s, e) =>
@@ -1605,7 +1606,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     int vi; int.TryParse(e.GetAttribute("VisibleIndex"), out vi);
                     order.Add(new KeyValuePair<int, GridColumn>(vi, c));
                 }
-                visibleOrder.Clear();
+                if (root.GetElementsByTagName("Column").Count > 0) visibleOrder.Clear(); // a layout without columns leaves them as they are
                 foreach (var kv in order.Where(o => o.Key >= 0).OrderBy(o => o.Key)) visibleOrder.Add(kv.Value);
                 RestoreExtraLayout(root);
                 activeFilter = root.GetAttribute("ActiveFilterString");

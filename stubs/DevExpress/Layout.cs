@@ -116,7 +116,7 @@ namespace DevExpress.XtraLayout
         internal LayoutGroup parent;
         internal TabbedGroup tabOwner;
         internal LayoutControl ownerDirect;
-        internal bool locationSet, sizeSet, autoPlace;
+        internal bool locationSet, sizeSet, autoPlace, autoWidth;
         internal BaseLayoutItem placeRelativeTo; internal InsertType placeInsertType;
         internal Rectangle viewBounds, captionBounds;
         internal bool? appliedVisible;
@@ -149,7 +149,7 @@ namespace DevExpress.XtraLayout
 
         /// <summary>Position inside the parent group's client area.</summary>
         public Point Location { get { return location; } set { location = value; locationSet = true; Changed(); } }
-        public Size Size { get { return size; } set { size = value; sizeSet = true; Changed(); } }
+        public Size Size { get { return size; } set { size = value; sizeSet = true; autoWidth = false; Changed(); } }
         public int X { get { return location.X; } set { Location = new Point(value, location.Y); } }
         public int Y { get { return location.Y; } set { Location = new Point(location.X, value); } }
         public int Width { get { return size.Width; } set { Size = new Size(value, size.Height); } }
@@ -583,6 +583,8 @@ namespace DevExpress.XtraLayout
                 bool fixedH = item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Height > 0 && item.MaxSize.Height <= b.Height;
                 if (dx > 0 && !fixedW && b.Right >= designedClient.Width - 1) b.Width += dx;
                 if (dy > 0 && !fixedH && b.Bottom >= designedClient.Height - 1) b.Height += dy;
+                // an item given its size here (no size from the designer) takes the group's width, as the control grows
+                if (item.autoWidth && b.X == 0 && !g.Items.Any(o => o.placeRelativeTo == item)) b.Width = Math.Max(b.Width, client.Width);
                 b.Offset(client.Location);
                 PlaceItem(item, b, childrenVisible && item.IsVisibleSelf);
             }
@@ -599,6 +601,7 @@ namespace DevExpress.XtraLayout
                 if (item is LayoutControlItem ci && ci.Control != null) h = Math.Max(20, ci.Control.Height) + 4;
                 if (item is LayoutGroup || item is TabbedGroup) h = 100;
                 item.Size = new Size(Math.Max(100, clientWidth), h);
+                item.autoWidth = true;
             }
             if (item.locationSet) return;
             var b = item.placeRelativeTo;

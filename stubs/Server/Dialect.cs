@@ -12,12 +12,14 @@ namespace iReckoner.Server
         /// <summary>isnull(a,b), getdate(), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
         /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
         /// but for a date written 'dd/MMM/yyyy' (read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
-        /// and a script with #temp tables, variables and while/if blocks (Script).</summary>
+        /// and a script with #temp tables, variables and while/if blocks (Script); the month's last day
+        /// "dateadd(month, datediff(month, 0, d) + 1, 0) - 1" as last_day(d).</summary>
         public static string ToMariaDb(string Sql)
         {
             Match Tables = Regex.Match(Sql, @"^\s*exec\s+sp_tables\s+'([^']*)'\s*$", RegexOptions.IgnoreCase);
             if (Tables.Success)
                 return "select table_name TABLE_NAME from information_schema.tables where table_schema = database() and lower(table_name) = lower('" + Tables.Groups[1].Value.Replace("'", "''") + "')";
+            Sql = Regex.Replace(Sql, @"\bdateadd\s*\(\s*month\s*,\s*datediff\s*\(\s*month\s*,\s*0\s*,\s*([^(),]+?)\s*\)\s*\+\s*1\s*,\s*0\s*\)\s*-\s*1\b", "last_day($1)", RegexOptions.IgnoreCase);
             Sql = Script(Sql);
             StringBuilder Out = new StringBuilder(Sql.Length);
             int i = 0;

@@ -135,6 +135,7 @@ namespace DocEntry
                 gridView1.PopulateColumns();
                 foreach (DevExpress.XtraGrid.Columns.GridColumn col in gridView1.Columns)
                     col.OptionsColumn.AllowEdit = col.FieldName == "Select";
+                gridView1.BestFitColumns();
                 if (gvActiveFilter != null && gvActiveFilter.Text.Trim() != "") txtFind.Text = gvActiveFilter.Text;
                 chkDuplicate.Visible = EntityType == PartyType.CopyFrom;
                 Text = EntityType.ToString();
@@ -194,6 +195,7 @@ namespace DocEntry
             gridControl1.MainView = gridView1;
             gridView1.GridControl = gridControl1;
             gridView1.OptionsView.ShowGroupPanel = false;
+            gridView1.OptionsView.ColumnAutoWidth = false;
             gridView1.DoubleClick += (s, e) => { if (!MultiSelect) btnOk_Click(s, e); };
             gridControl1.Dock = DockStyle.Fill;
             txtFind.Dock = DockStyle.Top;

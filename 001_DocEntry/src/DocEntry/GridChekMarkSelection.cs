@@ -16,12 +16,13 @@ namespace DocEntry
         public GridColumn CheckMarkColumn;
 
         /// <summary>
-        /// FieldName names the check column; an empty name gives the column "CheckMarkSelection".
+        /// The check column's field is always "CheckMarkSelection": the screens tick rows through that name
+        /// (SetRowCellValue(i, "CheckMarkSelection", true)) and remove it by that name before refilling.
         /// </summary>
         public GridChekMarkSelection(GridView view, string FieldName)
         {
             this.view = view;
-            CheckMarkColumn = view.Columns.AddField(string.IsNullOrEmpty(FieldName) || view.Columns[FieldName] != null ? "CheckMarkSelection" : FieldName);
+            CheckMarkColumn = view.Columns.AddField("CheckMarkSelection");
             CheckMarkColumn.UnboundType = DevExpress.Data.UnboundColumnType.Boolean;
             CheckMarkColumn.Caption = "Select";
             CheckMarkColumn.VisibleIndex = 0;

@@ -20,6 +20,12 @@ namespace View
             Name = "ireckView";
             Text = Common.DocName.SetHeader(DocId) + " View";
             close_del = new Close_Del(CloseForm);
+            modify_del = docView1.Edit_Click;
+            newEntry = docView1.new_Click;
+            view_del = docView1.PostDocument;
+            refresh_del = docView1.RejectDocument;
+            PrintEntity = docView1.Print;
+            Print_Priview = docView1.PrintPriview;
         }
 
         public void CloseForm()

@@ -38,7 +38,7 @@ namespace iReckoner.EntityView
             this.layoutControl1.Root = this.layoutControlGroup1;
             this.pictureEdit1.Size = new System.Drawing.Size(128, 128);
             this.layoutControl1.Controls.Add(this.pictureEdit1);
-            this.layoutControlGroup1.Items.Add(new LayoutControlItem { Control = this.pictureEdit1, TextVisible = false, MinSize = new System.Drawing.Size(128, 128) });
+            this.layoutControlGroup1.AddItem(new LayoutControlItem { Control = this.pictureEdit1, TextVisible = false, MinSize = new System.Drawing.Size(128, 128) });
             foreach (FieldInfo Field in typeof(ItemView).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
             {
                 Control Ctl = Field.GetValue(this) as Control;
@@ -47,7 +47,7 @@ namespace iReckoner.EntityView
                     this.layoutControl1.Controls.Add(Ctl);
                     if (Ctl is CheckEdit) Ctl.Text = Field.Name;
                     else Ctl.Text = "";
-                    this.layoutControlGroup1.Items.Add(new LayoutControlItem { Control = Ctl, Text = Field.Name, TextVisible = Ctl is LabelControl });
+                    this.layoutControlGroup1.AddItem(new LayoutControlItem { Control = Ctl, Text = Field.Name, TextVisible = Ctl is LabelControl });
                 }
             }
             this.loadmore.Text = "Load more";

@@ -525,6 +525,16 @@ namespace PrintToolCore.Print
         {
             Close();
         }
+
+        /// <summary>
+        /// Hiding the dialog while it is shown modally ends its ShowDialog, as Windows does (Mono keeps it modal).
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (!value && Modal && DialogResult == DialogResult.None)
+                DialogResult = DialogResult.Cancel;
+        }
         private void btnPrint_Click(object sender, EventArgs e)
         {
             try

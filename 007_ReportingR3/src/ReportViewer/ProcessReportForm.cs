@@ -5,6 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Reporting.R3.ReportViewer.ProcessReport;
+using Reporting.R3.ReportViewer.UserControls;
 
 namespace Reporting.R3.ReportViewer
 {
@@ -41,11 +42,39 @@ namespace Reporting.R3.ReportViewer
             {
                 GridSetter = new ProcessRptGridSetter();
                 GridSetter.DocValues = new DocumentValue();
+                FillDocValues(GridSetter.DocValues);
                 GridSetter.Init(ref gridControl1, ref gridView1, dt, _InfoData);
             }
             else
+            {
+                FillDocValues(GridSetter.DocValues);
                 GridSetter.Refresh(dt);
+            }
             btnUpdate.Enabled = true;
+        }
+
+        /// <summary>
+        /// What the DocHelper reads of the executed report: company, unit, dates and format, and the
+        /// filters' values (unquoted): the Nth filter gives EntityValueN, and a filter whose Id names a
+        /// DocumentValue field (GenDocValue1 ...) gives that field too.
+        /// </summary>
+        private void FillDocValues(DocumentValue Values)
+        {
+            Values.CompId = Reckoner.References.Current.CompId;
+            Values.UnitId = Reckoner.References.Current.UnitId;
+            Values.StartDate = usc_fin_year_dropdwnlst1.From_dateP;
+            Values.EndDate = usc_fin_year_dropdwnlst1.To_dateP;
+            Values.ReportFormat = Math.Max(cmbReportFormat.SelectedIndex, 0) + 1;
+            int n = 0;
+            string Value;
+            foreach (Control Filter in flowLayoutPanel1.Controls)
+            {
+                string Id = (Filter as UscNonHrchyDpDown)?.ID ?? (Filter as UscHirerchyDropDown)?.ID;
+                if (Id == null || !objHelper.ent_selected_vals.TryGetValue(":entity" + ++n, out Value))
+                    continue;
+                foreach (string Name in new[] { "EntityValue" + n, Id })
+                    typeof(DocumentValue).GetField(Name)?.SetValue(Values, Value.Replace("'", ""));
+            }
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)

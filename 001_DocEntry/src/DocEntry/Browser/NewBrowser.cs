@@ -145,6 +145,12 @@ namespace DocEntry.Browser
         {
             if (IsVoucher(DocId))
                 new DocEntry.Voucher.VoucherEntry(UnitId, DocId, "", false) { MdiParent = Current.AppMDI }.Show();
+            else if (DocId == "30000082")
+                new Payroll.Leave.LeaveEntry("Leave Entry", "") { MdiParent = Current.AppMDI }.Show();
+            else if (DocId == "30000081")
+                new Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "") { MdiParent = Current.AppMDI }.Show();
+            else if (DocId == "30000083")
+                new Payroll.iReckSalaryProcessing("Salary Processing", "") { MdiParent = Current.AppMDI }.Show();
             else
                 new FrmDocEntry(UnitId, DocId, "0000", "") { MdiParent = Current.AppMDI }.Show();
         }
