@@ -231,18 +231,18 @@ update t_leave_master set LeaveNature = 'N', AccuralType = 'Y', MaxLimit = 15, R
 
 -- Component ids are the column names of the salary tables (above CompntId050: deductions).
 insert ignore into t_sal_compnt_master (CompntId, CompntName, ShortName, CompntNature, CompntType, Active, CompanyId) values
-  ('CompntId001', 'Basic', 'BASIC', 'E', '1', 'Y', '00000001'),
-  ('CompntId002', 'House Rent Allowance', 'HRA', 'E', '1', 'Y', '00000001'),
+  ('CompntId001', 'Basic', 'BASIC', 'A', '1', 'Y', '00000001'),
+  ('CompntId002', 'House Rent Allowance', 'HRA', 'A', '1', 'Y', '00000001'),
   ('CompntId051', 'Provident Fund', 'PF', 'D', '2', 'Y', '00000001'),
   ('CompntId052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001');
 update t_sal_compnt_master set CompntUnit = '2', Modifyable = 'Y' where CompntId in ('CompntId001', 'CompntId002', 'CompntId051', 'CompntId052');
 update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('CompntId001', 'CompntId002');
 
 insert ignore into t_employee_master (EmployeeId) values (1001), (1002);
-update t_employee_master set EmployeeRefId = 'E1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
+update t_employee_master set EmployeeRefId = '1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
   Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
   Gender = 'Female', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;
-update t_employee_master set EmployeeRefId = 'E1002', EmployeeFirstName = 'Vikram', EmployeeMidName = '', EmployeeLastName = 'Shah', Designation = 'Storekeeper',
+update t_employee_master set EmployeeRefId = '1002', EmployeeFirstName = 'Vikram', EmployeeMidName = '', EmployeeLastName = 'Shah', Designation = 'Storekeeper',
   Department = 'Stores', Division = 'Operations', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2021-01-15', PanNo = 'ABCPS5678K',
   Gender = 'Male', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1002;
 
@@ -362,11 +362,11 @@ insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('6_1_1', '6_1', 'Attendance', '30000081', null, 1),
   ('6_1_2', '6_1', 'Leave', '30000082', null, 2),
   ('6_1_3', '6_1', 'Salary Processing', '30000083', null, 3),
+  ('6_1_4', '6_1', 'Salary Revision', '30000085', null, 4),
   ('6_3', '6', 'Payroll Entries', null, null, 3),
   ('6_3_1', '6_3', 'Attendance Entry', '30000081', 'Payroll.Attendance.New_AttendanceEntry', 1),
   ('6_3_2', '6_3', 'Leave Entry', '30000082', 'Payroll.Leave.LeaveEntry', 2),
   ('6_3_3', '6_3', 'Salary Processing', '30000083', 'Payroll.iReckSalaryProcessing', 3),
-  ('6_3_4', '6_3', 'Salary Revision', '30000085', 'Payroll.iReckSalaryIncrementLatest', 4),
   ('6_3_5', '6_3', 'Projected Salary Tax', '30000083', 'Payroll.SalaryProjectedTax.ProjectedSalaryTax', 5);
 insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '6' or MenuId like '6\_%';
 

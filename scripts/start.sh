@@ -6,6 +6,8 @@ cd "$(dirname "$0")/.."
 dotnet build iReckoner.csproj
 bash scripts/services.sh
 export MONO_IOMAP=all
+# Regional settings of the company's country (India): the program writes its dates day first (dd/MM/yyyy).
+export LANG=en_IN.UTF-8
 if [ -n "${DISPLAY:-}" ]; then
     exec mono bin/Debug/net48/iReckoner.exe
 else

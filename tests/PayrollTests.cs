@@ -156,7 +156,7 @@ namespace iReckoner.Tests
             string Path0 = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "punches_" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
-                WriteSheet(Path0, new[] { new[] { "EmpCode", "Machine", "PunchTime" }, new[] { "E1001", "M1", "2026-12-01 09:02:00" }, new[] { "E1002", "M1", "2026-12-01 09:10:00" } });
+                WriteSheet(Path0, new[] { new[] { "EmpCode", "Machine", "PunchTime" }, new[] { "1001", "M1", "2026-12-01 09:02:00" }, new[] { "1002", "M1", "2026-12-01 09:10:00" } });
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_att_mch_raw_att where mc_id = 'M1'");
                 using (Form Host = new Form())
                 {
@@ -322,8 +322,9 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
-        /// <summary>J001-28: a revised basic of employee 1001 is saved as a pending revision (SaveSalDocument);
-        /// a second save is refused while that one is pending.</summary>
+        /// <summary>J001-28: a salary revision, started from its browser (menu 6_1_4), saves employee 1001's revised basic
+        /// as a pending revision (SaveSalDocument); a second save is refused while that one is pending, and the revision
+        /// opened again shows the revised basic.</summary>
         [Fact]
         public void SalaryRevisionSavesTheChangedComponentAndRefusesASecondPendingOne()
         {
@@ -332,15 +333,34 @@ namespace iReckoner.Tests
             {
                 SaveSalaryTemplate();
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_doc_header where DocId = '30000085'; delete from t_hrm_increment_detail");
-                using (global::Payroll.iReckSalaryIncrementLatest Screen = new global::Payroll.iReckSalaryIncrementLatest("Salary Revision", "6_3_4"))
+                using (DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, "30000085", "", true))
                 {
-                    Screen.Show();
-                    Field<ComboBoxEdit>(Screen, "TemplateName").SelectedIndex = 0;
-                    DataTable Revised = Field<DataTable>(Screen, "DtGrid2");
-                    Assert.Equal(2, Revised.Rows.Count);
-                    Revised.Select("EmployeeId = 1001")[0]["CompntId001"] = 33000m;
-                    Call(Screen, "Save");
-                    Call(Screen, "Save");
+                    Browser.Show();
+                    Call(Browser, "NewDocument");
+                    using (global::Payroll.iReckSalaryIncrementLatest Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryIncrementLatest>().Single())
+                    {
+                        Field<ComboBoxEdit>(Screen, "TemplateName").SelectedIndex = 0;
+                        GridView Revised = Field<GridView>(Screen, "gridView5");
+                        Assert.Equal(2, Revised.RowCount);
+                        // Basic is a slab component: its revised values are typed in the popup a double click opens.
+                        EventHandler Type = null;
+                        Type = (s, e) =>
+                        {
+                            global::Payroll.SalaryIncrement.PopUpValues Popup = Application.OpenForms.OfType<global::Payroll.SalaryIncrement.PopUpValues>().FirstOrDefault();
+                            if (Popup == null) return;
+                            Application.Idle -= Type;
+                            ((DataTable)Field<GridControl>(Popup, "gridControl1").DataSource).Select("EmployeeId = 1001")[0]["NewValue"] = 33000m;
+                            Call(Popup, "Ok_Click", null, EventArgs.Empty);
+                        };
+                        Application.Idle += Type;
+                        Call(Screen, "gridView5_RowCellClick", Revised, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 0, Revised.Columns["CompntId001"], null));
+                        Screen.Save_del();
+                        Screen.Save_del();
+                    }
+                    Browser.LoadData();
+                    DataTable Listed = (DataTable)Field<GridControl>(Browser, "gridControl1").DataSource;
+                    Field<GridView>(Browser, "gridView1").FocusedRowHandle = Listed.Rows.IndexOf(Listed.Select("Status = '3'")[0]);
+                    Call(Browser, "OpenDocument");
                 }
                 Assert.True(Messages.Exists(M => M.StartsWith("Document Saved successfully")), string.Join(" | ", Messages));
                 Assert.Contains("There is already a pending document.", Messages);
@@ -348,6 +368,11 @@ namespace iReckoner.Tests
                 Assert.Equal(1, Rows.Rows.Count);
                 Assert.Equal("CompntId001", Convert.ToString(Rows.Rows[0]["CompntId"]));
                 Assert.Equal(33000m, Convert.ToDecimal(Rows.Rows[0]["CompntValue"]));
+                using (global::Payroll.iReckSalaryIncrementLatest Again = Application.OpenForms.OfType<global::Payroll.iReckSalaryIncrementLatest>().Single())
+                {
+                    Field<ComboBoxEdit>(Again, "TemplateName").SelectedIndex = 0;
+                    Assert.Equal(33000m, Convert.ToDecimal(((DataTable)Field<GridControl>(Again, "gridControl5").DataSource).Select("EmployeeId = 1001")[0]["CompntId001"]));
+                }
             }
             finally { XtraMessageBox.Answering = null; }
         }

@@ -790,8 +790,10 @@ namespace DevExpress.XtraGrid
             v.RaiseKeyDown(e);
             if (e.Handled) return;
             if (e.KeyCode == Keys.F2 || (e.KeyCode == Keys.Enter && !e.Control)) { v.ShowEditor(); e.Handled = v.ActiveEditor != null; }
+            else if (e.KeyCode == Keys.F4 || (e.KeyCode == Keys.Down && e.Alt)) { v.ShowEditor(); if (v.ActiveEditor != null) { v.ActiveEditor.ShowPopup(); e.Handled = true; } }
             else if (e.KeyCode == Keys.Delete && e.Control && v is GridView && ((GridView)v).OptionsBehavior.AllowDeleteRows == DefaultBoolean.True) { v.DeleteRow(v.FocusedRowHandle); e.Handled = true; }
             else if (e.KeyCode == Keys.Space && v.FocusedColumn != null && IsCheckColumn(v, v.FocusedColumn)) { v.ToggleCheck(v.FocusedRowHandle, v.FocusedColumn); e.Handled = true; }
+            else if (e.KeyCode == Keys.Tab && !e.Control && !e.Alt) e.Handled = v.ProcessTab(!e.Shift);
         }
         internal void OnGridKeyPress(KeyPressEventArgs e)
         {
@@ -923,12 +925,16 @@ namespace DevExpress.XtraGrid
             protected override void OnKeyUp(KeyEventArgs e) { var v = owner.FocusedColumnView; if (v != null) v.RaiseKeyUp(e); base.OnKeyUp(e); }
             protected override bool ProcessDialogKey(Keys keyData)
             {
-                if ((keyData & Keys.KeyCode) == Keys.Enter && owner.FocusedColumnView != null && owner.FocusedColumnView.ActiveEditor == null)
+                var v = owner.FocusedColumnView;
+                Keys k = keyData & Keys.KeyCode;
+                if (v != null && (k == Keys.Enter || k == Keys.Tab || (k == Keys.Escape && v.ActiveEditor != null)) && (v.ActiveEditor == null || !v.ActiveEditor.IsPopupOpen))
                 {
+                    // keys a text box hands to its form: the in-place editor's keys (post, cancel, next cell) or the grid's
                     var e = new KeyEventArgs(keyData);
-                    owner.OnGridKeyDown(e);
+                    if (v.ActiveEditor != null) v.ProcessEditorKey(e); else owner.OnGridKeyDown(e);
                     if (e.Handled) return true;
                 }
+                else if (v != null && k == Keys.Enter && v.ActiveEditor != null) { v.ActiveEditor.ClosePopup(); return true; } // Enter takes the popup's row
                 return base.ProcessDialogKey(keyData);
             }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }

@@ -1160,9 +1160,9 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowEditor();
             if (activeEditor is TextEdit && !(activeEditor is PopupBaseEdit))
             {
-                activeEditor.Text = text;
                 var tb = FindTextBox(activeEditor);
-                if (tb != null) { tb.SelectionStart = tb.TextLength; tb.SelectionLength = 0; }
+                if (tb == null) activeEditor.Text = text;
+                else { tb.Text = text; tb.SelectionStart = tb.TextLength; tb.SelectionLength = 0; } // as typed: a mask formats it on leaving
             }
         }
         static TextBoxBase FindTextBox(Control c)
@@ -1171,22 +1171,38 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (Control k in c.Controls) { var t = FindTextBox(k); if (t != null) return t; }
             return null;
         }
+        internal void ProcessEditorKey(KeyEventArgs e) { OnEditorKeyDown(activeEditor, e); }
         void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
             RaiseKeyDown(e);
             if (e.Handled || activeEditor != sender) return;
             if (e.KeyCode == Keys.Escape) { HideEditor(); gridControl.FocusGrid(); e.Handled = true; }
             else if (e.KeyCode == Keys.Enter) { if (CloseEditor()) gridControl.FocusGrid(); e.Handled = true; }
-            else if (e.KeyCode == Keys.Tab)
+            else if (e.KeyCode == Keys.Tab && !e.Control && !e.Alt) e.Handled = ProcessTab(!e.Shift);
+        }
+        /// <summary>Tab (Shift+Tab): the next (previous) cell, after the last (first) one the next (previous) row's first (last)
+        /// cell (with no focused row the first (last) row's); an open editor is posted and opened again in the new cell. At the
+        /// grid's last (first) cell the focus stays unless FocusLeaveOnTab. False when the focus is to leave the grid.</summary>
+        internal bool ProcessTab(bool forward)
+        {
+            bool editing = activeEditor != null;
+            int h = focused;
+            if (!CloseEditor() || focused != h) return true; // a handler of the posted value moved the focus
+            var cols = visibleOrder.Where(c => c.OptionsColumn.TabStop && c.OptionsColumn.AllowFocus).ToList();
+            int r = DisplayRowOf(focused), i = cols.IndexOf(FocusedColumn) + (forward ? 1 : -1);
+            if (cols.Count == 0 || DisplayRowCount == 0) return false;
+            if (r < 0) { FocusedRowHandle = HandleOfDisplayRow(forward ? 0 : DisplayRowCount - 1); i = forward ? 0 : cols.Count - 1; }
+            else if (i < 0 || i >= cols.Count)
             {
-                if (CloseEditor())
-                {
-                    int i = visibleOrder.IndexOf(FocusedColumn) + (e.Shift ? -1 : 1);
-                    if (i >= 0 && i < visibleOrder.Count) FocusedColumn = visibleOrder[i];
-                    gridControl.FocusGrid();
-                }
-                e.Handled = true;
+                int next = r + (forward ? 1 : -1);
+                if (next < 0 || next >= DisplayRowCount) return !(this is GridView && ((GridView)this).OptionsBehavior.FocusLeaveOnTab);
+                FocusedRowHandle = HandleOfDisplayRow(next);
+                if (DisplayRowOf(focused) == r) return true;
+                i = forward ? 0 : cols.Count - 1;
             }
+            FocusedColumn = cols[i];
+            if (editing) ShowEditor();
+            return true;
         }
 
         /// <summary>Writes the active editor's value to the cell (after ValidatingEditor). False when the value is invalid.</summary>
@@ -1233,8 +1249,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (editorValueChanged != null) { ed.EditValueChanged -= editorValueChanged; editorValueChanged = null; }
                 // The editor shares the column's repository item: settings a handler changed for this cell are put back.
                 if (editorItem != null) { editorItem.ReadOnly = editorItemReadOnly; editorItem.AllowFocused = editorItemAllowFocused; editorItem = null; }
+                bool hadFocus = ed.ContainsFocus;
                 if (ed.Parent != null) ed.Parent.Controls.Remove(ed);
                 ed.Dispose();
+                if (hadFocus) gridControl.FocusGrid(); // the focus stays in the grid, not on the removed editor
                 HiddenEditor?.Invoke(this, EventArgs.Empty);
             }
             finally { closingEditor = false; }

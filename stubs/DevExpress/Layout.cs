@@ -1,8 +1,9 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraLayout): no registry serves it. Plain WinForms code with
 // the type names the program uses and only the members it calls; not the real library. A LayoutControl places each
 // item's control where the designer code puts the item (item Location/Size inside its group, caption on the left or
-// top), paints captions, group frames and tab headers, hides items whose Visibility is Never, and saves/restores its
-// own XML of item visibility, text and geometry.
+// top), gives a bigger layout's room to the items that can grow and shrinks a smaller one down to the items' minimum
+// sizes (SizeConstraintsType, MinSize/MaxSize, the control's kind), paints captions, group frames and tab headers,
+// hides items whose Visibility is Never, and saves/restores its own XML of item visibility, text and geometry.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -514,9 +515,18 @@ namespace DevExpress.XtraLayout
             {
                 layoutPending = false;
                 hitAreas.Clear(); paintItems.Clear();
+                groupNodes.Clear();
                 var designed = root.sizeSet ? root.Size : ClientSize;
-                var rect = new Rectangle(root.Location, new Size(Math.Max(designed.Width, ClientSize.Width), Math.Max(designed.Height, ClientSize.Height)));
-                if (root.sizeSet && AutoScrollMinSize != root.Size) AutoScrollMinSize = root.Size;
+                var node = GroupNode(root, designed);
+                // the layout shrinks down to its items' minimum sizes; scroll bars only below that
+                var min = new Size(node.MinW + node.Chrome.Width, node.MinH + node.Chrome.Height);
+                var client = ClientSize;
+                // a scroll bar shown over the client area (Mono keeps the client size) leaves that much less room
+                if (min.Height > client.Height && client.Width == Width) client.Width -= SystemInformation.VerticalScrollBarWidth;
+                if (min.Width > client.Width && client.Height == Height) client.Height -= SystemInformation.HorizontalScrollBarHeight;
+                var rect = new Rectangle(root.Location, new Size(Math.Max(min.Width, client.Width), Math.Max(min.Height, client.Height)));
+                var scroll = min.Width > client.Width || min.Height > client.Height ? min : Size.Empty;
+                if (AutoScrollMinSize != scroll) AutoScrollMinSize = scroll;
                 PlaceGroup(root, rect, true);
                 foreach (var h in HiddenItems) ShowItem(h, false);
             }
@@ -572,22 +582,245 @@ namespace DevExpress.XtraLayout
                 hitAreas.Add(new KeyValuePair<Rectangle, Action>(cap, () => { if (g.ExpandButtonVisible) g.Expanded = !g.Expanded; g.RaiseClick(); }));
             }
             bool childrenVisible = g.Expanded || !g.ExpandButtonVisible;
-            // designed client size: children touching its right/bottom edge stretch with the group
-            var designedClient = GroupClient(g, new Rectangle(r.Location, g.sizeSet ? g.Size : r.Size));
-            int dx = Math.Max(0, client.Width - designedClient.Width), dy = Math.Max(0, client.Height - designedClient.Height);
+            var node = GroupNode(g, g.sizeSet ? g.Size : r.Size);
+            var placed = new Dictionary<BaseLayoutItem, Rectangle>();
+            Arrange(node, client, placed);
             foreach (var item in g.Items.ToArray())
             {
-                ResolveAutoPlace(g, item, client.Width);
-                var b = item.Bounds;
-                bool fixedW = item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Width > 0 && item.MaxSize.Width <= b.Width;
-                bool fixedH = item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Height > 0 && item.MaxSize.Height <= b.Height;
-                if (dx > 0 && !fixedW && b.Right >= designedClient.Width - 1) b.Width += dx;
-                if (dy > 0 && !fixedH && b.Bottom >= designedClient.Height - 1) b.Height += dy;
-                // an item given its size here (no size from the designer) takes the group's width, as the control grows
-                if (item.autoWidth && b.X == 0 && !g.Items.Any(o => o.placeRelativeTo == item)) b.Width = Math.Max(b.Width, client.Width);
-                b.Offset(client.Location);
+                Rectangle b;
+                if (!placed.TryGetValue(item, out b)) { b = item.Bounds; b.Offset(client.Location); }
                 PlaceItem(item, b, childrenVisible && item.IsVisibleSelf);
             }
+        }
+
+        // ----- sizing: a group's items split into rows and columns where no item crosses; a row or column gets
+        // extra room first for items whose control grows (grids, memos, tabs), then for other resizable items;
+        // less room is taken first from empty space, then from the others down to their minimum size -----
+        const int Unlimited = int.MaxValue / 4;
+        readonly Dictionary<LayoutGroup, SizeNode> groupNodes = new Dictionary<LayoutGroup, SizeNode>();
+
+        sealed class SizeNode
+        {
+            public BaseLayoutItem Item; public List<BaseLayoutItem> Block; public List<SizeNode> Kids; public bool Horz, Soft;
+            public Rectangle Design; public Size Chrome;
+            public int MinW, MinH, MaxW = Unlimited, MaxH = Unlimited, GrowW, GrowH;
+        }
+
+        SizeNode GroupNode(LayoutGroup g, Size design)
+        {
+            SizeNode n;
+            if (groupNodes.TryGetValue(g, out n)) return n;
+            var dc = GroupClient(g, new Rectangle(Point.Empty, design));
+            foreach (var item in g.Items.ToArray()) ResolveAutoPlace(g, item, dc.Width);
+            var items = g.Items.ToList();
+            var ext = new Rectangle(0, 0, Math.Max(0, dc.Width), Math.Max(0, dc.Height));
+            foreach (var i in items) ext = Rectangle.Union(ext, i.Bounds);
+            n = Split(items, ext);
+            n.Chrome = new Size(Math.Max(0, design.Width - dc.Width), Math.Max(0, design.Height - dc.Height));
+            groupNodes[g] = n;
+            return n;
+        }
+
+        SizeNode Split(List<BaseLayoutItem> items, Rectangle ext)
+        {
+            var n = new SizeNode { Design = ext };
+            if (items.Count == 0) { n.Soft = true; n.GrowW = n.GrowH = 1; return n; }
+            if (items.Count == 1) { Limits(n, items[0]); return n; }
+            foreach (bool horz in new[] { false, true })
+            {
+                Func<BaseLayoutItem, int> lo = i => horz ? i.X : i.Y, hi = i => horz ? i.X + i.Width : i.Y + i.Height;
+                int start = horz ? ext.Left : ext.Top, end = horz ? ext.Right : ext.Bottom;
+                var cuts = items.SelectMany(i => new[] { lo(i), hi(i) }).Where(c => c > start && c < end).Distinct()
+                    .Where(c => !items.Any(i => lo(i) < c && hi(i) > c)).OrderBy(c => c).ToList();
+                if (cuts.Count == 0) continue;
+                cuts.Insert(0, start); cuts.Add(end);
+                n.Horz = horz; n.Kids = new List<SizeNode>();
+                for (int k = 0; k + 1 < cuts.Count; k++)
+                {
+                    int a = cuts[k], b = cuts[k + 1];
+                    var part = items.Where(i => k == 0 ? lo(i) < b : k == cuts.Count - 2 ? lo(i) >= a : lo(i) >= a && lo(i) < b).ToList();
+                    var r = horz ? new Rectangle(a, ext.Y, b - a, ext.Height) : new Rectangle(ext.X, a, ext.Width, b - a);
+                    n.Kids.Add(Split(part, r));
+                }
+                n.Soft = n.Kids.All(c => c.Soft);
+                n.MinW = horz ? n.Kids.Sum(c => c.MinW) : n.Kids.Max(c => c.MinW);
+                n.MinH = horz ? n.Kids.Max(c => c.MinH) : n.Kids.Sum(c => c.MinH);
+                n.MaxW = horz ? SumMax(n.Kids.Select(c => c.MaxW)) : n.Kids.Max(c => c.MaxW);
+                n.MaxH = horz ? n.Kids.Max(c => c.MaxH) : SumMax(n.Kids.Select(c => c.MaxH));
+                n.GrowW = n.Kids.Max(c => c.GrowW); n.GrowH = n.Kids.Max(c => c.GrowH);
+                return n;
+            }
+            // items that no straight cut separates keep their places; those at the far edges stretch
+            n.Block = items; n.MinW = ext.Width; n.MinH = ext.Height; n.GrowW = n.GrowH = 1;
+            return n;
+        }
+
+        static int SumMax(IEnumerable<int> values) { long s = 0; foreach (var v in values) s += v; return (int)Math.Min(Unlimited, s); }
+
+        /// <summary>Minimum and maximum size of one item (with its margins in its cell) and how eagerly it grows: 2 for
+        /// controls that show more when bigger, 1 for other resizable items, 0 for items at their maximum.</summary>
+        void Limits(SizeNode n, BaseLayoutItem it)
+        {
+            n.Item = it;
+            var b = it.Bounds; var d = n.Design;
+            // an item given its size here (no size from the designer) takes its cell's width
+            int mw = Math.Max(0, it.autoWidth ? b.X - d.X : d.Width - b.Width), mh = Math.Max(0, d.Height - b.Height);
+            int minW, minH, maxW = Unlimited, maxH = Unlimited; bool grows = false;
+            if (!it.IsVisibleSelf) { minW = minH = 0; maxW = b.Width; maxH = b.Height; n.Soft = true; }
+            else if (it is LayoutGroup g)
+            {
+                var c = GroupNode(g, g.sizeSet ? g.Size : b.Size);
+                minW = c.MinW + c.Chrome.Width; minH = c.MinH + c.Chrome.Height;
+                maxW = Math.Min(Unlimited, c.MaxW + c.Chrome.Width); maxH = Math.Min(Unlimited, c.MaxH + c.Chrome.Height);
+                n.GrowW = c.GrowW; n.GrowH = c.GrowH;
+            }
+            else if (it is TabbedGroup t)
+            {
+                var pad = t.Padding;
+                var chrome = new Size(pad.Width + 2, pad.Height + TabHeaderHeight + 2);
+                var page = new Size(Math.Max(0, b.Width - chrome.Width), Math.Max(0, b.Height - chrome.Height));
+                minW = minH = 0; n.GrowW = n.GrowH = 1;
+                foreach (var p in t.TabPages.Where(p => p.IsVisibleSelf))
+                {
+                    var c = GroupNode(p, p.sizeSet ? p.Size : page);
+                    minW = Math.Max(minW, c.MinW + c.Chrome.Width); minH = Math.Max(minH, c.MinH + c.Chrome.Height);
+                    n.GrowW = Math.Max(n.GrowW, c.GrowW); n.GrowH = Math.Max(n.GrowH, c.GrowH);
+                }
+                minW += chrome.Width; minH += chrome.Height;
+            }
+            else
+            {
+                var ci = it as LayoutControlItem; var ctl = ci?.Control;
+                int capW = 0, capH = 0;
+                if (ci != null && ci.TextVisible && !string.IsNullOrEmpty(ci.Text) && !(it is SimpleLabelItem))
+                {
+                    if (ci.TextLocation == Locations.Top || ci.TextLocation == Locations.Bottom) capH = ci.TextSize.Height + ci.TextToControlDistance;
+                    else capW = ci.TextSize.Width + ci.TextToControlDistance;
+                }
+                int padW = it.Padding.Width + capW, padH = it.Padding.Height + capH;
+                bool fixedH = ctl != null && FixedHeight(ctl);
+                minW = padW + (ctl != null && ctl.MinimumSize.Width > 0 ? ctl.MinimumSize.Width : ctl != null ? 20 : 0);
+                minH = fixedH ? b.Height : padH + (ctl != null && ctl.MinimumSize.Height > 0 ? ctl.MinimumSize.Height : ctl != null ? 20 : 0);
+                if (ctl != null && ctl.MaximumSize.Width > 0) maxW = padW + ctl.MaximumSize.Width;
+                if (ctl is Label) minW = maxW = b.Width;
+                if (fixedH) maxH = b.Height; else if (ctl != null && ctl.MaximumSize.Height > 0) maxH = padH + ctl.MaximumSize.Height;
+                if (it.SizeConstraintsType == SizeConstraintsType.Custom)
+                {
+                    if (it.MinSize.Width > 0) minW = it.MinSize.Width;
+                    if (it.MinSize.Height > 0) minH = it.MinSize.Height;
+                    maxW = it.MaxSize.Width > 0 ? it.MaxSize.Width : Unlimited;
+                    maxH = it.MaxSize.Height > 0 ? it.MaxSize.Height : Unlimited;
+                }
+                n.Soft = it is EmptySpaceItem && !(it is SplitterItem);
+                grows = ctl != null && Grows(ctl, 0);
+            }
+            minW = Math.Min(minW, b.Width); minH = Math.Min(minH, b.Height);
+            maxW = Math.Max(maxW, b.Width); maxH = Math.Max(maxH, b.Height);
+            if (!(n.Item is LayoutGroup) && !(n.Item is TabbedGroup))
+            {
+                n.GrowW = maxW > b.Width ? (grows ? 2 : 1) : 0;
+                n.GrowH = maxH > b.Height ? (grows ? 2 : 1) : 0;
+            }
+            n.MinW = minW + mw; n.MinH = minH + mh;
+            n.MaxW = maxW >= Unlimited ? Unlimited : maxW + mw; n.MaxH = maxH >= Unlimited ? Unlimited : maxH + mh;
+        }
+
+        /// <summary>Editors of one text line, labels and buttons keep their height (the layout's default constraints; labels keep their width too).</summary>
+        static bool FixedHeight(Control c)
+        {
+            if (c is XtraEditors.MemoEdit || c is XtraEditors.PictureEdit || c is XtraEditors.RadioGroup) return false;
+            if (c is TextBoxBase tb) return !tb.Multiline;
+            return c is XtraEditors.BaseEdit || c is Label || c is ButtonBase || c is ComboBox || c is DateTimePicker || c is UpDownBase || c is TrackBar;
+        }
+
+        static readonly HashSet<string> growingTypes = new HashSet<string> { "GridControl", "TreeList", "PivotGridControl", "ChartControl",
+            "SpreadsheetControl", "MapControl", "VGridControl", "DocumentViewer", "PrintControl", "SchedulerControl" };
+
+        /// <summary>A control that shows more when given more room: grids, lists, memos, tab controls, or a panel holding one.</summary>
+        static bool Grows(Control c, int depth)
+        {
+            if (c is XtraEditors.MemoEdit || c is TabControl || c is ListBox || c is ListView || c is TreeView || c is DataGridView || c is RichTextBox || c is WebBrowser) return true;
+            if (c is TextBoxBase tb) return tb.Multiline;
+            for (var t = c.GetType(); t != null && t != typeof(Control); t = t.BaseType) if (growingTypes.Contains(t.Name)) return true;
+            if (depth >= 4) return false;
+            foreach (Control k in c.Controls)
+                if ((k.Dock == DockStyle.Fill || (k.Anchor & AnchorStyles.Bottom) != 0 && (k.Anchor & AnchorStyles.Top) != 0) && Grows(k, depth + 1)) return true;
+            return false;
+        }
+
+        /// <summary>Places a node's items inside r, recording each item's rectangle.</summary>
+        void Arrange(SizeNode n, Rectangle r, Dictionary<BaseLayoutItem, Rectangle> placed)
+        {
+            if (n.Item != null)
+            {
+                var b = n.Item.Bounds; var d = n.Design;
+                int l = b.X - d.X, t = b.Y - d.Y;
+                int mw = n.Item.autoWidth ? l : d.Width - b.Width, mh = d.Height - b.Height;
+                int w = Math.Max(0, Math.Min(r.Width, n.MaxW) - mw), h = Math.Max(0, Math.Min(r.Height, n.MaxH) - mh);
+                placed[n.Item] = new Rectangle(r.X + l, r.Y + t, w, h);
+                return;
+            }
+            if (n.Block != null)
+            {
+                int dx = Math.Max(0, r.Width - n.Design.Width), dy = Math.Max(0, r.Height - n.Design.Height);
+                foreach (var item in n.Block)
+                {
+                    var b = item.Bounds;
+                    bool fixedW = item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Width > 0 && item.MaxSize.Width <= b.Width;
+                    bool fixedH = item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Height > 0 && item.MaxSize.Height <= b.Height;
+                    if (!fixedW && b.Right >= n.Design.Right - 1) b.Width += dx;
+                    if (!fixedH && b.Bottom >= n.Design.Bottom - 1) b.Height += dy;
+                    b.Offset(r.X - n.Design.X, r.Y - n.Design.Y);
+                    placed[item] = b;
+                }
+                return;
+            }
+            if (n.Kids == null) return;
+            var sizes = Distribute(n.Kids, n.Horz, n.Horz ? r.Width : r.Height);
+            int pos = n.Horz ? r.X : r.Y;
+            for (int k = 0; k < n.Kids.Count; k++)
+            {
+                Arrange(n.Kids[k], n.Horz ? new Rectangle(pos, r.Y, sizes[k], r.Height) : new Rectangle(r.X, pos, r.Width, sizes[k]), placed);
+                pos += sizes[k];
+            }
+        }
+
+        /// <summary>Sizes of a row's (or column's) cells for the room given: designed sizes, plus or minus the difference.</summary>
+        static int[] Distribute(List<SizeNode> kids, bool horz, int room)
+        {
+            int count = kids.Count;
+            var size = kids.Select(c => horz ? c.Design.Width : c.Design.Height).ToArray();
+            var pref = (int[])size.Clone();
+            Func<int, int> min = i => horz ? kids[i].MinW : kids[i].MinH, max = i => horz ? kids[i].MaxW : kids[i].MaxH;
+            Func<int, int> grow = i => horz ? kids[i].GrowW : kids[i].GrowH;
+            int diff = room - size.Sum();
+            if (diff > 0)
+                for (int tier = 2; tier >= 1 && diff > 0; tier--)
+                    diff = Spread(size, Enumerable.Range(0, count).Where(i => grow(i) == tier).ToList(), diff, 1, i => pref[i], i => max(i) - size[i]);
+            else if (diff < 0)
+            {
+                int need = -diff;
+                need = Spread(size, Enumerable.Range(0, count).Where(i => kids[i].Soft).ToList(), need, -1, i => size[i] - min(i), i => size[i] - min(i));
+                Spread(size, Enumerable.Range(0, count).ToList(), need, -1, i => size[i] - min(i), i => size[i] - min(i));
+            }
+            return size;
+        }
+
+        /// <summary>Shares amount among the cells by weight, none past its room; returns what is left.</summary>
+        static int Spread(int[] size, List<int> cells, int amount, int sign, Func<int, int> weight, Func<int, int> room)
+        {
+            while (amount > 0)
+            {
+                var open = cells.Where(i => room(i) > 0).ToList();
+                if (open.Count == 0) break;
+                long total = open.Sum(i => (long)Math.Max(1, weight(i)));
+                var share = open.Select(i => (int)Math.Min(room(i), amount * (long)Math.Max(1, weight(i)) / total)).ToList();
+                int given = share.Sum();
+                if (given == 0) { share = open.Select((i, k) => k < amount ? 1 : 0).ToList(); given = share.Sum(); }
+                for (int k = 0; k < open.Count; k++) size[open[k]] += sign * share[k];
+                amount -= given;
+            }
+            return amount;
         }
 
         /// <summary>Gives an item added from code (AddItem, Add, Parent) a place: below the group's items or next to its base item.</summary>

@@ -197,6 +197,7 @@ namespace DocEntry
             gridView1.OptionsView.ShowGroupPanel = false;
             gridView1.OptionsView.ColumnAutoWidth = false;
             gridView1.DoubleClick += (s, e) => { if (!MultiSelect) btnOk_Click(s, e); };
+            gridView1.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; btnOk_Click(s, e); } };
             gridControl1.Dock = DockStyle.Fill;
             txtFind.Dock = DockStyle.Top;
             txtFind.EditValueChanged += txtFind_EditValueChanged;

@@ -9,7 +9,7 @@ namespace DocEntry
 {
     /// <summary>
     /// Shared frame of the small pick-one-row dialogs of document entry: a read-only grid, OK and
-    /// Cancel; a double click is OK. OK leaves the focused row in SelectedRow.
+    /// Cancel; a double click or Enter is OK. OK leaves the focused row in SelectedRow.
     /// </summary>
     public class GridPopup : XtraForm
     {
@@ -24,6 +24,7 @@ namespace DocEntry
             gridView1.GridControl = gridControl1;
             gridView1.OptionsBehavior.Editable = false;
             gridView1.DoubleClick += (s, e) => OnOk();
+            gridView1.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; OnOk(); } };
             gridControl1.Dock = DockStyle.Fill;
             SimpleButton btnCancel = new SimpleButton { Text = "Cancel", Width = 80, DialogResult = DialogResult.Cancel }, btnOk = new SimpleButton { Text = "OK", Width = 80 };
             btnOk.Click += (s, e) => OnOk();
@@ -103,12 +104,15 @@ namespace DocEntry
 
     /// <summary>
     /// Account picker of the vouchers; the condition narrows the accounts (e.g. bank and cash).
+    /// The header account of a voucher: the parties of its type for the customer and supplier
+    /// vouchers (30000029, 30000048), the cash and bank accounts otherwise.
     /// </summary>
     public class frmAccountPopup : GridPopup
     {
         public string AccountId = "", AccountName = "", PartyId = "";
 
-        public frmAccountPopup(string pUnitId, string pDocId, string pPartyType) : this(pUnitId, pDocId, pPartyType, "") { }
+        public frmAccountPopup(string pUnitId, string pDocId, string pPartyType)
+            : this(pUnitId, pDocId, pDocId == "30000029" || pDocId == "30000048" ? pPartyType : "", " and AccountType in('BN','CA')") { }
 
         public frmAccountPopup(string pUnitId, string pDocId, string pPartyType, string Condition)
         {

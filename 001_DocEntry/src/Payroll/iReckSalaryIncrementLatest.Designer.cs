@@ -137,6 +137,15 @@ namespace Payroll
             this.gridView5.GridControl = this.gridControl5;
             this.gridView5.Name = "gridView5";
             this.gridView5.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridView5_RowCellStyle);
+            this.gridView5.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView5_CellValueChanged);
+            this.gridView5.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridView5_RowCellClick);
+            this.imageCollection2.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(new System.ComponentModel.ComponentResourceManager(typeof(Payroll.SalaryProjectedTax.ProjectedSalaryTax)).GetObject("imageCollection2.ImageStream")));
+            this.imageCollection2.Images.SetKeyName(0, "Service Manager.png");
+            this.imageCollection2.Images.SetKeyName(1, "funct.png");
+            this.imageCollection2.Images.SetKeyName(2, "view_choose.png");
+            this.gridView4.Images = this.imageCollection2;
+            this.gridView5.Images = this.imageCollection2;
+            this.gridView6.Images = this.imageCollection2;
             this.gridControl6.MainView = this.gridView6;
             this.gridControl6.Name = "gridControl6";
             this.gridControl6.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView6 });
@@ -153,10 +162,10 @@ namespace Payroll
             this.layoutControlItem_LatestTemplate, this.tabbedControlGroup1});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.TextVisible = false;
-            this.SetItem(this.layoutControlItem3, this.r3FromLevelToolBar1, "", 0, 0, 1080, 40);
+            this.SetItem(this.layoutControlItem10, this.r3FromLevelToolBar1, "", 0, 0, 1080, 40);
             this.SetItem(this.layoutControlItem5, this.FinancialYear, "Financial Year", 0, 40, 270, 24);
             this.SetItem(this.LblPeriodId, this.PeriodId, "Period", 270, 40, 270, 24);
-            this.SetItem(this.layoutControlItem10, this.TemplateName, "Template", 540, 40, 270, 24);
+            this.SetItem(this.layoutControlItem3, this.TemplateName, "Template", 540, 40, 270, 24);
             this.SetItem(this.layoutControlItem7, this.Txt_DocNo, "Doc No", 810, 40, 270, 24);
             this.SetItem(this.Employee, this.EmployeeId, "Employee", 0, 64, 270, 24);
             this.SetItem(this.Department, this.DepartmentId, "Department", 270, 64, 270, 24);

@@ -145,12 +145,6 @@ namespace Payroll
         DataSet DsRowsToDisable = new DataSet();
         #region Constructor
 
-        /// <summary>Opened from the menu, whose id the form keeps as MenuId.</summary>
-        public iReckSalaryIncrementLatest(string Caption, string MenuId)
-            : this(Caption, Current.CompId, Current.UnitId, MenuId, "0000", Current.Profileid, Current.UserId)
-        {
-        }
-
         public iReckSalaryIncrementLatest(string Caption, string _CompId, string _UnitId, string _DocId, string _DocType, string _Profile,
                                  string _CurrentUserId, Boolean _Modify = false, string _DocNo = "")
         {

@@ -116,6 +116,8 @@ namespace DocEntry.Browser
                     new DocEntry.Voucher.VoucherView(Convert.ToString(dr["UnitId"]), DocId, Convert.ToString(dr["DocType"]), Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
                 else if (DocId == "30000082")
                     new Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, CompId, Current.UserId, Convert.ToString(dr["UnitId"]), Convert.ToString(dr["DocType"]), DocId, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
+                else if (DocId == "30000085")
+                    NewDocument();
                 else if (DocId == "30000081")
                     new Payroll.Attendance.View.AttendanceView("Attendance", Current.Profileid, CompId, Current.UserId, Convert.ToString(dr["UnitId"]), Convert.ToString(dr["DocType"]), DocId, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
                 else
@@ -151,6 +153,8 @@ namespace DocEntry.Browser
                 new Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "") { MdiParent = Current.AppMDI }.Show();
             else if (DocId == "30000083")
                 new Payroll.iReckSalaryProcessing("Salary Processing", "") { MdiParent = Current.AppMDI }.Show();
+            else if (DocId == "30000085")
+                new Payroll.iReckSalaryIncrementLatest("Salary Revision", CompId, UnitId, DocId, DocType, Current.Profileid, Current.UserId) { MdiParent = Current.AppMDI }.Show();
             else
                 new FrmDocEntry(UnitId, DocId, "0000", "") { MdiParent = Current.AppMDI }.Show();
         }
