@@ -135,6 +135,12 @@ namespace iReckoner.Server
             using (MySqlDataAdapter Adapter = new MySqlDataAdapter(Cmd))
                 Adapter.Fill(Set);
             if (Set.Tables.Count == 0) Set.Tables.Add("Table");
+            return SoapXml(Set);
+        }
+
+        /// <summary>A DataSet as a SOAP answer's content (schema + diffgram).</summary>
+        internal static string SoapXml(DataSet Set)
+        {
             StringBuilder Text = new StringBuilder();
             using (XmlWriter W = XmlWriter.Create(Text, new XmlWriterSettings { OmitXmlDeclaration = true }))
             {

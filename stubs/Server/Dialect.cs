@@ -70,6 +70,20 @@ namespace iReckoner.Server
 
         static readonly Regex Token = new Regex(@"'(?:[^']|'')*'|""(?:[^""]|"""")*""|`[^`]*`|[A-Za-z_@#][\w.@#$]*|\d+(?:\.\d+)?|\s+|.", RegexOptions.Singleline);
 
+        static List<string> Tokens(string Sql)
+        {
+            List<string> T = new List<string>();
+            foreach (Match M in Token.Matches(Sql)) T.Add(M.Value);
+            return T;
+        }
+
+        /// <summary>The index of the first token from i that isn't blank.</summary>
+        static int Skip(List<string> T, int i)
+        {
+            while (i < T.Count && T[i].Trim() == "") i++;
+            return i;
+        }
+
         /// <summary>One operand of a '+' chain from token i: a quoted text, a name or number, a call name(...)
         /// or (...); the index after it, or -1.</summary>
         static int Operand(List<string> T, int i)
@@ -80,7 +94,7 @@ namespace iReckoner.Server
             if (A == "(" || char.IsLetterOrDigit(A[0]) || A[0] == '_' || A[0] == '@' || A[0] == '`')
             {
                 int j = i + (A == "(" ? 0 : 1);
-                int k = j; while (k < T.Count && T[k].Trim() == "") k++;
+                int k = Skip(T, j);
                 if (A != "(" && (k >= T.Count || T[k] != "(" || !Regex.IsMatch(A, @"^[A-Za-z_][\w.]*$"))) return j;
                 int Depth = 0;
                 for (j = k; j < T.Count; j++)
@@ -98,8 +112,7 @@ namespace iReckoner.Server
         static string Concat(string Sql)
         {
             if (Sql.IndexOf('+') < 0 && Sql.IndexOf("convert_varchar(", System.StringComparison.OrdinalIgnoreCase) < 0) return Sql;
-            List<string> T = new List<string>();
-            foreach (Match M in Token.Matches(Sql)) T.Add(M.Value);
+            List<string> T = Tokens(Sql);
             StringBuilder Out = new StringBuilder(Sql.Length);
             for (int i = 0; i < T.Count;)
             {
@@ -110,9 +123,9 @@ namespace iReckoner.Server
                 int Next = End;
                 while (true)
                 {
-                    int k = Next; while (k < T.Count && T[k].Trim() == "") k++;
+                    int k = Skip(T, Next);
                     if (k >= T.Count || T[k] != "+") break;
-                    int m = k + 1; while (m < T.Count && T[m].Trim() == "") m++;
+                    int m = Skip(T, k + 1);
                     int E = Operand(T, m);
                     if (E < 0) break;
                     Text |= T[m][0] == '\'';
@@ -190,13 +203,12 @@ namespace iReckoner.Server
         static string Dates(string Sql)
         {
             if (!Regex.IsMatch(Sql, @"\b(dateadd|datediff|datepart|convert)\s*\(", RegexOptions.IgnoreCase)) return Sql;
-            List<string> T = new List<string>();
-            foreach (Match M in Token.Matches(Sql)) T.Add(M.Value);
+            List<string> T = Tokens(Sql);
             StringBuilder Out = new StringBuilder(Sql.Length);
             for (int i = 0; i < T.Count; i++)
             {
                 string Name = T[i].ToLowerInvariant();
-                int k = i + 1; while (k < T.Count && T[k].Trim() == "") k++;
+                int k = Skip(T, i + 1);
                 if ((Name == "dateadd" || Name == "datediff" || Name == "datepart" || Name == "convert") && k < T.Count && T[k] == "(")
                 {
                     int Depth = 0, j = k;
@@ -289,8 +301,7 @@ namespace iReckoner.Server
         static string Batch(string Sql)
         {
             if (!Regex.IsMatch(Sql, @"^\s*select\b", RegexOptions.IgnoreCase)) return Sql;
-            List<string> T = new List<string>();
-            foreach (Match M in Token.Matches(Sql)) T.Add(M.Value);
+            List<string> T = Tokens(Sql);
             string Last = "";
             for (int i = 0; i < T.Count; i++)
             {

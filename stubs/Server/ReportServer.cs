@@ -151,16 +151,7 @@ namespace iReckoner.Server
                 using (MySqlDataAdapter Adapter = new MySqlDataAdapter(Cmd))
                     Adapter.Fill(Set);
             }
-            StringBuilder Text = new StringBuilder();
-            using (XmlWriter W = XmlWriter.Create(Text, new XmlWriterSettings { OmitXmlDeclaration = true }))
-            {
-                W.WriteStartElement("Result");
-                ((IXmlSerializable)Set).WriteXml(W);
-                W.WriteEndElement();
-            }
-            XmlDocument Doc = new XmlDocument();
-            Doc.LoadXml(Text.ToString());
-            return Doc.DocumentElement.InnerXml.Replace("<NewDataSet>", "<NewDataSet xmlns=\"\">");
+            return BisServer.SoapXml(Set);
         }
 
         /// <summary>Authorises a document for the user of the posted DtExtraParam: stamps the user's pending

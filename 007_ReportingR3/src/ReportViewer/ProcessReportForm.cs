@@ -62,9 +62,7 @@ namespace Reporting.R3.ReportViewer
         {
             Values.CompId = Reckoner.References.Current.CompId;
             Values.UnitId = Reckoner.References.Current.UnitId;
-            Values.StartDate = usc_fin_year_dropdwnlst1.From_dateP;
-            Values.EndDate = usc_fin_year_dropdwnlst1.To_dateP;
-            Values.ReportFormat = Math.Max(cmbReportFormat.SelectedIndex, 0) + 1;
+            FillPeriod(Values);
             int n = 0;
             string Value;
             foreach (Control Filter in flowLayoutPanel1.Controls)
@@ -77,13 +75,19 @@ namespace Reporting.R3.ReportViewer
             }
         }
 
+        /// <summary>The report's dates and format as the DocHelper reads them.</summary>
+        private void FillPeriod(DocumentValue Values)
+        {
+            Values.StartDate = usc_fin_year_dropdwnlst1.From_dateP;
+            Values.EndDate = usc_fin_year_dropdwnlst1.To_dateP;
+            Values.ReportFormat = Math.Max(cmbReportFormat.SelectedIndex, 0) + 1;
+        }
+
         private void btnUpdate_Click(object sender, EventArgs e)
         {
             if (GridSetter == null)
                 return;
-            GridSetter.DocValues.StartDate = usc_fin_year_dropdwnlst1.From_dateP;
-            GridSetter.DocValues.EndDate = usc_fin_year_dropdwnlst1.To_dateP;
-            GridSetter.DocValues.ReportFormat = Math.Max(cmbReportFormat.SelectedIndex, 0) + 1;
+            FillPeriod(GridSetter.DocValues);
             string result = GridSetter.OnDocGenerate(GridSetter.DocValues);
             if (!string.IsNullOrEmpty(result) && result != "error")
                 XtraMessageBox.Show(result);
