@@ -68,6 +68,7 @@ namespace Payroll.Attendance.View
             ProfileId = Profile = _Profile;
             Unit_Id = _UnitId;
             Doc_No = _DocNo;
+            modify_del = new Modify_Del(openModify);
         }
 
         /// <summary>

@@ -85,6 +85,7 @@ namespace Payroll.Leave.View
             this.DocNo = Convert.ToInt32(_DocNo.Trim());
             // The base form's print action runs openprint for this document.
             base.Print_rpt = new MyForm.PrintRpt_Delegate(this.openprint);
+            base.modify_del = new Modify_Del(this.openModify);
             this.lookupEdit_LeaveType = new RepositoryItemLookUpEdit();
             this.lookupEdit_Status = new RepositoryItemLookUpEdit();
             this.FirstHalf = new RepositoryItemCheckEdit();
@@ -343,7 +344,7 @@ namespace Payroll.Leave.View
             }
             catch (Exception exception)
             {
-                exception.ToString();
+                XtraMessageBox.Show(exception.Message, "Reckoner3");
             }
         }
         public void BindGrid()

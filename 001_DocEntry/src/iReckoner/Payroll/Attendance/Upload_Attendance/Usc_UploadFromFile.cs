@@ -73,6 +73,8 @@ namespace iReckoner.Payroll.Attendance.Upload_Attendance
 
         static DataSet ImportExcelXLS(string FileName, bool hasHeaders)
         {
+            if (!iReckoner.Common.ExcelSheet.OleDbExcel)
+                return ImportExcelWithReader(FileName, hasHeaders);
             try
             {
                 string HDR = hasHeaders ? "Yes" : "No";
@@ -101,9 +103,7 @@ namespace iReckoner.Payroll.Attendance.Upload_Attendance
             }
             catch (Exception)
             {
-                // The Jet/ACE OleDb providers exist only on Windows; elsewhere the sheet is read with ExcelDataReader.
-                try { return ImportExcelWithReader(FileName, hasHeaders); }
-                catch (Exception) { throw new Exception("Error in Importing Excel.!"); }
+                throw new Exception("Error in Importing Excel.!");
             }
         }
 
