@@ -55,7 +55,11 @@ namespace Payroll.Attendance
             Grid.GridInit(Profile, CompId, UnitId, DocId, DocType, DocNo, UserId);
             FillLookUp(Department, "Department"); FillLookUp(Division, "Division"); FillLookUp(Location, "Location");
             if (DocNo != "")
-                Grid.FillGridData(Current.GetPreQueryData(Profile, CompId, UnitId, DocId, DocType, DocNo, "", "View", 0).Tables[0], true, false);
+            {
+                DataTable Doc = Current.GetPreQueryData(Profile, CompId, UnitId, DocId, DocType, DocNo, "", "View", 0).Tables[0];
+                if (Doc.Rows.Count > 0) { DocDate.DateTime = Convert.ToDateTime(Doc.Rows[0]["DocDate"]); Remarks.Text = Convert.ToString(Doc.Rows[0]["HeaderRemarks"]); }
+                Grid.FillGridData(Doc, true, false);
+            }
         }
 
         /// <summary>The values of one employee column (pre-query "AttendanceFilter" of 30000081, P_PARTYID the column), with "-1" for all.</summary>
