@@ -87,7 +87,7 @@ namespace Payroll
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(1100, 560);
+            this.layoutControl1.Size = new System.Drawing.Size(1000, 560);
             this.r3FromLevelToolBar1.Name = "r3FromLevelToolBar1";
             this.r3FromLevelToolBar1.Load += new System.EventHandler(this.r3FromLevelToolBar1_Load);
             this.FinancialYear.Name = "FinancialYear";
@@ -200,7 +200,7 @@ namespace Payroll
             // 
             // iReckSalaryProcessing
             // 
-            this.ClientSize = new System.Drawing.Size(1100, 560);
+            this.ClientSize = new System.Drawing.Size(1000, 560);
             this.Controls.Add(this.panel_status);
             this.Controls.Add(this.layoutControl1);
             this.Name = "iReckSalaryProcessing";
