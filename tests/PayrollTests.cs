@@ -277,7 +277,16 @@ namespace iReckoner.Tests
                 }
                 Assert.Equal(2, Sql("select * from t_hrm_detail where DocId = '30000081' and DocNo = " + Convert.ToInt64(DocNo)).Rows.Count);
                 using (global::Payroll.Attendance.View.AttendanceView View = (global::Payroll.Attendance.View.AttendanceView)Application.OpenForms["AttendanceView"])
+                {
                     Assert.Equal(2, Field<global::Payroll.Attendance.reckattendancegrid>(View, "reckattendancegrid1").gridView1.RowCount);
+                    View.modify_del();
+                }
+                // The view's Modify (the main window's toolbar) opens the entry on the document, with its day.
+                using (global::Payroll.Attendance.New_AttendanceEntry Again = Application.OpenForms.OfType<global::Payroll.Attendance.New_AttendanceEntry>().Single())
+                {
+                    Assert.Equal(new DateTime(2026, 12, 1), Again.DocDate.DateTime.Date);
+                    Assert.Equal(2, Again.Grid.gridView1.RowCount);
+                }
             }
             finally { XtraMessageBox.Answering = null; }
         }
@@ -449,6 +458,57 @@ namespace iReckoner.Tests
                 Assert.Equal(new[] { "Balance", "10", "15" }, Texts.SkipWhile(T => T != "Balance").Take(3).Select(T => T.Split('.')[0]));
             }
             finally { XtraMessageBox.Answering = null; }
+        }
+
+        /// <summary>The leave view's Modify (the main window's toolbar) opens the leave entry with the document's two lines.</summary>
+        [Fact]
+        public void LeaveViewModifyOpensTheEntryWithTheDocumentsLines()
+        {
+            SignIn();
+            try
+            {
+                DateTime Start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 3);
+                string Day = Start.ToString("yyyy-MM-dd");
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocId = '30000082' and DocNo = 900005;"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000082', '0000', 900005, '900005', '" + Day + "', '1');"
+                    + "insert into t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) values ('00000001', '30000082', '0000', 900005, 1, 1002, '00000001', '" + Day + "', 2, '1', 'Personal'),"
+                    + " ('00000001', '30000082', '0000', 900005, 2, 1002, '00000002', '" + Start.AddDays(5).ToString("yyyy-MM-dd") + "', 1, '1', 'Travel');");
+                using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", "900005"))
+                {
+                    View.Show();
+                    View.modify_del();
+                }
+                using (global::Payroll.Leave.LeaveEntry Entry = Application.OpenForms.OfType<global::Payroll.Leave.LeaveEntry>().Single())
+                    Assert.Equal(new[] { "00000001", "00000002" }, ((DataTable)Field<GridControl>(Entry, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["DocNature"])));
+            }
+            finally { XtraMessageBox.Answering = null; Current.ismodiy = false; }
+        }
+
+        /// <summary>Salary processing opened from its menu entry (6_3_3) in the signed-in main window lies within the window.</summary>
+        [Fact]
+        public void SalaryProcessingOpensWithinTheMainWindow()
+        {
+            SignIn();
+            iReckonerMDI Mdi = null;
+            try
+            {
+                Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+                Mdi.Show();
+                Mdi.menuPane.SetTab(6);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_3");
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Salary Processing"));
+                Application.DoEvents();
+                using (global::Payroll.iReckSalaryProcessing Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryProcessing>().Single())
+                    Assert.True(Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle.Contains(Screen.Bounds), Screen.Bounds + " in " + Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle);
+            }
+            finally
+            {
+                XtraMessageBox.Answering = null;
+                Mdi?.Close();
+                global::iReckoner.Current.ObjMdi = global::iReckoner.Current.AppMDI = null;
+                Current.AppMDI = null;
+            }
         }
 
         /// <summary>Salary processing documents (30000083) of the condition on their header h, with their rows.</summary>
