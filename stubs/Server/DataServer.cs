@@ -296,7 +296,8 @@ namespace iReckoner.Server
         /// <summary>The pre-query of a control, from t_pre_query (QueryType 0 = DOCUMENT keyed by DocId,
         /// 1 = MASTER keyed by entity name, "*" for none): getPreQuery answers its text, getQuery the text
         /// with placeholders filled, getPreQueryResult its table, getPreQueryData its table, or all of
-        /// its tables when it holds several statements (GetMultiPreQueryData).</summary>
+        /// its tables when it holds several statements (GetMultiPreQueryData). A control with none
+        /// defined gets an empty text or an empty table.</summary>
         async Task<Reply> PreQuery(Req Q, string Answer)
         {
             int Type = int.TryParse(Q.Get("Type"), out int T) ? T : 0;
@@ -307,7 +308,7 @@ namespace iReckoner.Server
                 object Query = await Db.Scalar(Conn, @"select Query from t_pre_query where QueryType = @t and ControlName = @c and DocId in (@d, '*')
                                                        order by DocId = @d desc limit 1", null, "@t", Type, "@c", Control, "@d", DocId == "" && Type == 1 ? "*" : DocId);
                 if (Answer == "text") return Reply.Raw(Db.Text(Query));
-                if (Query == null) throw new ClientError(404, "No pre-query for control " + Control + " of " + (DocId == "" ? "*" : DocId));
+                if (Query == null) return Answer == "query" ? Reply.Raw("") : Reply.Json(new JObject { ["schema"] = new JArray(), ["data"] = new JArray() });
                 string Sql = FillPlaceholders(Db.Text(Query), Q, Type == 0);
                 if (Answer == "query") return Reply.Raw(Sql);
                 if (Answer == "result") return Reply.Json(await Db.QueryTable(Conn, Sql));
@@ -545,6 +546,7 @@ namespace iReckoner.Server
         /// their tables, other tables go to the table of their own name. The header gets a new DocNo when
         /// it has none (max + 1 for its DocId and DocType) and DocSlNo = DocNo when empty; the other tables
         /// take DocId, DocType, DocNo, UnitId from the header and replace that document's stored rows.
+        /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry.
         /// Answers "DocNo@DocSlNo".</summary>
         async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults)
         {
@@ -556,6 +558,7 @@ namespace iReckoner.Server
                 List<Db.Saved> Done = new List<Db.Saved>();
                 Dictionary<string, object> Header = null;
                 string[] DocKeys = { "DocId", "DocType", "DocNo", "UnitId" };
+                bool New = Q.Get("DocumentAction") == "1";
                 int HeaderIndex = Tables.FindIndex(T => (Aliases.TryGetValue(T.Key, out string N) ? N : T.Key).Equals("t_doc_header", StringComparison.OrdinalIgnoreCase));
                 if (HeaderIndex < 0) HeaderIndex = 0;
                 foreach (int i in new[] { HeaderIndex }.Concat(Enumerable.Range(0, Tables.Count).Where(i => i != HeaderIndex)))
@@ -569,6 +572,7 @@ namespace iReckoner.Server
                     {
                         if (Rows.Count == 0) throw new ClientError(400, "The document has no header row");
                         var Values = Db.RowValues(S.Table, Rows[0]);
+                        if (New && S.Table.Column("DocNo") != null) Values.Remove(S.Table.Column("DocNo").Name);
                         foreach (var D in HeaderDefaults)
                         {
                             ColumnInfo C = S.Table.Column(D.Key);
@@ -594,7 +598,7 @@ namespace iReckoner.Server
                         foreach (string K in DocKeys)
                         {
                             ColumnInfo C = S.Table.Column(K);
-                            if (C != null && Header.TryGetValue(K, out object HV) && (!Values.TryGetValue(C.Name, out object V) || V is DBNull || Convert.ToString(V) == "")) Values[C.Name] = HV;
+                            if (C != null && Header.TryGetValue(K, out object HV) && ((New && K == "DocNo") || !Values.TryGetValue(C.Name, out object V) || V is DBNull || Convert.ToString(V) == "")) Values[C.Name] = HV;
                         }
                         Db.Link(S.Table, Values, Done);
                         S.Rows.Add(await Db.Upsert(Conn, Tx, S.Table, Values));
@@ -663,7 +667,8 @@ namespace iReckoner.Server
 
         /// <summary>Runs a report query (t_srv_report_query of ReportId and QrySeq, else its first one)
         /// with :start_date, :end_date (yyyy-MM-dd), :entity1..n (the filter values, each a list of
-        /// quoted literals as the client sends them) and :userid filled in. "zip": a ZIP of
+        /// quoted literals as the client sends them) and :userid filled in; with a searchString, only the rows
+        /// whose column SearchOnColumn (of the report's configuration) holds it. "zip": a ZIP of
         /// Report_&lt;id&gt;_Table&lt;n&gt;_Data.json files, one table each (ExecuteReportZip); "size": the row count.</summary>
         async Task<Reply> ExecuteReport(Req Q, string Answer)
         {
@@ -688,6 +693,12 @@ namespace iReckoner.Server
                 }
                 Sql = Sql.Replace(":start_date", "@StartDate").Replace(":end_date", "@EndDate").Replace(":userid", "@UserId");
                 object[] P = { "@StartDate", DateOf(Q.Get("StartDate")), "@EndDate", DateOf(Q.Get("EndDate")), "@UserId", Q.Get("UserId") };
+                string Search = Q.Get("searchString").Trim();
+                string Column = Search == "" ? "" : Db.Text(await Db.Scalar(Conn, "select json_value(Config, '$.SearchOnColumn') from t_srv_report where ReportId = @r", null, "@r", Id));
+                Func<MySqlDataReader, bool> Keep = null;
+                if (Column != "")
+                    Keep = R => { int c = Enumerable.Range(0, R.FieldCount).FirstOrDefault(i => R.GetName(i).Equals(Column, StringComparison.OrdinalIgnoreCase), -1);
+                        return c < 0 || Convert.ToString(R.GetValue(c), CultureInfo.InvariantCulture).IndexOf(Search, StringComparison.OrdinalIgnoreCase) >= 0; };
                 List<string> Files = new List<string>();
                 int Count = 0;
                 using (MySqlCommand Cmd = Db.Command(Conn, Sql, null, P))
@@ -697,7 +708,7 @@ namespace iReckoner.Server
                     {
                         if (R.FieldCount == 0) continue;
                         StringWriter Text = new StringWriter(CultureInfo.InvariantCulture);
-                        using (JsonTextWriter W = new JsonTextWriter(Text)) await Db.WriteTable(W, R, null, Skip, Take);
+                        using (JsonTextWriter W = new JsonTextWriter(Text)) await Db.WriteTable(W, R, null, Skip, Take, Keep);
                         Files.Add(Text.ToString());
                         if (Files.Count == 1) Count = JObject.Parse(Files[0])["data"].Count();
                     } while (await R.NextResultAsync());

@@ -128,8 +128,9 @@ namespace iReckoner.Server
         }
 
         /// <summary>Writes the current result set as {tableName?, schema, data}. A repeated column
-        /// name is written once (the first one), as a DataTable can't hold it twice.</summary>
-        public static async Task WriteTable(JsonWriter W, MySqlDataReader R, string TableName = null, int Skip = 0, int Take = 0)
+        /// name is written once (the first one), as a DataTable can't hold it twice. Keep, when given,
+        /// picks the rows written (before Skip and Take count them).</summary>
+        public static async Task WriteTable(JsonWriter W, MySqlDataReader R, string TableName = null, int Skip = 0, int Take = 0, Func<MySqlDataReader, bool> Keep = null)
         {
             W.WriteStartObject();
             if (TableName != null) { W.WritePropertyName("tableName"); W.WriteValue(TableName); }
@@ -152,6 +153,7 @@ namespace iReckoner.Server
             int Row = 0;
             while (await R.ReadAsync())
             {
+                if (Keep != null && !Keep(R)) continue;
                 Row++;
                 if (Row <= Skip) continue;
                 if (Take > 0 && Row > Skip + Take) continue;

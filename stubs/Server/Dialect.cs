@@ -11,7 +11,7 @@ namespace iReckoner.Server
     {
         /// <summary>isnull(a,b), getdate(), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
         /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
-        /// but for a date written 'dd/MMM/yyyy' (read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
+        /// but for a date written day first ('dd/MMM/yyyy', 'dd-MM-yyyy HH:mm:ss', DayFirst; read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
         /// and a script with #temp tables, variables and while/if blocks (Script); the month's last day
         /// "dateadd(month, datediff(month, 0, d) + 1, 0) - 1" as last_day(d).</summary>
         public static string ToMariaDb(string Sql)
@@ -31,8 +31,8 @@ namespace iReckoner.Server
                     int End = i + 1;
                     while (End < Sql.Length && !(Sql[End] == C && (End + 1 >= Sql.Length || Sql[End + 1] != C))) End += Sql[End] == C ? 2 : 1;
                     string Quoted = Sql.Substring(i, System.Math.Min(End + 1, Sql.Length) - i);
-                    if (C == '\'' && System.DateTime.TryParseExact(Quoted.Trim('\''), "d/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out System.DateTime Day))
-                        Quoted = "'" + Day.ToString("yyyy-MM-dd") + "'";
+                    if (C == '\'' && System.DateTime.TryParseExact(Quoted.Trim('\''), DayFirst, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out System.DateTime Day))
+                        Quoted = "'" + Day.ToString(Day.TimeOfDay.Ticks == 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss.fff") + "'";
                     Out.Append(Quoted);
                     i = End + 1;
                     continue;
@@ -55,6 +55,9 @@ namespace iReckoner.Server
             return Sql;
         }
 
+        /// <summary>Dates the client writes day first in its regional forms ('30-Sep-2026', '09-11-2026 00:00:00', '1/Mar/2026').</summary>
+        static readonly string[] DayFirst = { "d/MMM/yyyy", "d-MMM-yyyy", "d-M-yyyy", "d/MMM/yyyy H:mm:ss", "d/MMM/yyyy H:mm:ss.fff", "d-MMM-yyyy H:mm:ss", "d-M-yyyy H:mm:ss" };
+
         static string Code(string Part)
         {
             Part = Regex.Replace(Part, @":sql_getdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
@@ -63,7 +66,7 @@ namespace iReckoner.Server
             Part = Regex.Replace(Part, @"\bcast\s+\(", "cast(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\[([A-Za-z0-9_][A-Za-z0-9_ /]*)\]", "`$1`");
             Part = Regex.Replace(Part, @";(\s*;)+", ";");
-            Part = Regex.Replace(Part, @"^\s*delete\s+(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
+            Part = Regex.Replace(Part, @"^\s*delete(?>\s+)(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bconvert\s*\(\s*n?varchar\s*(\(\s*\d+\s*\))?\s*,", "convert_varchar(", RegexOptions.IgnoreCase);
             return Part;
         }

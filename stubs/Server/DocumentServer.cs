@@ -87,7 +87,7 @@ namespace iReckoner.Server
                 case "Warehouse":
                     Sql = "select WarehouseId ID, WarehouseName Name, ShortName, ItemType from t_warehouse_master where coalesce(Active, 'Y') = 'Y' order by WarehouseId"; break;
                 case "Executive": case "Agent": case "Consignee":
-                    Sql = @"select cast(PartyId as signed) ID, PartyName Name, cast(PartyId as signed) PartyId, PartyName, PerAdd1, PerAdd2, PerCity, PerState, PerZip
+                    Sql = @"select PartyId ID, PartyName Name, PartyId, PartyName, PerAdd1, PerAdd2, PerCity, PerState, PerZip
                         from t_party_master where PartyType = @Type and coalesce(Active, 'Y') = 'Y' order by PartyName"; break;
                 case "TermId":
                     Sql = "select TermId ID, TermName Name, Duration from t_term_defn where coalesce(Active, 'Y') = 'Y' order by TermName"; break;
@@ -103,7 +103,7 @@ namespace iReckoner.Server
                         where h.DocId = @DocId and (@PartyId = '' or h.PartyId = @PartyId) order by h.DocDate desc, h.DocNo desc"; break;
                 case "Item":
                     // Lines of the party's posted documents of other document ids, to refer to.
-                    Sql = @"select cast(d.ItemId as signed) ID, i.ItemName Name, d.ItemUOM UOM, d.ItemQty Qty, i.ItemRefId, d.UnitId, d.DocId, d.DocType, d.DocNo, d.ItemSeqNo,
+                    Sql = @"select d.ItemId ID, i.ItemName Name, d.ItemUOM UOM, d.ItemQty Qty, i.ItemRefId, d.UnitId, d.DocId, d.DocType, d.DocNo, d.ItemSeqNo,
                           h.DocSlNo, d.ItemRemarks, coalesce(d.DetailEntity1, '') DetailEntity1, coalesce(d.DetailEntity2, '') DetailEntity2, d.UnitPrice, d.DiscountPercent,
                           d.TaxCd SalesTaxGroupId, d.TaxCd PurTaxGroupId, d.TaxValue, d.TaxAmount, i.SalesPrice, i.StdRate
                         from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
@@ -118,15 +118,16 @@ namespace iReckoner.Server
         }
 
         /// <summary>The queries of the local entity files: the columns the entry screen and the masters read
-        /// (ID and Name first; ids as numbers).</summary>
+        /// (ID and Name first; ids as text).</summary>
         static readonly Dictionary<string, string> LocalData = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            ["Item"] = @"select cast(i.ItemId as signed) ID, i.ItemName Name, i.StockUom UOM, cast(i.ItemId as signed) ItemId, i.ItemName, i.ItemRefId, i.ItemType, i.ItemGroupId,
+            ["Item"] = @"select i.ItemId ID, i.ItemName Name, i.StockUom UOM, i.ItemId, i.ItemName, i.ItemRefId, i.ItemType, i.ItemGroupId, i.ItemSalesBarCode, i.Active, i.Status, i.StockUom,
+                  t.CodeName TypeDesc, i.ProductLine1,
                   i.SalesPrice, i.StdRate, coalesce(i.SalesTaxGroupId, i.SalTaxGroupId) SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
                   i.Gender, i.ModelNo, i.ManufactureCode, i.PackDesc, i.PackQty, i.Piece, i.PackWeight, i.PackGrossWeight, i.PackQtyVar, i.PackDimHeight, i.PackDimWidth,
                   i.PackDimLength, i.PackVol, i.PartNo, coalesce(i.EntitiyAttr1, '') EntitiyAttr1, coalesce(i.EntitiyAttr2, '') EntitiyAttr2
-                from t_item_master i where coalesce(i.Active, 'Y') = 'Y' order by i.ItemName",
-            ["Party"] = @"select cast(p.PartyId as signed) ID, p.PartyName Name, cast(p.PartyId as signed) PartyId, p.PartyName, p.ShortName, p.PartyType, p.PartyCategory,
+                from t_item_master i left join t_code_master t on t.CodeId = 'item_type' and t.CodeValue = i.Type where coalesce(i.Active, 'Y') = 'Y' order by i.ItemName",
+            ["Party"] = @"select p.PartyId ID, p.PartyName Name, p.PartyId, p.PartyName, p.AccountId, p.ShortName, p.PartyType, p.PartyCategory,
                   p.PartyGroupId, p.TerritoryId, p.PromoCode, cast(p.CurrencyId as char) CurrencyId, c.CurrencySymbol, p.PmtTermsId, p.AgentId, p.ExecutiveId, p.TransporterId,
                   p.PriceListType, p.PerAdd1, p.PerAdd2, p.PerCity, p.PerState, p.PerZip, p.PerTelephone, p.PerEmail
                 from t_party_master p left join t_currency_master c on c.CurrencyId = p.CurrencyId where coalesce(p.Active, 'Y') = 'Y' order by p.PartyName"
