@@ -134,13 +134,15 @@ namespace DevExpress.XtraGrid.Columns
             set { unboundExpression = value ?? ""; Changed(); if (view is DevExpress.XtraGrid.Views.Grid.GridView) ((DevExpress.XtraGrid.Views.Grid.GridView)view).RaiseUnboundExpressionChanged(this); }
         }
         public bool ShowUnboundExpressionMenu { get; set; }
-        public bool IsUnbound { get { return unboundType != UnboundColumnType.Bound || !string.IsNullOrEmpty(unboundExpression); } }
+        /// <summary>Unbound: an UnboundExpression, or an UnboundType whose FieldName is no field of the data source.</summary>
+        public bool IsUnbound { get { return unboundType != UnboundColumnType.Bound && dataType == null || !string.IsNullOrEmpty(unboundExpression); } }
 
         /// <summary>The type of the column's values (from the data, or from UnboundType).</summary>
         public Type ColumnType
         {
             get
             {
+                if (!IsUnbound && dataType != null) return dataType;
                 switch (unboundType)
                 {
                     case UnboundColumnType.Integer: return typeof(int);

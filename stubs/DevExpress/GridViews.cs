@@ -363,6 +363,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool AutoPopulate { get { return true; } }
         internal virtual bool MultiSelectEnabled { get { return false; } }
         internal virtual bool CellSelectMode { get { return false; } }
+        /// <summary>The view shows a new-item row (at the bottom) that becomes a row of the data when the user edits it.</summary>
+        internal virtual bool NewItemRowShown { get { return false; } }
+        internal bool CanAddToList { get { return list is IBindingList && ((IBindingList)list).AllowNew; } }
         internal bool CanEditColumn(GridColumn c)
         {
             if (c == null || !ViewEditable || ViewReadOnly) return false;
@@ -571,7 +574,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (committing) return;
             int n = RowCount;
-            if (focused == GridControl.NewItemRowHandle && pendingNew != null) return;
+            if (focused == GridControl.NewItemRowHandle && (pendingNew != null || NewItemRowShown)) return;
             if (focused >= n || focused == GridControl.NewItemRowHandle) { int prev = focused; focused = n > 0 ? n - 1 : GridControl.InvalidRowHandle; if (prev != focused) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused)); }
             else if (focused < 0 && n > 0 && focused == GridControl.InvalidRowHandle) { focused = 0; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(GridControl.InvalidRowHandle, 0)); }
         }
@@ -592,7 +595,7 @@ namespace DevExpress.XtraGrid.Views.Base
         #region rows
         /// <summary>The shown data rows (a new row not yet posted is not counted).</summary>
         public virtual int RowCount { get { return list == null ? 0 : list.Count - (pendingNew != null && list.Count > 0 ? 1 : 0); } }
-        internal int DisplayRowCount { get { return list == null ? 0 : list.Count; } }
+        internal int DisplayRowCount { get { return list == null ? 0 : list.Count + (NewItemRowShown && pendingNew == null ? 1 : 0); } }
         public int DataRowCount { get { return RowCount; } }
         public bool IsValidRowHandle(int rowHandle) { return GetRow(rowHandle) != null; }
         public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
@@ -671,12 +674,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal int DisplayRowOf(int rowHandle)
         {
-            if (rowHandle == GridControl.NewItemRowHandle) return pendingNew == null || list == null ? -1 : list.IndexOf(pendingNew);
+            if (rowHandle == GridControl.NewItemRowHandle) return list == null ? -1 : pendingNew != null ? list.IndexOf(pendingNew) : NewItemRowShown ? list.Count : -1;
             return rowHandle;
         }
         internal int HandleOfDisplayRow(int row)
         {
             if (pendingNew != null && list != null && row >= 0 && row < list.Count && list[row] == pendingNew) return GridControl.NewItemRowHandle;
+            if (pendingNew == null && list != null && row == list.Count && NewItemRowShown) return GridControl.NewItemRowHandle;
             return row;
         }
         public int GetVisibleIndex(int rowHandle) { return IsDataRow(rowHandle) ? rowHandle : -1; }
@@ -706,7 +710,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (value == focused) return;
                 if (!LeaveRow()) return;
-                if (GetRow(value) == null) value = value >= RowCount && RowCount > 0 ? RowCount - 1 : GridControl.InvalidRowHandle;
+                if (GetRow(value) == null && !(value == GridControl.NewItemRowHandle && NewItemRowShown)) value = value >= RowCount && RowCount > 0 ? RowCount - 1 : GridControl.InvalidRowHandle;
                 if (value == focused) return;
                 SetFocusedCore(value);
             }
@@ -1121,7 +1125,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (activeEditor != null || !IsVisible) return;
             int h = focused; GridColumn col = FocusedColumn;
-            if (col == null || GetRow(h) == null || !CanEditColumn(col)) return;
+            if (col == null || !CanEditColumn(col) || !StartNewItemRow(h) || GetRow(h) == null) return;
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return;
@@ -1148,6 +1152,13 @@ namespace DevExpress.XtraGrid.Views.Base
             editorItem = ed.Properties; editorItemReadOnly = editorItem.ReadOnly; editorItemAllowFocused = editorItem.AllowFocused;
             gridControl.HostEditor(ed);
             ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+        /// <summary>Editing the new-item row adds the new row (InitNewRow); false when it can't be added.</summary>
+        bool StartNewItemRow(int h)
+        {
+            if (h != GridControl.NewItemRowHandle || pendingNew != null) return true;
+            AddNewRow();
+            return pendingNew != null && focused == h;
         }
         internal RepositoryItem GetEditItem(int h, GridColumn col)
         {
@@ -1195,7 +1206,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (i < 0 || i >= cols.Count)
             {
                 int next = r + (forward ? 1 : -1);
-                if (next < 0 || next >= DisplayRowCount) return !(this is GridView && ((GridView)this).OptionsBehavior.FocusLeaveOnTab);
+                if ((next < 0 || next >= DisplayRowCount) && !(forward && IsNewItemRow(focused) && LeaveRow() && next < DisplayRowCount)) return !(this is GridView && ((GridView)this).OptionsBehavior.FocusLeaveOnTab);
                 FocusedRowHandle = HandleOfDisplayRow(next);
                 if (DisplayRowOf(focused) == r) return true;
                 i = forward ? 0 : cols.Count - 1;
@@ -1261,7 +1272,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A check cell was clicked: toggles its value (CellValueChanging, then the value is set).</summary>
         internal void ToggleCheck(int h, GridColumn col)
         {
-            if (!CanEditColumn(col)) return;
+            if (!CanEditColumn(col) || !StartNewItemRow(h)) return;
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return;
@@ -1712,7 +1723,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowPreview { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowButtonMode { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
+        NewItemRowPosition newItemRowPosition;
+        /// <summary>Top or Bottom: the stand-in shows the new-item row below the rows.</summary>
+        public NewItemRowPosition NewItemRowPosition { get { return newItemRowPosition; } set { newItemRowPosition = value; Raise(); } }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public int ColumnHeaderAutoHeight { get; set; }
@@ -1993,6 +2006,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool AutoPopulate { get { return OptionsBehavior.AutoPopulateColumns; } }
         internal override bool MultiSelectEnabled { get { return OptionsSelection.MultiSelect; } }
         internal override bool CellSelectMode { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect; } }
+        internal override bool NewItemRowShown
+        {
+            get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False && ViewEditable && !ViewReadOnly && CanAddToList; }
+        }
 
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
