@@ -744,6 +744,14 @@ namespace DevExpress.XtraGrid
             gv.RaiseRowClick(new RowClickEventArgs(args, h, hi));
         }
 
+        internal void OnCellDoubleClick(DataGridViewCellMouseEventArgs e)
+        {
+            var v = FocusedColumnView;
+            if (v == null || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
+            int h = v.HandleOfDisplayRow(e.RowIndex);
+            if (v.FocusedRowHandle == h) v.ReadOnlyCellDoubleClick(h, Grid.Columns[e.ColumnIndex].Tag as GridColumn);
+        }
+
         internal void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
             var v = FocusedColumnView;
@@ -903,7 +911,7 @@ namespace DevExpress.XtraGrid
             protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); owner.OnCurrentCellChanged(); }
             protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); owner.OnCellClick(e); }
             protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseClick(e); owner.OnCellMouseClick(e); }
-            protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseDoubleClick(e); owner.OnCellMouseClick(e); }
+            protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseDoubleClick(e); owner.OnCellMouseClick(e); owner.OnCellDoubleClick(e); }
             protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e) { base.OnColumnHeaderMouseClick(e); owner.OnColumnHeaderMouseClick(e); }
             protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); owner.OnGridSelectionChanged(); }
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); owner.OnGridColumnWidthChanged(e); }

@@ -1269,6 +1269,15 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { closingEditor = false; }
         }
 
+        /// <summary>A read-only cell (its column or editor ReadOnly; DevExpress shows its editor read-only) was double-clicked:
+        /// the editor's settings raise DoubleClick.</summary>
+        internal void ReadOnlyCellDoubleClick(int h, GridColumn col)
+        {
+            if (activeEditor != null || col == null || GetRow(h) == null || CanEditColumn(col) || !ViewEditable || !col.OptionsColumn.AllowEdit) return;
+            RepositoryItem ri = GetEditItem(h, col);
+            if (ri != null) using (var ed = ri.CreateEditor()) { ed.SetEditValueSilently(GetRowCellValue(h, col)); ri.RaiseDoubleClick(ed, EventArgs.Empty); }
+        }
+
         /// <summary>A check cell was clicked: toggles its value (CellValueChanging, then the value is set).</summary>
         internal void ToggleCheck(int h, GridColumn col)
         {
