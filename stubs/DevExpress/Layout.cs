@@ -543,9 +543,8 @@ namespace DevExpress.XtraLayout
             var before = item.appliedVisible;
             bool changed = before != visible;
             item.appliedVisible = visible;
-            // a control is hidden with its item and shown again when the item comes back; a control that the
-            // program hid itself stays hidden on the first placing
-            if (item is LayoutControlItem ci && ci.Control != null && changed && (before != null || !visible)) ci.Control.Visible = visible;
+            // the layout manages its controls' visibility: a control is shown and hidden with its item
+            if (item is LayoutControlItem ci && ci.Control != null && changed) ci.Control.Visible = visible;
             if (item is LayoutGroup g)
             {
                 if (visible && before == false && IsHandleCreated) g.RaiseShown();
