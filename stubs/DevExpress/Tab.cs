@@ -182,7 +182,15 @@ namespace DevExpress.XtraTab
         public PageAppearance AppearancePage { get; } = new PageAppearance();
 
         public void BeginInit() { initCount++; }
-        public void EndInit() { if (initCount > 0) initCount--; if (initCount == 0) SyncShownPages(); }
+        /// <summary>Ends initialization: the pages are synced and the shown page lays out its controls once the caller
+        /// has resumed its layout (as the real control updates its view after EndInit).</summary>
+        public void EndInit()
+        {
+            if (initCount > 0) initCount--;
+            if (initCount != 0) return;
+            SyncShownPages();
+            if (IsHandleCreated) BeginInvoke((Action)(() => { if (SelectedTab != null) SelectedTab.PerformLayout(); }));
+        }
         public void BeginUpdate() { initCount++; }
         public void EndUpdate() { EndInit(); }
 
