@@ -236,10 +236,13 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The shown rows and columns as a table (for exports and printing).</summary>
         public virtual DataTable GetVisibleTable() { return new DataTable(); }
 
-        public void ExportToXlsx(string filePath) { TableExport.ToXlsx(GetVisibleTable(), filePath); }
-        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { TableExport.ToXlsx(GetVisibleTable(), filePath); }
-        public void ExportToXls(string filePath) { TableExport.ToXls(GetVisibleTable(), filePath); }
-        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) { TableExport.ToXls(GetVisibleTable(), filePath); }
+        /// <summary>The shown rows as values (TextExportMode.Value, the default): formatted numbers and dates stay values.</summary>
+        internal virtual DataTable GetValueTable() { return GetVisibleTable(); }
+        static bool AsValues(DevExpress.XtraPrinting.TextExportMode? mode) { return mode != DevExpress.XtraPrinting.TextExportMode.Text; }
+        public void ExportToXlsx(string filePath) { ExportToXlsx(filePath, null); }
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { TableExport.ToXlsx(AsValues(options?.TextExportMode) ? GetValueTable() : GetVisibleTable(), filePath); }
+        public void ExportToXls(string filePath) { ExportToXls(filePath, null); }
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) { TableExport.ToXls(AsValues(options?.TextExportMode) ? GetValueTable() : GetVisibleTable(), filePath); }
         public void ExportToCsv(string filePath) { TableExport.ToCsv(GetVisibleTable(), filePath); }
         public void ExportToCsv(string filePath, DevExpress.XtraPrinting.CsvExportOptions options)
         {
@@ -1462,7 +1465,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region export table
         /// <summary>The shown rows and visible columns; cells with an editor or format are exported as their shown text.</summary>
-        public override DataTable GetVisibleTable()
+        public override DataTable GetVisibleTable() { return VisibleTable(false); }
+        internal override DataTable GetValueTable() { return VisibleTable(true); }
+        DataTable VisibleTable(bool values)
         {
             var t = new DataTable(string.IsNullOrEmpty(Name) ? "Grid" : Name);
             var cols = visibleOrder.ToList();
@@ -1472,7 +1477,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 string cap = c.GetCaption(); if (string.IsNullOrEmpty(cap)) cap = "Column";
                 string n = cap; int k = 1;
                 while (t.Columns.Contains(n)) n = cap + "_" + (++k);
-                bool text = c.ColumnEdit != null || !c.DisplayFormat.IsEmpty || HasCustomDisplayText;
+                bool text = values ? c.ColumnEdit is RepositoryItemLookUpEditBase : c.ColumnEdit != null || !c.DisplayFormat.IsEmpty || HasCustomDisplayText;
                 Type ty = text ? typeof(string) : (Nullable.GetUnderlyingType(c.ColumnType) ?? c.ColumnType);
                 if (ty == typeof(object) || ty.IsEnum) { ty = typeof(string); text = true; }
                 asText.Add(text);
