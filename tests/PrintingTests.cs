@@ -184,14 +184,15 @@ namespace iReckoner.Tests
         public void DocumentMailGoesThroughTheSmtpServer()
         {
             Prepare();
-            using (TinySmtp Smtp = new TinySmtp(2525))
-            {
-                new Reckoner.References.Common.PrintTool().DocumentEmail(DocId, Unit, DocType, DocNo, true);
-                string Message = Smtp.WaitForMessage(20000);
-                Assert.Contains("party@customer.localhost", Message);
-                Assert.Contains("INV-PT-1", Message);
-                Assert.Contains("application/pdf", Message);
-            }
+            // The mail server that scripts/services.sh starts keeps each mail as a file in mail/new.
+            string Box = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "mail", "new"));
+            DateTime Start = DateTime.Now.AddSeconds(-1);
+            new Reckoner.References.Common.PrintTool().DocumentEmail(DocId, Unit, DocType, DocNo, true);
+            string Message = "";
+            for (int i = 0; i < 40 && Message == ""; i++, Thread.Sleep(500))
+                Message = Directory.GetFiles(Box).Where(F => File.GetLastWriteTime(F) >= Start).Select(File.ReadAllText).FirstOrDefault(M => M.Contains("INV-PT-1")) ?? "";
+            Assert.Contains("party@customer.localhost", Message);
+            Assert.Contains("application/pdf", Message);
         }
 
         [Fact]
@@ -202,61 +203,6 @@ namespace iReckoner.Tests
             Assert.Contains("ireckPrint_Doc_30000001_#_#_[$default].repx", Names);
             Assert.NotNull(Service.DownloadFile(Names[0], "Print"));
             Assert.Null(Service.DownloadFile("NoSuchLogo.jpg", @"Templates\Custom\Images\Document"));
-        }
-
-        /// <summary>An SMTP server on 127.0.0.1 that takes one message and keeps its text.</summary>
-        sealed class TinySmtp : IDisposable
-        {
-            readonly TcpListener Listener;
-            readonly ManualResetEventSlim Done = new ManualResetEventSlim();
-            string Message = "";
-
-            public TinySmtp(int Port)
-            {
-                Listener = new TcpListener(IPAddress.Loopback, Port);
-                Listener.Start();
-                new Thread(Serve) { IsBackground = true }.Start();
-            }
-
-            void Serve()
-            {
-                try
-                {
-                    using (TcpClient Client = Listener.AcceptTcpClient())
-                    using (NetworkStream Stream = Client.GetStream())
-                    using (StreamReader Reader = new StreamReader(Stream, Encoding.ASCII))
-                    using (StreamWriter Writer = new StreamWriter(Stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
-                    {
-                        Writer.WriteLine("220 localhost ready");
-                        StringBuilder Data = new StringBuilder();
-                        string Line;
-                        while ((Line = Reader.ReadLine()) != null)
-                        {
-                            string Command = Line.ToUpperInvariant();
-                            if (Command.StartsWith("EHLO") || Command.StartsWith("HELO")) Writer.WriteLine("250 localhost");
-                            else if (Command.StartsWith("DATA"))
-                            {
-                                Writer.WriteLine("354 go on");
-                                while ((Line = Reader.ReadLine()) != null && Line != ".") Data.AppendLine(Line);
-                                Message = Data.ToString();
-                                Writer.WriteLine("250 queued");
-                            }
-                            else if (Command.StartsWith("QUIT")) { Writer.WriteLine("221 bye"); break; }
-                            else Writer.WriteLine("250 ok");
-                        }
-                    }
-                }
-                catch (Exception) { }
-                finally { Done.Set(); }
-            }
-
-            public string WaitForMessage(int Milliseconds)
-            {
-                Done.Wait(Milliseconds);
-                return Message;
-            }
-
-            public void Dispose() { Listener.Stop(); }
         }
     }
 }
