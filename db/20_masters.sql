@@ -24,6 +24,7 @@ CREATE TABLE IF NOT EXISTS t_attribute_defn (
   ListValue char(1) NULL,
   EntitiyAttr1 varchar(50) NULL,
   EntitiyAttr2 varchar(50) NULL,
+  DocId varchar(200) NULL,
   Active char(1) NULL DEFAULT 'Y',
   CompanyId varchar(20) NULL,
   CreatedBy varchar(20) NULL,
@@ -885,7 +886,13 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Account', 'Account_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_group'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_status'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_nature'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_sub_nature'';select CurrencyId ID, CurrencyName Name from t_currency_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''dr_cr_type'';');
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('account_group', '1', 'Assets'), ('account_group', '2', 'Liabilities'), ('account_group', '3', 'Income'), ('account_group', '4', 'Expenses'),
-  ('dr_cr_type', 'D', 'Debit'), ('dr_cr_type', 'C', 'Credit');
+  ('dr_cr_type', 'D', 'Debit'), ('dr_cr_type', 'C', 'Credit'),
+  -- Account types: the ones the code picks accounts by (BN, CA bank and cash; TD tax deducted; FA, OV, IN
+  -- with a second account of type DP; CR, EX the employee's accounts), and general accounts.
+  ('account_type', 'GN', 'General'), ('account_type', 'BN', 'Bank'), ('account_type', 'CA', 'Cash'),
+  ('account_type', 'TD', 'Tax Deducted at Source'), ('account_type', 'FA', 'Fixed Asset'), ('account_type', 'DP', 'Depreciation'),
+  ('account_type', 'OV', 'Overdraft'), ('account_type', 'IN', 'Investment'), ('account_type', 'CR', 'Creditor'),
+  ('account_type', 'EX', 'Expense');
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'InvestmentDetail', 'Empid', 'select cast(EmployeeId as char) ID, concat_ws('' '', EmployeeFirstName, EmployeeLastName) Name from t_employee_master'),
   (1, 'InvestmentDetail', 'Financialyear', 'select YearId ID, YearName Name from t_year_master');
@@ -997,6 +1004,9 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Question', 'GridData', 'select * from t_question_master'),
   (1, 'Route', 'GridData', 'select * from t_pos_route_defn'),
   (1, 'JournalGroup', 'Grid', 'select * from t_journal_group_defn');
+-- The first question: a new one takes the highest QuestionId plus one.
+INSERT INTO t_question_master (QuestionId, QuestionName, QuestionCategory, QuestionType, Active, CreatedBy, CreatedDate) VALUES
+  ('1', 'Is the shop''s stock displayed well?', 'Visit', 'Y/N', 'Y', '1', now());
 
 -- Test plans (TestPlan): one row per test of a plan; the validation reads the test definitions' table t_TestDef.
 CREATE TABLE IF NOT EXISTS t_TestPlan (

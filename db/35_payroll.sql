@@ -115,6 +115,7 @@ CREATE TABLE IF NOT EXISTS t_fa_fin_yr_defn (
 
 -- Investment declarations (RefSeqNo 3 = section 80C, other values = other chapter VI-A).
 CREATE TABLE IF NOT EXISTS t_investment_detail (
+  CompanyId varchar(20) NULL,
   EmployeeId bigint NOT NULL,
   FinancialYear varchar(10) NOT NULL,
   RefSeqNo varchar(10) NOT NULL,
@@ -122,6 +123,14 @@ CREATE TABLE IF NOT EXISTS t_investment_detail (
   InvestmentName varchar(200) NULL,
   InvestmentAmount decimal(18,2) NULL,
   QualifyAmount decimal(18,2) NULL,
+  investmentType varchar(10) NULL,
+  LinkedCompnt varchar(20) NULL,
+  Formula varchar(500) NULL,
+  Description varchar(200) NULL,
+  Remarks varchar(200) NULL,
+  ProofYN char(1) NULL,
+  InvestmentDate date NULL,
+  ModifyDate datetime NULL,
   PRIMARY KEY (EmployeeId, FinancialYear, RefSeqNo, SeqNo)
 );
 
@@ -234,7 +243,8 @@ insert ignore into t_sal_compnt_master (CompntId, CompntName, ShortName, CompntN
   ('CompntId001', 'Basic', 'BASIC', 'A', '1', 'Y', '00000001'),
   ('CompntId002', 'House Rent Allowance', 'HRA', 'A', '1', 'Y', '00000001'),
   ('CompntId051', 'Provident Fund', 'PF', 'D', '2', 'Y', '00000001'),
-  ('CompntId052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001');
+  ('CompntId052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001'),
+  ('CompntId053', 'Loan Recovery', 'LOAN', 'D', '9', 'Y', '00000001');
 update t_sal_compnt_master set CompntUnit = '2', Modifyable = 'Y' where CompntId in ('CompntId001', 'CompntId002', 'CompntId051', 'CompntId052');
 update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('CompntId001', 'CompntId002');
 
@@ -269,9 +279,9 @@ insert ignore into t_period_master (CompanyId, YearId, PeriodId, SeqNo, PeriodNa
         union select 9 union select 10 union select 11 union select 12) m;
 insert ignore into t_fa_fin_yr_defn (fyd_fin_yr_id, fyd_cur_fin_yr_from, fyd_cur_fin_yr_to) select YearName, YearFrom, YearTo from t_year_master;
 
-insert ignore into t_investment_detail (EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount)
-  select 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0 from t_year_master
-  union all select 1001, YearName, '6', 1, 'Medical Insurance (80D)', 15000, 0 from t_year_master;
+insert ignore into t_investment_detail (CompanyId, EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount, investmentType, ProofYN)
+  select '00000001', 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master
+  union all select '00000001', 1001, YearName, '6', 2, 'Medical Insurance (80D)', 15000, 0, '6', 'N' from t_year_master;
 
 -- Leave validation rules (common/getGenericFile "Leave_Validation"): most days of one leave at a time.
 insert ignore into t_srv_xml_file (Type, FileName, Content) values

@@ -4,10 +4,10 @@
 -- tables of 30_documents.sql.
 
 insert into t_company_pref_master (PrefId, PrefName, Value, PrefDesc) values
-  ('EmaiHost', '127.0.0.1', null, 'Mail server (SMTP host)'),
-  ('EmailPort', '2525', null, 'Mail server port'),
-  ('EmailFrom', 'print@ireckoner.localhost', null, 'Sender of mailed prints'),
-  ('EmaiHostUser', 'iReckoner', null, 'Sender name'),
-  ('EmaiHostPassword', '', null, 'Mail server password'),
-  ('EmailSSL', 'false', null, 'Mail server uses SSL')
-on duplicate key update PrefName = values(PrefName);
+  ('EmaiHost', '127.0.0.1', '127.0.0.1', 'Mail server (SMTP host)'),
+  ('EmailPort', '2525', '2525', 'Mail server port'),
+  ('EmailFrom', 'print@ireckoner.localhost', 'print@ireckoner.localhost', 'Sender of mailed prints'),
+  ('EmaiHostUser', 'iReckoner', 'iReckoner', 'Sender name'),
+  ('EmaiHostPassword', '', '', 'Mail server password'),
+  ('EmailSSL', 'false', 'false', 'Mail server uses SSL')
+on duplicate key update PrefName = values(PrefName), Value = values(Value);

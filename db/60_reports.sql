@@ -13,6 +13,22 @@ create table if not exists t_srv_report_chart (
   primary key (ReportId, FormatNo)
 );
 
+-- Monthly item rates that the moving-average process report (MovingAverageCalculation) saves on Update.
+create table if not exists t_stock_rate (
+  UnitId       varchar(8)    not null,
+  WarehouseId  varchar(20)   not null,
+  ItemID       varchar(20)   not null,
+  Year         int           not null,
+  Month        int           not null,
+  ItemRate     decimal(18,4) null,
+  Remarks      varchar(200)  null,
+  Status       int           null,
+  GrinQty      decimal(18,3) null,
+  IssueQty     decimal(18,3) null,
+  GrinAmount   decimal(18,2) null,
+  primary key (UnitId, WarehouseId, ItemID, Year, Month)
+);
+
 create table if not exists t_srv_layout (
   FileName  varchar(200) not null,
   Type      varchar(50)  not null,

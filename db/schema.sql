@@ -194,6 +194,8 @@ create table t_user_grant (
   FunctionId     varchar(50)   not null,
   FunctionValue  varchar(200)  null,
   Action         varchar(50)   null,
+  CreatedBy      varchar(20)   null,
+  CreatedDate    datetime      null,
   key (UserId, FunctionType)
 );
 

@@ -48,12 +48,80 @@ insert into t_code_master (CodeId, CodeValue, CodeName) values
   ('doc_status', '2', 'Rejected'),
   ('doc_status', '3', 'Pending Approval');
 
--- Decimal places of amounts, percentages, prices and rates (read at the start).
+-- Company preferences: one row for each field of the Company Preferences screen (PrefId = the field's
+-- name; its Save only updates rows that exist). Value holds the value, which Current, the user master
+-- and the entry screens read; PrefName holds it too, but for the rows that the code finds by
+-- PrefName (decimal places, default payment terms), where PrefName is the name.
 insert into t_company_pref_master (PrefId, PrefName, Value, PrefDesc) values
   ('decimal_places_amounts', 'decimal_places_amounts', '2', 'Decimal places of amounts'),
   ('decimal_places_percent', 'decimal_places_percent', '2', 'Decimal places of percentages'),
   ('decimal_places_prices', 'decimal_places_prices', '2', 'Decimal places of prices'),
-  ('decimal_places_rates', 'decimal_places_rates', '4', 'Decimal places of rates');
+  ('decimal_places_rates', 'decimal_places_rates', '4', 'Decimal places of rates'),
+  ('party_default_pmt_trm_AR', 'party_default_pmt_trm_AR', null, 'Default payment term of customers'),
+  ('party_default_pmt_trm_AP', 'party_default_pmt_trm_AP', null, 'Default payment term of suppliers'),
+  ('decimal_places_quantities', '3', '3', 'Decimal places of quantities'),
+  ('Company_approval_activation', 'N', 'N', 'Documents need approval'),
+  ('company_multi_language', 'N', 'N', 'More than one language'),
+  ('company_nature', '', '', 'Nature of the company'),
+  ('Company_local_currency', '1', '1', 'Local currency'),
+  ('Company_rep_currency', '1', '1', 'Reporting currency'),
+  ('company_default_app_menu_id', null, null, 'Menu shown first'),
+  ('company_default_language', null, null, 'Language'),
+  ('company_default_theme', null, null, 'Theme'),
+  ('company_time_format', null, null, 'Time format'),
+  ('company_time_zone', null, null, 'Time zone'),
+  ('company_disp_date_format', null, null, 'Date format shown'),
+  ('company_entry_date_format', null, null, 'Date format of entries'),
+  ('company_rep_date_format', null, null, 'Date format of reports'),
+  ('company_date_separator', null, null, 'Date separator'),
+  ('thousand_separator', null, null, 'Thousand separator'),
+  ('party_credit_limit_check', 'N', 'N', 'Check the credit limit'),
+  ('party_commitment_limit_check', 'N', 'N', 'Check the commitment limit'),
+  ('party_default_payment_method_ar', null, null, 'Payment method of customers'),
+  ('party_default_receipt_method_ap', null, null, 'Receipt method of suppliers'),
+  ('party_commision_by', null, null, 'Commission by'),
+  ('party_dunning_trm_ar', null, null, 'Dunning term of customers'),
+  ('party_dunning_trm_ap', null, null, 'Dunning term of suppliers'),
+  ('party_submit_credit_voucher', null, null, 'Credit voucher on submit'),
+  ('budget_initialization', null, null, 'Budget initialisation'),
+  ('exchange_rate_posting', null, null, 'Exchange rate posting'),
+  ('path_xml_templates', '', '', 'Folder of XML templates'),
+  ('path_attachments_templates', '', '', 'Folder of attachments'),
+  ('path_pictures_templates', '', '', 'Folder of pictures'),
+  ('path_pdf_templates', '', '', 'Folder of PDF files'),
+  ('path_excel_templates', '', '', 'Folder of Excel files'),
+  ('path_word_templates', '', '', 'Folder of Word files'),
+  ('FinStMonth', '4', '4', 'First month of the financial year'),
+  ('StockCheck', 'N', 'N', 'Check stock on entry'),
+  ('SMSURL', '', '', 'SMS gateway address'),
+  ('pwd_userid_same', 'N', 'N', 'Password may equal the user id'),
+  ('pwd_user_cant_chg', 'N', 'N', 'User cannot change the password'),
+  ('pwd_never_expires', 'Y', 'Y', 'Password never expires'),
+  ('pwd_must_Chg', 'N', 'N', 'Password must be changed at next sign-in'),
+  ('pwd_min_chg_period', null, null, 'Least time between password changes'),
+  ('pwd_max_size', '20', '20', 'Longest password'),
+  ('pwd_min_size', '6', '6', 'Shortest password'),
+  ('pwd_complex', 'N', 'N', 'Password needs upper, lower, digit and special characters'),
+  ('pwd_upper_char', '1', '1', 'Least upper-case letters'),
+  ('pwd_lower_char', '1', '1', 'Least lower-case letters'),
+  ('pwd_digits', '1', '1', 'Least digits'),
+  ('pwd_spl_char', '1', '1', 'Least special characters'),
+  ('pwd_lock_enable', 'N', 'N', 'Lock the account after failed sign-ins'),
+  ('pwd_relogin_attempts', '3', '3', 'Failed sign-ins before the lock'),
+  ('pwd_acc_lock_min', '30', '30', 'Minutes the account stays locked'),
+  ('pwd_acc_counter_reset', '30', '30', 'Minutes until the failed sign-ins are forgotten'),
+  ('pwd_history', 'N', 'N', 'Keep a password history'),
+  ('pwd_history_no', '0', '0', 'Passwords kept in the history');
+
+-- The screen writes the value of each field into PrefName: it goes to Value, and a row found by
+-- PrefName keeps its name there.
+delimiter //
+create trigger t_company_pref_master_value before update on t_company_pref_master for each row
+  if not (new.PrefName <=> old.PrefName) then
+    set new.Value = new.PrefName;
+    if old.PrefName = old.PrefId then set new.PrefName = old.PrefName; end if;
+  end if//
+delimiter ;
 
 -- ---------------------------------------------------------------- users
 insert into t_user_master (UserId, LoginId, UserName, RoleId, RoleType, Type, UserGroupId, UnitId, EmailId, Active, CreatedBy, CreatedDate) values
@@ -175,7 +243,7 @@ insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, Browse
   ('User', 't_user_master', 'UserId', null, null, 'Y'),
   ('Year', 't_year_master', 'YearId', null, null, 'Y'),
   ('Period', 't_period_master', null, 'YearId', null, 'N'),
-  ('CompanyPref', 't_company_pref_master', 'PrefId', null, null, 'N'),
+  ('CompanyPref', 't_company_pref_master', 'PrefId', null, 'select PrefId, Value PrefName, Value ValueName from t_company_pref_master', 'N'),
   ('Company', 't_company_master', 'CompanyId', null, null, 'Y'),
   ('Unit', 't_unit_master', 'UnitId', null, null, 'Y');
 
