@@ -509,14 +509,14 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('GetEntryData', '*', 10, 't_promo_code', 'select * from t_promo_code where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 11, 't_tax_group_header', 'select TaxGroupId, ShortName, TaxRate, TaxCategory, MinAmount, MaxAmount, '''' Applicable_When, '''' Applicable_On from t_tax_group_header where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 12, 'DocMaster', 'select DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter from t_doc_defn where DocId = @DocId'),
-  ('GetEntryData', '*', 13, 't_attribute_defn', 'select AttributeId, AttributeName, ShortName, AttributeType, ListValue, coalesce(Active, ''Y'') Active, ''1'' DataType, '''' DocId, '''' DefaultValue, '''' DecimalAllowed from t_attribute_defn'),
+  ('GetEntryData', '*', 13, 't_attribute_defn', 'select AttributeId, AttributeName, ShortName, AttributeType, ListValue, coalesce(Active, ''Y'') Active, ''1'' DataType, coalesce(DocId, '''') DocId, '''' DefaultValue, '''' DecimalAllowed from t_attribute_defn'),
   ('GetEntryData', '*', 14, 't_attribute_list_value_defn', 'select AttributeId, SeqNo, AttributeValue from t_attribute_list_value_defn order by AttributeId, SeqNo');
 
 -- document/getDocumentInfo: the view of one document (DocView): header and lines in one table
 -- (its first table), then the transporter lines, vouchers, history, approval stages and their
 -- users, and the attribute definitions (Type 0/1/2 by document) the view lays out.
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
-  ('getDocumentInfo', '*', 1, 'Document', 'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocSlNo, h.DocDate, h.PartyId, h.CurrencyId, h.CurrencyRate, h.Status, h.DocRemarks, h.HeadAttr40, h.TermId, h.DueDate, h.CustomerRefNo, h.CustRefDate, h.WarehouseId, h.AgentId, h.ExecutiveId, h.ConsigneeId, h.GeneralTerm, h.OtherDiscount, h.RoundingCharge, h.ShipCharges,
+  ('getDocumentInfo', '*', 1, 'Document', 'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocSlNo, h.DocDate, h.PartyId, h.CurrencyId, h.CurrencyRate, h.Status, h.DocRemarks, h.HeadAttr1, h.HeadAttr2, h.HeadAttr3, h.HeadAttr4, h.HeadAttr5, h.HeadAttr40, h.TermId, h.DueDate, h.CustomerRefNo, h.CustRefDate, h.WarehouseId, h.AgentId, h.ExecutiveId, h.ConsigneeId, h.GeneralTerm, h.OtherDiscount, h.RoundingCharge, h.ShipCharges,
       u.UnitName, concat_ws('' '', u.Address1, u.City, u.State) WarehouseAddress, p.PartyName, p.PerAdd1, p.PerAdd2, p.PerCity, p.PerState, p.PerZip, p.PerTelephone, dd.DocDesc, c.CurrencySymbol, c.ShortName CurrencyName, t.TermName, w.WarehouseName,
       d.ItemSeqNo, d.ItemId, i.ItemName, i.ItemRefId, i.ItemRefId ItemRef, d.ItemUOM, d.ItemQty, d.ItemRejectedQty, d.PhysicalQty, 0.0 AvlStockQty, d.UnitPrice,
       d.UnitPrice * (1 - coalesce(d.DiscountPercent, 0) / 100) NetRateExcludeTax, d.DiscountPercent, d.TaxCd, d.TaxValue, d.TaxAmount, d.NetRate, d.ItemReqDate, d.DeliveryDate, d.ItemRemarks, d.JobNumber JobNumber,
@@ -543,7 +543,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     from t_doc_auths_trans a left join t_stage_defn s on s.StageId = a.StageId left join t_user_master u on u.UserId = a.ModifyBy
     where a.DocId = @DocId and a.DocType = @DocType and a.DocNo = @DocNo and a.StageStatus <> ''-1'' order by a.SeqNo'),
   ('getDocumentInfo', '*', 6, 'auth_User', 'select sa.StageId, sa.UserId, u.UserName from t_stage_auth_defn sa join t_doc_stage_defn ds on ds.StageId = sa.StageId and ds.DocId = @DocId left join t_user_master u on u.UserId = sa.UserId'),
-  ('getDocumentInfo', '*', 7, 'Attribute', 'select AttributeId Id, AttributeName Name, ShortName, AttributeType Type, '''' DocId, ''1'' DataType, ListValue from t_attribute_defn where coalesce(Active, ''Y'') = ''Y''');
+  ('getDocumentInfo', '*', 7, 'Attribute', 'select AttributeId Id, AttributeName Name, ShortName, AttributeType Type, coalesce(DocId, '''') DocId, ''1'' DataType, ListValue from t_attribute_defn where coalesce(Active, ''Y'') = ''Y''');
 
 -- document/getStock: stock of the items (ItemIds, a comma list) up to EndDate, by warehouse:
 -- posted receipts count up, posted issues (the sales invoice) down.
@@ -566,7 +566,8 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     join t_doc_stage_defn s on s.DocId = h.DocId and s.DocType = h.DocType and coalesce(s.Active, ''Y'') = ''Y''
     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''3'' and @Action = ''P''');
 
--- document/authorizeDocument: a stage approved (A) or rejected (R) by a user; the document is
+-- document/authorizeDocument: a stage approved (A) or rejected (R) by a user (kept in the document's
+-- history as its 'Authorisation', which the approver list reads); the document is
 -- posted (1) when no stage is left open, rejected (2) with its stage.
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('authorizeDocument', '*', 1, null, 'update t_doc_auths_trans set StageStatus = case when @Action = ''R'' then ''2'' else ''1'' end, StageApproval = @Action,
@@ -574,7 +575,10 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     where DocId = @DocId and DocType = @DocType and DocNo = @DocNo and StageId = @StageId and (@StageSeqNo = '''' or SeqNo = @StageSeqNo)'),
   ('authorizeDocument', '*', 2, null, 'update t_doc_header h set Status = case when @Action = ''R'' then ''2''
       when not exists (select 1 from t_doc_auths_trans a where a.DocId = h.DocId and a.DocType = h.DocType and a.DocNo = h.DocNo and a.StageStatus <> ''1'') then ''1'' else h.Status end
-    where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo');
+    where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo'),
+  ('authorizeDocument', '*', 3, null, 'insert into t_history (JournalType, JournalId, JournalNo, UserId, PrivateNotes, CreatedDate) values (''Document'', @DocId, @DocNo, @UserId, @Message, now())'),
+  ('authorizeDocument', '*', 4, null, 'insert into t_history_detail (HistoryId, Property, PropKey, Value)
+      select last_insert_id(), ''Authorisation'', s.StageName, case when @Action = ''R'' then ''Rejected'' else ''Authorised'' end from t_stage_defn s where s.StageId = @StageId');
 
 -- One approval stage for the customer order: the administrator approves.
 insert ignore into t_stage_defn (StageId, StageName, ShortName, Active, CompanyId) values

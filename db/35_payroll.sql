@@ -208,7 +208,8 @@ ALTER TABLE t_doc_sal_day_trans
   ADD COLUMN IF NOT EXISTS MonthDays decimal(9,2) NULL, ADD COLUMN IF NOT EXISTS PresentDays decimal(9,2) NULL,
   ADD COLUMN IF NOT EXISTS HoliDays decimal(9,2) NULL, ADD COLUMN IF NOT EXISTS AbsentDays decimal(9,2) NULL,
   ADD COLUMN IF NOT EXISTS OffDays decimal(9,2) NULL, ADD COLUMN IF NOT EXISTS LeaveId001 decimal(9,2) NULL,
-  ADD COLUMN IF NOT EXISTS LeaveId002 decimal(9,2) NULL;
+  ADD COLUMN IF NOT EXISTS LeaveId002 decimal(9,2) NULL,
+  ADD COLUMN IF NOT EXISTS CreatedBy varchar(20) NULL, ADD COLUMN IF NOT EXISTS CreatedDate datetime NULL;
 DROP PROCEDURE p_payroll_compnt_columns;
 
 -- XML files the client keeps on the server (common/getAllFiles, getXmlLayout, saveXmlLayout,

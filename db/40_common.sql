@@ -279,3 +279,25 @@ INSERT IGNORE INTO t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate
   ('00000001', '30000082', '0000', 940001, '940001', '2026-11-09', '1', '1', '2026-11-09');
 INSERT IGNORE INTO t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) VALUES
   ('00000001', '30000082', '0000', 940001, 1, 1001, '00000001', '2026-11-09', 2, '1', 'Family function');
+
+-- Menu ids the menu pane opens that had no row: the account group, payment term, period and event
+-- screens it also opens under these ids, and the salary processing report (30003028: its own helper,
+-- iReckonerReportSql): each employee's attendance of the period, ticked (Gen) to process salary
+-- document 30000083 with the present days.
+INSERT IGNORE INTO t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) VALUES
+  ('1_4_20', '1_4', 'Account Group', null, null, 30),
+  ('30000034', '1_4', 'Period Master', null, null, 31),
+  ('1_6_244', '1_6', 'Payment Term', null, null, 3),
+  ('30000035', '1_8', 'Event Definition', null, null, 10),
+  ('30003028', '6_2', 'Salary Processing', null, null, 5);
+INSERT IGNORE INTO t_menu_role (MenuId, RoleId, Access) VALUES
+  ('1_4_20', 'SA', 'Y'), ('30000034', 'SA', 'Y'), ('1_6_244', 'SA', 'Y'), ('30000035', 'SA', 'Y'), ('30003028', 'SA', 'Y');
+INSERT IGNORE INTO t_srv_report (ReportId, Name, Type, Config) VALUES
+  ('30003028', 'Salary Processing', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":true,"GenerationDocId":"30000083"}');
+INSERT IGNORE INTO t_srv_report_query (ReportId, QrySeq, Name, Query) VALUES
+  ('30003028', 1, 'Attendance', 'select ''N'' Gen, cast(e.EmployeeId as char) EmpId, concat(e.EmployeeFirstName, '' '', e.EmployeeLastName) EmployeeName,
+    (select max(s.DocNo) from t_doc_sal_day_trans s where s.EmployeeId = e.EmployeeId and s.DocId = ''30000083'' and s.SalaryPeriod = :end_date) DocNo,
+    count(a.EmpId) PayableDays, 0.0 SalaryDays, max(case when day(a.DocStartDate) = 1 then ''PP'' else '''' end) `1`, max(case when day(a.DocStartDate) = 2 then ''PP'' else '''' end) `2`, max(case when day(a.DocStartDate) = 3 then ''PP'' else '''' end) `3`, max(case when day(a.DocStartDate) = 4 then ''PP'' else '''' end) `4`, max(case when day(a.DocStartDate) = 5 then ''PP'' else '''' end) `5`, max(case when day(a.DocStartDate) = 6 then ''PP'' else '''' end) `6`, max(case when day(a.DocStartDate) = 7 then ''PP'' else '''' end) `7`, max(case when day(a.DocStartDate) = 8 then ''PP'' else '''' end) `8`, max(case when day(a.DocStartDate) = 9 then ''PP'' else '''' end) `9`, max(case when day(a.DocStartDate) = 10 then ''PP'' else '''' end) `10`, max(case when day(a.DocStartDate) = 11 then ''PP'' else '''' end) `11`, max(case when day(a.DocStartDate) = 12 then ''PP'' else '''' end) `12`, max(case when day(a.DocStartDate) = 13 then ''PP'' else '''' end) `13`, max(case when day(a.DocStartDate) = 14 then ''PP'' else '''' end) `14`, max(case when day(a.DocStartDate) = 15 then ''PP'' else '''' end) `15`, max(case when day(a.DocStartDate) = 16 then ''PP'' else '''' end) `16`, max(case when day(a.DocStartDate) = 17 then ''PP'' else '''' end) `17`, max(case when day(a.DocStartDate) = 18 then ''PP'' else '''' end) `18`, max(case when day(a.DocStartDate) = 19 then ''PP'' else '''' end) `19`, max(case when day(a.DocStartDate) = 20 then ''PP'' else '''' end) `20`, max(case when day(a.DocStartDate) = 21 then ''PP'' else '''' end) `21`, max(case when day(a.DocStartDate) = 22 then ''PP'' else '''' end) `22`, max(case when day(a.DocStartDate) = 23 then ''PP'' else '''' end) `23`, max(case when day(a.DocStartDate) = 24 then ''PP'' else '''' end) `24`, max(case when day(a.DocStartDate) = 25 then ''PP'' else '''' end) `25`, max(case when day(a.DocStartDate) = 26 then ''PP'' else '''' end) `26`, max(case when day(a.DocStartDate) = 27 then ''PP'' else '''' end) `27`, max(case when day(a.DocStartDate) = 28 then ''PP'' else '''' end) `28`, max(case when day(a.DocStartDate) = 29 then ''PP'' else '''' end) `29`, max(case when day(a.DocStartDate) = 30 then ''PP'' else '''' end) `30`, max(case when day(a.DocStartDate) = 31 then ''PP'' else '''' end) `31`,
+    count(a.EmpId) `Total PP`, 0 `Total AA`, 0 `Total Holiday`, 0 OffDays
+    from t_employee_master e left join t_hrm_detail a on a.EmpId = e.EmployeeId and a.DocId = ''30000081'' and a.DocStartDate between :start_date and :end_date
+    where e.Active = ''Y'' group by e.EmployeeId, e.EmployeeFirstName, e.EmployeeLastName order by e.EmployeeId');

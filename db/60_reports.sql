@@ -83,3 +83,29 @@ insert into t_srv_report_chart (ReportId, FormatNo, ArgumentColumn) values
   ('2_2_3', 1, 'ItemName'),
   ('2_2_3', 2, 'ItemName'),
   ('2_2_7', 0, 'PerCity');
+
+-- Registers of the document browsers (Register: DocEntry.Browser.ListRegister names the report of each
+-- document): the documents dated in the period, newest first.
+create temporary table tmp_register (ReportId varchar(20), DocId varchar(40), Name varchar(100));
+insert into tmp_register values
+  ('3_2_18', '30000022', 'Sales Enquiry Register'), ('3_2_1', '30000023', 'Sales Quotation Register'),
+  ('3_2_2', '30000024', 'Sales Order Register'), ('3_2_3', '30000025', 'Sales Dispatch Register'),
+  ('3_2_4', '30000027', 'Sales Invoice Register'),
+  ('4_2_6', '30000041', 'Purchase Requisition Register'), ('4_2_8', '30000042', 'Purchase Rfq  Register'),
+  ('4_2_7', '30000043', 'Purchase Quotation Register'), ('4_2_1', '30000044', 'Purchase Order Register'),
+  ('4_2_2', '30000045', 'Purchase Invoice Register'), ('4_2_9', '30000046', 'Purchase Return Register'),
+  ('5_2_5', '30000068'', ''30000067', 'Stock Transfer Out Register'), ('5_2_1', '30000069'', ''30000061', 'Goods Receipt Note Register'),
+  ('5_2_11', '30000062', 'Store Requisition Register'), ('5_2_3', '30000063', 'Material Issue Register'),
+  ('5_2_13', '30000064', 'Stock Reconciliation Register'), ('5_2_2', '30000066', 'Direct Goods Receipt Note Register'),
+  ('5_2_4', '30000065', 'Stock Transfer Out Register'),
+  ('10_2_1', '30000091', 'Subcontract Order Register'), ('10_2_2', '30000092', 'Subcontract Invoice Register'),
+  ('10_2_3', '30000093', 'Subcontract Issue Register'), ('10_2_4', '30000094', 'Subcontract GRIN Register'),
+  ('10_2_5', '30000095', 'Subcontract Return Register');
+insert into t_srv_report (ReportId, Name, Type, Config)
+  select ReportId, Name, 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"TotalAmount","ShowDateFilter":true}' from tmp_register;
+insert into t_srv_report_query (ReportId, QrySeq, Name, Query)
+  select ReportId, 1, 'Documents', concat('select h.DocSlNo `Doc No`, date_format(h.DocDate, ''%d-%m-%Y'') `Date`, h.PartyId, p.PartyName, ',
+    'h.CustomerRefNo, h.TotalAmount, s.CodeName Status, h.DocRemarks from t_doc_header h ',
+    'left join t_party_master p on p.PartyId = h.PartyId left join t_code_master s on s.CodeId = ''doc_status'' and s.CodeValue = h.Status ',
+    'where h.DocId in (''', DocId, ''') and date(h.DocDate) between :start_date and :end_date order by h.DocDate desc, h.DocNo desc') from tmp_register;
+drop temporary table tmp_register;
