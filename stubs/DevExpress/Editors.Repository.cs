@@ -307,7 +307,13 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton this[string caption] { get { foreach (var b in this) if (b.Caption == caption) return b; return null; } }
         public int VisibleCount { get { int n = 0; foreach (var b in this) if (b.Visible) n++; return n; } }
         public void Assign(EditorButtonCollection source) { Clear(); if (source != null) foreach (var b in source) Add(b); }
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.Collection = this; item.Changed += ItemChanged; Raise(); }
+        /// <summary>The button an editor has of itself (a combo's drop-down button) until buttons are added to it.</summary>
+        internal EditorButton Default;
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            if (Default != null && item != Default) { EditorButton d = Default; Default = null; if (Contains(d)) { Remove(d); index = Math.Min(index, Count); } }
+            base.InsertItem(index, item); item.Collection = this; item.Changed += ItemChanged; Raise();
+        }
         protected override void SetItem(int index, EditorButton item) { base.SetItem(index, item); item.Collection = this; item.Changed += ItemChanged; Raise(); }
         protected override void RemoveItem(int index) { this[index].Changed -= ItemChanged; this[index].Collection = null; base.RemoveItem(index); Raise(); }
         protected override void ClearItems() { foreach (var b in this) { b.Changed -= ItemChanged; b.Collection = null; } base.ClearItems(); Raise(); }
@@ -725,7 +731,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
-        public RepositoryItemComboBox() { items.Changed += (s, e) => OnPropertiesChanged(); }
+        public RepositoryItemComboBox() { items.Changed += (s, e) => OnPropertiesChanged(); Buttons.Default = new EditorButton(ButtonPredefines.Combo); Buttons.Add(Buttons.Default); }
         public ComboBoxItemCollection Items { get { return items; } }
         public bool AutoComplete { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
