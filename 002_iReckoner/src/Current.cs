@@ -165,7 +165,6 @@ namespace iReckoner
                     Directory.CreateDirectory(EntityPath);
 
                 }
-                else
                 {
                     try
                     {

@@ -143,12 +143,13 @@ namespace iReckoner
             // 
             // iReckonerMDI
             // 
-            this.ClientSize = new System.Drawing.Size(1100, 700);
+            this.Bounds = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
             this.Controls.Add(this.panelLeft);
             this.Controls.Add(this.toolBar);
             this.Controls.Add(this.statusBar);
             this.IsMdiContainer = true;
             this.Name = "iReckonerMDI";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.MdiChildActivate += new System.EventHandler(this.iReckonerMDI_MdiChildActivate);
             ((System.ComponentModel.ISupportInitialize)(this.panelLeft)).EndInit();

@@ -25,10 +25,13 @@ namespace iReckoner
             menuPane.FinYear = Current.FinYear;
             UserItem.Caption = Current.UserName + " (" + Current.RoleId + ")";
             Text = "iReckoner - " + Current.CompanyName;
-            foreach (Reckoner.References.Common.ExportType Type in new[] { Reckoner.References.Common.ExportType.PDF, Reckoner.References.Common.ExportType.EXCEL, Reckoner.References.Common.ExportType.EXCEL97, Reckoner.References.Common.ExportType.RTF, Reckoner.References.Common.ExportType.MHTML, Reckoner.References.Common.ExportType.XML })
+            // Each caption with the name Export.cs reads for it.
+            string[] Captions = { "PDF", "EXCEL", "EXCEL97", "RTF", "MHTML", "XML" };
+            Reckoner.References.Common.ExportType[] Types = { Reckoner.References.Common.ExportType.Pdf, Reckoner.References.Common.ExportType.Excel07, Reckoner.References.Common.ExportType.Excel, Reckoner.References.Common.ExportType.ExcelRtf, Reckoner.References.Common.ExportType.Mht, Reckoner.References.Common.ExportType.Xml };
+            for (int i = 0; i < Types.Length; i++)
             {
-                Reckoner.References.Common.ExportType ExportAs = Type;
-                btnExport.DropDownItems.Add(Type.ToString(), null, (s, e) => ActiveScreen.ExportDocument(ExportAs));
+                Reckoner.References.Common.ExportType ExportAs = Types[i];
+                btnExport.DropDownItems.Add(Captions[i], null, (s, e) => ActiveScreen.ExportDocument(ExportAs));
             }
             UpdateToolbar();
         }

@@ -313,11 +313,13 @@ namespace iReckoner.Common
 
         /// <summary>
         /// Loads existing backend records for editing. It sets isUpdate, which turns off the
-        /// required and duplicate checks in SaveMaster and the duplicate row colouring.
+        /// required and duplicate checks in SaveMaster and the duplicate row colouring, and
+        /// resets SaveFlag, so the load can be saved once.
         /// </summary>
         public void UpdateEntity(string EntityName)
         {
             isUpdate = true;
+            SaveFlag = false;
             string path = System.Windows.Forms.Application.StartupPath + "\\Entity.xml";
             DataSet ds = new DataSet();
             ds.ReadXml(path);
@@ -1411,8 +1413,8 @@ namespace iReckoner.Common
         #region Save
 
           /// <summary>
-          /// Saves checked rows once per load. SaveFlag blocks repeat saves until ReadExcel resets
-          /// it.
+          /// Saves checked rows once per load. SaveFlag blocks repeat saves until ReadExcel or
+          /// UpdateEntity resets it.
           /// </summary>
           public void SaveMaster()
           {

@@ -11,6 +11,8 @@ namespace iReckoner.Masters.Customer_Master
         internal void GetDataWithSettings()
         {
             PartyEntry.Settings(this, layoutControl_Customer, dxValidationProvider1, dxErrorProvider1, menuid, "Customer", ref ValiDate, ref DsPrequery, ref flag_First, RegisterEventHandler);
+            ((iReckCustomerMasterFrm)ParentForm).SetLayoutCtrl(layoutControl_Customer);
+            ((iReckCustomerMasterFrm)ParentForm).LoadTemplate();
         }
 
         internal void AddNewValue()

@@ -146,6 +146,8 @@ namespace iReckoner.Masters.Resources
                 Current.ResetBindComboBoxValues(LayoutCtrl, "", "CurrentToPerm" + "CurrentToCorres" + "CorresToPerm");
                 if (PartyType != null)
                     Editor(LayoutCtrl, "PartyType").EditValue = PartyType;
+                foreach (string Key in new[] { "PartyId", "PartyName", "PartyRefId", "ShortName", "PartyGroupId", "TerritoryId" })
+                    foreach (Control Found in LayoutCtrl.Controls.Find(Key, true)) Found.Enabled = true;
                 LayoutCtrl.Root.Enabled = true;
             }
             catch (Exception ex)

@@ -72,7 +72,7 @@ namespace iReckoner.Masters.User_Controls
                     Edit.Properties.ReadOnly = true;
                 else
                     Edit.GotFocus += new EventHandler(CtrlGotFocus);
-                layoutControl_Entry.AddItem(Col, Edit);
+                layoutControl_Entry.AddItem(Col, Edit).Name = "layoutControlItem_" + Col;
             }
             ValiDate = new Validation(this, layoutControl_Entry, dxValidationProvider1, TableName);
             new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Entry, dxErrorProvider1);

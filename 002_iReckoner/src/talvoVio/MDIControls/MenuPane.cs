@@ -1813,7 +1813,7 @@ namespace iReckoner.MDIControls
                         objAppService = new iReckNotificationFrm(menuCaption, "1_4_70");
                         break;
                     case "1_4_71":
-                        objAppService = new iReckProcesstMasterFrm(menuCaption, "1_4_70");
+                        objAppService = new iReckProcesstMasterFrm(menuCaption, "1_4_71");
                         break;
 
                     case "1_4_16":
