@@ -84,7 +84,7 @@ namespace iReckoner.Tests
                                 R["ReturnRM"] = Math.Max(0m, Convert.ToDecimal(R["ToBeReturnRM"]));
                             Call(F, "btnOk_Click", F, EventArgs.Empty);
                         });
-                    else if (F is DocEntry.Browser.TDSDedFrm)
+                    else if (F is DocEntry.Browser.TDSDedFrm || F is DocEntry.frmAccountPopup)
                         Later(F, () => typeof(DocEntry.GridPopup).GetMethod("OnOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F, null));
                     else if (F is DocEntry.FrmAttributewiseEntity)
                         Later(F, () =>
@@ -320,6 +320,40 @@ namespace iReckoner.Tests
             Frm.SaveDocument();
             Assert.Contains("Please Select Some Items...", Messages);
             Assert.Equal(Before, Scalar("select count(*) from t_doc_header"));
+        });
+
+        /// <summary>J001-24: a bill-wise receipt lists the pending invoices of the party of the account picked (the
+        /// party list by AccountId) and saves a receipt against two of them with an adjustment each.</summary>
+        [Fact]
+        public void BillWiseReceiptSettlesTwoPendingInvoicesOfTheParty() => Run(() =>
+        {
+            string Bills = "DocId = '30000027' and DocNo in (990301, 990302)";
+            Current.NodeService.ExecuteDmlStatement(Session.Profile,
+                "delete from t_rec_pay_transaction where " + Bills + "; delete from t_doc_voucher where " + Bills + "; delete from t_doc_header where " + Bills + ";" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status) values ('" + Current.UnitId + "', '30000027', '0000', 990301, 'BILL-1', now(), '1002', 1, 1, '1'), ('" + Current.UnitId + "', '30000027', '0000', 990302, 'BILL-2', now(), '1002', 1, 1, '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('" + Current.UnitId + "', '30000027', '0000', 990301, 1, '2001', '1002', 400), ('" + Current.UnitId + "', '30000027', '0000', 990302, 1, '2001', '1002', 600)");
+            new DocEntry.FrmEntity().ReadJsonFile("entity_Party.json");
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000002", "") { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            ((CheckEdit)Field(Voucher, "chkDocWiseEntry")).Checked = true;
+            object Entry = Field(Voucher, "objBillWise");
+            Drop(Entry, "ctrl_MainAccount_ButtonClick");
+            Drop(Entry, "ctrl_PartyAccount_ButtonClick");
+            ((LookUpEdit)Field(Entry, "ctrl_Party")).EditValue = "1002";
+            var Pending = (DevExpress.XtraGrid.Views.Grid.GridView)Field(Entry, "gvVoucher");
+            Assert.True(Pending.RowCount == 2, string.Join(" | ", Messages));
+            for (int i = 0; i < 2; i++)
+            {
+                Call(Entry, "gvVoucher_CellValueChanging", Pending, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(i, Pending.Columns["Select"], "Y"));
+                Pending.SetRowCellValue(i, "Select", "Y");
+            }
+            Voucher.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            Assert.Equal(new[] { "990301 400 " + Saved.Split('[', '@')[1], "990302 600 " + Saved.Split('[', '@')[1] },
+                Current.NodeService.ExecuteSelectStatement(Session.Profile, "select DocNo, AdjAmt, PredVchNo from t_rec_pay_transaction where PredDocId = '30000002' and " + Bills + " order by DocNo").Tables[0]
+                    .Rows.Cast<DataRow>().Select(R => R["DocNo"] + " " + Convert.ToDecimal(R["AdjAmt"]).ToString("0") + " " + R["PredVchNo"]));
         });
 
         /// <summary>J001-43: the payment browser works out the TDS of the focused voucher's party line.</summary>
