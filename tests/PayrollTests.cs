@@ -432,8 +432,8 @@ namespace iReckoner.Tests
             return Parent.Controls.Cast<Control>().SelectMany(C => new[] { C }.Concat(All(C)));
         }
 
-        /// <summary>J001-32: the leave ledger of employee 1002 printed from the leave view (the main window's Print):
-        /// casual leave 12 at the opening, the 2 days taken, 10 left.</summary>
+        /// <summary>J001-32: the leave ledger of employee 1002 printed from the leave view (the main window's Print)
+        /// of a document of two lines: casual leave 12 at the opening, the 2 days taken, 10 left; earned leave 15, 14 left.</summary>
         [Fact]
         public void LeaveLedgerPrintShowsTheLeaveTakenAndTheBalance()
         {
@@ -443,7 +443,8 @@ namespace iReckoner.Tests
                 string Day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 3).ToString("yyyy-MM-dd");
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocId = '30000082' and DocNo = 900004;"
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000082', '0000', 900004, '900004', '" + Day + "', '1');"
-                    + "insert into t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) values ('00000001', '30000082', '0000', 900004, 1, 1002, '00000001', '" + Day + "', 2, '1', 'Personal');");
+                    + "insert into t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) values ('00000001', '30000082', '0000', 900004, 1, 1002, '00000001', '" + Day + "', 2, '1', 'Personal'),"
+                    + " ('00000001', '30000082', '0000', 900004, 2, 1002, '00000002', '" + Day + "', 1, '1', 'Travel');");
                 List<string> Texts = new List<string>();
                 using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", "900004"))
                 {
@@ -455,7 +456,7 @@ namespace iReckoner.Tests
                                 if (Item.GetType().GetField("Text") != null) Texts.Add(Convert.ToString(Item.GetType().GetField("Text").GetValue(Item)).Trim());
                 }
                 Assert.Equal(new[] { "Opening", "12", "15" }, Texts.SkipWhile(T => T != "Opening").Take(3).Select(T => T.Split('.')[0]));
-                Assert.Equal(new[] { "Balance", "10", "15" }, Texts.SkipWhile(T => T != "Balance").Take(3).Select(T => T.Split('.')[0]));
+                Assert.Equal(new[] { "Balance", "10", "14" }, Texts.SkipWhile(T => T != "Balance").Take(3).Select(T => T.Split('.')[0]));
             }
             finally { XtraMessageBox.Answering = null; }
         }

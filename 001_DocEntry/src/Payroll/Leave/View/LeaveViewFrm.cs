@@ -182,8 +182,8 @@ namespace Payroll.Leave.View
             this.layoutControlItem_Header.Text = str2;
             this.lbl_DocNo.Text = this.DocNo.ToString().Trim();
             DataSet set2 = Reckoner.References.Current.NodeService.GetDocumentDetail(this.ProfileId, this.CompId, this.UnitId, this.DocId, this.DocType, this.DocNo.ToString());
-            // Exactly one matching row gives a single employee, and only then is _EmployeeId set;
-            // the print report receives 0 otherwise.
+            // _EmployeeId, which the print report receives, goes with the single employee's name
+            // shown in lbl_EmpName.
             if (list.ToTable().Rows.Count == 1)
             {
                 this.lbl_EmpName.Text = Convert.ToString(list.ToTable().Rows[0]["Employee Name"]);
@@ -204,6 +204,7 @@ namespace Payroll.Leave.View
                             break;
                         }
                         this.lbl_EmpName.Text = Convert.ToString(list.ToTable().Rows[0]["Employee Name"]);
+                        this._EmployeeId = Convert.ToInt32(list.ToTable().Rows[0]["EmpId"]);
                     }
                 }
             }
