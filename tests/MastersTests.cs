@@ -156,7 +156,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1).</summary>
+        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer.</summary>
         [Fact]
         public void CustomerIsSaved()
         {
@@ -170,6 +170,13 @@ namespace iReckoner.Tests
                 DataRow[] Saved = Rows("t_party_master", "PartyName = '" + Name + "'");
                 Assert.Single(Saved);
                 Assert.Equal("1", Convert.ToString(Saved[0]["PartyType"]));
+                // New after the save opens the name and key fields again for a second customer.
+                Screen.newEntry();
+                Assert.True(Editor(Screen, "PartyName").Enabled && Editor(Screen, "PartyRefId").Enabled);
+                Editor(Screen, "PartyName").Text = Name + " 2";
+                Editor(Screen, "PartyRefId").Text = "D" + DateTime.Now.Ticks % 1000000;
+                Screen.save();
+                Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
             }
         }
         /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New.</summary>
@@ -371,14 +378,15 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder.</summary>
+        /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder, the first one too (no Images folder yet).</summary>
         [Fact]
         public void MasterImageIsUploadedToTheServer()
         {
             SignIn();
             string Picture = Path.Combine(Path.GetTempPath(), "h" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".png"), Copy = Picture + ".copy";
             using (System.Drawing.Bitmap Image = new System.Drawing.Bitmap(64, 48)) Image.Save(Picture, System.Drawing.Imaging.ImageFormat.Png);
-            Current.FIleLinkPath("Images", "Item_5001");
+            string Folder = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Images");
+            if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
             Assert.True(Current.ImageUplode(Picture, "Item", "5001"));
             for (int i = 0; i < 40 && !File.Exists(Copy); i++)
             {
@@ -386,6 +394,83 @@ namespace iReckoner.Tests
             }
             using (System.Drawing.Image Uploaded = System.Drawing.Image.FromFile(Copy))
                 Assert.Equal(new System.Drawing.Size(180, 120), Uploaded.Size);
+        }
+
+        /// <summary>Upload Items (menu 1_4_45) › Edit Saved: a ticked item, modified, saves its edited price; a second load and save in the same window saves too.</summary>
+        [Fact]
+        public void EditedItemPriceIsSavedTwice()
+        {
+            using (iReckoner.Common.EntityUplodingEditing Screen = Open<iReckoner.Common.EntityUplodingEditing>("Upload Items", "1_4_45"))
+            {
+                iReckoner.Common.CSVUploding Uploader = Field<iReckoner.Common.CSVUploding>(Screen, "cSVUploding");
+                DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Uploader, "gv_GridData");
+                foreach (decimal Price in new[] { 111.25m, 222.50m })
+                {
+                    Uploader.UpdateEntity("Item");
+                    int Row = Enumerable.Range(0, View.DataRowCount).Single(R => Convert.ToString(View.GetRowCellValue(R, "ItemId")) == "5001");
+                    View.SetRowCellValue(Row, "CheckMarkSelection", true);
+                    Uploader.ModifyMaster();
+                    View.SetRowCellValue(0, "SalesPrice", Price);
+                    Messages.Clear();
+                    Uploader.SaveMaster();
+                    Assert.True(Messages.Contains("Records saved successfully."), string.Join(" | ", Messages));
+                    Assert.Equal(Price, Convert.ToDecimal(Rows("t_item_master", "ItemId = '5001'")[0]["SalesPrice"]));
+                }
+            }
+        }
+
+        /// <summary>Edit Layout and Save Layout from the main toolbar: a caption renamed in the designer is kept on the server and comes back when the screen opens again.</summary>
+        static void RenamedCaptionComesBack(Func<Form> OpenScreen, string Control)
+        {
+            string Caption = "Renamed " + DateTime.Now.Ticks % 100000;
+            using (Form Screen = OpenScreen())
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).EditLayout();
+                iReckoner.Masters.DesignerForm.MasterDesigner Designer = (iReckoner.Masters.DesignerForm.MasterDesigner)Field<DevExpress.XtraLayout.LayoutControl>(Screen, "LayoutControl").CustomizationForm;
+                Field<DataTable>(Designer, "DtGridStructure").Select("ControlName = '" + Control + "'")[0]["UserDefinedName"] = Caption;
+                Designer.ApplyChangedValues();
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).SaveLayout();
+                Designer.Close();
+            }
+            using (Form Screen = OpenScreen())
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Assert.Equal(Caption, Field<DevExpress.XtraLayout.LayoutControl>(Screen, "LayoutControl").Items.OfType<DevExpress.XtraLayout.LayoutControlItem>().Single(I => I.Control != null && I.Control.Name == Control).Text);
+            }
+        }
+
+        /// <summary>Layouts of a generic master (user groups, 1_3_15) and of the customer screen (1_5_2).</summary>
+        [Fact]
+        public void EditedLayoutIsSavedAndComesBack()
+        {
+            RenamedCaptionComesBack(() => Click<UserGroupFrm>(1, "1_3", "User Group"), "ShortName");
+            RenamedCaptionComesBack(() => Open<iReckCustomerMasterFrm>("Customer", "1_5_2"), "website");
+        }
+
+        /// <summary>The state "..." button of the party entries (customer 1_5_2, agent 1_5_3, executive 1_5_4) runs the entry's state picker, which first asks for the country.</summary>
+        [Theory]
+        [InlineData("1_5_2")]
+        [InlineData("1_5_3")]
+        [InlineData("1_5_4")]
+        public void StateButtonOpensThePicker(string MenuId)
+        {
+            using (Form Screen = Open<Form>("Party", MenuId))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                LookUpEdit State = (LookUpEdit)Editor(Screen, "CurrentState");
+                Messages.Clear();
+                State.PerformClick(State.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(B => B.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis));
+                Assert.Equal(new[] { "Select Country first." }, Messages);
+            }
+        }
+
+        /// <summary>Process Type opens from the menu (1_4_71) with its own menu id.</summary>
+        [Fact]
+        public void ProcessTypeOpensWithItsOwnMenuId()
+        {
+            using (Form Screen = Open<Form>("Process Type", "1_4_71"))
+                Assert.Equal("1_4_71", Field<iReckUscMasterEntry>(Screen, "iReckUSCStageMaster1").menuid);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -22,6 +24,7 @@ namespace iReckoner.Tests
                 Assert.Equal(Session.Profile, Reckoner.References.Current.Profileid);
                 Assert.NotEmpty(Current.UnitIdData.Rows);
                 Assert.True(Mdi.menuPane.Controls.Count > 0);
+                Assert.Equal(Screen.PrimaryScreen.WorkingArea, Mdi.Bounds);
             }
             finally
             {
@@ -56,6 +59,47 @@ namespace iReckoner.Tests
             finally
             {
                 XtraMessageBox.Answering = null;
+            }
+        }
+
+        /// <summary>Main toolbar › Export on a master's browser (currency, 1_4_6): the choice writes its file where the save dialog says.</summary>
+        [Theory]
+        [InlineData("PDF", ".pdf", "%PDF")]
+        [InlineData("EXCEL", ".xlsx", "PK")]
+        public void ToolbarExportWritesTheFile(string Choice, string Extension, string Start)
+        {
+            string Exported = Path.Combine(Path.GetTempPath(), "export" + DateTime.Now.Ticks + Extension);
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            // The export asks whether to open the file once it is written.
+            bool Written = false;
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Written = Text == "Do you want to open this file?"; return DialogResult.No; };
+            // The save dialog is answered as a user does: the file's name typed, then Save.
+            Timer Answer = new Timer { Interval = 200 };
+            Func<Control, IEnumerable<Control>> All = null;
+            All = C => C.Controls.Cast<Control>().SelectMany(K => new[] { K }.Concat(All(K)));
+            Answer.Tick += (s, e) =>
+            {
+                foreach (Form Dialog in Application.OpenForms.Cast<Form>().Where(F => F.Text.StartsWith("Export To")).ToList())
+                {
+                    All(Dialog).OfType<ComboBox>().First(C => C.Text == "Currency").Text = Exported;
+                    All(Dialog).OfType<Button>().Single(B => B.Text == "Save").PerformClick();
+                }
+            };
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.Other_ItemClick("Currency", "1_4_6", "Y");
+                Application.DoEvents();
+                Answer.Start();
+                ((ToolStripDropDownButton)Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnExport"]).DropDownItems.Cast<ToolStripItem>().Single(I => I.Text == Choice).PerformClick();
+                for (int i = 0; i < 100 && !Written; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                Assert.StartsWith(Start, File.ReadAllText(Exported));
+            }
+            finally
+            {
+                Answer.Dispose();
+                XtraMessageBox.Answering = null;
+                Mdi.Close();
             }
         }
     }

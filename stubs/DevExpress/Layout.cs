@@ -1101,7 +1101,8 @@ namespace DevExpress.XtraLayout
                     if (el.HasAttribute("TextVisible")) item.TextVisible = el.GetAttribute("TextVisible") == "true";
                     int x, y, w, h;
                     if (int.TryParse(el.GetAttribute("X"), out x) && int.TryParse(el.GetAttribute("Y"), out y)) item.Location = new Point(x, y);
-                    if (int.TryParse(el.GetAttribute("Width"), out w) && int.TryParse(el.GetAttribute("Height"), out h) && (w > 0 || h > 0)) item.Size = new Size(w, h);
+                    // an item the layout gives its cell's width (added from code) keeps taking it
+                    if (int.TryParse(el.GetAttribute("Width"), out w) && int.TryParse(el.GetAttribute("Height"), out h) && (w > 0 || h > 0)) { bool auto = item.autoWidth; item.Size = new Size(w, h); item.autoWidth = auto; }
                     int sel;
                     if (item is TabbedGroup t && int.TryParse(el.GetAttribute("SelectedTabPageIndex"), out sel)) t.SelectedTabPageIndex = sel;
                 }

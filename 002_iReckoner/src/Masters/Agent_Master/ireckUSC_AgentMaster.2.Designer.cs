@@ -193,6 +193,7 @@ namespace iReckoner.Masters.Agent_Master
             this.PerState.Name = "PerState";
             this.PerState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PerState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.PerState.Properties.NullText = "";
             this.PerState.Properties.PopupSizeable = false;
             this.PerState.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -213,6 +214,7 @@ namespace iReckoner.Masters.Agent_Master
             this.CorrState.Name = "CorrState";
             this.CorrState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CorrState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.CorrState.Properties.NullText = "";
             this.CorrState.Properties.PopupSizeable = false;
             this.CorrState.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -233,6 +235,7 @@ namespace iReckoner.Masters.Agent_Master
             this.CurrentState.Name = "CurrentState";
             this.CurrentState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CurrentState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.CurrentState.Properties.NullText = "";
             this.CurrentState.Properties.PopupSizeable = false;
             this.CurrentState.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -643,6 +643,9 @@ namespace iReckoner.Masters.Customer_Master
             // CurrentState
             // 
             this.CurrentState.Name = "CurrentState";
+            this.CurrentState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CurrentState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.CurrentState.StyleController = this.layoutControl_Customer;
             // 
             // CorrCountryId
@@ -653,6 +656,9 @@ namespace iReckoner.Masters.Customer_Master
             // CorrState
             // 
             this.CorrState.Name = "CorrState";
+            this.CorrState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CorrState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.CorrState.StyleController = this.layoutControl_Customer;
             // 
             // CorrCity
@@ -668,6 +674,9 @@ namespace iReckoner.Masters.Customer_Master
             // PerState
             // 
             this.PerState.Name = "PerState";
+            this.PerState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PerState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.PerState.StyleController = this.layoutControl_Customer;
             // 
             // PmtTermsId
