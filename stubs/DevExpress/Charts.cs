@@ -432,6 +432,43 @@ namespace DevExpress.XtraCharts
         {
             using (var fs = File.Create(path)) ExportToImage(fs, format);
         }
+        /// <summary>The drawn chart as the picture of a PDF page, of an RTF document or of an XLSX sheet.</summary>
+        public void ExportToPdf(string path)
+        {
+            var page = new DevExpress.StandInSupport.DocPage();
+            using (var ms = new MemoryStream())
+            {
+                ExportToImage(ms, ImageFormat.Png);
+                using (var img = Image.FromStream(ms))
+                {
+                    page.Items.Add(new DevExpress.StandInSupport.DocImage { Image = img, Rect = new RectangleF(50, 50, page.Width - 100, (page.Width - 100) * img.Height / img.Width) });
+                    var doc = new DevExpress.StandInSupport.DocDocument();
+                    doc.Pages.Add(page);
+                    DevExpress.StandInSupport.DocRender.ToPdf(doc, path);
+                }
+            }
+        }
+        public void ExportToRtf(string path)
+        {
+            using (var ms = new MemoryStream())
+            {
+                ExportToImage(ms, ImageFormat.Png);
+                int w = Math.Max(1, Width), h = Math.Max(1, Height);
+                File.WriteAllText(path, "{\\rtf1\\ansi{\\pict\\pngblip\\picw" + w + "\\pich" + h + "\\picwgoal" + w * 15 + "\\pichgoal" + h * 15 + " "
+                    + BitConverter.ToString(ms.ToArray()).Replace("-", "") + "}\\par}", System.Text.Encoding.ASCII);
+            }
+        }
+        public void ExportToXlsx(string path)
+        {
+            using (var ms = new MemoryStream())
+            using (var wb = new ClosedXML.Excel.XLWorkbook())
+            {
+                ExportToImage(ms, ImageFormat.Png);
+                ms.Position = 0;
+                wb.Worksheets.Add("Chart").AddPicture(ms).MoveTo(wb.Worksheet(1).Cell(1, 1));
+                wb.SaveAs(path);
+            }
+        }
         public void ExportToImage(Stream stream, ImageFormat format)
         {
             using (var bmp = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)))

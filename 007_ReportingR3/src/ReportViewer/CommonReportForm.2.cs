@@ -125,6 +125,9 @@ namespace Reporting.R3.ReportViewer
                 case "xlsx":
                     index = 2;
                     break;
+                case "xls":
+                    index = 3;
+                    break;
                 case "rtf":
                     index = 4;
                     break;

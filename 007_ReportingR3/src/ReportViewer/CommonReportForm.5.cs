@@ -667,6 +667,7 @@ namespace Reporting.R3.ReportViewer
                     obj.InitTreeReport("Name", "Code", "ParCd");
                     obj.Type = GridType.Tree;
                     objTreeReport = new uscTreeReport(obj, false);
+                    objTreeReport.objHelper = objHelper;
                     objTreeReport.Dock = DockStyle.Fill;
                     panel_ReportGrid.Controls.Add(objTreeReport);
                 }

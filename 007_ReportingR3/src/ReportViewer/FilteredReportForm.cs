@@ -126,6 +126,21 @@ namespace Reporting.R3.ReportViewer
         }
 
         /// <summary>
+        /// Runs the report for a format (1-based) and dates, as a drill-down from another report
+        /// asks; while the filters still load, it runs once they are loaded.
+        /// </summary>
+        public void ExecuteReport(int report_format, DateTime start_dt, DateTime end_dt)
+        {
+            if (cmbReportFormat.Visible)
+                cmbReportFormat.SelectedIndex = report_format - 1;
+            usc_fin_year_dropdwnlst1.From_dateP = start_dt;
+            usc_fin_year_dropdwnlst1.To_dateP = end_dt;
+            isExecute = true;
+            if (BtnExecute.Enabled)
+                ExecuteReport();
+        }
+
+        /// <summary>
         /// Shows a saved result: its first table is the data.
         /// </summary>
         public void LoadReport(DataSet ds)

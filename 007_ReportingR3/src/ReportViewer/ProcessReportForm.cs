@@ -87,10 +87,17 @@ namespace Reporting.R3.ReportViewer
         {
             if (GridSetter == null)
                 return;
-            FillPeriod(GridSetter.DocValues);
-            string result = GridSetter.OnDocGenerate(GridSetter.DocValues);
-            if (!string.IsNullOrEmpty(result) && result != "error")
-                XtraMessageBox.Show(result);
+            try
+            {
+                FillPeriod(GridSetter.DocValues);
+                string result = GridSetter.OnDocGenerate(GridSetter.DocValues);
+                if (!string.IsNullOrEmpty(result) && result != "error")
+                    XtraMessageBox.Show(result);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(Reckoner.References.Current.ExtractErrorMessage(ex.Message));
+            }
         }
     }
 }

@@ -1162,7 +1162,7 @@ namespace Reporting.R3.ReportViewer
                 frm.Show();
                 var format_index = 1;
                 if (parm.report_format.Keys.Contains(curr_report_format)) format_index = parm.report_format[curr_report_format];
-                frm.GetType().GetMethod("ExecuteReport").Invoke(frm, new object[] { format_index, St_date, End_date });
+                frm.GetType().GetMethod("ExecuteReport", new[] { typeof(int), typeof(DateTime), typeof(DateTime) }).Invoke(frm, new object[] { format_index, St_date, End_date });
 
             }
             catch (Exception ex)

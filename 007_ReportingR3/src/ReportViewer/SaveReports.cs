@@ -1133,7 +1133,7 @@ namespace Reporting.R3.ReportViewer
                 string Gid = "Report_" + Current.UserId.ToLower() + "_" + Current.ClientId + "_" + ReportId + "_";
                 string myDoc = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                 if (!Directory.Exists(myDoc + "//Ellalix//ReportHistory")) Directory.CreateDirectory(myDoc + "//Ellalix//ReportHistory");
-                string[] files = Directory.GetFiles(myDoc + "//Ellalix//ReportHistory", Gid + "*.zip");
+                string[] files = Directory.GetDirectories(myDoc + "//Ellalix//ReportHistory", Gid + "*");
                 Dictionary<string, DateTime> list = new Dictionary<string, DateTime>();
                 foreach (string file in files)
                 {
@@ -1150,16 +1150,13 @@ namespace Reporting.R3.ReportViewer
                     string guid = file.Replace(".zip", "").Substring(file.LastIndexOf("_") + 1);
                     string unzip_file_path = Gid + guid + ".zip";
                     string path = file.Replace(unzip_file_path, "");
-                    string[] f = Directory.GetFiles(file.Replace(".zip", ""));
+                    string[] f = Directory.GetFiles(file.Replace(".zip", ""), "*.RRF");
                     DataSet ds = new DataSet();
                     if (f.Length > 0 && File.Exists(f[0]))
                     {
                         ds.ReadXml(f[0]);
                         LoadLocaldata(ds.Tables["HeaderInfo"].Rows[0]["Name"].ToString(), ds.Tables["HeaderInfo"].Rows[0]["RevisionNo"].ToString());
                     }
-                    // The extracted folder is removed after loading so only the archive stays in
-                    // history.
-                    if (Directory.Exists(file.Replace(".zip", ""))) Directory.Delete(file.Replace(".zip", ""), true);
                 }
                 else
                     CurrentHistoryIndex = q.Count() - 1;

@@ -24,7 +24,7 @@ namespace Reporting.R3.ReportViewer
             ds.Tables.Add(dt.Copy());
             if (objPivotGrid == null)
             {
-                objPivotGrid = new uscPivotGrid { Dock = DockStyle.Fill };
+                objPivotGrid = new uscPivotGrid { Dock = DockStyle.Fill, OnColumn = _InfoData.OnColumns };
                 panel_ReportGrid.Controls.Add(objPivotGrid);
                 objPivotGrid.LoadGrid(ds, _InfoData);
             }

@@ -23,7 +23,7 @@ namespace Reporting.R3.ReportViewer
         {
             if (objTreeReport == null)
             {
-                objTreeReport = new uscTreeReport(_InfoData) { Dock = DockStyle.Fill };
+                objTreeReport = new uscTreeReport(_InfoData) { Dock = DockStyle.Fill, objHelper = objHelper };
                 panel_ReportGrid.Controls.Add(objTreeReport);
             }
             objTreeReport.FillData(dt);

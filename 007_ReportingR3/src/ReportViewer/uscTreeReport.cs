@@ -42,7 +42,7 @@ namespace Reporting.R3.ReportViewer
         private bool _iscustom = false;
 
         public System.Windows.Forms.Form MyMdi;
-        ReportViewerHelper objHelper;
+        internal ReportViewerHelper objHelper;
         private BindingSource BS;
         private string[] arrTotal;
         private string[] arrColSparse;
@@ -157,7 +157,7 @@ namespace Reporting.R3.ReportViewer
                                     // The unit, doc-type and serial columns named in the parameter
                                     // must be present and non-null on the focused node, or
                                     // ToString throws and the error message box is shown.
-                                    objHelper.OpenDocView(null, treeList1.FocusedNode.GetValue(para.unitid_colname).ToString(), para.viewid, treeList1.FocusedNode.GetValue(para.doctype_colname).ToString(), treeList1.FocusedNode.GetValue(para.docSlno_colname).ToString(), true);
+                                    objHelper.OpenDocView(null, treeList1.FocusedNode.GetValue(para.unitid_colname).ToString(), treeList1.FocusedNode.GetValue(para.viewid).ToString(), treeList1.FocusedNode.GetValue(para.doctype_colname).ToString(), treeList1.FocusedNode.GetValue(para.docSlno_colname).ToString(), true);
                                 }
                                 else if (para.viewOF == "Query")
                                 {

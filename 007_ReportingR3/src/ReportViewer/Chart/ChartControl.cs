@@ -62,18 +62,22 @@ namespace Reporting.R3.ReportViewer.Chart
         }
 
         /// <summary>
-        /// Saves the chart to a file the user names; the stand-in chart draws images only.
+        /// Saves the chart to a file the user names, in the chosen format.
         /// </summary>
         public void SaveFile(ChartExportType type)
         {
-            if (type != ChartExportType.Image)
-            {
-                MessageBox.Show("The chart can be saved as an image only.");
-                return;
-            }
-            using (SaveFileDialog sfd = new SaveFileDialog { Filter = "PNG Image|*.png", FileName = Id })
+            string filter = type == ChartExportType.Pdf ? "PDF Files|*.pdf" : type == ChartExportType.Rtf ? "RTF Files|*.rtf" : type == ChartExportType.Exel ? "Microsoft Excel|*.xlsx" : "PNG Image|*.png";
+            using (SaveFileDialog sfd = new SaveFileDialog { Filter = filter, FileName = Id })
                 if (sfd.ShowDialog() == DialogResult.OK)
-                    chartControl1.ExportToImage(sfd.FileName, ImageFormat.Png);
+                    SaveFile(type, sfd.FileName);
+        }
+
+        public void SaveFile(ChartExportType type, string FileName)
+        {
+            if (type == ChartExportType.Pdf) chartControl1.ExportToPdf(FileName);
+            else if (type == ChartExportType.Rtf) chartControl1.ExportToRtf(FileName);
+            else if (type == ChartExportType.Exel) chartControl1.ExportToXlsx(FileName);
+            else chartControl1.ExportToImage(FileName, ImageFormat.Png);
         }
     }
 }
