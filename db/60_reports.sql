@@ -38,7 +38,7 @@ insert into t_srv_report (ReportId, Name, Type, Config) values
   ('2_2_4', 'Price Analysis', 'PIVOT', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"OnColumns":"StockUom"}'),
   ('2_2_5', 'Menu Tree', 'TREE', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DisplayField":"Name","KeyField":"MenuId","ParentField":"ParentId"}'),
   ('2_2_6', 'Masters Workbook', 'SPREADSHEET', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false}'),
-  ('2_2_7', 'Customer List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"Sparse":"1"}'),
+  ('2_2_7', 'Customer List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"Sparse":"1","MailIdColumn":"EmailId"}'),
   ('2_2_8', 'User Activity', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":true,"DateSelection":12}'),
   ('2_2_9', 'Item Review', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"SalesPrice","ShowDateFilter":false,"DocHelper":"DocHelperPurchaseGoods"}');
 
@@ -48,7 +48,7 @@ insert into t_srv_report_query (ReportId, QrySeq, Name, Query) values
   ('2_2_4', 1, 'Prices', 'select i.ItemName, i.StockUom, i.SalesPrice, i.StdRate from t_item_master i where i.ItemId in (:entity1) order by i.ItemId'),
   ('2_2_5', 1, 'Menu', 'select MenuId, ParentId, Name, SeqNo from t_menu order by MenuId'),
   ('2_2_6', 1, 'Items', 'select ItemId, ItemName, StockUom, SalesPrice, StdRate from t_item_master order by ItemId; select PartyId, PartyName, PerCity, PerState from t_party_master order by PartyId'),
-  ('2_2_7', 1, 'Customers', 'select p.PerState, p.PerCity, p.PartyId, p.PartyName, p.CreditLimit from t_party_master p where p.PerCity in (:entity1) order by p.PerState, p.PerCity, p.PartyId'),
+  ('2_2_7', 1, 'Customers', 'select p.PerState, p.PerCity, p.PartyId, p.PartyName, p.CreditLimit, p.EmailId from t_party_master p where p.PerCity in (:entity1) order by p.PerState, p.PerCity, p.PartyId'),
   ('2_2_8', 1, 'Activity', 'select l.LogDate, l.UserId, l.LogType, l.ModuleName, l.MenuName from t_user_log l where l.LogDate between :start_date and :end_date order by l.LogDate desc'),
   ('2_2_9', 1, 'Items', 'select i.ItemId, i.ItemName, i.StockUom, i.SalesPrice from t_item_master i where i.ItemId in (:entity1) order by i.ItemId');
 

@@ -204,6 +204,42 @@ namespace iReckoner.Tests
             Assert.Null(Service.DownloadFile("NoSuchLogo.jpg", @"Templates\Custom\Images\Document"));
         }
 
+        /// <summary>Customer List › two rows ticked › row menu › Send Mail: the report's print template (the
+        /// server's R3_Report_2_2_7_#_ file) is filled from each row and mailed to its mail column; a row
+        /// without an address says so in its status.</summary>
+        [Fact]
+        public void ReportRowsMailTheirPrintTemplate()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "update t_party_master set EmailId = 'asha@customer.localhost' where PartyId = '1001'");
+            // The installed template folder (mail settings), as the report side joins paths to it.
+            string Templates = Reckoner.References.Current.Template_path;
+            Reckoner.References.Current.Template_path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
+            var Form = ReportingTests.Open<Reporting.R3.ReportViewer.CommonReportForm>("2_2_7", "Customer List");
+            ReportingTests.Filter(Form, 0).SetSelectedItems(new[] { "Pune", "Nashik" }, false);
+            ReportingTests.Run(Form);
+            var View = Form.ID;
+            var Ticks = ReportingTests.Field<DocEntry.GridChekMarkSelection>(Form, "ChkMarkSelection");
+            int Asha = View.LocateByValue("PartyName", "Asha Traders"), Kiran = View.LocateByValue("PartyName", "Kiran Stores");
+            Ticks.SelectRow(Asha, true);
+            Ticks.SelectRow(Kiran, true);
+            using (TinySmtp Smtp = new TinySmtp(2525))
+            {
+                typeof(Reporting.R3.ReportViewer.CommonReportForm).GetMethod("sendMailToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty });
+                for (DateTime Until = DateTime.Now.AddSeconds(30); DateTime.Now < Until && Convert.ToString(View.GetRowCellValue(Asha, "StatusInfo")) == ""; Thread.Sleep(50))
+                    Application.DoEvents();
+                string[] Lines = Smtp.WaitForMessage(1000).Split('\n').Select(L => L.TrimEnd('\r')).ToArray();
+                Assert.Contains(Lines, L => L.Contains("asha@customer.localhost"));
+                int Start = Array.FindIndex(Lines, Array.FindIndex(Lines, L => L.Contains("application/pdf")), L => L == "") + 1;
+                string Pdf = NewFile("row.pdf");
+                File.WriteAllBytes(Pdf, Convert.FromBase64String(string.Concat(Lines.Skip(Start).TakeWhile(L => L != "" && !L.StartsWith("--")))));
+                Assert.Contains("Asha Traders", PdfText(Pdf));
+            }
+            Assert.Equal("#Mail Send Successfully.", View.GetRowCellValue(Asha, "StatusInfo"));
+            Assert.Equal("*MailId is not defined for this row.", View.GetRowCellValue(Kiran, "StatusInfo"));
+            Form.Close();
+            Reckoner.References.Current.Template_path = Templates;
+        }
+
         /// <summary>An SMTP server on 127.0.0.1 that takes one message and keeps its text.</summary>
         sealed class TinySmtp : IDisposable
         {

@@ -39,13 +39,13 @@ namespace iReckoner.Tests
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return DialogResult.OK; };
         }
 
-        static T Field<T>(object Owner, string Name)
+        internal static T Field<T>(object Owner, string Name)
         {
             return (T)Owner.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Owner);
         }
 
         /// <summary>Opens a menu report as MenuPane does and waits until its filters are filled.</summary>
-        static T Open<T>(string MenuId, string Name) where T : Form
+        internal static T Open<T>(string MenuId, string Name) where T : Form
         {
             SignIn();
             // The report opens as a child of the main window when there is one.
@@ -63,13 +63,13 @@ namespace iReckoner.Tests
             return Form;
         }
 
-        static UscNonHrchyDpDown Filter(Form Form, int Index)
+        internal static UscNonHrchyDpDown Filter(Form Form, int Index)
         {
             FlowLayoutPanel Filters = Form is CommonReportForm ? ((CommonReportForm)Form).FilterPane : Field<FlowLayoutPanel>(Form, "flowLayoutPanel1");
             return Filters.Controls.OfType<UscNonHrchyDpDown>().ElementAt(Index);
         }
 
-        static DataTable Run(CommonReportForm Form)
+        internal static DataTable Run(CommonReportForm Form)
         {
             Field<SimpleButton>(Form, "BtnExecute").PerformClick();
             return Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource as DataTable;

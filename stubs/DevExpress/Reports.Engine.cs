@@ -244,7 +244,7 @@ namespace DevExpress.XtraReports.UI
                 string f = !string.IsNullOrEmpty(label.Summary.FormatString) ? label.Summary.FormatString : binding.FormatString;
                 return Format(value, f);
             }
-            var v = Resolve(binding.DataMember, ctx);
+            var v = binding.Parameter != null ? binding.Parameter.Value : Resolve(binding.DataMember, ctx);
             if (v == NotFound) v = null;
             value = v;
             string text = Format(v, binding.FormatString ?? label?.TextFormatString);

@@ -47,6 +47,10 @@ namespace DevExpress.XtraReports.UI
         public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, null) { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString; }
+        public XRBinding(DevExpress.XtraReports.Parameters.Parameter parameter, string propertyName, string formatString)
+        { Parameter = parameter; PropertyName = propertyName; FormatString = formatString; }
+        /// <summary>The report parameter whose Value the property shows (instead of a data member).</summary>
+        public DevExpress.XtraReports.Parameters.Parameter Parameter { get; }
         public string PropertyName { get; }
         public object DataSource { get; set; }
         public string DataMember { get; set; }
@@ -550,10 +554,47 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>.repx layouts saved by the real designer can't be read by this stand-in: the report keeps
-        /// the bands and controls its code builds, and the template file is left unread.</summary>
-        public void LoadLayout(string fileName) { }
-        public void LoadLayout(Stream stream) { }
+        public DevExpress.XtraReports.Parameters.ParameterCollection Parameters { get; } = new DevExpress.XtraReports.Parameters.ParameterCollection();
+
+        /// <summary>Applies a layout (.repx XML as the designer saves it): its Parameters, and for each band and
+        /// control it names (found by Name in the report, or else made from its ControlType) the Text, LocationFloat,
+        /// SizeF, HeightF and DataBindings it holds; a binding's Parameter="#Ref-n" names a parameter of the layout.</summary>
+        public void LoadLayout(string fileName) { using (var fs = File.OpenRead(fileName)) LoadLayout(fs); }
+        public void LoadLayout(Stream stream)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(stream);
+            var refs = new Dictionary<string, DevExpress.XtraReports.Parameters.Parameter>();
+            foreach (System.Xml.XmlElement e in doc.DocumentElement.SelectNodes("Parameters/*"))
+            {
+                var p = new DevExpress.XtraReports.Parameters.Parameter { Name = e.GetAttribute("Name"), Description = e.GetAttribute("Description") };
+                Parameters.Add(p);
+                refs["#Ref-" + e.GetAttribute("Ref")] = p;
+            }
+            foreach (System.Xml.XmlElement e in doc.DocumentElement.SelectNodes("Bands/*"))
+                ApplyLayout(this, e, refs);
+        }
+
+        private void ApplyLayout(XRControl owner, System.Xml.XmlElement e, Dictionary<string, DevExpress.XtraReports.Parameters.Parameter> refs)
+        {
+            var c = FindControl(e.GetAttribute("Name"), false);
+            if (c == null)
+            {
+                c = (XRControl)Activator.CreateInstance(typeof(XRControl).Assembly.GetType("DevExpress.XtraReports.UI." + e.GetAttribute("ControlType"), true));
+                c.Name = e.GetAttribute("Name");
+                if (c is Band band) ((XtraReportBase)owner).Bands.Add(band); else owner.Controls.Add(c);
+            }
+            Func<string, float[]> floats = a => e.GetAttribute(a).Split(',').Select(v => float.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            if (e.HasAttribute("Text")) c.Text = e.GetAttribute("Text");
+            if (e.HasAttribute("LocationFloat")) { var v = floats("LocationFloat"); c.LocationFloat = new PointFloat(v[0], v[1]); }
+            if (e.HasAttribute("SizeF")) { var v = floats("SizeF"); c.SizeF = new SizeF(v[0], v[1]); }
+            if (e.HasAttribute("HeightF")) c.HeightF = floats("HeightF")[0];
+            foreach (System.Xml.XmlElement b in e.SelectNodes("DataBindings/*"))
+                c.DataBindings.Add(b.HasAttribute("Parameter") ? new XRBinding(refs[b.GetAttribute("Parameter")], b.GetAttribute("PropertyName"), b.GetAttribute("FormatString"))
+                    : new XRBinding(b.GetAttribute("PropertyName"), null, b.GetAttribute("DataMember"), b.HasAttribute("FormatString") ? b.GetAttribute("FormatString") : null));
+            foreach (System.Xml.XmlElement child in e.SelectNodes("Controls/*"))
+                ApplyLayout(c, child, refs);
+        }
         public void SaveLayout(string fileName) { }
 
         public void CreateDocument() { CreateDocument(false); }
@@ -643,5 +684,21 @@ namespace DevExpress.DataAccess.ObjectBinding
         public void BeginInit() { }
         public void EndInit() { }
         public void Fill() { }
+    }
+}
+
+namespace DevExpress.XtraReports.Parameters
+{
+    /// <summary>A value handed to a report from outside its data (shown through an XRBinding's Parameter).</summary>
+    public class Parameter
+    {
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public object Value { get; set; }
+    }
+
+    public class ParameterCollection : System.Collections.ObjectModel.Collection<Parameter>
+    {
+        public Parameter this[string name] => this.FirstOrDefault(p => p.Name == name);
     }
 }

@@ -131,6 +131,8 @@ namespace iReckoner.Common
                     data.ListOpenView = Convert.ToString(jReportsConfigData["ListOpenView"]);
                 if (jReportsConfigData["SearchOnColumn"] != null)
                     data.SearchOnColumn = Convert.ToString(jReportsConfigData["SearchOnColumn"]);
+                if (jReportsConfigData["MailIdColumn"] != null)
+                    data.ObjMailSenderReport = new MailSenderReport(Convert.ToString(jReportsConfigData["MailIdColumn"]));
                 if (jReportsConfigData["DocHelper"] != null)
                 {
                     this.DocHelperClass(data, (jReportsConfigData["DocHelper"]).ToString());

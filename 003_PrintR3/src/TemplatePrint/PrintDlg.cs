@@ -421,7 +421,17 @@ namespace Print.R3.TemplatePrint
             Application.DoEvents();
 
             PrintHelper pntHelper = new PrintHelper();   
-            return null;
+            if (_PrintType != PrintDocType.Report)
+                return null;
+            // Report mode: the chosen template of the server's Print folder, its parameters filled
+            // in order with the row's values.
+            string templetPath = Path.Combine(Path.GetTempPath(), ((options)cmbTemplate.EditValue).Value);
+            File.WriteAllBytes(templetPath, Current.NodeService.DownloadFile(((options)cmbTemplate.EditValue).Value, "Print"));
+            XtraReport report = new XtraReport();
+            report.LoadLayout(templetPath);
+            for (int i = 0; i < report.Parameters.Count && i < _extraParm.Length; i++)
+                report.Parameters[i].Value = _extraParm[i];
+            return report;
 
            
 
@@ -801,7 +811,8 @@ namespace Print.R3.TemplatePrint
                     report.Landscape = true;
             }
             //Set Paper Size
-            report.PrintingSystem.PageSettings.PaperKind = (PaperKind)System.Enum.Parse(typeof(PaperKind), this.comboBoxEditPaperSizes.Text);
+            // With no printer there are no paper sizes to choose; A4 then, as for control prints.
+            report.PrintingSystem.PageSettings.PaperKind = (PaperKind)System.Enum.Parse(typeof(PaperKind), this.comboBoxEditPaperSizes.Text == "" ? "A4" : this.comboBoxEditPaperSizes.Text);
 
             if (checkEditFitToPage.Checked)
                 report.PrintingSystem.Document.AutoFitToPagesWidth = (int)Convert.ToInt16(fitToPage.Value);

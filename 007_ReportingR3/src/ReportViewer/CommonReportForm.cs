@@ -275,6 +275,14 @@ namespace Reporting.R3.ReportViewer
             // be compared against it.
             this.template_file = "iR_Rep_Grid_" + rpt_id + ".xml";
             this.old_template_file = template_file;
+            // The report's print template: the first of the server's templates that PrintDlg
+            // lists for this report ("R3_Report_<id>_#_" in the Print folder).
+            string[] printTemplates = Reckoner.References.Current.NodeService.GetAllTemplatesName(Reckoner.References.Current.Profileid, "R3_Report_" + rpt_id + "_#_", "Print");
+            if (printTemplates.Length > 0)
+            {
+                _printtemplatefilePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), printTemplates[0]);
+                System.IO.File.WriteAllBytes(_printtemplatefilePath, Reckoner.References.Current.NodeService.DownloadFile(printTemplates[0], "Print"));
+            }
 
             base.SaveLayout = new Save_Layout(SaveLayout);
             base.PrintEntity = new Print_Ent(PrintDialog);
