@@ -240,6 +240,25 @@ namespace iReckoner.Tests
             Reckoner.References.Current.Template_path = Templates;
         }
 
+        /// <summary>A receipt voucher prints its header from the voucher's layout (company, unit, number, date,
+        /// party) and no designer names.</summary>
+        [Fact]
+        public void VoucherPrintHeaderShowsTheVoucher()
+        {
+            Prepare().ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990002; delete from t_doc_header where DocId = '30000002' and DocNo = 990002;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990002, 'RV-PT-2', '2026-12-02', '9901', '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990002, 1, '1001', null, 500), ('00000001', '30000002', '0000', 990002, 2, '2001', '9901', -500)");
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000002", DocType, "990002");
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("voucher.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            foreach (string Expected in new[] { "Demo Company", "Head Office", "RV-PT-2", "02/12/2026", "Print Test Party" })
+                Assert.Contains(Expected, Text);
+            Assert.DoesNotContain("xrLbl", Text);
+        }
+
         /// <summary>An SMTP server on 127.0.0.1 that takes one message and keeps its text.</summary>
         sealed class TinySmtp : IDisposable
         {

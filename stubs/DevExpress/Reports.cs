@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (no registry serves it): DevExpress.XtraReports.UI and
 // DevExpress.DataAccess.ObjectBinding. Plain code with only the members the program calls; not the real
-// library. A report keeps its bands and controls as built in code, binds its data source, lays pages out
-// (Reports.Engine.cs) and prints, previews and exports them through the shared page renderer.
+// library. A report keeps its bands and controls as built in code (with what a loaded layout file adds:
+// parameters, bands, controls, texts and bindings), binds its data source, lays pages out (Reports.Engine.cs)
+// and prints, previews and exports them through the shared page renderer.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
