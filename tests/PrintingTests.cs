@@ -222,18 +222,21 @@ namespace iReckoner.Tests
             int Asha = View.LocateByValue("PartyName", "Asha Traders"), Kiran = View.LocateByValue("PartyName", "Kiran Stores");
             Ticks.SelectRow(Asha, true);
             Ticks.SelectRow(Kiran, true);
-            using (TinySmtp Smtp = new TinySmtp(2525))
+            // The mail server that scripts/services.sh starts keeps each mail as a file in mail/new.
+            string Box = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "mail", "new"));
+            DateTime Start = DateTime.Now.AddSeconds(-1);
+            typeof(Reporting.R3.ReportViewer.CommonReportForm).GetMethod("sendMailToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty });
+            string Message = "";
+            for (DateTime Until = DateTime.Now.AddSeconds(30); DateTime.Now < Until && (Message == "" || Convert.ToString(View.GetRowCellValue(Asha, "StatusInfo")) == ""); Thread.Sleep(50))
             {
-                typeof(Reporting.R3.ReportViewer.CommonReportForm).GetMethod("sendMailToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty });
-                for (DateTime Until = DateTime.Now.AddSeconds(30); DateTime.Now < Until && Convert.ToString(View.GetRowCellValue(Asha, "StatusInfo")) == ""; Thread.Sleep(50))
-                    Application.DoEvents();
-                string[] Lines = Smtp.WaitForMessage(1000).Split('\n').Select(L => L.TrimEnd('\r')).ToArray();
-                Assert.Contains(Lines, L => L.Contains("asha@customer.localhost"));
-                int Start = Array.FindIndex(Lines, Array.FindIndex(Lines, L => L.Contains("application/pdf")), L => L == "") + 1;
-                string Pdf = NewFile("row.pdf");
-                File.WriteAllBytes(Pdf, Convert.FromBase64String(string.Concat(Lines.Skip(Start).TakeWhile(L => L != "" && !L.StartsWith("--")))));
-                Assert.Contains("Asha Traders", PdfText(Pdf));
+                Application.DoEvents();
+                Message = Directory.GetFiles(Box).Where(F => File.GetLastWriteTime(F) >= Start).Select(File.ReadAllText).FirstOrDefault(M => M.Contains("asha@customer.localhost")) ?? "";
             }
+            string[] Lines = Message.Split('\n').Select(L => L.TrimEnd('\r')).ToArray();
+            int Begin = Array.FindIndex(Lines, Array.FindIndex(Lines, L => L.Contains("application/pdf")), L => L == "") + 1;
+            string Pdf = NewFile("row.pdf");
+            File.WriteAllBytes(Pdf, Convert.FromBase64String(string.Concat(Lines.Skip(Begin).TakeWhile(L => L != "" && !L.StartsWith("--")))));
+            Assert.Contains("Asha Traders", PdfText(Pdf));
             Assert.Equal("#Mail Send Successfully.", View.GetRowCellValue(Asha, "StatusInfo"));
             Assert.Equal("*MailId is not defined for this row.", View.GetRowCellValue(Kiran, "StatusInfo"));
             Form.Close();
