@@ -67,3 +67,24 @@ insert into t_srv_report_chart (ReportId, FormatNo, ArgumentColumn) values
   ('2_2_3', 1, 'ItemName'),
   ('2_2_3', 2, 'ItemName'),
   ('2_2_7', 0, 'PerCity');
+
+-- Reports the 007 viewers' drill-downs and process helpers run on (issue 20): the voucher register
+-- opens a voucher from a row or from its tree (Name, Code, ParCd); Item Price List drills to Price
+-- Analysis for the row's item; the stock rate review saves moving-average rates (t_stock_rate).
+insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
+  ('2_2_10', '2_2', 'Voucher Register', null, null, 10),
+  ('2_2_11', '2_2', 'Stock Rate Review', null, null, 11);
+insert into t_menu_role (MenuId, RoleId, Access)
+  select MenuId, RoleId, 'Y' from t_menu, (select 'SA' RoleId union select 'SM') r where MenuId in ('2_2_10', '2_2_11');
+update t_srv_report set Config = json_set(Config, '$.ListOpenView', '{"ViewOf":"Report","OnColumn":"ItemName","ViewId":"2_2_4","report_entity1":":column1"}') where ReportId = '2_2_3';
+insert into t_srv_report (ReportId, Name, Type, Config) values
+  ('2_2_10', 'Voucher Register', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"ListOpenView":"{\\"ViewOf\\":\\"Document\\",\\"OnColumn\\":\\"Name\\",\\"ViewId\\":\\"DocId\\",\\"UnitIdCol\\":\\"UnitId\\",\\"DocTypCol\\":\\"DocType\\",\\"DocSlCol\\":\\"DocNo\\"}"}'),
+  ('2_2_11', 'Stock Rate Review', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DocHelper":"MovingAverageCalculation"}');
+insert into t_srv_report_query (ReportId, QrySeq, Name, Query) values
+  ('2_2_10', 1, 'Vouchers', 'select h.DocSlNo Name, h.DocNo Code, '''' ParCd, h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocDate from t_doc_header h where h.DocId in (:entity1) order by h.DocId, h.DocNo'),
+  ('2_2_11', 1, 'Rates', 'select i.ItemId, i.ItemName, year(curdate()) Year, month(curdate()) Month, 0 TotalReceiptQty, 0 TotalIssueQty, 0 TotalReceiptAmount, i.StdRate `Stk Amount` from t_item_master i where i.ItemId in (:entity1) order by i.ItemId');
+insert into t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, DependUponSeqNo, PreQry, Qry) values
+  ('VOUCHER', 'Voucher', 'Y', 'N', 'N', 0, '', 'select DocId val, DocDesc name, ''00000000'' p_val from t_doc_defn where DocId in (''30000002'', ''30000003'', ''30000004'') order by DocId');
+insert into t_srv_report_filter (ReportId, SeqNo, FilterId) values
+  ('2_2_10', 1, 'VOUCHER'),
+  ('2_2_11', 1, 'ITEM');

@@ -91,9 +91,10 @@ namespace iReckoner.Tests
             CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
             Filter(Form, 0).CheckAll(CheckState.Unchecked);
             Messages.Clear();
+            object Shown = Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
             DataTable Rows = Run(Form);
             Assert.Contains("Please select Value in Item DropDown", Messages);
-            Assert.Null(Rows);
+            Assert.Same(Shown, Rows);
             Form.Close();
         }
 
@@ -146,6 +147,8 @@ namespace iReckoner.Tests
             Filter(Pivot, 0).SetSelectedItems(new[] { "5002" }, false);
             Pivot.ExecuteReport();
             Assert.Equal("Steel Nut M8", Convert.ToString(((DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Pivot, "objPivotGrid"), "pivotGridControl1").DataSource).Rows[0]["ItemName"]));
+            // The configured column field (OnColumns "StockUom") stands on the columns.
+            Assert.Equal(DevExpress.XtraPivotGrid.PivotArea.ColumnArea, Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Pivot, "objPivotGrid"), "pivotGridControl1").Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>().Single(F => F.FieldName == "StockUom").Area);
             Pivot.Close();
 
             TreeReportForm Tree = Open<TreeReportForm>("2_2_5", "Menu Tree");
@@ -168,6 +171,140 @@ namespace iReckoner.Tests
             Assert.Equal(2, Book.Worksheets.Count);
             Assert.Equal("ItemName", Book.Worksheets[0].Cells[0, 1].Value.ToString());
             Assert.Equal("PartyName", Book.Worksheets[1].Cells[0, 1].Value.ToString());
+            Form.Close();
+        }
+
+        /// <summary>Export › Excel 97: the rows go to the .xls file the user names in the save dialog.</summary>
+        [Fact]
+        public void GridExportsToXls()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            Run(Form);
+            string Xls = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".xls");
+            // The user names the file in the save dialog and saves.
+            Timer Save = new Timer { Interval = 300 };
+            Save.Tick += (S, E) =>
+            {
+                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Text == "Export To Microsoft Excel Document");
+                if (Dialog == null) return;
+                Save.Stop();
+                Func<Control, IEnumerable<Control>> All = null;
+                All = C => C.Controls.Cast<Control>().SelectMany(K => new[] { K }.Concat(All(K)));
+                All(Dialog).OfType<ComboBox>().First(C => C.DropDownStyle == ComboBoxStyle.DropDown).Text = Xls;
+                All(Dialog).OfType<Button>().First(B => B.Text == "Save").PerformClick();
+            };
+            Save.Start();
+            Form.export_to("xls");
+            System.Threading.Thread Export = Field<System.Threading.Thread>(Form, "previewThread");
+            while (Export.IsAlive)
+                Application.DoEvents();
+            using (FileStream Stream = File.OpenRead(Xls))
+            {
+                NPOI.SS.UserModel.ISheet Sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(Stream).GetSheetAt(0);
+                Assert.Equal("Washer 8 mm", Sheet.GetRow(2).Cells.Select(C => C.ToString()).First(V => V.StartsWith("Washer")));
+            }
+            Form.Close();
+        }
+
+        /// <summary>Item Price List › a row's item name drills to Price Analysis (ListOpenView), which runs for that item.</summary>
+        [Fact]
+        public void DrillDownRunsTheTargetReportForTheRow()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5002" }, false);
+            DataTable Rows = Run(Form);
+            Field<ReportViewerHelper>(Form, "objHelper").OpenReportView(Field<ReportData>(Form, "_InfoData").listOpenViewParam["ItemName"], null, 1, Rows.Rows[1], DateTime.Today, DateTime.Today);
+            SqlPivotForm Pivot = Application.OpenForms.OfType<SqlPivotForm>().Last();
+            for (DateTime Until = DateTime.Now.AddSeconds(20); DateTime.Now < Until && Field<uscPivotGrid>(Pivot, "objPivotGrid") == null; )
+                Application.DoEvents();
+            DataTable Drilled = (DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Pivot, "objPivotGrid"), "pivotGridControl1").DataSource;
+            Assert.Equal(new[] { "Steel Nut M8" }, Drilled.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
+            Pivot.Close();
+            Form.Close();
+        }
+
+        /// <summary>A report opened again shows its last run (the history it saved) before it is run.</summary>
+        [Fact]
+        public void ReportHistoryComesBackOnOpen()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            Run(Form);
+            Form.Close();
+            Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            DataTable Rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
+            Assert.Equal(new[] { "Steel Bolt M8", "Washer 8 mm" }, Rows.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
+            Form.Close();
+        }
+
+        /// <summary>Voucher Register › Tree › double-click a voucher opens it (the row's unit, document, type and number).</summary>
+        [Fact]
+        public void TreeDrillDownOpensTheVoucher()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_doc_header where DocId = '30000002' and DocNo = 990003;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990003, 'RV-TR-3', '2026-12-03', '1001', '1');" +
+                "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990003;" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990003, 1, '1001', null, 700), ('00000001', '30000002', '0000', 990003, 2, '2001', '1001', -700)");
+            CommonReportForm Form = Open<CommonReportForm>("2_2_10", "Voucher Register");
+            Filter(Form, 0).SetSelectedItems(new[] { "30000002", "30000003" }, false);
+            Run(Form);
+            Field<SimpleButton>(Form, "btnTree").PerformClick();
+            uscTreeReport Tree = Field<uscTreeReport>(Form, "objTreeReport");
+            DevExpress.XtraTreeList.TreeList List = Field<DevExpress.XtraTreeList.TreeList>(Tree, "treeList1");
+            List.FocusedNode = List.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(N => Convert.ToString(N.GetValue("Name")) == "RV-TR-3");
+            List.FocusedColumn = List.Columns["Name"];
+            string Opened = null;
+            Timer Close = new Timer { Interval = 200 };
+            Close.Tick += (S, E) => { foreach (DocEntry.Voucher.VoucherView View in Application.OpenForms.OfType<DocEntry.Voucher.VoucherView>().ToList()) { Opened = View.Text + "/" + Field<string>(View, "DocNo"); View.Close(); } };
+            Close.Start();
+            Messages.Clear();
+            typeof(uscTreeReport).GetMethod("treeList1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Tree, new object[] { List, EventArgs.Empty });
+            Close.Stop();
+            Assert.Empty(Messages);
+            Assert.EndsWith("/990003", Opened);
+            Form.Close();
+        }
+
+        /// <summary>Stock Rate Review (moving average) › Update: with no row ticked the helper's message reaches
+        /// the user; with two ticked their rates are saved (t_stock_rate).</summary>
+        [Fact]
+        public void MovingAverageUpdateSavesTheTickedRates()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_stock_rate");
+            ProcessReportForm Process = Open<ProcessReportForm>("2_2_11", "Stock Rate Review");
+            Filter(Process, 0).SetSelectedItems(new[] { "5001", "5002", "5003" }, false);
+            Process.ExecuteReport();
+            Messages.Clear();
+            Process.btnUpdate.PerformClick();
+            Assert.Contains("Please Select one Item", Messages);
+            GridView Grid = Field<GridView>(Process, "gridView1");
+            Grid.SetRowCellValue(0, "CheckMarkSelection", true);
+            Grid.SetRowCellValue(2, "CheckMarkSelection", true);
+            Process.btnUpdate.PerformClick();
+            DataTable Saved = Session.Connect().ExecuteSelectStatement(Session.Profile, "select ItemID from t_stock_rate order by ItemID").Tables[0];
+            Assert.Equal(new[] { "5001", "5003" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+            Process.Close();
+        }
+
+        /// <summary>The report chart exports to each format its export offers.</summary>
+        [Fact]
+        public void ChartExportsPdfRtfAndExcel()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            ChartForm Chart = new ChartForm(Form.ID, "2_2_3", GridType.Grid, 0);
+            Chart.LoadForm();
+            ChartControl Small = Chart.ChartSmallView();
+            Small.Size = new System.Drawing.Size(400, 300);
+            string Stem = Path.Combine(Path.GetTempPath(), "iReckoner-chart-" + Guid.NewGuid().ToString("N"));
+            Small.SaveFile(ChartExportType.Pdf, Stem + ".pdf");
+            Small.SaveFile(ChartExportType.Rtf, Stem + ".rtf");
+            Small.SaveFile(ChartExportType.Exel, Stem + ".xlsx");
+            Assert.StartsWith("%PDF", File.ReadAllText(Stem + ".pdf"));
+            Assert.Contains("\\pngblip", File.ReadAllText(Stem + ".rtf"));
+            using (ZipArchive Zip = ZipFile.OpenRead(Stem + ".xlsx"))
+                Assert.Contains(Zip.Entries, E => E.FullName.StartsWith("xl/media/"));
             Form.Close();
         }
 
