@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DocEntry
 {
@@ -29,6 +30,13 @@ namespace DocEntry
             CheckMarkColumn.OptionsColumn.AllowEdit = true;
             CheckMarkColumn.ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             view.CustomUnboundColumnData += View_CustomUnboundColumnData;
+            // A click on the box ticks or clears its row, also in views that can't be edited (report grids).
+            view.MouseDown += (s, e) =>
+            {
+                GridHitInfo hit = view.CalcHitInfo(e.Location);
+                if (!view.OptionsBehavior.Editable && hit.InRowCell && hit.Column == CheckMarkColumn)
+                    SelectRow(hit.RowHandle, !IsRowSelected(hit.RowHandle));
+            };
         }
 
         /// <summary>

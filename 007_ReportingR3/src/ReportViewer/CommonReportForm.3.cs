@@ -41,7 +41,8 @@ namespace Reporting.R3.ReportViewer
            
             Current.barstaticItem.Caption = "Loding Report  Templates .....";
             if (_dt == null) return;
-            if (_printtemplatefilePath != null && _printtemplatefilePath != "")
+            // A result reopened from the history already has the column.
+            if (_printtemplatefilePath != null && _printtemplatefilePath != "" && !_dt.Columns.Contains("StatusInfo"))
             {
                 // The column is added to the incoming batch before the merge, so the first batch
                 // carries it into DtSource and later batches match it.
