@@ -184,14 +184,15 @@ namespace iReckoner.Tests
         public void DocumentMailGoesThroughTheSmtpServer()
         {
             Prepare();
-            using (TinySmtp Smtp = new TinySmtp(2525))
-            {
-                new Reckoner.References.Common.PrintTool().DocumentEmail(DocId, Unit, DocType, DocNo, true);
-                string Message = Smtp.WaitForMessage(20000);
-                Assert.Contains("party@customer.localhost", Message);
-                Assert.Contains("INV-PT-1", Message);
-                Assert.Contains("application/pdf", Message);
-            }
+            // The mail server that scripts/services.sh starts keeps each mail as a file in mail/new.
+            string Box = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "mail", "new"));
+            DateTime Start = DateTime.Now.AddSeconds(-1);
+            new Reckoner.References.Common.PrintTool().DocumentEmail(DocId, Unit, DocType, DocNo, true);
+            string Message = "";
+            for (int i = 0; i < 40 && Message == ""; i++, Thread.Sleep(500))
+                Message = Directory.GetFiles(Box).Where(F => File.GetLastWriteTime(F) >= Start).Select(File.ReadAllText).FirstOrDefault(M => M.Contains("INV-PT-1")) ?? "";
+            Assert.Contains("party@customer.localhost", Message);
+            Assert.Contains("application/pdf", Message);
         }
 
         [Fact]
@@ -204,59 +205,62 @@ namespace iReckoner.Tests
             Assert.Null(Service.DownloadFile("NoSuchLogo.jpg", @"Templates\Custom\Images\Document"));
         }
 
-        /// <summary>An SMTP server on 127.0.0.1 that takes one message and keeps its text.</summary>
-        sealed class TinySmtp : IDisposable
+        /// <summary>Customer List › two rows ticked › row menu › Send Mail: the report's print template (the
+        /// server's R3_Report_2_2_7_#_ file) is filled from each row and mailed to its mail column; a row
+        /// without an address says so in its status.</summary>
+        [Fact]
+        public void ReportRowsMailTheirPrintTemplate()
         {
-            readonly TcpListener Listener;
-            readonly ManualResetEventSlim Done = new ManualResetEventSlim();
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "update t_party_master set EmailId = 'asha@customer.localhost' where PartyId = '1001'");
+            // The installed template folder (mail settings), as the report side joins paths to it.
+            string Templates = Reckoner.References.Current.Template_path;
+            Reckoner.References.Current.Template_path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
+            var Form = ReportingTests.Open<Reporting.R3.ReportViewer.CommonReportForm>("2_2_7", "Customer List");
+            ReportingTests.Filter(Form, 0).SetSelectedItems(new[] { "Pune", "Nashik" }, false);
+            ReportingTests.Run(Form);
+            var View = Form.ID;
+            var Ticks = ReportingTests.Field<DocEntry.GridChekMarkSelection>(Form, "ChkMarkSelection");
+            int Asha = View.LocateByValue("PartyName", "Asha Traders"), Kiran = View.LocateByValue("PartyName", "Kiran Stores");
+            Ticks.SelectRow(Asha, true);
+            Ticks.SelectRow(Kiran, true);
+            // The mail server that scripts/services.sh starts keeps each mail as a file in mail/new.
+            string Box = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "mail", "new"));
+            DateTime Start = DateTime.Now.AddSeconds(-1);
+            typeof(Reporting.R3.ReportViewer.CommonReportForm).GetMethod("sendMailToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty });
             string Message = "";
-
-            public TinySmtp(int Port)
+            for (DateTime Until = DateTime.Now.AddSeconds(30); DateTime.Now < Until && (Message == "" || Convert.ToString(View.GetRowCellValue(Asha, "StatusInfo")) == ""); Thread.Sleep(50))
             {
-                Listener = new TcpListener(IPAddress.Loopback, Port);
-                Listener.Start();
-                new Thread(Serve) { IsBackground = true }.Start();
+                Application.DoEvents();
+                Message = Directory.GetFiles(Box).Where(F => File.GetLastWriteTime(F) >= Start).Select(File.ReadAllText).FirstOrDefault(M => M.Contains("asha@customer.localhost")) ?? "";
             }
+            string[] Lines = Message.Split('\n').Select(L => L.TrimEnd('\r')).ToArray();
+            int Begin = Array.FindIndex(Lines, Array.FindIndex(Lines, L => L.Contains("application/pdf")), L => L == "") + 1;
+            string Pdf = NewFile("row.pdf");
+            File.WriteAllBytes(Pdf, Convert.FromBase64String(string.Concat(Lines.Skip(Begin).TakeWhile(L => L != "" && !L.StartsWith("--")))));
+            Assert.Contains("Asha Traders", PdfText(Pdf));
+            Assert.Equal("#Mail Send Successfully.", View.GetRowCellValue(Asha, "StatusInfo"));
+            Assert.Equal("*MailId is not defined for this row.", View.GetRowCellValue(Kiran, "StatusInfo"));
+            Form.Close();
+            Reckoner.References.Current.Template_path = Templates;
+        }
 
-            void Serve()
-            {
-                try
-                {
-                    using (TcpClient Client = Listener.AcceptTcpClient())
-                    using (NetworkStream Stream = Client.GetStream())
-                    using (StreamReader Reader = new StreamReader(Stream, Encoding.ASCII))
-                    using (StreamWriter Writer = new StreamWriter(Stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
-                    {
-                        Writer.WriteLine("220 localhost ready");
-                        StringBuilder Data = new StringBuilder();
-                        string Line;
-                        while ((Line = Reader.ReadLine()) != null)
-                        {
-                            string Command = Line.ToUpperInvariant();
-                            if (Command.StartsWith("EHLO") || Command.StartsWith("HELO")) Writer.WriteLine("250 localhost");
-                            else if (Command.StartsWith("DATA"))
-                            {
-                                Writer.WriteLine("354 go on");
-                                while ((Line = Reader.ReadLine()) != null && Line != ".") Data.AppendLine(Line);
-                                Message = Data.ToString();
-                                Writer.WriteLine("250 queued");
-                            }
-                            else if (Command.StartsWith("QUIT")) { Writer.WriteLine("221 bye"); break; }
-                            else Writer.WriteLine("250 ok");
-                        }
-                    }
-                }
-                catch (Exception) { }
-                finally { Done.Set(); }
-            }
-
-            public string WaitForMessage(int Milliseconds)
-            {
-                Done.Wait(Milliseconds);
-                return Message;
-            }
-
-            public void Dispose() { Listener.Stop(); }
+        /// <summary>A receipt voucher prints its header from the voucher's layout (company, unit, number, date,
+        /// party) and no designer names.</summary>
+        [Fact]
+        public void VoucherPrintHeaderShowsTheVoucher()
+        {
+            Prepare().ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990002; delete from t_doc_header where DocId = '30000002' and DocNo = 990002;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990002, 'RV-PT-2', '2026-12-02', '9901', '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990002, 1, '1001', null, 500), ('00000001', '30000002', '0000', 990002, 2, '2001', '9901', -500)");
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000002", DocType, "990002");
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("voucher.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            foreach (string Expected in new[] { "Demo Company", "Head Office", "RV-PT-2", "02/12/2026", "Print Test Party" })
+                Assert.Contains(Expected, Text);
+            Assert.DoesNotContain("xrLbl", Text);
         }
     }
 }
