@@ -289,7 +289,7 @@ namespace iReckoner.Tests
             Browser.Show();
             Application.DoEvents();
             DataTable Parties = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gcParty")).DataSource;
-            ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gvParty")).FocusedRowHandle = Parties.Rows.IndexOf(Parties.Select("PartyId = " + Party)[0]);
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gvParty")).FocusedRowHandle = Parties.Rows.IndexOf(Parties.Select("PartyId = '" + Party + "'")[0]);
             Call(Browser, "gvParty_DoubleClick", Browser, EventArgs.Empty);
             DataTable Docs = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gcDocs")).DataSource;
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));

@@ -118,10 +118,10 @@ namespace iReckoner.Server
         }
 
         /// <summary>The queries of the local entity files: the columns the entry screen and the masters read
-        /// (ID and Name first; ids as text).</summary>
+        /// (ID and Name first; item ids as numbers, which the entry screens filter on unquoted; other ids as text).</summary>
         static readonly Dictionary<string, string> LocalData = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            ["Item"] = @"select i.ItemId ID, i.ItemName Name, i.StockUom UOM, i.ItemId, i.ItemName, i.ItemRefId, i.ItemType, i.ItemGroupId, i.ItemSalesBarCode, i.Active, i.Status, i.StockUom,
+            ["Item"] = @"select cast(i.ItemId as signed) ID, i.ItemName Name, i.StockUom UOM, cast(i.ItemId as signed) ItemId, i.ItemName, i.ItemRefId, i.ItemType, i.ItemGroupId, i.ItemSalesBarCode, i.Active, i.Status, i.StockUom,
                   t.CodeName TypeDesc, i.ProductLine1,
                   i.SalesPrice, i.StdRate, coalesce(i.SalesTaxGroupId, i.SalTaxGroupId) SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
                   i.Gender, i.ModelNo, i.ManufactureCode, i.PackDesc, i.PackQty, i.Piece, i.PackWeight, i.PackGrossWeight, i.PackQtyVar, i.PackDimHeight, i.PackDimWidth,
