@@ -289,7 +289,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int focused = GridControl.InvalidRowHandle;
         GridColumn focusedColumn;
         DataRowView pendingNew;
-        bool rowModified, populatePending, inLeaveRow, committing;
+        bool rowModified, populatePending, inLeaveRow, committing, fromNewItemRow;
         Dictionary<object, int> handleCache;
         readonly HashSet<int> selected = new HashSet<int>();
         readonly List<GridCell> selectedCells = new List<GridCell>();
@@ -998,14 +998,15 @@ namespace DevExpress.XtraGrid.Views.Base
         void CommitOrCancelPending()
         {
             if (pendingNew == null) return;
-            try { CommitPendingNew(false); } catch (Exception) { CommitPendingNew(true); }
+            try { CommitPendingNew(UntouchedNewItemRow); } catch (Exception) { CommitPendingNew(true); }
             rowModified = false;
         }
+        bool UntouchedNewItemRow { get { return pendingNew != null && fromNewItemRow && !rowModified; } }
 
         void CommitPendingNew(bool cancel)
         {
             if (pendingNew == null) return;
-            var p = pendingNew; pendingNew = null;
+            var p = pendingNew; pendingNew = null; fromNewItemRow = false;
             int handleBefore = focused;
             committing = true;
             try { if (cancel) p.CancelEdit(); else p.EndEdit(); }
@@ -1025,6 +1026,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (inLeaveRow) return true;
             if (!CloseEditor()) return false;
             if (!rowModified && pendingNew == null) return true;
+            if (UntouchedNewItemRow) { CommitPendingNew(true); if (IsVisible) gridControl.OnRowsChanged(); return true; }
             inLeaveRow = true;
             try
             {
@@ -1161,6 +1163,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (h != GridControl.NewItemRowHandle || pendingNew != null) return true;
             AddNewRow();
+            rowModified = false; fromNewItemRow = true; // the row joins the table once the user changes a value
             return pendingNew != null && focused == h;
         }
         internal RepositoryItem GetEditItem(int h, GridColumn col)

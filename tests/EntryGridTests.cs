@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using iReckoner.CustomReports.ProductionReport;
+using iReckoner.Masters.Journal_Master_Frm;
+using iReckoner.Masters.Print;
+using iReckoner.Masters.PriceList;
+using iReckoner.Masters.User_Controls;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>The DevExpress stand-in's grid, layout and tab rules through the screens that rest on them:
+    /// typed prices reach the price list's table and export as values, the journal's new-item row takes
+    /// typed rows, the attachment grid's File Add opens its file dialog, the item review's total row,
+    /// the print settings of User Print, and the production schedule's Gantt tab.</summary>
+    public class EntryGridTests
+    {
+        static readonly List<string> Messages = new List<string>();
+        static iReckonerMDI Mdi;
+
+        static void SignIn()
+        {
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            if (Mdi != null && !Mdi.InvokeRequired) return;
+            Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            Current.Template_path = Reckoner.References.Current.Template_path = Current.Template_path.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
+            Mdi.Show();
+        }
+
+        /// <summary>Opens the menu entry as the main window's menu does and returns the new screen.</summary>
+        static T Open<T>(string Caption, string MenuId) where T : Form
+        {
+            SignIn();
+            Mdi.menuPane.Other_ItemClick(Caption, MenuId, "Y");
+            T Screen = Mdi.MdiChildren.OfType<T>().Last();
+            Settle();
+            return Screen;
+        }
+
+        static void Settle() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
+
+        static T Field<T>(object Owner, string Name)
+        {
+            for (Type Of = Owner.GetType(); ; Of = Of.BaseType)
+            {
+                FieldInfo Found = Of.GetField(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (Found != null) return (T)Found.GetValue(Owner);
+            }
+        }
+
+        /// <summary>A price typed into the price list's ItemPrice column (an UnboundType column of the
+        /// bound table) reaches the table the screen saves.</summary>
+        [Fact]
+        public void PriceTypedInThePriceListReachesItsTable()
+        {
+            using (iReckPriceList1 Screen = Open<iReckPriceList1>("Price List", "1_5_6"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                ireckUSC_PriceList Prices = Field<ireckUSC_PriceList>(Screen, "ireckUSC_PriceList1");
+                GridView View = Field<GridView>(Prices, "gridView_detail");
+                View.SetRowCellValue(0, "ItemPrice", 12.5m);
+                DataTable Table = (DataTable)Field<GridControl>(Prices, "gridControl1").DataSource;
+                Assert.Equal(12.5m, Convert.ToDecimal(Table.Rows[0]["ItemPrice"]));
+            }
+        }
+
+        /// <summary>The price list's grid exported "as Value" (Excel-10) writes a price as a number,
+        /// not as its display text.</summary>
+        [Fact]
+        public void PriceListExportedAsValueWritesNumbers()
+        {
+            using (iReckPriceList1 Screen = Open<iReckPriceList1>("Price List", "1_5_6"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                ireckUSC_PriceList Prices = Field<ireckUSC_PriceList>(Screen, "ireckUSC_PriceList1");
+                GridControl Grid = Field<GridControl>(Prices, "gridControl1");
+                Field<GridView>(Prices, "gridView_detail").SetRowCellValue(0, "ItemPrice", 5000m);
+                string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "iReckoner-prices-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                new Print.R3.TemplatePrint.ReportPrint(Grid, "Price List", new List<string>(), Current.CompId, Current.UnitId).ExportFile(Path, Print.R3.TemplatePrint.ExportType.Excel_10);
+                using (ZipArchive Zip = ZipFile.OpenRead(Path))
+                {
+                    string Sheets = string.Concat(Zip.Entries.Where(E => E.FullName.StartsWith("xl/")).Select(E => new StreamReader(E.Open(), Encoding.UTF8).ReadToEnd()));
+                    Assert.Contains(">5000</x:v>", Sheets);
+                    Assert.DoesNotContain("5,000.000", Sheets);
+                }
+            }
+        }
+
+        /// <summary>Finance › Journal: two rows typed into the new-item row are saved.</summary>
+        [Fact]
+        public void JournalSavesTwoRowsTypedInItsNewItemRow()
+        {
+            string Tag = (DateTime.Now.Ticks % 100000000).ToString();
+            using (iReckJournalMasterFrm Screen = Open<iReckJournalMasterFrm>("Journal", "1_4_8"))
+            {
+                GridView View = Field<GridView>(Field<object>(Screen, "iRckUscModifyGrid1"), "gridView1");
+                DataGridView Cells = View.GridControl.Controls.OfType<DataGridView>().First();
+                View.FocusedRowHandle = GridControl.NewItemRowHandle;
+                View.FocusedColumn = View.Columns["JournalGroupId"];
+                View.ShowEditor();
+                // each value typed into its cell, then Tab: past the last cell the row is posted and the new-item row comes next
+                foreach (string Row in new[] { "A", "B" })
+                    foreach (string Value in new[] { "J" + Row + Tag, "Journal " + Row + Tag, Row, "Y" })
+                    {
+                        View.ActiveEditor.EditValue = Value;
+                        typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Cells, new object[] { Keys.Tab });
+                    }
+                typeof(iReckJournalMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+            }
+            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select JournalGroupName from t_journal_group_defn where JournalGroupId like 'J_" + Tag + "' order by JournalGroupId").Tables[0];
+            Assert.Equal(new[] { "Journal A" + Tag, "Journal B" + Tag }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+        }
+
+        /// <summary>A sales invoice's File Attachment: double-clicking the read-only File Add cell opens the file dialog.</summary>
+        [Fact]
+        public void FileAddCellOpensTheFileDialogOnDoubleClick()
+        {
+            SignIn();
+            DataRow ProcessType = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select DocId, ProcessDesc, ProcessName, ProcessArea, Unit, Id, Name, GeneralTerms from t_process_type where DocId = '30000027'").Tables[0].Rows[0];
+            using (var Frm = new DocEntry.FrmDocEntry(Current.UnitId, "30000027", "0000", "", ProcessType, false) { MdiParent = Mdi })
+            {
+                Frm.Show();
+                Settle();
+                object Entry = Field<object>(Frm, "uscDocEntry1");
+                Field<DevExpress.XtraTab.XtraTabControl>(Entry, "ctrlTabpage").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(Entry, "FileAttachment");
+                Settle();
+                DataGridView Cells = Field<GridControl>(Entry, "gc_fileatt").Controls.OfType<DataGridView>().First();
+                int Column = Cells.Columns.Cast<DataGridViewColumn>().First(C => ((DevExpress.XtraGrid.Columns.GridColumn)C.Tag).FieldName == "FileAdd").Index;
+                string Opened = null;
+                var Wait = new Timer { Interval = 300 };
+                Wait.Tick += (s, e) =>
+                {
+                    Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Text == "Select File To Attech");
+                    if (Dialog == null) return;
+                    Wait.Stop();
+                    Opened = Dialog.Text;
+                    Dialog.Close();
+                };
+                Wait.Start();
+                typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Cells, new object[] { new DataGridViewCellMouseEventArgs(Column, 0, 4, 4, new MouseEventArgs(MouseButtons.Left, 2, 4, 4, 0)) });
+                Wait.Dispose();
+                Assert.Equal("Select File To Attech", Opened);
+            }
+        }
+
+        /// <summary>Item Review: the total row shows the sum of the sales prices (its column has no format string).</summary>
+        [Fact]
+        public void ItemReviewTotalRowShowsTheSum()
+        {
+            SignIn();
+            Type Show = typeof(Reporting.R3.ReportViewer.CommonReportForm).Assembly.GetType("iReckoner.Common.ShowInternalReport");
+            Show.GetMethod("OpenReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Activator.CreateInstance(Show, true), new object[] { "2_2_9", "Item Review", "Y" });
+            using (var Process = Application.OpenForms.OfType<Reporting.R3.ReportViewer.ProcessReportForm>().Concat(Mdi.MdiChildren.OfType<Reporting.R3.ReportViewer.ProcessReportForm>()).Last())
+            {
+                for (DateTime Until = DateTime.Now.AddSeconds(20); DateTime.Now < Until && Field<FlowLayoutPanel>(Process, "flowLayoutPanel1").Controls.OfType<Reporting.R3.ReportViewer.UserControls.UscNonHrchyDpDown>().Any(F => F.ItemCount == 0);)
+                    Application.DoEvents();
+                Process.ExecuteReport();
+                GridView View = Field<GridView>(Process, "gridView1");
+                DataTable Rows = (DataTable)Field<GridControl>(Process, "gridControl1").DataSource;
+                decimal Sum = Rows.Rows.Cast<DataRow>().Take(Rows.Rows.Count - 2).Sum(R => Convert.ToDecimal(R["SalesPrice"]));
+                Assert.Equal(Sum, decimal.Parse(View.GetRowCellDisplayText(View.RowCount - 2, "SalesPrice")));
+            }
+        }
+
+        /// <summary>Finance › User Print: the print settings of the picked document show (the panel is created hidden).</summary>
+        [Fact]
+        public void UserPrintShowsThePickedDocumentsPrintSettings()
+        {
+            using (UserPrintForm Screen = Open<UserPrintForm>("User Print", "1_4_48"))
+            {
+                Field<LookUpEdit>(Screen, "DocIdLook").EditValue = "T30000027";
+                Settle();
+                Assert.True(Field<Control>(Screen, "printForm1").Visible);
+            }
+        }
+
+        /// <summary>Production Schedule: the Gantt tab's chart fills its tab when the tab is picked.</summary>
+        [Fact]
+        public void ProductionScheduleGanttFillsItsTab()
+        {
+            SignIn();
+            using (var Schedule = new frmProductionScheduler { MdiParent = Mdi })
+            {
+                Schedule.Show();
+                Settle();
+                var Page = Field<DevExpress.XtraTab.XtraTabPage>(Schedule, "tbGanttChart");
+                Field<DevExpress.XtraTab.XtraTabControl>(Schedule, "xtraTabControl1").SelectedTabPage = Page;
+                Settle();
+                Assert.Equal(Page.ClientSize, Page.Controls.OfType<uscGanttChart>().Last().Size);
+            }
+        }
+    }
+}
