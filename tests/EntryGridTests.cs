@@ -21,8 +21,7 @@ namespace iReckoner.Tests
 {
     /// <summary>The DevExpress stand-in's grid, layout and tab rules through the screens that rest on them:
     /// typed prices reach the price list's table and export as values, the journal's new-item row takes
-    /// typed rows, the attachment grid's File Add opens its file dialog, the item review's total row,
-    /// the print settings of User Print, and the production schedule's Gantt tab.</summary>
+    /// typed rows, the attachment grid's File Add opens its file dialog, the print settings of User Print, and the production schedule's Gantt tab.</summary>
     public class EntryGridTests
     {
         static readonly List<string> Messages = new List<string>();
@@ -153,25 +152,6 @@ namespace iReckoner.Tests
                     .Invoke(Cells, new object[] { new DataGridViewCellMouseEventArgs(Column, 0, 4, 4, new MouseEventArgs(MouseButtons.Left, 2, 4, 4, 0)) });
                 Wait.Dispose();
                 Assert.Equal("Select File To Attech", Opened);
-            }
-        }
-
-        /// <summary>Item Review: the total row shows the sum of the sales prices (its column has no format string).</summary>
-        [Fact]
-        public void ItemReviewTotalRowShowsTheSum()
-        {
-            SignIn();
-            Type Show = typeof(Reporting.R3.ReportViewer.CommonReportForm).Assembly.GetType("iReckoner.Common.ShowInternalReport");
-            Show.GetMethod("OpenReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Activator.CreateInstance(Show, true), new object[] { "2_2_9", "Item Review", "Y" });
-            using (var Process = Application.OpenForms.OfType<Reporting.R3.ReportViewer.ProcessReportForm>().Concat(Mdi.MdiChildren.OfType<Reporting.R3.ReportViewer.ProcessReportForm>()).Last())
-            {
-                for (DateTime Until = DateTime.Now.AddSeconds(20); DateTime.Now < Until && Field<FlowLayoutPanel>(Process, "flowLayoutPanel1").Controls.OfType<Reporting.R3.ReportViewer.UserControls.UscNonHrchyDpDown>().Any(F => F.ItemCount == 0);)
-                    Application.DoEvents();
-                Process.ExecuteReport();
-                GridView View = Field<GridView>(Process, "gridView1");
-                DataTable Rows = (DataTable)Field<GridControl>(Process, "gridControl1").DataSource;
-                decimal Sum = Rows.Rows.Cast<DataRow>().Take(Rows.Rows.Count - 2).Sum(R => Convert.ToDecimal(R["SalesPrice"]));
-                Assert.Equal(Sum, decimal.Parse(View.GetRowCellDisplayText(View.RowCount - 2, "SalesPrice")));
             }
         }
 

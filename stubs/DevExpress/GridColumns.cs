@@ -51,7 +51,7 @@ namespace DevExpress.XtraGrid.Columns
         RepositoryItem columnEdit;
         UnboundColumnType unboundType;
         ColumnSortOrder sortOrder;
-        readonly FormatInfo displayFormat = new FormatInfo { ValueWhenEmpty = true };
+        readonly FormatInfo displayFormat = new FormatInfo();
         readonly OptionsColumn optionsColumn = new OptionsColumn();
         readonly GridColumnSummaryItemCollection summary;
         internal ColumnView view;

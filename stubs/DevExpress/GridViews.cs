@@ -1581,7 +1581,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.SetAttribute("UnboundType", c.UnboundType.ToString());
                 e.SetAttribute("UnboundExpression", c.UnboundExpression);
                 e.SetAttribute("FormatType", c.DisplayFormat.FormatType.ToString());
-                e.SetAttribute("FormatString", c.DisplayFormat.RawFormatString);
+                e.SetAttribute("FormatString", c.DisplayFormat.FormatString);
                 e.SetAttribute("Fixed", c.Fixed.ToString());
                 foreach (GridColumnSummaryItem s in c.Summary)
                 {

@@ -217,10 +217,7 @@ namespace DevExpress.Utils
         public event EventHandler Changed;
         void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
         public FormatType FormatType { get { return formatType; } set { formatType = value; Raise(); } }
-        /// <summary>The format pattern; a grid column's empty pattern reads "{0}" (DevExpress shows the value as it is).</summary>
-        public string FormatString { get { return formatString.Length == 0 && ValueWhenEmpty ? "{0}" : formatString; } set { formatString = value ?? ""; Raise(); } }
-        internal bool ValueWhenEmpty;
-        internal string RawFormatString { get { return formatString; } }
+        public string FormatString { get { return formatString; } set { formatString = value ?? ""; Raise(); } }
         public IFormatProvider Format { get; set; }
         public bool IsEmpty { get { return formatType == FormatType.None && string.IsNullOrEmpty(formatString) && Format == null; } }
 
