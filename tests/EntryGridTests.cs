@@ -21,7 +21,8 @@ namespace iReckoner.Tests
 {
     /// <summary>The DevExpress stand-in's grid, layout and tab rules through the screens that rest on them:
     /// typed prices reach the price list's table and export as values, the journal's new-item row takes
-    /// typed rows, the attachment grid's File Add opens its file dialog, the print settings of User Print, and the production schedule's Gantt tab.</summary>
+    /// typed rows, the attachment grid's File Add opens its file dialog, the print settings of User Print
+    /// show, and the production schedule's Gantt tab.</summary>
     public class EntryGridTests
     {
         static readonly List<string> Messages = new List<string>();
