@@ -44,6 +44,7 @@ namespace iReckoner.Server
             Routes["master/savemasterdefinitions"] = Q => SaveMaster(Q, "definitions");
             Routes["master/saveindependentmasters"] = Q => SaveMaster(Q, "independent");
             Routes["master/savegridmaster"] = SaveGridMaster;
+            Routes["common/saveaccessiblemenuid"] = SaveAccessibleMenuId;
             Routes["document/savedocument"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["Status"] = "0" });
             Routes["document/savesaldocument"] = Q => SaveDocument(Q, new Dictionary<string, string>
             {
@@ -436,6 +437,21 @@ namespace iReckoner.Server
                 }
                 return Reply.Raw("");
             }
+        }
+
+        /// <summary>Menu Access: the posted table holds every menu a user is denied (t_user_grant rows of
+        /// FunctionType 'Menu'); it replaces the stored ones.</summary>
+        async Task<Reply> SaveAccessibleMenuId(Req Q)
+        {
+            using (MySqlConnection Conn = await Db.Open(Profile(Q)))
+            using (MySqlTransaction Tx = await Conn.BeginTransactionAsync())
+            {
+                TableInfo T = await Db.RequireTable(Conn, Tx, "t_user_grant");
+                await Db.Execute(Conn, "delete from t_user_grant where FunctionType = 'Menu'", Tx);
+                foreach (JObject Row in Q.BodyToken("accessibleMenuId").OfType<JObject>()) await Db.Upsert(Conn, Tx, T, Db.RowValues(T, Row));
+                await Tx.CommitAsync();
+            }
+            return Reply.Bool(true);
         }
 
         // ------------------------------------------------------------------ documents
