@@ -273,7 +273,7 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButtonCollection Collection { get; internal set; }
         public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
         public event EventHandler Click;
-        internal void RaiseClick(object sender) { Click?.Invoke(sender ?? this, EventArgs.Empty); }
+        internal void RaiseClick(object sender) { Click?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>Text drawn on the button for its kind.</summary>
         internal string GlyphText
