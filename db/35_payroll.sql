@@ -282,7 +282,10 @@ insert ignore into t_fa_fin_yr_defn (fyd_fin_yr_id, fyd_cur_fin_yr_from, fyd_cur
 
 insert ignore into t_investment_detail (CompanyId, EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount, investmentType, ProofYN)
   select '00000001', 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master
-  union all select '00000001', 1001, YearName, '6', 2, 'Medical Insurance (80D)', 15000, 0, '6', 'N' from t_year_master;
+  union all select '00000001', 1001, YearName, '6', 2, 'Medical Insurance (80D)', 15000, 0, '6', 'N' from t_year_master
+  -- The Investment Detail screen picks the year by its YearId.
+  union all select '00000001', 1001, YearId, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master
+  union all select '00000001', 1001, YearId, '6', 2, 'Medical Insurance (80D)', 15000, 0, '6', 'N' from t_year_master;
 
 -- Leave validation rules (common/getGenericFile "Leave_Validation"): most days of one leave at a time.
 insert ignore into t_srv_xml_file (Type, FileName, Content) values
