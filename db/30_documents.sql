@@ -468,11 +468,11 @@ insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxRate, TaxCatego
 insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxGroupName, TaxRate, TaxCategory, Applicable_On, Applicable_When, PrimaryAccountId) values
   ('TDS1', 'TDS 1%', 'TDS on Contracts 1%', 1, '3', 'Amount', 'Payment', '2101');
 update t_tax_group_header set EndDate = '2099-12-31';
--- The two entity attributes of the item lines (Parameter screen; the entry's attribute matrix when
--- their list values are given).
+-- The two entity attributes of the item lines: the Parameter screen gives them their values (and
+-- ListValue 'Y'), from then on the entry's item lines carry them and its item list opens the attribute matrix.
 insert ignore into t_attribute_defn (AttributeId, AttributeName, ShortName, AttributeCategory, AttributeType, ListValue, Active, CompanyId) values
-  ('EntitiyAttr1', 'Colour', 'Colour', '2', '1', 'Y', 'Y', '00000001'),
-  ('EntitiyAttr2', 'Size', 'Size', '2', '1', 'Y', 'Y', '00000001');
+  ('EntitiyAttr1', 'Colour', 'Colour', '2', '1', 'N', 'Y', '00000001'),
+  ('EntitiyAttr2', 'Size', 'Size', '2', '1', 'N', 'Y', '00000001');
 
 insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, PartyCategory, CurrencyId, PerAdd1, PerCity, PerState, PerZip, Active, CompanyId) values
   ('1001', 'Asha Traders', 'ASHA', '1', 'A', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),

@@ -1,0 +1,37 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using iReckoner.Masters.Company_Pref_Master;
+using Xunit;
+
+namespace iReckoner.Tests
+{
+    /// <summary>db/: the company preferences as their screen saves them and the program reads them.</summary>
+    public class DatabaseTests
+    {
+        /// <summary>Company Preferences (menu 1_3_8) save the decimal places of amounts where Current reads
+        /// them (by PrefName, in Value), and show them again when the screen opens.</summary>
+        [Fact]
+        public void CompanyPreferencesKeepTheDecimalPlacesWhereTheProgramReadsThem()
+        {
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => DialogResult.OK;
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            Mdi.Show();
+            foreach (string Places in new[] { "3", "2" })
+            {
+                Mdi.menuPane.Other_ItemClick("Company Preferences", "1_3_8", "Y");
+                using (iReckCompanyPrefMasterFrm Screen = Mdi.MdiChildren.OfType<iReckCompanyPrefMasterFrm>().Last())
+                {
+                    Screen.Controls.Find("decimal_places_amounts", true)[0].Text = Places;
+                    Screen.SaveMaster();
+                }
+                DataTable Read = Current.NodeService.ExecuteSelectStatement(Current.Profile, "Select PrefName,Value from t_company_pref_master where PrefName in ('decimal_places_amounts')").Tables[0];
+                Assert.Equal(Places, Read.Rows.Cast<DataRow>().Single()["Value"].ToString());
+                Mdi.menuPane.Other_ItemClick("Company Preferences", "1_3_8", "Y");
+                using (iReckCompanyPrefMasterFrm Screen = Mdi.MdiChildren.OfType<iReckCompanyPrefMasterFrm>().Last())
+                    Assert.Equal(Places, Screen.Controls.Find("decimal_places_amounts", true)[0].Text);
+            }
+        }
+    }
+}
