@@ -543,9 +543,8 @@ namespace DevExpress.XtraLayout
             var before = item.appliedVisible;
             bool changed = before != visible;
             item.appliedVisible = visible;
-            // a control is hidden with its item and shown again when the item comes back; a control that the
-            // program hid itself stays hidden on the first placing
-            if (item is LayoutControlItem ci && ci.Control != null && changed && (before != null || !visible)) ci.Control.Visible = visible;
+            // the layout manages its controls' visibility: a control is shown and hidden with its item
+            if (item is LayoutControlItem ci && ci.Control != null && changed) ci.Control.Visible = visible;
             if (item is LayoutGroup g)
             {
                 if (visible && before == false && IsHandleCreated) g.RaiseShown();
@@ -1101,7 +1100,8 @@ namespace DevExpress.XtraLayout
                     if (el.HasAttribute("TextVisible")) item.TextVisible = el.GetAttribute("TextVisible") == "true";
                     int x, y, w, h;
                     if (int.TryParse(el.GetAttribute("X"), out x) && int.TryParse(el.GetAttribute("Y"), out y)) item.Location = new Point(x, y);
-                    if (int.TryParse(el.GetAttribute("Width"), out w) && int.TryParse(el.GetAttribute("Height"), out h) && (w > 0 || h > 0)) item.Size = new Size(w, h);
+                    // an item the layout gives its cell's width (added from code) keeps taking it
+                    if (int.TryParse(el.GetAttribute("Width"), out w) && int.TryParse(el.GetAttribute("Height"), out h) && (w > 0 || h > 0)) { bool auto = item.autoWidth; item.Size = new Size(w, h); item.autoWidth = auto; }
                     int sel;
                     if (item is TabbedGroup t && int.TryParse(el.GetAttribute("SelectedTabPageIndex"), out sel)) t.SelectedTabPageIndex = sel;
                 }
