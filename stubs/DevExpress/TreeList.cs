@@ -474,9 +474,11 @@ namespace DevExpress.XtraTreeList
         }
         internal void OnCurrentCellChanged()
         {
-            if (updatingFromTree || Grid.CurrentCell == null) return;
-            var n = NodeAt(Grid.CurrentCell.RowIndex);
+            if (Grid.CurrentCell == null) return;
+            // The focused cell's column is the focused column, also where the tree moved the focus.
             FocusedColumn = Grid.Columns[Grid.CurrentCell.ColumnIndex].Tag as TreeListColumn;
+            if (updatingFromTree) return;
+            var n = NodeAt(Grid.CurrentCell.RowIndex);
             if (n != null && n != focusedNode)
             {
                 var old = focusedNode; focusedNode = n;
