@@ -88,3 +88,7 @@ insert into t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, 
 insert into t_srv_report_filter (ReportId, SeqNo, FilterId) values
   ('2_2_10', 1, 'VOUCHER'),
   ('2_2_11', 1, 'ITEM');
+-- The stock rate review's save (saveIndependentMasters 't_stock_rate') answers the first saved item, which
+-- the helper shows as saved.
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('t_stock_rate', 't_stock_rate', 'ItemID', null, null, 'Y');

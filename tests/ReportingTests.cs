@@ -282,6 +282,7 @@ namespace iReckoner.Tests
             Grid.SetRowCellValue(0, "CheckMarkSelection", true);
             Grid.SetRowCellValue(2, "CheckMarkSelection", true);
             Process.btnUpdate.PerformClick();
+            Assert.Contains("Document Saved Successfully:5001", Messages);
             DataTable Saved = Session.Connect().ExecuteSelectStatement(Session.Profile, "select ItemID from t_stock_rate order by ItemID").Tables[0];
             Assert.Equal(new[] { "5001", "5003" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
             Process.Close();
