@@ -1006,7 +1006,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'JournalGroup', 'Grid', 'select * from t_journal_group_defn');
 -- The first question: a new one takes the highest QuestionId plus one.
 INSERT INTO t_question_master (QuestionId, QuestionName, QuestionCategory, QuestionType, Active, CreatedBy, CreatedDate) VALUES
-  ('1', 'Is the shop''s stock displayed well?', 'Visit', 'Y/N', 'Y', '1', now());
+  ('00000001', 'Is the shop''s stock displayed well?', 'Visit', 'Y/N', 'Y', '1', now());
 
 -- Test plans (TestPlan): one row per test of a plan; the validation reads the test definitions' table t_TestDef.
 CREATE TABLE IF NOT EXISTS t_TestPlan (
