@@ -562,7 +562,8 @@ namespace iReckoner.Server
         /// their tables, other tables go to the table of their own name. The header gets a new DocNo when
         /// it has none (max + 1 for its DocId and DocType) and DocSlNo = DocNo when empty; the other tables
         /// take DocId, DocType, DocNo, UnitId from the header and replace that document's stored rows.
-        /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry.
+        /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry;
+        /// rows of another document (DocId not the header's) keep theirs and get PredVchNo = the header's DocNo.
         /// Answers "DocNo@DocSlNo".</summary>
         async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults)
         {
@@ -611,11 +612,15 @@ namespace iReckoner.Server
                     foreach (JObject Row in Rows)
                     {
                         var Values = Db.RowValues(S.Table, Row);
+                        // A row of another document (a bill a voucher settles) keeps its number and points at this one.
+                        ColumnInfo IdCol = S.Table.Column("DocId"), Pred = S.Table.Column("PredVchNo");
+                        bool Other = IdCol != null && Values.TryGetValue(IdCol.Name, out object RowDoc) && Convert.ToString(RowDoc) != "" && Convert.ToString(RowDoc) != Db.Text(Header["DocId"]);
                         foreach (string K in DocKeys)
                         {
                             ColumnInfo C = S.Table.Column(K);
-                            if (C != null && Header.TryGetValue(K, out object HV) && ((New && K == "DocNo") || !Values.TryGetValue(C.Name, out object V) || V is DBNull || Convert.ToString(V) == "")) Values[C.Name] = HV;
+                            if (C != null && Header.TryGetValue(K, out object HV) && ((New && K == "DocNo" && !Other) || !Values.TryGetValue(C.Name, out object V) || V is DBNull || Convert.ToString(V) == "")) Values[C.Name] = HV;
                         }
+                        if (Other && Pred != null && (!Values.TryGetValue(Pred.Name, out object PV) || PV is DBNull || Convert.ToString(PV) == "")) Values[Pred.Name] = Header["DocNo"];
                         Db.Link(S.Table, Values, Done);
                         S.Rows.Add(await Db.Upsert(Conn, Tx, S.Table, Values));
                     }
