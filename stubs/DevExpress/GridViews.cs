@@ -366,6 +366,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool AutoPopulate { get { return true; } }
         internal virtual bool MultiSelectEnabled { get { return false; } }
         internal virtual bool CellSelectMode { get { return false; } }
+        internal virtual bool AutoSelectAll { get { return true; } }
         /// <summary>The view shows a new-item row (at the bottom) that becomes a row of the data when the user edits it.</summary>
         internal virtual bool NewItemRowShown { get { return false; } }
         internal bool CanAddToList { get { return list is IBindingList && ((IBindingList)list).AllowNew; } }
@@ -1156,6 +1157,7 @@ namespace DevExpress.XtraGrid.Views.Base
             activeEditor = ed;
             editorItem = ed.Properties; editorItemReadOnly = editorItem.ReadOnly; editorItemAllowFocused = editorItem.AllowFocused;
             gridControl.HostEditor(ed);
+            if (AutoSelectAll) { var tb = FindTextBox(ed); if (tb != null) tb.SelectAll(); } // typing replaces the cell's text
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
         /// <summary>Editing the new-item row adds the new row (InitNewRow); false when it can't be added.</summary>
@@ -2023,6 +2025,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool AutoPopulate { get { return OptionsBehavior.AutoPopulateColumns; } }
         internal override bool MultiSelectEnabled { get { return OptionsSelection.MultiSelect; } }
         internal override bool CellSelectMode { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect; } }
+        internal override bool AutoSelectAll { get { return OptionsBehavior.AutoSelectAllInEditor; } }
         internal override bool NewItemRowShown
         {
             get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False && ViewEditable && !ViewReadOnly && CanAddToList; }
