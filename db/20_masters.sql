@@ -944,7 +944,7 @@ CREATE TABLE IF NOT EXISTS t_loan_master (
   EmployeeId varchar(20) NOT NULL,
   CompanyId varchar(20) NULL,
   UnitId varchar(20) NULL,
-  CompntID varchar(20) NULL,
+  CompntID varchar(20) NOT NULL,
   SeqNo int NOT NULL,
   LoanDate datetime NULL,
   LoanAmount decimal(18,2) NULL,
@@ -963,7 +963,7 @@ CREATE TABLE IF NOT EXISTS t_loan_master (
   CreatedDate datetime NULL,
   ModifiedBy varchar(20) NULL,
   ModifiedDate datetime NULL,
-  PRIMARY KEY (EmployeeId, SeqNo)
+  PRIMARY KEY (EmployeeId, CompntID, SeqNo)
 );
 
 -- Survey questions (Question), customer visit routes (Route) and journal groups (Journal), with the
@@ -1004,6 +1004,9 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Question', 'GridData', 'select * from t_question_master'),
   (1, 'Route', 'GridData', 'select * from t_pos_route_defn'),
   (1, 'JournalGroup', 'Grid', 'select * from t_journal_group_defn');
+-- Journal groups are saved as a list (their ids typed by the user): the save answers "" (= saved), which the screen reads.
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('JournalGroup', 't_journal_group_defn', 'JournalGroupId', null, null, 'N');
 -- The first question: a new one takes the highest QuestionId plus one.
 INSERT INTO t_question_master (QuestionId, QuestionName, QuestionCategory, QuestionType, Active, CreatedBy, CreatedDate) VALUES
   ('00000001', 'Is the shop''s stock displayed well?', 'Visit', 'Y/N', 'Y', '1', now());

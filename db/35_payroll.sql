@@ -245,7 +245,8 @@ insert ignore into t_sal_compnt_master (CompntId, CompntName, ShortName, CompntN
   ('CompntId002', 'House Rent Allowance', 'HRA', 'A', '1', 'Y', '00000001'),
   ('CompntId051', 'Provident Fund', 'PF', 'D', '2', 'Y', '00000001'),
   ('CompntId052', 'Income Tax', 'TDS', 'D', '2', 'Y', '00000001'),
-  ('CompntId053', 'Loan Recovery', 'LOAN', 'D', '9', 'Y', '00000001');
+  ('CompntId053', 'Loan Recovery', 'LOAN', 'D', '9', 'Y', '00000001'),
+  ('CompntId054', 'Advance Recovery', 'ADV', 'D', '9', 'Y', '00000001');
 update t_sal_compnt_master set CompntUnit = '2', Modifyable = 'Y' where CompntId in ('CompntId001', 'CompntId002', 'CompntId051', 'CompntId052');
 update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('CompntId001', 'CompntId002');
 
