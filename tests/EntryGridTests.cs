@@ -98,7 +98,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Finance › Journal: two rows typed into the new-item row are saved.</summary>
+        /// <summary>Finance › Journal: two rows typed into the new-item row are saved, and the screen says so.</summary>
         [Fact]
         public void JournalSavesTwoRowsTypedInItsNewItemRow()
         {
@@ -121,6 +121,7 @@ namespace iReckoner.Tests
             }
             DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select JournalGroupName from t_journal_group_defn where JournalGroupId like 'J_" + Tag + "' order by JournalGroupId").Tables[0];
             Assert.Equal(new[] { "Journal A" + Tag, "Journal B" + Tag }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+            Assert.Contains("Saved Successfully", Messages);
         }
 
         /// <summary>A sales invoice's File Attachment: double-clicking the read-only File Add cell opens the file dialog.</summary>
@@ -182,6 +183,33 @@ namespace iReckoner.Tests
                 Settle();
                 Assert.Equal(Page.ClientSize, Page.Controls.OfType<uscGanttChart>().Last().Size);
             }
+        }
+
+        /// <summary>Loan Definition: two loans of one employee, of different components (each its SeqNo 1), are both stored.</summary>
+        [Fact]
+        public void LoansOfTwoComponentsOfOneEmployeeAreBothStored()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_loan_master where EmployeeId = '1002'");
+            using (var Screen = Open<iReckoner.Masters.Loan_Definition.LoanDefinition>("Loan Definition", "1_8_8"))
+            {
+                Field<LookUpEdit>(Screen, "lookUpEdit_Unit").EditValue = Current.UnitId;
+                Field<LookUpEdit>(Screen, "lookUpEdit_EmpID").EditValue = 1002L;
+                GridView View = Field<GridView>(Screen, "gridView1");
+                foreach (string Component in new[] { "CompntId053", "CompntId054" })
+                {
+                    typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("addRowToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { Screen, EventArgs.Empty });
+                    View.FocusedRowHandle = View.RowCount - 1;
+                    View.FocusedColumn = View.Columns["CompntID"];
+                    View.ShowEditor();
+                    View.ActiveEditor.EditValue = Component;
+                    View.CloseEditor();
+                }
+                typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+            }
+            Assert.Contains("Saved successfully.", Messages);
+            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID, SeqNo from t_loan_master where EmployeeId = '1002' order by CompntID").Tables[0];
+            Assert.Equal(new[] { "CompntId053 1", "CompntId054 1" }, Saved.Rows.Cast<DataRow>().Select(R => R[0] + " " + R[1]).ToArray());
         }
     }
 }
