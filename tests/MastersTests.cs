@@ -472,5 +472,43 @@ namespace iReckoner.Tests
             using (Form Screen = Open<Form>("Process Type", "1_4_71"))
                 Assert.Equal("1_4_71", Field<iReckUscMasterEntry>(Screen, "iReckUSCStageMaster1").menuid);
         }
+    
+        /// <summary>Users (menu 1_3_5): with a second User window open on another user, a user opened from the first
+        /// window's grid is changed and saved; a new user is saved (its password meets the company's policy).</summary>
+        [Fact]
+        public void UserIsEditedAndSavedNew()
+        {
+            string Login = "u" + DateTime.Now.Ticks % 100000000;
+            using (iReckoner.Masters.Users.UserMaster Screen = Open<iReckoner.Masters.Users.UserMaster>("User", "1_3_5"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                using (iReckoner.Masters.Users.UserMaster Other = Open<iReckoner.Masters.Users.UserMaster>("User", "1_3_5"))
+                {
+                    Field<iReckUscCommonBrowserGrid>(Other, "objGrid")._position = "1";
+                    Field<iReckUscCommonBrowserGrid>(Other, "objGrid").SetPosition();
+                }
+                Messages.Clear();
+                Grid._position = "901";
+                Grid.SetPosition();
+                Editor(Screen, "EmailId").Text = Login + "@localhost";
+                Editor(Screen, "Password").Text = Editor(Screen, "ConfirmPassword").Text = "Sales@901";
+                Bar.Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Equal(Login + "@localhost", Rows("t_user_master", "UserId = 901")[0]["EmailId"]);
+
+                Bar.AddNew();
+                Editor(Screen, "LoginId").Text = Login;
+                Editor(Screen, "UserName").Text = "Test " + Login;
+                Editor(Screen, "Password").Text = Editor(Screen, "ConfirmPassword").Text = "Secret@12";
+                ((LookUpEdit)Editor(Screen, "Type")).EditValue = "I";
+                ((LookUpEdit)Editor(Screen, "RoleType")).EditValue = "1";
+                ((LookUpEdit)Editor(Screen, "RoleId")).EditValue = "SA";
+                Messages.Clear();
+                Bar.Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Single(Rows("t_user_master", "LoginId = '" + Login + "' and RoleId = 'SA'"));
+            }
+        }
     }
 }

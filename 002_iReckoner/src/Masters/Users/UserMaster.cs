@@ -141,7 +141,7 @@ namespace iReckoner.Masters.Users
                 iReckMasterToolbar1.btn_Browser.Visible = true;
 
                 panelMain.Controls.Add(this.ireckUSC_UserMaster1);
-
+                Current.DtGridData = objGrid.ds_ShowBrowserData.Tables[0].Copy();
 
 
                 iReckMasterToolbar1.comboEditChangeLayout.Visible = false;
