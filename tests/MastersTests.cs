@@ -510,5 +510,30 @@ namespace iReckoner.Tests
                 Assert.Single(Rows("t_user_master", "LoginId = '" + Login + "' and RoleId = 'SA'"));
             }
         }
+
+        /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
+        [Fact]
+        public void ParameterSavesTwoTickedDocuments()
+        {
+            using (iReckoner.Masters.Attribute_Master.FrnParameter Screen = Open<iReckoner.Masters.Attribute_Master.FrnParameter>("Parameter", "1_3_12"))
+            {
+                ((LookUpEdit)Editor(Screen, "AttributeId")).EditValue = "EntitiyAttr1";
+                CheckedComboBoxEdit Documents = (CheckedComboBoxEdit)Editor(Screen, "DocId");
+                Documents.ShowPopup();
+                CheckedListBox List = Field<CheckedListBox>(Documents, "list");
+                List.SetItemChecked(0, true);
+                List.SetItemChecked(1, true);
+                Documents.ClosePopup();
+                Application.DoEvents();
+                ComboBoxEdit Values = (ComboBoxEdit)Editor(Screen, "ListValue1");
+                Values.Text = "Red";
+                Values.PerformClick(Values.Properties.Buttons[1]);
+                Messages.Clear();
+                Screen.save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                DataRow[] Docs = Rows("t_doc_defn", "1 = 1");
+                Assert.Equal(Docs[0]["DocId"] + ", " + Docs[1]["DocId"], Rows("t_attribute_defn", "AttributeId = 'EntitiyAttr1'")[0]["DocId"]);
+            }
+        }
     }
 }

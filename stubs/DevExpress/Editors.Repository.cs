@@ -446,6 +446,7 @@ namespace DevExpress.XtraEditors.Controls
         public int Add(object value, string description, CheckState checkState, bool enabled) { base.Add(new CheckedListBoxItem(value, description, checkState, enabled)); return Count - 1; }
         public void AddRange(CheckedListBoxItem[] items) { if (items == null) return; foreach (var i in items) base.Add(i); }
         public CheckedListBoxItem this[object value] { get { foreach (var i in this) if (EditorValues.SameValue(i.Value, value)) return i; return null; } }
+        public new CheckedListBoxItem this[int index] { get { return base[index]; } set { base[index] = value; } }
         protected override void InsertItem(int index, CheckedListBoxItem item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void SetItem(int index, CheckedListBoxItem item) { base.SetItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
