@@ -464,9 +464,10 @@ insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxRate, TaxCatego
   ('GST5', 'GST 5%', 5, '02'),
   ('GST18', 'GST 18%', 18, '02'),
   ('PGST18', 'Input GST 18%', 18, '01');
--- Tax deducted at source on a voucher's party line (the browser's TDS, Commfunc.DeductTDS: category 3 with its account).
+-- Tax deducted at source on a voucher's party line (the browser's TDS, Commfunc.DeductTDS: category 3 with its account),
+-- stored as the Tax Group screen's WHT/TDS category '03'.
 insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxGroupName, TaxRate, TaxCategory, Applicable_On, Applicable_When, PrimaryAccountId) values
-  ('TDS1', 'TDS 1%', 'TDS on Contracts 1%', 1, '3', 'Amount', 'Payment', '2101');
+  ('TDS1', 'TDS 1%', 'TDS on Contracts 1%', 1, '03', 'Amount', 'Payment', '2101');
 update t_tax_group_header set EndDate = '2099-12-31';
 -- The two entity attributes of the item lines (Parameter screen). Not list-valued: a user who gives
 -- them list values turns on the entry's attribute matrix (without values it would take no line).

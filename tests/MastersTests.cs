@@ -535,5 +535,18 @@ namespace iReckoner.Tests
                 Assert.Equal(Docs[0]["DocId"] + ", " + Docs[1]["DocId"], Rows("t_attribute_defn", "AttributeId = 'EntitiyAttr1'")[0]["DocId"]);
             }
         }
+
+        /// <summary>Tax Group (menu 1_4_15): the TDS group opened from the grid shows its WHT/TDS category.</summary>
+        [Fact]
+        public void TdsTaxGroupShowsItsCategory()
+        {
+            using (Form Screen = Open<Form>("Tax Group", "1_4_15"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid._position = "TDS1";
+                Grid.SetPosition();
+                Assert.Equal("WHT/TDS", Editor(Screen, "TaxCategory").Text);
+            }
+        }
     }
 }
