@@ -515,6 +515,8 @@ namespace iReckoner.Tests
         [Fact]
         public void ParameterSavesTwoTickedDocuments()
         {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_attribute_defn (AttributeId, AttributeName, ShortName, AttributeCategory, AttributeType, ListValue, Active) values ('EntitiyAttr1', 'Colour', 'Colour', '2', '1', 'N', 'Y')");
             using (iReckoner.Masters.Attribute_Master.FrnParameter Screen = Open<iReckoner.Masters.Attribute_Master.FrnParameter>("Parameter", "1_3_12"))
             {
                 ((LookUpEdit)Editor(Screen, "AttributeId")).EditValue = "EntitiyAttr1";
@@ -534,6 +536,8 @@ namespace iReckoner.Tests
                 DataRow[] Docs = Rows("t_doc_defn", "1 = 1");
                 Assert.Equal(Docs[0]["DocId"] + ", " + Docs[1]["DocId"], Rows("t_attribute_defn", "AttributeId = 'EntitiyAttr1'")[0]["DocId"]);
             }
+            // A list value turns on the document entry's attribute matrix: the other tests enter documents without it.
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'");
         }
 
         /// <summary>Tax Group (menu 1_4_15): the TDS group opened from the grid shows its WHT/TDS category.</summary>
