@@ -713,7 +713,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('gender', 'M', 'Male'), ('gender', 'F', 'Female'),
   ('marital_status', 'S', 'Single'), ('marital_status', 'M', 'Married'),
-  ('item_type', 'F', 'Finished'), ('item_type', 'R', 'Raw Material');
+  ('item_type', '9', 'Finished'), ('item_type', '7', 'Raw Material');
 
 -- Items (Item_Master): the columns of the documents' item table (30_documents.sql) and the further
 -- ones the item entry's editors are named after (this file runs first).

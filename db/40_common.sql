@@ -141,8 +141,9 @@ CREATE TABLE IF NOT EXISTS t_TestPlan (
 );
 ALTER TABLE t_tax_group_header ADD COLUMN IF NOT EXISTS TaxGroupName varchar(100) NULL;
 ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, ADD COLUMN IF NOT EXISTS Source varchar(20) NULL, ADD COLUMN IF NOT EXISTS Purpose varchar(20) NULL, ADD COLUMN IF NOT EXISTS Status varchar(20) NULL, ADD COLUMN IF NOT EXISTS DefaultSupp varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesTaxGroupId varchar(20) NULL, ADD COLUMN IF NOT EXISTS PurAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS StkAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS VarrienceAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS ConsAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS TestPlan varchar(20) NULL;
--- The documents' seed items (30_documents.sql) as the price list and BOM read them: sold, bought, stocked, open ('O').
-UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
+-- The documents' seed items (30_documents.sql) as the price list and BOM read them: sold, bought, stocked, open ('O'),
+-- finished (item_type 9, which the BOM offers as a component).
+UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O', Type = '9' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
 -- Generic files the client copies into its template folder (Current.GetGenericFilePath, common/getGenericFile):
 -- the validation and condition rules (empty until a rule is saved from the dialogs) and the tax list of the
 -- tax group screen (Tax_Code, Tax_Name, Global_Local, Status, Country_Code).
