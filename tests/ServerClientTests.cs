@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.IO;
 using System.Linq;
 using Reckoner.References;
 using Xunit;
@@ -92,6 +93,16 @@ namespace iReckoner.Tests
             DataTable Found = Service.ExecuteReport("2_2_3", DateTime.Today, DateTime.Today, Items, 1, 0, 0, "steel").Tables[0];
             Assert.True(Found.Rows.Count > 0 && Found.Rows.Count < All.Rows.Count);
             Assert.All(Found.Rows.Cast<DataRow>(), R => Assert.Contains("Steel", Convert.ToString(R["ItemName"])));
+        }
+
+        [Fact]
+        public void TheItemFileOffersTheBomItsComponents()
+        {
+            Session.Connect();
+            Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-bom-" + Guid.NewGuid().ToString("N").Substring(0, 8)) + Path.DirectorySeparatorChar;
+            // BOM's Add Row offers the active, open items of types 7, 8, 9 and 4, with their type's name.
+            DataTable Offered = new DocEntry.FrmEntity().getEntityData("Item", "Type in ('7', '8', '9', '4') and Active = 'Y' and Status = 'O' and TypeDesc is not null");
+            Assert.True(Offered.Rows.Count >= 2);
         }
 
         [Fact]
