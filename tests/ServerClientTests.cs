@@ -101,7 +101,7 @@ namespace iReckoner.Tests
             Session.Connect();
             Current.Template_path = Path.Combine(Path.GetTempPath(), "iReckoner-bom-" + Guid.NewGuid().ToString("N").Substring(0, 8)) + Path.DirectorySeparatorChar;
             // BOM's Add Row offers the active, open items of types 7, 8, 9 and 4, with their type's name.
-            DataTable Offered = new DocEntry.FrmEntity().getEntityData("Item", "Type in ('7', '8', '9', '4') and Active = 'Y' and Status = 'O' and TypeDesc is not null");
+            DataTable Offered = new DocEntry.FrmEntity().getEntityData("Item", "Type in ('7', '8', '9', '4') and Active = 'Y' and Status = 'O' and TypeDesc <> ''");
             Assert.True(Offered.Rows.Count >= 2);
         }
 

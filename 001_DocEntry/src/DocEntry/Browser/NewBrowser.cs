@@ -99,6 +99,7 @@ namespace DocEntry.Browser
         {
             try
             {
+                Commfunc.ObjParent = this;
                 action(Focused());
                 if (reload) LoadData();
             }
