@@ -372,5 +372,16 @@ namespace iReckoner.Tests
                 Assert.Contains(Rows.Rows.Cast<DataRow>(), R => Convert.ToString(R["PartyName"]) == "Asha Traders");
             }
         }
+
+        /// <summary>The search box stays in the window at the width the main window gives a maximized report (1280 screen).</summary>
+        [Fact]
+        public void SearchBoxStaysInTheWindow()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Form.Width = 1028;
+            TextEdit Search = Field<TextEdit>(Form, "ctrlSearch");
+            Assert.True(Search.Visible && Search.Right <= Search.Parent.ClientSize.Width, Search.Bounds + " in " + Search.Parent.ClientSize);
+            Form.Close();
+        }
     }
 }

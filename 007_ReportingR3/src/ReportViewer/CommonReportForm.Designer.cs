@@ -142,6 +142,7 @@ namespace Reporting.R3.ReportViewer
             this.cmbReportFormat.Size = new System.Drawing.Size(160, 20);
             this.panel_rpt_format.Controls.Add(this.labelControl2);
             this.panel_rpt_format.Controls.Add(this.cmbReportFormat);
+            this.panel_rpt_format.Dock = System.Windows.Forms.DockStyle.Right;
             this.panel_rpt_format.Location = new System.Drawing.Point(566, 2);
             this.panel_rpt_format.Name = "panel_rpt_format";
             this.panel_rpt_format.Size = new System.Drawing.Size(214, 26);
@@ -151,6 +152,7 @@ namespace Reporting.R3.ReportViewer
             // 
             // ctrlSearch
             // 
+            this.ctrlSearch.Dock = System.Windows.Forms.DockStyle.Right;
             this.ctrlSearch.Location = new System.Drawing.Point(784, 5);
             this.ctrlSearch.Name = "ctrlSearch";
             this.ctrlSearch.Size = new System.Drawing.Size(150, 20);
