@@ -256,6 +256,26 @@ namespace iReckoner.Tests
             Assert.Equal("2", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
         });
 
+        /// <summary>Reject in the browser, after the entry that posted the invoice was closed, asks before it rejects.</summary>
+        [Fact]
+        public void PostedInvoiceIsRejectedFromTheBrowserAfterItsEntryClosed() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Frm.Show();
+            Application.DoEvents();
+            Frm.SubmitDocument();
+            Frm.Close();
+            DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, SalesInvoice, "", false) { MdiParent = Mdi };
+            Browser.Show();
+            Application.DoEvents();
+            DataTable Listed = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Browser, "gridControl1")).DataSource;
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gridView1")).FocusedRowHandle = Listed.Rows.IndexOf(Listed.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["DocNo"]) == DocNo));
+            Messages.Clear();
+            Call(Browser, "RejectDocument");
+            Assert.True(Messages.Any(M => M.Contains("Do you want to Reject Document")), string.Join(" | ", Messages));
+        });
+
         [Fact]
         public void ReceiptVoucherNeedsItsHeaderAccountAndIsSaved() => Run(() =>
         {
