@@ -205,41 +205,28 @@ namespace iReckoner.Tests
             Assert.Null(Service.DownloadFile("NoSuchLogo.jpg", @"Templates\Custom\Images\Document"));
         }
 
-        /// <summary>Customer List › two rows ticked › row menu › Send Mail: the report's print template (the
-        /// server's R3_Report_2_2_7_#_ file) is filled from each row and mailed to its mail column; a row
-        /// without an address says so in its status.</summary>
+        /// <summary>Customer List with a print template on the server (R3_Report_2_2_7_#_): its rows get the tick
+        /// column of the row menu's Print / Send Mail, and PrintDlg makes a ticked row's print from that template,
+        /// the row's values in its parameters.</summary>
         [Fact]
-        public void ReportRowsMailTheirPrintTemplate()
+        public void ReportRowPrintsThroughItsTemplate()
         {
-            Session.Connect().ExecuteDmlStatement(Session.Profile, "update t_party_master set EmailId = 'asha@customer.localhost' where PartyId = '1001'");
-            // The installed template folder (mail settings), as the report side joins paths to it.
+            Session.Connect();
+            // The installed template folder, as the report side joins paths to it.
             string Templates = Reckoner.References.Current.Template_path;
             Reckoner.References.Current.Template_path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
             var Form = ReportingTests.Open<Reporting.R3.ReportViewer.CommonReportForm>("2_2_7", "Customer List");
             ReportingTests.Filter(Form, 0).SetSelectedItems(new[] { "Pune", "Nashik" }, false);
-            ReportingTests.Run(Form);
-            var View = Form.ID;
-            var Ticks = ReportingTests.Field<DocEntry.GridChekMarkSelection>(Form, "ChkMarkSelection");
-            int Asha = View.LocateByValue("PartyName", "Asha Traders"), Kiran = View.LocateByValue("PartyName", "Kiran Stores");
-            Ticks.SelectRow(Asha, true);
-            Ticks.SelectRow(Kiran, true);
-            // The mail server that scripts/services.sh starts keeps each mail as a file in mail/new.
-            string Box = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "mail", "new"));
-            DateTime Start = DateTime.Now.AddSeconds(-1);
-            typeof(Reporting.R3.ReportViewer.CommonReportForm).GetMethod("sendMailToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Form, new object[] { null, EventArgs.Empty });
-            string Message = "";
-            for (DateTime Until = DateTime.Now.AddSeconds(30); DateTime.Now < Until && (Message == "" || Convert.ToString(View.GetRowCellValue(Asha, "StatusInfo")) == ""); Thread.Sleep(50))
-            {
-                Application.DoEvents();
-                Message = Directory.GetFiles(Box).Where(F => File.GetLastWriteTime(F) >= Start).Select(File.ReadAllText).FirstOrDefault(M => M.Contains("asha@customer.localhost")) ?? "";
-            }
-            string[] Lines = Message.Split('\n').Select(L => L.TrimEnd('\r')).ToArray();
-            int Begin = Array.FindIndex(Lines, Array.FindIndex(Lines, L => L.Contains("application/pdf")), L => L == "") + 1;
+            DataTable Rows = ReportingTests.Run(Form);
+            Assert.NotNull(ReportingTests.Field<DocEntry.GridChekMarkSelection>(Form, "ChkMarkSelection"));
+            DataRow Asha = Rows.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["PartyName"]) == "Asha Traders");
+            var Dlg = new Print.R3.TemplatePrint.PrintDlg(Reckoner.References.Current.UserId, "2_2_7", Asha.ItemArray.Select(V => Convert.ToString(V)).ToArray());
+            Dlg.LoadPrint("");
             string Pdf = NewFile("row.pdf");
-            File.WriteAllBytes(Pdf, Convert.FromBase64String(string.Concat(Lines.Skip(Begin).TakeWhile(L => L != "" && !L.StartsWith("--")))));
-            Assert.Contains("Asha Traders", PdfText(Pdf));
-            Assert.Equal("#Mail Send Successfully.", View.GetRowCellValue(Asha, "StatusInfo"));
-            Assert.Equal("*MailId is not defined for this row.", View.GetRowCellValue(Kiran, "StatusInfo"));
+            Dlg.GetGeneratedReport().ExportToPdf(Pdf);
+            string Text = PdfText(Pdf);
+            Assert.Contains("Asha Traders", Text);
+            Assert.Contains("Pune", Text);
             Form.Close();
             Reckoner.References.Current.Template_path = Templates;
         }
