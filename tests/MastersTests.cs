@@ -472,5 +472,85 @@ namespace iReckoner.Tests
             using (Form Screen = Open<Form>("Process Type", "1_4_71"))
                 Assert.Equal("1_4_71", Field<iReckUscMasterEntry>(Screen, "iReckUSCStageMaster1").menuid);
         }
+    
+        /// <summary>Users (menu 1_3_5): with a second User window open on another user, a user opened from the first
+        /// window's grid is changed and saved; a new user is saved (its password meets the company's policy).</summary>
+        [Fact]
+        public void UserIsEditedAndSavedNew()
+        {
+            string Login = "u" + DateTime.Now.Ticks % 100000000;
+            using (iReckoner.Masters.Users.UserMaster Screen = Open<iReckoner.Masters.Users.UserMaster>("User", "1_3_5"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                using (iReckoner.Masters.Users.UserMaster Other = Open<iReckoner.Masters.Users.UserMaster>("User", "1_3_5"))
+                {
+                    Field<iReckUscCommonBrowserGrid>(Other, "objGrid")._position = "1";
+                    Field<iReckUscCommonBrowserGrid>(Other, "objGrid").SetPosition();
+                }
+                Messages.Clear();
+                Grid._position = "901";
+                Grid.SetPosition();
+                Editor(Screen, "EmailId").Text = Login + "@localhost";
+                Editor(Screen, "Password").Text = Editor(Screen, "ConfirmPassword").Text = "Sales@901";
+                Bar.Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Equal(Login + "@localhost", Rows("t_user_master", "UserId = 901")[0]["EmailId"]);
+
+                Bar.AddNew();
+                Editor(Screen, "LoginId").Text = Login;
+                Editor(Screen, "UserName").Text = "Test " + Login;
+                Editor(Screen, "Password").Text = Editor(Screen, "ConfirmPassword").Text = "Secret@12";
+                ((LookUpEdit)Editor(Screen, "Type")).EditValue = "I";
+                ((LookUpEdit)Editor(Screen, "RoleType")).EditValue = "1";
+                ((LookUpEdit)Editor(Screen, "RoleId")).EditValue = "SA";
+                Messages.Clear();
+                Bar.Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Single(Rows("t_user_master", "LoginId = '" + Login + "' and RoleId = 'SA'"));
+            }
+        }
+
+        /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
+        [Fact]
+        public void ParameterSavesTwoTickedDocuments()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_attribute_defn (AttributeId, AttributeName, ShortName, AttributeCategory, AttributeType, ListValue, Active) values ('EntitiyAttr1', 'Colour', 'Colour', '2', '1', 'N', 'Y')");
+            using (iReckoner.Masters.Attribute_Master.FrnParameter Screen = Open<iReckoner.Masters.Attribute_Master.FrnParameter>("Parameter", "1_3_12"))
+            {
+                ((LookUpEdit)Editor(Screen, "AttributeId")).EditValue = "EntitiyAttr1";
+                CheckedComboBoxEdit Documents = (CheckedComboBoxEdit)Editor(Screen, "DocId");
+                Documents.ShowPopup();
+                CheckedListBox List = Field<CheckedListBox>(Documents, "list");
+                List.SetItemChecked(0, true);
+                List.SetItemChecked(1, true);
+                Documents.ClosePopup();
+                Application.DoEvents();
+                ComboBoxEdit Values = (ComboBoxEdit)Editor(Screen, "ListValue1");
+                Values.Text = "Red";
+                Values.PerformClick(Values.Properties.Buttons[1]);
+                Messages.Clear();
+                Screen.save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                DataRow[] Docs = Rows("t_doc_defn", "1 = 1");
+                Assert.Equal(Docs[0]["DocId"] + ", " + Docs[1]["DocId"], Rows("t_attribute_defn", "AttributeId = 'EntitiyAttr1'")[0]["DocId"]);
+            }
+            // A list value turns on the document entry's attribute matrix: the other tests enter documents without it.
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'");
+        }
+
+        /// <summary>Tax Group (menu 1_4_15): the TDS group opened from the grid shows its WHT/TDS category.</summary>
+        [Fact]
+        public void TdsTaxGroupShowsItsCategory()
+        {
+            using (Form Screen = Open<Form>("Tax Group", "1_4_15"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid._position = "TDS1";
+                Grid.SetPosition();
+                Assert.Equal("WHT/TDS", Editor(Screen, "TaxCategory").Text);
+            }
+        }
     }
 }
