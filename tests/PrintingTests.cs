@@ -249,5 +249,32 @@ namespace iReckoner.Tests
                 Assert.Contains(Expected, Text);
             Assert.DoesNotContain("xrLbl", Text);
         }
+
+        /// <summary>The row menu's Send Mail on two ticked Customer List rows mails the row with a mail id from the
+        /// report's background thread; the data calls after it still get their answers.</summary>
+        [Fact]
+        public void ReportRowMailLeavesTheServerReachable()
+        {
+            NodeServiceWrapper Service = Prepare();
+            string Templates = Reckoner.References.Current.Template_path;
+            Reckoner.References.Current.Template_path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
+            var Form = ReportingTests.Open<Reporting.R3.ReportViewer.CommonReportForm>("2_2_7", "Customer List");
+            ReportingTests.Filter(Form, 0).SetSelectedItems(new[] { "Pune" }, false);
+            ReportingTests.Run(Form);
+            var Grid = ReportingTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(Form, "gridView1");
+            int Party = Enumerable.Range(0, Grid.RowCount).First(i => Convert.ToString(Grid.GetRowCellValue(i, "PartyId")) == "9901");
+            var Marks = ReportingTests.Field<DocEntry.GridChekMarkSelection>(Form, "ChkMarkSelection");
+            Marks.SelectRow(Party, true);
+            Marks.SelectRow(Party == 0 ? 1 : 0, true);
+            ReportingTests.Field<ToolStripMenuItem>(Form, "sendMailToolStripMenuItem").PerformClick();
+            IAsyncResult Sending = ReportingTests.Field<IAsyncResult>(Form, "del_res");
+            for (int i = 0; i < 600 && !Sending.IsCompleted; i++, Thread.Sleep(100)) Application.DoEvents();
+            Assert.Equal("#Mail Send Successfully.", Grid.GetRowCellValue(Party, "StatusInfo"));
+            // The next screen's calls, as the UI thread makes them while it waits on each.
+            var Calls = System.Threading.Tasks.Task.Run(() => { for (int i = 0; i < 10; i++) Service.ExecuteSelectStatement(Session.Profile, "select 1"); });
+            Assert.True(Calls.Wait(20000), "the data calls after the mail got no answer");
+            Form.Close();
+            Reckoner.References.Current.Template_path = Templates;
+        }
     }
 }

@@ -153,6 +153,9 @@ namespace Reporting.R3.ReportViewer
                 rowindex++;
 
             }
+            // The print dialogs made here installed WinForms' context on this pool thread; it ends with the work, as .NET's
+            // pool does (Mono keeps it, and the pool's later HTTP continuations would wait on the UI thread).
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             // This runs after the loop ends, whether it finished normally or was cancelled, so the
             // status panel is always hidden.
             Invoke(new completeprintcallback(setcompleteprintval));
