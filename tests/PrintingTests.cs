@@ -270,7 +270,7 @@ namespace iReckoner.Tests
             IAsyncResult Sending = ReportingTests.Field<IAsyncResult>(Form, "del_res");
             for (int i = 0; i < 600 && !Sending.IsCompleted; i++, Thread.Sleep(100)) Application.DoEvents();
             Assert.Equal("#Mail Send Successfully.", Grid.GetRowCellValue(Party, "StatusInfo"));
-            // The next screen's calls, as the UI thread makes them while it waits on each.
+            // The next screen's data calls, while the UI thread waits on them without pumping.
             var Calls = System.Threading.Tasks.Task.Run(() => { for (int i = 0; i < 10; i++) Service.ExecuteSelectStatement(Session.Profile, "select 1"); });
             Assert.True(Calls.Wait(20000), "the data calls after the mail got no answer");
             Form.Close();
