@@ -211,5 +211,32 @@ namespace iReckoner.Tests
             DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID, SeqNo from t_loan_master where EmployeeId = '1002' order by CompntID").Tables[0];
             Assert.Equal(new[] { "CompntId053 1", "CompntId054 1" }, Saved.Rows.Cast<DataRow>().Select(R => R[0] + " " + R[1]).ToArray());
         }
+
+        /// <summary>Loan Definition: a component picked in row 1's open editor stays when Add Row adds row 2 (the editor's value is posted first).</summary>
+        [Fact]
+        public void LoanComponentPickedInTheEditorStaysWhenARowIsAdded()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_loan_master where EmployeeId = '1001'");
+            using (var Screen = Open<iReckoner.Masters.Loan_Definition.LoanDefinition>("Loan Definition", "1_8_8"))
+            {
+                Field<LookUpEdit>(Screen, "lookUpEdit_Unit").EditValue = Current.UnitId;
+                Field<LookUpEdit>(Screen, "lookUpEdit_EmpID").EditValue = 1001L;
+                GridView View = Field<GridView>(Screen, "gridView1");
+                MethodInfo AddRow = typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("addRowToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (string Component in new[] { "CompntId053", "CompntId054" })
+                {
+                    AddRow.Invoke(Screen, new object[] { Screen, EventArgs.Empty });
+                    View.FocusedRowHandle = View.RowCount - 1;
+                    View.FocusedColumn = View.Columns["CompntID"];
+                    View.ShowEditor();
+                    View.ActiveEditor.EditValue = Component;
+                }
+                View.CloseEditor();
+                typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+            }
+            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID from t_loan_master where EmployeeId = '1001' order by CompntID").Tables[0];
+            Assert.Equal(new[] { "CompntId053", "CompntId054" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+        }
     }
 }

@@ -477,7 +477,7 @@ namespace DevExpress.XtraGrid
             {
                 if (Grid.Columns.Count > 0 && Grid.RowCount != v.DisplayRowCount)
                 {
-                    if (v.ActiveEditor != null) v.HideEditor();
+                    if (v.ActiveEditor != null) v.CloseEditorQuietly(); // like DevExpress: the open editor's value is posted before the rows change
                     Grid.RowCount = v.DisplayRowCount;
                     FitColumns();
                 }

@@ -1255,7 +1255,7 @@ namespace DevExpress.XtraGrid.Views.Base
             HideEditor();
             return true;
         }
-        void CloseEditorQuietly() { try { if (!CloseEditor()) HideEditor(); } catch (Exception) { HideEditor(); } }
+        internal void CloseEditorQuietly() { try { if (!CloseEditor()) HideEditor(); } catch (Exception) { HideEditor(); } }
         /// <summary>Closes the active editor without posting its value.</summary>
         public void HideEditor()
         {
