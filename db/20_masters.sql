@@ -1026,6 +1026,9 @@ CREATE TABLE IF NOT EXISTS t_TestPlan (
   Active char(1) NULL DEFAULT 'Y',
   PRIMARY KEY (PlanId, TestId)
 );
+-- A test plan's save (saveIndependentMasters 'PlanId') answers the saved PlanId, which the screen shows in its key box.
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('PlanId', 't_TestPlan', 'PlanId', null, null, 'Y');
 CREATE TABLE IF NOT EXISTS t_TestDef (
   TestId varchar(20) NOT NULL,
   TestName varchar(100) NULL,

@@ -238,5 +238,38 @@ namespace iReckoner.Tests
             DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID from t_loan_master where EmployeeId = '1001' order by CompntID").Tables[0];
             Assert.Equal(new[] { "CompntId053", "CompntId054" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
         }
+
+        /// <summary>Production › Test Plan: a plan of two tests picked in its rows is saved, its PlanId box shows the saved plan, and a second save keeps it.</summary>
+        [Fact]
+        public void TestPlanShowsItsSavedPlanIdAndSavesAgain()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_test_defn (TestId, TestName) values ('91', 'Hardness'), ('92', 'Tensile')");
+            using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                Field<TextEdit>(Plan, "PlanName").EditValue = "Plan " + DateTime.Now.Ticks;
+                GridView View = Field<GridView>(Plan, "gridView1");
+                foreach (string Test in new[] { "91", "92" })
+                {
+                    Plan.GetType().GetMethod("addRowToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Plan, new object[] { Plan, EventArgs.Empty });
+                    Settle();
+                    View.FocusedRowHandle = View.RowCount - 1;
+                    View.FocusedColumn = View.Columns["TestId"];
+                    View.ShowEditor();
+                    View.ActiveEditor.EditValue = Test;
+                    View.CloseEditor();
+                }
+                MethodInfo Save = typeof(iReckoner.Masters.TestPlan.TestPlanMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic);
+                Save.Invoke(Screen, null);
+                string PlanId = Field<TextEdit>(Plan, "PlanId").Text;
+                Save.Invoke(Screen, null);
+                Assert.Equal(PlanId, Field<TextEdit>(Plan, "PlanId").Text);
+                DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanId + "' order by TestId").Tables[0];
+                Assert.Equal(new[] { "91", "92" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+            }
+        }
     }
 }
