@@ -1026,9 +1026,10 @@ CREATE TABLE IF NOT EXISTS t_TestPlan (
   Active char(1) NULL DEFAULT 'Y',
   PRIMARY KEY (PlanId, TestId)
 );
--- A test plan's save (saveIndependentMasters 'PlanId') answers the saved PlanId, which the screen shows in its key box.
+-- A test plan's save (saveIndependentMasters 'PlanId') answers the saved PlanId, which the screen shows in its key box;
+-- the rows of a new plan share the PlanId its first row gets.
 insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
-  ('PlanId', 't_TestPlan', 'PlanId', null, null, 'Y');
+  ('PlanId', 't_TestPlan', 'PlanId', 'PlanId', null, 'Y');
 CREATE TABLE IF NOT EXISTS t_TestDef (
   TestId varchar(20) NOT NULL,
   TestName varchar(100) NULL,

@@ -359,8 +359,9 @@ namespace iReckoner.Server
         }
 
         /// <summary>Writes every table of the DataSet in order (insert, or update of an existing key; an
-        /// empty key gets a new value; rows of later tables get the keys of earlier ones they point at).</summary>
-        static async Task<List<Db.Saved>> SaveTables(MySqlConnection Conn, MySqlTransaction Tx, JToken DataSet)
+        /// empty key gets a new value; rows of later tables get the keys of earlier ones they point at; rows
+        /// whose Parent column is empty share the value the table's first row got).</summary>
+        static async Task<List<Db.Saved>> SaveTables(MySqlConnection Conn, MySqlTransaction Tx, JToken DataSet, string Parent = "")
         {
             List<Db.Saved> Done = new List<Db.Saved>();
             foreach (var Table in Db.Tables(DataSet))
@@ -370,6 +371,7 @@ namespace iReckoner.Server
                 {
                     var Values = Db.RowValues(S.Table, Row);
                     Db.Link(S.Table, Values, Done);
+                    if (S.Rows.Count > 0 && Values.TryGetValue(Parent, out object P) && Db.Text(P) == "") Values[Parent] = S.Rows[0][Parent];
                     S.Rows.Add(await Db.Upsert(Conn, Tx, S.Table, Values));
                 }
                 Done.Add(S);
@@ -388,7 +390,7 @@ namespace iReckoner.Server
                 List<Db.Saved> Done;
                 using (MySqlTransaction Tx = await Conn.BeginTransactionAsync())
                 {
-                    Done = await SaveTables(Conn, Tx, Q.BodyToken("jsondatatable"));
+                    Done = await SaveTables(Conn, Tx, Q.BodyToken("jsondatatable"), E != null ? Db.Text(E["ParentColumn"]) : "");
                     await Tx.CommitAsync();
                 }
                 Db.Saved First = Done.FirstOrDefault(S => S.Rows.Count > 0);
