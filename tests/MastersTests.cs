@@ -552,5 +552,15 @@ namespace iReckoner.Tests
                 Assert.Equal("WHT/TDS", Editor(Screen, "TaxCategory").Text);
             }
         }
+
+        /// <summary>Layouts of the other party entries: agent (1_5_3), executive (1_5_4), supplier (1_6_1).</summary>
+        [Theory]
+        [InlineData("1_5_3", "website")]
+        [InlineData("1_5_4", "website")]
+        [InlineData("1_6_1", "MobileNo")]
+        public void PartyLayoutIsSavedAndComesBack(string MenuId, string Control)
+        {
+            RenamedCaptionComesBack(() => Open<Form>("Party", MenuId), Control);
+        }
     }
 }

@@ -12,6 +12,8 @@ namespace iReckoner.Masters.Agent_Master
         internal void GetDataWithSettings()
         {
             PartyEntry.Settings(this, layoutControl_Agent, dxValidationProvider1, dxErrorProvider1, menuid, "Agent", ref ValiDate, ref DsPrequery, ref flag_First, null);
+            ((ireckUSCAgentMasterFrm)ParentForm).SetLayoutCtrl(layoutControl_Agent);
+            ((ireckUSCAgentMasterFrm)ParentForm).LoadTemplate();
         }
 
         internal void AddNewValue()

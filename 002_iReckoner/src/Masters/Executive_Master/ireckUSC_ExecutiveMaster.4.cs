@@ -12,6 +12,8 @@ namespace iReckoner.Masters.Executive_Master
         internal void GetDataWithSettings()
         {
             PartyEntry.Settings(this, layoutControl_Executive, dxValidationProvider1, dxErrorProvider1, menuid, "Executive", ref ValiDate, ref DsPrequery, ref flag_First, null);
+            ((ireckUSCExecutiveMasterFrm)ParentForm).SetLayoutCtrl(layoutControl_Executive);
+            ((ireckUSCExecutiveMasterFrm)ParentForm).LoadTemplate();
         }
 
         internal void AddNewValue()

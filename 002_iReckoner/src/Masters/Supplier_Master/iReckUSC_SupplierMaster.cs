@@ -146,6 +146,8 @@ namespace iReckoner.Masters.Supplier_Master
                 }
                 //Developer Options working
                 new iReckoner.Common.ToolTip(this, this.layoutControl_Supplier, "Supplier", iReckoner.Common.ToolTip.Document.Master);
+                ((iReckSupplierMasterFrm)ParentForm).SetLayoutCtrl(layoutControl_Supplier);
+                ((iReckSupplierMasterFrm)ParentForm).LoadTemplate();
                 #endregion
 
                 PartyId.Focus();
