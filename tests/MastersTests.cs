@@ -562,5 +562,20 @@ namespace iReckoner.Tests
         {
             RenamedCaptionComesBack(() => Open<Form>("Party", MenuId), Control);
         }
+
+        /// <summary>Tax Group (menu 1_4_15): a group opened from the grid after another master window (Currency) loaded its grid shows.</summary>
+        [Fact]
+        public void TaxGroupOpensAfterAnotherMasterWindow()
+        {
+            using (Form Screen = Open<Form>("Tax Group", "1_4_15"))
+            using (Open<iReckCurrencyMasterFrm>("Currency", "1_4_6"))
+            {
+                Messages.Clear();
+                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid")._position = "TDS1";
+                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").SetPosition();
+                Assert.Empty(Messages);
+                Assert.Equal("WHT/TDS", Editor(Screen, "TaxCategory").Text);
+            }
+        }
     }
 }

@@ -97,6 +97,7 @@ namespace iReckoner.Masters.TaxGroup
                 iReckMasterToolbar1.btn_Close.Visible = false;
                 Formflag = true;
                 panelMain.Controls.Add(iReckUscTaxGroup1);
+                Current.DtGridData = objGrid.ds_ShowBrowserData.Tables[0].Copy();
                 iReckUscTaxGroup1.SetPosition(objGrid._position);
                 // The wait form is closed only on success; an exception skips this call and leaves
                 // it open behind the message box.
