@@ -526,5 +526,34 @@ namespace iReckoner.Tests
             foreach (string Grid in new[] { "PreValue_", "ProValue_", "ProAmt_" })
                 Current.SaveGridLayoutToXml(new GridView(), Current.CompId, Current.UnitId, "30000083", "0000", Grid + "SalaryProcessing1_1", "Doc", Current.LayoutType.RegularView);
         }
+
+        /// <summary>A new salary revision, opened from its menu entry's browser (6_1_4 › New) in the signed-in main window, lies within the window.</summary>
+        [Fact]
+        public void SalaryRevisionOpensWithinTheMainWindow()
+        {
+            SignIn();
+            iReckonerMDI Mdi = null;
+            try
+            {
+                Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+                Mdi.Show();
+                Mdi.menuPane.SetTab(6);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_1");
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Salary Revision"));
+                Application.DoEvents();
+                Call(Mdi.MdiChildren.OfType<DocEntry.Browser.NewBrowser>().Single(), "NewDocument");
+                Application.DoEvents();
+                using (global::Payroll.iReckSalaryIncrementLatest Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryIncrementLatest>().Single())
+                    Assert.True(Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle.Contains(Screen.Bounds), Screen.Bounds + " in " + Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle);
+            }
+            finally
+            {
+                XtraMessageBox.Answering = null;
+                Mdi?.Close();
+                global::iReckoner.Current.ObjMdi = global::iReckoner.Current.AppMDI = null;
+                Current.AppMDI = null;
+            }
+        }
     }
 }

@@ -85,7 +85,7 @@ namespace Payroll
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(1100, 560);
+            this.layoutControl1.Size = new System.Drawing.Size(990, 560);
             this.r3FromLevelToolBar1.Name = "r3FromLevelToolBar1";
             this.FinancialYear.Name = "FinancialYear";
             this.FinancialYear.EditValueChanged += new System.EventHandler(this.FinancialYear_EditValueChanged);
@@ -194,7 +194,7 @@ namespace Payroll
             // 
             // iReckSalaryIncrementLatest
             // 
-            this.ClientSize = new System.Drawing.Size(1100, 560);
+            this.ClientSize = new System.Drawing.Size(990, 560);
             this.Controls.Add(this.layoutControl1);
             this.Name = "iReckSalaryIncrementLatest";
             this.Load += new System.EventHandler(this.iReckSalaryProcessing_Load);
