@@ -102,5 +102,42 @@ namespace iReckoner.Tests
                 Mdi.Close();
             }
         }
+
+        /// <summary>Main toolbar › Export › EXCEL97 on a report (Item Price List, 2_2_3): the report reads the toolbar's names too and writes the .xls the save dialog names.</summary>
+        [Fact]
+        public void ToolbarExportOfAReportWritesTheXls()
+        {
+            string Exported = Path.Combine(Path.GetTempPath(), "export" + DateTime.Now.Ticks + ".xls");
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => DialogResult.No;
+            Timer Answer = new Timer { Interval = 200 };
+            Func<Control, IEnumerable<Control>> All = null;
+            All = C => C.Controls.Cast<Control>().SelectMany(K => new[] { K }.Concat(All(K)));
+            Answer.Tick += (s, e) =>
+            {
+                foreach (Form Dialog in Application.OpenForms.Cast<Form>().Where(F => F.Text == "Export To Microsoft Excel Document").ToList())
+                {
+                    All(Dialog).OfType<ComboBox>().First(C => C.DropDownStyle == ComboBoxStyle.DropDown).Text = Exported;
+                    All(Dialog).OfType<Button>().Single(B => B.Text == "Save").PerformClick();
+                }
+            };
+            try
+            {
+                Mdi.Show();
+                Type Show = typeof(iReckonerMDI).Assembly.GetType("iReckoner.Common.ShowInternalReport");
+                Show.GetMethod("OpenReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Activator.CreateInstance(Show, true), new object[] { "2_2_3", "Item Price List", "Y" });
+                Application.DoEvents();
+                Answer.Start();
+                ((ToolStripDropDownButton)Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnExport"]).DropDownItems.Cast<ToolStripItem>().Single(I => I.Text == "EXCEL97").PerformClick();
+                for (int i = 0; i < 100 && !(File.Exists(Exported) && new FileInfo(Exported).Length > 0); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(Exported).Take(4));
+            }
+            finally
+            {
+                Answer.Dispose();
+                XtraMessageBox.Answering = null;
+                Mdi.Close();
+            }
+        }
     }
 }

@@ -426,20 +426,20 @@ namespace Reporting.R3.ReportViewer
         }
         private void ExportTo(Reckoner.References.Common.ExportType exp_typ)
         {
-            // Maps the export type to a file extension. Unlisted types only show a message.
+            // Maps the export type, in either spelling the toolbars hand on, to a file extension. Unlisted types only show a message.
             switch (exp_typ)
             {
-                case Reckoner.References.Common.ExportType.PDF:
+                case Reckoner.References.Common.ExportType.PDF: case Reckoner.References.Common.ExportType.Pdf:
                     export_to("pdf"); break;
-                case Reckoner.References.Common.ExportType.EXCEL:
+                case Reckoner.References.Common.ExportType.EXCEL: case Reckoner.References.Common.ExportType.Excel07:
                     export_to("xlsx"); break;
-                case Reckoner.References.Common.ExportType.EXCEL97:
+                case Reckoner.References.Common.ExportType.EXCEL97: case Reckoner.References.Common.ExportType.Excel:
                     export_to("xls"); break;
-                case Reckoner.References.Common.ExportType.MHTML:
+                case Reckoner.References.Common.ExportType.MHTML: case Reckoner.References.Common.ExportType.Mht:
                     export_to("mht"); break;
-                case Reckoner.References.Common.ExportType.RTF:
+                case Reckoner.References.Common.ExportType.RTF: case Reckoner.References.Common.ExportType.ExcelRtf:
                     export_to("rtf"); break;
-                case Reckoner.References.Common.ExportType.XML:
+                case Reckoner.References.Common.ExportType.XML: case Reckoner.References.Common.ExportType.Xml:
                     export_to("xml"); break;
                 default:
                     MessageBox.Show("Not Available");break;
