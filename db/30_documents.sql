@@ -454,9 +454,7 @@ insert ignore into t_account_master (AccountId, AccountName) values
   ('1001', 'Cash'),
   ('1002', 'Bank'),
   ('2001', 'Sundry Debtors'),
-  ('2101', 'TDS Payable'),
-  ('3001', 'Sales'),
-  ('3002', 'Purchases');
+  ('2101', 'TDS Payable');
 
 insert ignore into t_doc_master (DocId, DocDesc) values
   ('30000024', 'Customer Order'),
@@ -568,14 +566,12 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     select h.UnitId, h.DocId, h.DocType, h.DocNo, s.StageId, s.SeqNo, ''0'', ''0'', 0 from t_doc_header h
     join t_doc_stage_defn s on s.DocId = h.DocId and s.DocType = h.DocType and coalesce(s.Active, ''Y'') = ''Y''
     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''3'' and @Action = ''P'''),
-  -- A posted sales or purchase invoice is a bill of its party: its voucher lines (the party's account
-  -- for the total, which the entry keeps in HeadAttr40, Sales or Purchases for the other side), which
-  -- bill-wise receipts and payments settle.
+  -- A posted sales or purchase invoice is a bill of its party: its voucher line (the party's account and
+  -- the total, which the entry keeps in HeadAttr40), which bill-wise receipts and payments settle.
   ('submitdocument', '*', 4, null, 'insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration)
-    select h.UnitId, h.DocId, h.DocType, h.DocNo, n.Seq, case when n.Seq = 1 then p.AccountId when h.DocId = ''30000027'' then ''3001'' else ''3002'' end,
-      case when n.Seq = 1 then h.PartyId end, case when (n.Seq = 1) = (h.DocId = ''30000027'') then 1 else -1 end * h.Total, h.DocSlNo
-    from (select *, coalesce(TotalAmount, cast(nullif(HeadAttr40, '''') as decimal(18,4))) Total from t_doc_header) h
-    join t_party_master p on p.PartyId = h.PartyId join (select 1 Seq union select 2) n
+    select h.UnitId, h.DocId, h.DocType, h.DocNo, 1, p.AccountId, h.PartyId,
+      case when h.DocId = ''30000027'' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))), h.DocSlNo
+    from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
     where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''1'' and @Action = ''P''
       and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
 

@@ -197,8 +197,8 @@ namespace iReckoner.Tests
             Assert.Equal(2, Grid.Rows.Count);
             Frm.SubmitDocument();
             Assert.Equal("1", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
-            // Posted, the invoice is a bill of its party: the party's account for the total, Sales for the other side.
-            Assert.Equal("2 0.0000 2001 3001", Scalar("select concat(count(*), ' ', sum(Amount), ' ', min(AccountId), ' ', max(AccountId)) from t_doc_voucher where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
+            // Posted, the invoice is a bill of its party: one voucher line, the party's account for the total.
+            Assert.Equal("1 2001 1", Scalar("select concat(count(*), ' ', min(AccountId), ' ', min(Amount) > 0) from t_doc_voucher where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
         });
 
         [Fact]
