@@ -16,6 +16,7 @@ using iReckoner.Masters.Print;
 using iReckoner.Masters.PriceList;
 using iReckoner.Masters.User_Controls;
 using Xunit;
+using static iReckoner.Tests.MastersTests;
 
 namespace iReckoner.Tests
 {
@@ -25,38 +26,16 @@ namespace iReckoner.Tests
     /// show, and the production schedule's Gantt tab.</summary>
     public class EntryGridTests
     {
-        static readonly List<string> Messages = new List<string>();
-        static iReckonerMDI Mdi;
-
-        static void SignIn()
-        {
-            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
-            if (Mdi != null && !Mdi.InvokeRequired) return;
-            Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
-            Current.Template_path = Reckoner.References.Current.Template_path = Current.Template_path.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
-            Mdi.Show();
-        }
-
-        /// <summary>Opens the menu entry as the main window's menu does and returns the new screen.</summary>
+        /// <summary>Opens the menu entry as the main window's menu does (MastersTests' sign-in, messages and
+        /// main window) and lets the new screen settle.</summary>
         static T Open<T>(string Caption, string MenuId) where T : Form
         {
-            SignIn();
-            Mdi.menuPane.Other_ItemClick(Caption, MenuId, "Y");
-            T Screen = Mdi.MdiChildren.OfType<T>().Last();
+            T Screen = MastersTests.Open<T>(Caption, MenuId);
             Settle();
             return Screen;
         }
 
         static void Settle() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
-
-        static T Field<T>(object Owner, string Name)
-        {
-            for (Type Of = Owner.GetType(); ; Of = Of.BaseType)
-            {
-                FieldInfo Found = Of.GetField(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (Found != null) return (T)Found.GetValue(Owner);
-            }
-        }
 
         /// <summary>A price typed into the price list's ItemPrice column (an UnboundType column of the
         /// bound table) reaches the table the screen saves.</summary>
@@ -185,36 +164,10 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Loan Definition: two loans of one employee, of different components (each its SeqNo 1), are both stored.</summary>
+        /// <summary>Loan Definition: a component picked in row 1's open editor stays when Add Row adds row 2 (the editor's
+        /// value is posted first), and the two loans of one employee, of different components (each its SeqNo 1), are both stored.</summary>
         [Fact]
-        public void LoansOfTwoComponentsOfOneEmployeeAreBothStored()
-        {
-            SignIn();
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_loan_master where EmployeeId = '1002'");
-            using (var Screen = Open<iReckoner.Masters.Loan_Definition.LoanDefinition>("Loan Definition", "1_8_8"))
-            {
-                Field<LookUpEdit>(Screen, "lookUpEdit_Unit").EditValue = Current.UnitId;
-                Field<LookUpEdit>(Screen, "lookUpEdit_EmpID").EditValue = 1002L;
-                GridView View = Field<GridView>(Screen, "gridView1");
-                foreach (string Component in new[] { "CompntId053", "CompntId054" })
-                {
-                    typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("addRowToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { Screen, EventArgs.Empty });
-                    View.FocusedRowHandle = View.RowCount - 1;
-                    View.FocusedColumn = View.Columns["CompntID"];
-                    View.ShowEditor();
-                    View.ActiveEditor.EditValue = Component;
-                    View.CloseEditor();
-                }
-                typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
-            }
-            Assert.Contains("Saved successfully.", Messages);
-            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID, SeqNo from t_loan_master where EmployeeId = '1002' order by CompntID").Tables[0];
-            Assert.Equal(new[] { "CompntId053 1", "CompntId054 1" }, Saved.Rows.Cast<DataRow>().Select(R => R[0] + " " + R[1]).ToArray());
-        }
-
-        /// <summary>Loan Definition: a component picked in row 1's open editor stays when Add Row adds row 2 (the editor's value is posted first).</summary>
-        [Fact]
-        public void LoanComponentPickedInTheEditorStaysWhenARowIsAdded()
+        public void LoansOfTwoComponentsPickedInTheEditorAreBothStored()
         {
             SignIn();
             Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_loan_master where EmployeeId = '1001'");
@@ -235,8 +188,9 @@ namespace iReckoner.Tests
                 View.CloseEditor();
                 typeof(iReckoner.Masters.Loan_Definition.LoanDefinition).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
             }
-            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID from t_loan_master where EmployeeId = '1001' order by CompntID").Tables[0];
-            Assert.Equal(new[] { "CompntId053", "CompntId054" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+            Assert.Contains("Saved successfully.", Messages);
+            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select CompntID, SeqNo from t_loan_master where EmployeeId = '1001' order by CompntID").Tables[0];
+            Assert.Equal(new[] { "CompntId053 1", "CompntId054 1" }, Saved.Rows.Cast<DataRow>().Select(R => R[0] + " " + R[1]).ToArray());
         }
 
         /// <summary>Production › Test Plan: a plan of two tests picked in its rows is saved, its PlanId box shows the saved plan, and a second save keeps it.</summary>

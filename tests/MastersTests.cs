@@ -27,10 +27,10 @@ namespace iReckoner.Tests
     /// rows are read back through the data server.</summary>
     public class MastersTests
     {
-        static readonly List<string> Messages = new List<string>();
-        static iReckonerMDI Mdi;
+        internal static readonly List<string> Messages = new List<string>();
+        internal static iReckonerMDI Mdi;
 
-        static void SignIn()
+        internal static void SignIn()
         {
             XtraMessageBox.Answering = (Text, Caption, Buttons) => { Messages.Add(Text); return Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
             // A test may run on another thread than the one before it: the main window belongs to this one.
@@ -42,7 +42,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>Opens the menu entry as the main window's menu does and returns the new screen.</summary>
-        static T Open<T>(string Caption, string MenuId) where T : Form
+        internal static T Open<T>(string Caption, string MenuId) where T : Form
         {
             SignIn();
             Mdi.menuPane.Other_ItemClick(Caption, MenuId, "Y");
@@ -62,7 +62,7 @@ namespace iReckoner.Tests
             return Mdi.MdiChildren.OfType<T>().Last();
         }
 
-        static T Field<T>(object Owner, string Name)
+        internal static T Field<T>(object Owner, string Name)
         {
             for (Type Of = Owner.GetType(); ; Of = Of.BaseType)
             {

@@ -392,7 +392,6 @@ namespace iReckoner.Tests
         public void ProjectedSalaryTaxListsTheEmployeesWithTheirRemainingMonths()
         {
             SignIn();
-            iReckonerMDI Mdi = null;
             try
             {
                 SaveSalaryTemplate();
@@ -401,31 +400,48 @@ namespace iReckoner.Tests
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900003, '900003', now(), '1');"
                     + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values "
                     + "('00000001', '30000083', '0000', 900003, 1, 1001, now(), 30, 30000, 12000, -2500), ('00000001', '30000083', '0000', 900003, 2, 1002, now(), 30, 20000, 8000, -1000);");
+                FromMenu("6_3", "Projected Salary Tax", Mdi =>
+                {
+                    using (global::Payroll.SalaryProjectedTax.ProjectedSalaryTax Screen = Application.OpenForms.OfType<global::Payroll.SalaryProjectedTax.ProjectedSalaryTax>().Single())
+                    {
+                        Assert.Same(Mdi, Screen.MdiParent);
+                        DataTable Tax = (DataTable)Field<GridControl>(Screen, "gridControl1").DataSource;
+                        Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                        Assert.Equal(2, Tax.Rows.Count);
+                        Assert.True(Convert.ToDecimal(Tax.Select("EmployeeId = 1001")[0]["YTDTaxawableIncome"]) >= 42000m);
+                    }
+                });
+            }
+            finally { DeleteSalaryDocuments("h.DocNo = 900003"); }
+        }
+
+        /// <summary>Signs in a main window, clicks the payroll menu entry Caption of its group (6_x), runs Check, and closes the window.</summary>
+        static void FromMenu(string Group, string Caption, Action<iReckonerMDI> Check)
+        {
+            iReckonerMDI Mdi = null;
+            try
+            {
                 Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
                 Mdi.Show();
                 Mdi.menuPane.SetTab(6);
                 Application.DoEvents();
-                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_3");
-                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Projected Salary Tax"));
+                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == Group);
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == Caption));
                 Application.DoEvents();
-                using (global::Payroll.SalaryProjectedTax.ProjectedSalaryTax Screen = Application.OpenForms.OfType<global::Payroll.SalaryProjectedTax.ProjectedSalaryTax>().Single())
-                {
-                    Assert.Same(Mdi, Screen.MdiParent);
-                    DataTable Tax = (DataTable)Field<GridControl>(Screen, "gridControl1").DataSource;
-                    Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-                    Assert.Equal(2, Tax.Rows.Count);
-                    Assert.True(Convert.ToDecimal(Tax.Select("EmployeeId = 1001")[0]["YTDTaxawableIncome"]) >= 42000m);
-                }
+                Check(Mdi);
             }
             finally
             {
                 XtraMessageBox.Answering = null;
-                DeleteSalaryDocuments("h.DocNo = 900003");
                 Mdi?.Close();
                 global::iReckoner.Current.ObjMdi = global::iReckoner.Current.AppMDI = null;
                 Current.AppMDI = null;
             }
         }
+
+        /// <summary>A screen lies within the main window's MDI area.</summary>
+        static void WithinMainWindow(iReckonerMDI Mdi, Form Screen) =>
+            Assert.True(Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle.Contains(Screen.Bounds), Screen.Bounds + " in " + Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle);
 
         static IEnumerable<Control> All(Control Parent)
         {
@@ -490,26 +506,11 @@ namespace iReckoner.Tests
         public void SalaryProcessingOpensWithinTheMainWindow()
         {
             SignIn();
-            iReckonerMDI Mdi = null;
-            try
+            FromMenu("6_3", "Salary Processing", Mdi =>
             {
-                Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
-                Mdi.Show();
-                Mdi.menuPane.SetTab(6);
-                Application.DoEvents();
-                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_3");
-                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Salary Processing"));
-                Application.DoEvents();
                 using (global::Payroll.iReckSalaryProcessing Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryProcessing>().Single())
-                    Assert.True(Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle.Contains(Screen.Bounds), Screen.Bounds + " in " + Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle);
-            }
-            finally
-            {
-                XtraMessageBox.Answering = null;
-                Mdi?.Close();
-                global::iReckoner.Current.ObjMdi = global::iReckoner.Current.AppMDI = null;
-                Current.AppMDI = null;
-            }
+                    WithinMainWindow(Mdi, Screen);
+            });
         }
 
         /// <summary>Salary processing documents (30000083) of the condition on their header h, with their rows.</summary>
@@ -532,28 +533,13 @@ namespace iReckoner.Tests
         public void SalaryRevisionOpensWithinTheMainWindow()
         {
             SignIn();
-            iReckonerMDI Mdi = null;
-            try
+            FromMenu("6_1", "Salary Revision", Mdi =>
             {
-                Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
-                Mdi.Show();
-                Mdi.menuPane.SetTab(6);
-                Application.DoEvents();
-                DevExpress.XtraNavBar.NavBarControl Menu = All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "6_1");
-                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Salary Revision"));
-                Application.DoEvents();
                 Call(Mdi.MdiChildren.OfType<DocEntry.Browser.NewBrowser>().Single(), "NewDocument");
                 Application.DoEvents();
                 using (global::Payroll.iReckSalaryIncrementLatest Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryIncrementLatest>().Single())
-                    Assert.True(Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle.Contains(Screen.Bounds), Screen.Bounds + " in " + Mdi.Controls.OfType<MdiClient>().Single().ClientRectangle);
-            }
-            finally
-            {
-                XtraMessageBox.Answering = null;
-                Mdi?.Close();
-                global::iReckoner.Current.ObjMdi = global::iReckoner.Current.AppMDI = null;
-                Current.AppMDI = null;
-            }
+                    WithinMainWindow(Mdi, Screen);
+            });
         }
     }
 }
