@@ -164,6 +164,28 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Production Schedule: an F typed into one row's open Status editor and saved lands in that row only; the grid
+        /// hides the row, and the row moving into its place keeps its own status.</summary>
+        [Fact]
+        public void ScheduleStatusFromTheEditorIsSavedInItsRowOnly()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_prod_schedule where ItemId in ('IT0903', 'IT0904'); insert into t_prod_schedule (ItemId, ItemName, Qty, StartDate, EndDate, Status, Remarks) values ('IT0903', 'Gear Plate', 10, curdate(), curdate(), 'P', 'Line 3'), ('IT0904', 'Gear Shaft', 20, curdate(), curdate(), 'P', 'Line 4')");
+            using (var Schedule = new frmProductionScheduler { MdiParent = Mdi })
+            {
+                Schedule.Show();
+                Settle();
+                GridView View = Field<GridView>(Schedule, "gvSchedule");
+                View.FocusedRowHandle = View.LocateByValue("ItemName", "Gear Plate");
+                View.FocusedColumn = View.Columns["Status"];
+                View.ShowEditor();
+                View.ActiveEditor.EditValue = "F";
+                Field<SimpleButton>(Schedule, "btnSaveSchedule").PerformClick();
+            }
+            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select ItemName, Status from t_prod_schedule where ItemId in ('IT0903', 'IT0904') order by ItemId").Tables[0];
+            Assert.Equal(new[] { "Gear Plate F", "Gear Shaft P" }, Saved.Rows.Cast<DataRow>().Select(R => R[0] + " " + R[1]).ToArray());
+        }
+
         /// <summary>Loan Definition: a component picked in row 1's open editor stays when Add Row adds row 2 (the editor's
         /// value is posted first), and the two loans of one employee, of different components (each its SeqNo 1), are both stored.</summary>
         [Fact]

@@ -224,6 +224,25 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Item Price List › a row's item name drilled to a GRID report (the price list itself): the new window's grid draws the row.</summary>
+        [Fact]
+        public void DrillDownToAGridReportDrawsItsRows()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5002" }, false);
+            DataTable Rows = Run(Form);
+            List<CommonReportForm> Before = Application.OpenForms.OfType<CommonReportForm>().ToList();
+            OpenViewParameter ToGrid = new OpenViewParameter { viewOF = "Report", viewid = "2_2_3", report_entity1 = Field<ReportData>(Form, "_InfoData").listOpenViewParam["ItemName"].report_entity1 };
+            Field<ReportViewerHelper>(Form, "objHelper").OpenReportView(ToGrid, null, 1, Rows.Rows[1], DateTime.Today, DateTime.Today);
+            CommonReportForm Drilled = Application.OpenForms.OfType<CommonReportForm>().First(F => !Before.Contains(F));
+            for (DateTime Until = DateTime.Now.AddSeconds(2); DateTime.Now < Until; )
+                Application.DoEvents();
+            DataGridView Shown = Field<DevExpress.XtraGrid.GridControl>(Drilled, "gridControl1").Controls.OfType<DataGridView>().Single();
+            Assert.Equal(1, Shown.RowCount);
+            Drilled.Close();
+            Form.Close();
+        }
+
         /// <summary>A report opened again shows its last run (the history it saved) before it is run.</summary>
         [Fact]
         public void ReportHistoryComesBackOnOpen()

@@ -337,8 +337,7 @@ namespace DevExpress.XtraGrid
         {
             if (updateCount > 0 || initCount > 0) { syncPending = true; return; }
             if (!IsHandleCreated || IsDisposed) { syncPending = true; return; }
-            if (syncPending) return;
-            syncPending = true;
+            syncPending = true; // also when marked pending before (in an update): the queued sync runs once
             try { BeginInvoke((Action)(() => { if (syncPending && !IsDisposed) SyncNow(); })); }
             catch (InvalidOperationException) { }
         }

@@ -294,7 +294,7 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly HashSet<int> selected = new HashSet<int>();
         readonly List<GridCell> selectedCells = new List<GridCell>();
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
-        BaseEdit activeEditor; bool closingEditor; EventHandler editorValueChanged;
+        BaseEdit activeEditor; bool closingEditor, postingEditor; EventHandler editorValueChanged;
         RepositoryItem editorItem; bool editorItemReadOnly, editorItemAllowFocused;
         int editorRow; GridColumn editorColumn;
 
@@ -1227,7 +1227,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the active editor's value to the cell (after ValidatingEditor). False when the value is invalid.</summary>
         public bool PostEditor()
         {
-            if (activeEditor == null) return true;
+            if (activeEditor == null || postingEditor) return true; // a post while the value is being posted (rows changed by it) posts nothing
             object v = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(v);
             ValidatingEditor?.Invoke(this, ve);
@@ -1242,7 +1242,8 @@ namespace DevExpress.XtraGrid.Views.Base
             v = ve.Value;
             if (!SameValue(GetRowCellValue(editorRow, editorColumn), v))
             {
-                SetRowCellValue(editorRow, editorColumn, v);
+                postingEditor = true;
+                try { SetRowCellValue(editorRow, editorColumn, v); } finally { postingEditor = false; }
                 rowModified = true;
             }
             return true;
