@@ -77,7 +77,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Finance › Journal: two rows typed into the new-item row are saved, and the screen says so.</summary>
+        /// <summary>Finance › Journal: two rows typed into the new-item row without an id, each saved when typed,
+        /// are stored once each under their new ids, and the screen says so.</summary>
         [Fact]
         public void JournalSavesTwoRowsTypedInItsNewItemRow()
         {
@@ -86,19 +87,21 @@ namespace iReckoner.Tests
             {
                 GridView View = Field<GridView>(Field<object>(Screen, "iRckUscModifyGrid1"), "gridView1");
                 DataGridView Cells = View.GridControl.Controls.OfType<DataGridView>().First();
-                View.FocusedRowHandle = GridControl.NewItemRowHandle;
-                View.FocusedColumn = View.Columns["JournalGroupId"];
-                View.ShowEditor();
-                // each value typed into its cell, then Tab: past the last cell the row is posted and the new-item row comes next
+                // each value typed into its cell, then Tab: past the last cell the row is posted; then Save
                 foreach (string Row in new[] { "A", "B" })
-                    foreach (string Value in new[] { "J" + Row + Tag, "Journal " + Row + Tag, Row, "Y" })
+                {
+                    View.FocusedRowHandle = GridControl.NewItemRowHandle;
+                    View.FocusedColumn = View.Columns["JournalGroupName"];
+                    View.ShowEditor();
+                    foreach (string Value in new[] { "Journal " + Row + Tag, Row, "Y" })
                     {
                         View.ActiveEditor.EditValue = Value;
                         typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Cells, new object[] { Keys.Tab });
                     }
-                typeof(iReckJournalMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                    typeof(iReckJournalMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                }
             }
-            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select JournalGroupName from t_journal_group_defn where JournalGroupId like 'J_" + Tag + "' order by JournalGroupId").Tables[0];
+            DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select JournalGroupName from t_journal_group_defn where JournalGroupName like 'Journal _" + Tag + "' order by JournalGroupName").Tables[0];
             Assert.Equal(new[] { "Journal A" + Tag, "Journal B" + Tag }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
             Assert.Contains("Saved Successfully", Messages);
         }
@@ -136,7 +139,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Finance › User Print: the print settings of the picked document show (the panel is created hidden).</summary>
+        /// <summary>Finance › User Print: the print settings of the picked document show (the panel is created hidden),
+        /// and the grid of stored layouts under the fields has room for several rows under its headers.</summary>
         [Fact]
         public void UserPrintShowsThePickedDocumentsPrintSettings()
         {
@@ -144,7 +148,10 @@ namespace iReckoner.Tests
             {
                 Field<LookUpEdit>(Screen, "DocIdLook").EditValue = "T30000027";
                 Settle();
-                Assert.True(Field<Control>(Screen, "printForm1").Visible);
+                Control Print = Field<Control>(Screen, "printForm1");
+                Assert.True(Print.Visible);
+                DataGridView Cells = Field<GridControl>(Print, "gridControl1").Controls.OfType<DataGridView>().First();
+                Assert.True(Cells.ClientSize.Height >= Cells.ColumnHeadersHeight + 5 * Cells.RowTemplate.Height);
             }
         }
 

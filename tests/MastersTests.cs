@@ -448,11 +448,13 @@ namespace iReckoner.Tests
             RenamedCaptionComesBack(() => Open<iReckCustomerMasterFrm>("Customer", "1_5_2"), "website");
         }
 
-        /// <summary>The state "..." button of the party entries (customer 1_5_2, agent 1_5_3, executive 1_5_4) runs the entry's state picker, which first asks for the country.</summary>
+        /// <summary>The state "..." button of the party entries (customer 1_5_2, agent 1_5_3, executive 1_5_4, transporter 1_5_5) runs the entry's state picker,
+        /// which first asks for the country; the country list itself opens without asking.</summary>
         [Theory]
         [InlineData("1_5_2")]
         [InlineData("1_5_3")]
         [InlineData("1_5_4")]
+        [InlineData("1_5_5")]
         public void StateButtonOpensThePicker(string MenuId)
         {
             using (Form Screen = Open<Form>("Party", MenuId))
@@ -460,8 +462,24 @@ namespace iReckoner.Tests
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
                 LookUpEdit State = (LookUpEdit)Editor(Screen, "CurrentState");
                 Messages.Clear();
+                ((LookUpEdit)Editor(Screen, "CurrentCountryId")).ShowPopup();
+                ((LookUpEdit)Editor(Screen, "CurrentCountryId")).ClosePopup();
                 State.PerformClick(State.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(B => B.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis));
                 Assert.Equal(new[] { "Select Country first." }, Messages);
+            }
+        }
+
+        /// <summary>Account Group (menu 1_4_1) shows the tree of the account groups with each group's accounts under it.</summary>
+        [Fact]
+        public void AccountGroupShowsTheGroupsAndTheirAccounts()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_account_master (AccountId, AccountName, AccountGroupId) values ('9101', 'Petty Cash', '1')");
+            using (Form Screen = Open<Form>("Account Group", "1_4_1"))
+            {
+                TreeView Tree = Screen.Controls.OfType<TreeView>().Single();
+                Assert.Equal(new[] { "Assets", "Expenses", "Income", "Liabilities" }, Tree.Nodes.Cast<TreeNode>().Select(N => N.Text));
+                Assert.Contains("Petty Cash", Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(N => N.Text));
             }
         }
 

@@ -8,8 +8,8 @@ namespace iReckoner.UserControls
 {
     /// <summary>
     /// A grid whose rows are edited in place (new rows at the bottom). SetGridData shows a table,
-    /// GetGridData gives back the rows added or changed since then, and SaveGridTemplate keeps the
-    /// column layout under EntityName.
+    /// GetGridData gives back the rows added or changed since then or since its last call, and
+    /// SaveGridTemplate keeps the column layout under EntityName.
     /// </summary>
     public class iRckUscModifyGrid : XtraUserControl
     {
@@ -43,7 +43,9 @@ namespace iReckoner.UserControls
         {
             gridView1.CloseEditor();
             gridView1.UpdateCurrentRow();
-            return GridData.GetChanges() ?? GridData.Clone();
+            DataTable Changes = GridData.GetChanges() ?? GridData.Clone();
+            GridData.AcceptChanges();
+            return Changes;
         }
 
         public void SaveGridTemplate()

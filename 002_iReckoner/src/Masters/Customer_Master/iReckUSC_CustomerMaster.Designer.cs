@@ -1115,7 +1115,9 @@ namespace iReckoner.Masters.Customer_Master
             this.layoutControlGroup1.AddItem(this.layoutControlItem85);
             this.Load += this.iRckUSCCustomerMaster_Load;
             this.btn_Remarks.Click += this.btn_Remarks_Click;
-            this.CurrentCountryId.QueryPopUp += this.CurrentCountryId_QueryPopUp;
+            this.CurrentState.QueryPopUp += this.CurrentCountryId_QueryPopUp;
+            this.CorrState.QueryPopUp += this.CurrentCountryId_QueryPopUp;
+            this.PerState.QueryPopUp += this.CurrentCountryId_QueryPopUp;
             this.CurrentToCorres.CheckedChanged += this.CurrentToCorres_CheckedChanged;
             this.Attachments.Click += this.Attachments_Click;
             this.CorrAdd2.EditValueChanged += this.CorrAdd2_EditValueChanged;

@@ -36,7 +36,7 @@ namespace iReckoner.Masters.Print
             gridView1.GridControl = gridControl1;
             gridView1.OptionsBehavior.Editable = false;
             layoutControl1.Controls.Add(gridControl1);
-            layoutControl1.AddItem("", gridControl1);
+            layoutControl1.AddItem(new LayoutControlItem { Control = gridControl1 });
             Controls.Add(layoutControl1);
         }
 

@@ -672,7 +672,6 @@ namespace iReckoner.Masters.Supplier_Master
             this.layoutControlItem52.Text = "gridControl1";
             this.layoutControlItem52.Name = "layoutControlItem52";
             this.layoutControlGroup1.AddItem(this.layoutControlItem52);
-            this.CurrentCountryId.QueryPopUp += this.CurrentCountryId_QueryPopUp;
             this.layoutControlItem17.Click += this.layoutControlItem17_Click;
             this.Attachments.Click += this.Attachments_Click;
             // 

@@ -621,6 +621,9 @@ namespace iReckoner.Masters.Transporter_Master
             // PerState
             // 
             this.PerState.Name = "PerState";
+            this.PerState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PerState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.PerState.StyleController = this.layoutControl_Transporter;
             // 
             // CorrCountryId
@@ -631,6 +634,9 @@ namespace iReckoner.Masters.Transporter_Master
             // CorrState
             // 
             this.CorrState.Name = "CorrState";
+            this.CorrState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CorrState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.CorrState.StyleController = this.layoutControl_Transporter;
             // 
             // CurrentCountryId
@@ -641,6 +647,9 @@ namespace iReckoner.Masters.Transporter_Master
             // CurrentState
             // 
             this.CurrentState.Name = "CurrentState";
+            this.CurrentState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CurrentState.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.StateButtonClick);
             this.CurrentState.StyleController = this.layoutControl_Transporter;
             // 
             // PmtTermsId
