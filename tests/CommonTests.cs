@@ -503,6 +503,32 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>From the start: Payroll Reports' Salary Processing for October 2026 saves the ticked employee's days as a salary processing document.</summary>
+        [Fact]
+        public void SalaryProcessingReportSavesTheTickedEmployee()
+        {
+            string Docs = "select DocNo from t_doc_sal_day_trans where DocId = '30000083' and EmployeeId = 1001 and SalaryPeriod = '2026-10-31'";
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Reporting.R3.ReportViewer.ProcessReportForm Report = OpenPayrollReport(Mdi, "Salary Processing");
+                ((DateEdit)Field(Report.usc_fin_year_dropdwnlst1, "dateEdit_From")).DateTime = new DateTime(2026, 10, 1);
+                ((DateEdit)Field(Report.usc_fin_year_dropdwnlst1, "dateEdit_To")).DateTime = new DateTime(2026, 10, 31);
+                Report.ExecuteReport();
+                ReportRow(Report, "EmpId", "1001")["Gen"] = "Y";
+                Report.btnUpdate.PerformClick();
+                Assert.Contains(Messages, M => M.StartsWith("Saved Sucessfully"));
+                Assert.Equal(1, Current.NodeService.ExecuteSelectStatement(Session.Profile, Docs).Tables[0].Rows.Count);
+                Report.Close();
+            }
+            finally
+            {
+                CloseMdi(Mdi);
+                foreach (DataRow Doc in Current.NodeService.ExecuteSelectStatement(Session.Profile, Docs).Tables[0].Rows)
+                    Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_doc_sal_day_trans where DocId = '30000083' and DocNo = " + Doc[0] + "; delete from t_doc_header where DocId = '30000083' and DocNo = " + Doc[0]);
+            }
+        }
+
         /// <summary>From the start: Payroll Reports' Leave Adjustment saves the ticked employee's encashed leave as a leave
         /// document (type 99) of the unit chosen in its filter.</summary>
         [Fact]

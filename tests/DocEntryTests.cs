@@ -301,6 +301,51 @@ namespace iReckoner.Tests
             Assert.Equal("2", Scalar("select count(*) from t_doc_voucher where DocId = '30000002' and DocNo = " + long.Parse(Saved.Split('[', '@')[1])));
         });
 
+        /// <summary>A journal voucher (no header account) of a party line Cr 150 and a TDS Payable line Dr 150 is saved at the header's rate.</summary>
+        [Fact]
+        public void JournalVoucherOfAPartyLineAndATdsLineIsSaved() => Run(() =>
+        {
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000004", "") { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            object Entry = Field(Voucher, "uscVchEntry1");
+            var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(DocEntry.uscVoucherEntry).GetField("gvVoucher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
+            string[][] Lines = { new[] { "2001", "1001", "C" }, new[] { "2101", "", "D" } };
+            for (int i = 0; i < Lines.Length; i++)
+            {
+                typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
+                int Line = Rows.FocusedRowHandle;
+                Rows.SetRowCellValue(Line, "AccountId", Lines[i][0]); Rows.SetRowCellValue(Line, "PartyId", Lines[i][1]);
+                Rows.SetRowCellValue(Line, "Amount", 150m);
+                Rows.SetRowCellValue(i, "DrCr", Lines[i][2]);
+            }
+            Voucher.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            string Where = " where DocId = '30000004' and DocNo = " + long.Parse(Saved.Split('[', '@')[1]);
+            Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header" + Where));
+            Assert.Equal("-150.0000 150.0000", Scalar("select concat(min(Amount), ' ', max(Amount)) from t_doc_voucher" + Where));
+        });
+
+        /// <summary>An invoice opened again, its first line's quantity raised and saved, keeps its old total in the history.</summary>
+        [Fact]
+        public void ModifiedInvoiceKeepsItsOldTotalInTheHistory() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            string OldTotal = Scalar("select HeadAttr40 from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo));
+            DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Frm.Show();
+            Application.DoEvents();
+            var Lines = (DevExpress.XtraGrid.Views.Grid.GridView)Field(Field(Frm, "uscDocEntry1"), "gridView_Product");
+            Lines.SetRowCellValue(0, "ItemQty", Convert.ToDecimal(Lines.GetRowCellValue(0, "ItemQty")) + 1);
+            Frm.SaveDocument();
+            string Old = "";
+            // The history is written by a thread of its own after the save.
+            for (int i = 0; i < 100 && Old == ""; i++, System.Threading.Thread.Sleep(100))
+                Old = Scalar("select ifnull(max(d.OldValue), '') from t_history h join t_history_detail d on d.HistoryId = h.Id where h.JournalId = '" + SalesInvoice + "' and h.JournalNo = '" + DocNo + "' and d.Property = ' Total Amount'");
+            Assert.Equal(OldTotal, Old);
+        });
+
         [Fact]
         public void PartyBrowserListsThePartysDocuments() => Run(() =>
         {

@@ -597,9 +597,8 @@ namespace DocEntry
                                 dRow["PropKey"] = "Modify";
                                 // For id columns, the old display name comes from the lookup
                                 // columns of the loaded history row, and the new one comes from
-                                // the editor text. Any other column falls back to the old row's
-                                // "Warehouse" value as OldValue. For WarehouseId, both old and new
-                                // read the current WarehouseId.Text.
+                                // the editor text. Any other column records its own old value.
+                                // For WarehouseId, both old and new read the current WarehouseId.Text.
                                 dRow["OldValue"] = (Convert.ToString(clm.ColumnName) == "ConsigneeId" ? Convert.ToString(Old_Dt.Rows[0]["ConsigneeName"]) :
                                     (Convert.ToString(clm.ColumnName) == "Modified_By" ? Convert.ToString(Old_Dt.Rows[0]["Name"]) :
                                     (Convert.ToString(clm.ColumnName) == "PartyId" ? Convert.ToString(Old_Dt.Rows[0]["Name"]) :
@@ -608,7 +607,7 @@ namespace DocEntry
                                     (Convert.ToString(clm.ColumnName) == "AgentId" ? Convert.ToString(Old_Dt.Rows[0]["Agent"]) :
                                     (Convert.ToString(clm.ColumnName) == "WarehouseIdIn" ? Convert.ToString(Old_Dt.Rows[0]["Warehouse"]) :
                                     (Convert.ToString(clm.ColumnName) == "WarehouseId" ? WarehouseId.Text : 
-                                    Convert.ToString(Old_Dt.Rows[0]["Warehouse"])))))))));
+                                    Convert.ToString(Old_Dt.Rows[0][clm.ColumnName])))))))));
                                 dRow["Value"] = (Convert.ToString(clm.ColumnName) == "ConsigneeId" ? ConsigneeId.Text :
                                     (Convert.ToString(clm.ColumnName) == "Modified_By" ? Reckoner.References.Current.UserName :
                                     (Convert.ToString(clm.ColumnName) == "PartyId" ? PartyId.Text :

@@ -468,12 +468,12 @@ namespace DocEntry
                 if (total != 0)
                     throw new Exception("Debit not mached with credit");
 
-                double PartyTotal = Math.Abs(Convert.ToDouble(DtSave.Compute("sum(Amount)", " Convert(PartyId, System.String) <> ''")));
+                object PartyTotal = DtSave.Compute("sum(Amount)", " Convert(PartyId, System.String) <> ''");
                 // The rate is recovered as the party total over the voucher amount. Example: a
-                // party total of 350 over a voucher amount of 100 gives 3.5. When ctrl_VoucherAmt
-                // is zero, the double division yields infinity or NaN instead of throwing.
-                double UserdCurrencyRate = PartyTotal / double.Parse(ctrl_VoucherAmt.Text);
-                DtHeader.Rows[0]["CurrencyRate"] = UserdCurrencyRate;
+                // party total of 350 over a voucher amount of 100 gives 3.5. A voucher with no
+                // party line or no voucher amount (a journal) keeps the header's rate.
+                if (PartyTotal != DBNull.Value && double.Parse(ctrl_VoucherAmt.Text) != 0)
+                    DtHeader.Rows[0]["CurrencyRate"] = Math.Abs(Convert.ToDouble(PartyTotal)) / double.Parse(ctrl_VoucherAmt.Text);
 
                 sNo = 1;
                 decimal TotalAdjAmt = 0;

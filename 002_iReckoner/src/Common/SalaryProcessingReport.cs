@@ -301,7 +301,6 @@ namespace iReckoner.Common
                 DataTable dt1 = References.Current.NodeService.ExecuteSelectStatement(Current.Profile, @"select * from t_doc_header where 1=2").Tables[0].Clone();
                 int slno;
                 dt1.TableName = "HEADER";
-                dt1.Columns.Add("CreatedBy");
                 dt1.Rows.Add(dt1.NewRow());
                 dt1.Rows[0]["UnitId"] = DocValues.UnitId;
                 dt1.Rows[0]["DocId"] = "30000083";
