@@ -52,6 +52,27 @@ namespace iReckoner.Tests
             db.ExecuteQuery("insert into t_Chat (user_id, user_name, recv_user, msg_date, msg) values ('2', 'Other', '1', now(), 'hello')", false);
             Assert.Equal("You Have 1 New Chat.", new ChatOperation().GetAlert());
         }
+
+        /// <summary>BI › Chat: a user online is listed; a message and Return sends it to that user.</summary>
+        [Fact]
+        public void ChatReturnSendsTheMessage()
+        {
+            Init();
+            BIS_SQLDB db = new BIS_SQLDB("");
+            db.ExecuteQuery("delete t_Chat where recv_user = '901'", false);
+            db.ExecuteQuery("delete t_sa_user_sessions where usr_id = '901'", false);
+            db.ExecuteQuery("insert into t_sa_user_sessions (usr_id, usr_logoff_typ) values ('901', 'AV')", false);
+            using (ChatForm form = new ChatForm("Chat", "2_6_2"))
+            {
+                form.Show();
+                ctrlChat chat = form.Controls.OfType<ctrlChat>().First();
+                DevExpress.XtraEditors.MemoEdit memo = (DevExpress.XtraEditors.MemoEdit)chat.Controls.Find("memoEdit1", true)[0];
+                memo.Text = "hello";
+                typeof(ctrlChat).GetMethod("memoEdit1_KeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(chat, new object[] { memo, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+            }
+            Assert.Equal("hello", db.ExecuteQuery("select msg from t_Chat where recv_user = '901'", false).Rows[0]["msg"].ToString());
+        }
     
         [Fact]
         public void MailWithoutOutlookSaysItWasNotSent()

@@ -157,8 +157,11 @@ namespace iReckoner.Tests
             Tree.Close();
 
             ProcessReportForm Process = Open<ProcessReportForm>("2_2_9", "Item Review");
+            Filter(Process, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
             Process.ExecuteReport();
             Assert.True(Process.btnUpdate.Enabled);
+            // The cells and the Total row (after the rows) in the report's number format.
+            Assert.Equal(new[] { "12.50", "13.50" }, new[] { 0, 2 }.Select(R => Field<GridView>(Process, "gridView1").GetRowCellDisplayText(R, "SalesPrice")).ToArray());
             Process.Close();
         }
 
@@ -174,19 +177,19 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
-        /// <summary>Export › Excel 97: the rows go to the .xls file the user names in the save dialog.</summary>
-        [Fact]
-        public void GridExportsToXls()
+        /// <summary>Export › Excel 97 or XML: the rows go to the file the user names in the save dialog.</summary>
+        [Theory, InlineData("xls", "Microsoft Excel Document"), InlineData("xml", "XML Document")]
+        public void GridExportsToXlsAndXml(string Ext, string Title)
         {
             CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
             Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
             Run(Form);
-            string Xls = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".xls");
+            string Xls = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + "." + Ext);
             // The user names the file in the save dialog and saves.
             Timer Save = new Timer { Interval = 300 };
             Save.Tick += (S, E) =>
             {
-                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Text == "Export To Microsoft Excel Document");
+                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Text == "Export To " + Title);
                 if (Dialog == null) return;
                 Save.Stop();
                 Func<Control, IEnumerable<Control>> All = null;
@@ -195,15 +198,54 @@ namespace iReckoner.Tests
                 All(Dialog).OfType<Button>().First(B => B.Text == "Save").PerformClick();
             };
             Save.Start();
-            Form.export_to("xls");
+            Form.export_to(Ext);
             System.Threading.Thread Export = Field<System.Threading.Thread>(Form, "previewThread");
             while (Export.IsAlive)
                 Application.DoEvents();
-            using (FileStream Stream = File.OpenRead(Xls))
+            DataSet Xml = new DataSet();
+            if (Ext == "xml")
+            {
+                Xml.ReadXml(Xls);
+                Assert.Equal("Washer 8 mm", Convert.ToString(Xml.Tables[0].Rows[1]["ItemName"]));
+            }
+            else using (FileStream Stream = File.OpenRead(Xls))
             {
                 NPOI.SS.UserModel.ISheet Sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(Stream).GetSheetAt(0);
                 Assert.Equal("Washer 8 mm", Sheet.GetRow(2).Cells.Select(C => C.ToString()).First(V => V.StartsWith("Washer")));
             }
+            Form.Close();
+        }
+
+        /// <summary>Item Price List has no print template: a row's Print says so (Send Mail says there is no MailId column).</summary>
+        [Fact]
+        public void RowPrintWithoutTemplateSaysSo()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            Field<ToolStripMenuItem>(Form, "printToolStripMenuItem").PerformClick();
+            Assert.Contains("This report does not have any print template.", MessageBoxWatch.Closed);
+            Form.Close();
+        }
+
+        /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
+        [Fact]
+        public void SavedReportOpensFromRevisions()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            // No revision of an earlier run stays (My Reports, the folder the report saves to).
+            foreach (string Old in Directory.GetDirectories(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Reckoner", "MyReports"), "Report_*_2_2_3_*"))
+                Directory.Delete(Old, true);
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            Run(Form);
+            ((Reckoner.References.ParentReferenceXtraFrom)Form).save();
+            Filter(Form, 0).SetSelectedItems(new[] { "5002" }, false);
+            Run(Form);
+            Form.Close();
+            Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            ToolStripMenuItem Saved = Form.localReportToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().First(I => I.Text.StartsWith("dated"));
+            Saved.DropDownItems.Cast<ToolStripItem>().First(I => I.Text == "Open").PerformClick();
+            DataTable Rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
+            Assert.Equal(new[] { "Steel Bolt M8", "Washer 8 mm" }, Rows.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
             Form.Close();
         }
 

@@ -55,8 +55,9 @@ namespace iReckoner.Server
             return Sql;
         }
 
-        /// <summary>Dates the client writes day first in its regional forms ('30-Sep-2026', '09-11-2026 00:00:00', '1/Mar/2026').</summary>
-        static readonly string[] DayFirst = { "d/MMM/yyyy", "d-MMM-yyyy", "d-M-yyyy", "d/MMM/yyyy H:mm:ss", "d/MMM/yyyy H:mm:ss.fff", "d-MMM-yyyy H:mm:ss", "d-M-yyyy H:mm:ss" };
+        /// <summary>Dates the client writes day first in its regional forms ('30-Sep-2026', '09-11-2026 00:00:00', '1/Mar/2026'),
+        /// and with the month's name ('2026-Dec-14 23:55:47').</summary>
+        static readonly string[] DayFirst = { "d/MMM/yyyy", "d-MMM-yyyy", "d-M-yyyy", "d/MMM/yyyy H:mm:ss", "d/MMM/yyyy H:mm:ss.fff", "d-MMM-yyyy H:mm:ss", "d-M-yyyy H:mm:ss", "yyyy-MMM-dd H:mm:ss" };
 
         static string Code(string Part)
         {

@@ -147,7 +147,7 @@ namespace Reporting.DashBoard
             {
                 // The Send button is hidden, so pressing Return in the message box is the only way
                 // a message is sent.
-                button1.PerformClick();
+                button1_Click_1(button1, EventArgs.Empty);
             }
         }
 

@@ -77,6 +77,7 @@ namespace Reporting.R3.ReportViewer
                 if (_exportedextension == "htm") GridControl2.ExportToHtml(_exportedfilename);
                 if (_exportedextension == "txt") GridControl2.ExportToText(_exportedfilename);
                 if (_exportedextension == "xls") GridControl2.ExportToXls(_exportedfilename);
+                if (_exportedextension == "xml") DtSource.WriteXml(_exportedfilename);
                 if (_exportedextension == "xlsx")
                 {
                     // TextExportMode.Text writes cell values as their display text rather than as

@@ -98,7 +98,10 @@ namespace Reporting.R3.ReportViewer
         }
         void printToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CallTemplatePrint("Print");
+            if (ChkMarkSelection != null)
+                CallTemplatePrint("Print");
+            else
+                MessageBox.Show("This report does not have any print template.");
         }
 
         private void Printing(string type, List<string[]> listData, List<int> listrowhandle, List<string> mailidData)
@@ -174,7 +177,7 @@ namespace Reporting.R3.ReportViewer
 
         private void sendMailToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (_InfoData.ObjMailSenderReport != null)
+            if (_InfoData.ObjMailSenderReport != null && ChkMarkSelection != null)
                 CallTemplatePrint("Mail");
             else
                 MessageBox.Show("This report does not have any MailId column.");

@@ -284,6 +284,7 @@ namespace Reporting.R3.ReportViewer
                 System.IO.File.WriteAllBytes(_printtemplatefilePath, Reckoner.References.Current.NodeService.DownloadFile(printTemplates[0], "Print"));
             }
 
+            base.save = new Save(save);
             base.SaveLayout = new Save_Layout(SaveLayout);
             base.PrintEntity = new Print_Ent(PrintDialog);
             base.Print_Priview = new PrintPriview(PrintPreview);

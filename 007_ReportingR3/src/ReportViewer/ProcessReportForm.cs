@@ -38,6 +38,13 @@ namespace Reporting.R3.ReportViewer
         {
             gridControl1.DataSource = dt;
             gridView1.PopulateColumns();
+            // The number format the grid viewer gives its decimal columns; the totals row is written with it.
+            foreach (DevExpress.XtraGrid.Columns.GridColumn Column in gridView1.Columns)
+                if (Column.ColumnType == typeof(decimal))
+                {
+                    Column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                    Column.DisplayFormat.FormatString = Column.FieldName.Contains("Qty") || Column.FieldName.Contains("Quantity") ? "{0:0,0.000}" : Reckoner.References.Current.GetNumberFormatforView(Current.Profile, true);
+                }
             if (GridSetter == null)
             {
                 GridSetter = new ProcessRptGridSetter();

@@ -906,11 +906,10 @@ namespace Reporting.R3.ReportViewer
             string[] files = Directory.GetDirectories(myReport + "\\Reckoner\\MyReports");
             foreach (string f in files)
             {
-                // Folder names end "_client_id_rev"; this reads the 8 characters before the last
-                // '_' as the report id and the 8 before that as the client id, so both must be 8
-                // characters long.
-                if (f.Substring(f.LastIndexOf('_') - 8, 8) == ReportId &&
-                    f.Substring(f.LastIndexOf('_') - 17, 8) == Current.ClientId)
+                // Folder names end "_client_id_rev"; this reads the report id before the last '_'
+                // and the 8-character client id before that.
+                if (f.Substring(f.LastIndexOf('_') - ReportId.Length, ReportId.Length) == ReportId &&
+                    f.Substring(f.LastIndexOf('_') - ReportId.Length - 9, 8) == Current.ClientId)
                 {
                     // The user id is the text between "Report_" and the next '_', so user ids
                     // containing '_' never match.
@@ -918,7 +917,7 @@ namespace Reporting.R3.ReportViewer
                         f.Substring(f.IndexOf("Report_") + 7, f.IndexOf('_', f.IndexOf("Report_") + 7) - f.IndexOf("Report_") - 7) ==
                         Current.UserId.ToLower())
                     {                         
-                        dataRow[1] = f.Substring(f.LastIndexOf('_') - 8, 8);
+                        dataRow[1] = ReportId;
                         dataRow[3] = f.Substring(f.LastIndexOf('_') + 1, f.Length - f.LastIndexOf('_') - 1);
                         dataRow[4] = Directory.GetCreationTime(f);
                         dataRow[5] = f;                       

@@ -186,6 +186,8 @@ namespace iReckoner.Masters.Resources
                     copygridControl.ExportToText(_exportedfilename);
                 if (_exportedextension == "xls")
                     copygridControl.ExportToXls(_exportedfilename);
+                if (_exportedextension == "xml")
+                    ((System.Data.DataTable)copygridControl.DataSource).WriteXml(_exportedfilename);
                 if (_exportedextension == "xlsx")
                 {
                     // TextExportMode.Text writes each cell's displayed text rather than its raw
