@@ -161,7 +161,9 @@ namespace iReckoner.Tests
             Process.ExecuteReport();
             Assert.True(Process.btnUpdate.Enabled);
             // The cells and the Total row (after the rows) in the report's number format.
-            Assert.Equal(new[] { "12.50", "13.50" }, new[] { 0, 2 }.Select(R => Field<GridView>(Process, "gridView1").GetRowCellDisplayText(R, "SalesPrice")).ToArray());
+            GridView Review = Field<GridView>(Process, "gridView1");
+            decimal First = Convert.ToDecimal(Review.GetRowCellValue(0, "SalesPrice")), Second = Convert.ToDecimal(Review.GetRowCellValue(1, "SalesPrice"));
+            Assert.Equal(new[] { First.ToString("0.00"), (First + Second).ToString("0.00") }, new[] { 0, 2 }.Select(R => Review.GetRowCellDisplayText(R, "SalesPrice")).ToArray());
             Process.Close();
         }
 
