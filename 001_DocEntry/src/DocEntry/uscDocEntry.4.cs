@@ -376,12 +376,10 @@ namespace DocEntry
                     FileList1 = FileList.Copy();
                     SaveFlag = true;
                     // History and file upload run on their own thread so the message box is not
-                    // held back by them. Stop is set to false only after Start, so
-                    // StartSpeedProcessForWAN sees the Stop value left from the previous save if
-                    // the thread reaches its first check before that line runs.
+                    // held back by them.
+                    Stop = false;
                     ThrdSpeed = new Thread(new ParameterizedThreadStart(StartSpeedProcessForWAN));
                     ThrdSpeed.Start();
-                    Stop = false;
                     XtraMessageBox.Show("Document Saved Successfully:" + docNo);
                     if (DocId == "30000024")//Customer Order
                     {
