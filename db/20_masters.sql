@@ -836,6 +836,25 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'StageUser', 'StageId', 'select StageId ID, StageName Name from t_stage_defn'),
   (1, 'StageUser', 'UserName', 'select cast(UserId as char) ID, UserName Name from t_user_master'),
   (1, 'Routing', 'ActivityId', 'select ActivityId ID, ActivityName Name from t_activity_master');
+insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
+  ('company_default_app_menu_id', '1', 'Masters'), ('company_default_app_menu_id', '2', 'Sales'),
+  ('party_commision_by', 'P', 'Percentage'), ('party_commision_by', 'A', 'Amount'),
+  ('party_default_payment_method_ar', 'CASH', 'Cash'), ('party_default_payment_method_ar', 'CHQ', 'Cheque'), ('party_default_payment_method_ar', 'BANK', 'Bank Transfer'),
+  ('party_default_receipt_method_ap', 'CASH', 'Cash'), ('party_default_receipt_method_ap', 'CHQ', 'Cheque'), ('party_default_receipt_method_ap', 'BANK', 'Bank Transfer'),
+  ('party_submit_credit_voucher', 'Y', 'Yes'), ('party_submit_credit_voucher', 'N', 'No'),
+  ('exchange_rate_posting', 'D', 'Daily'), ('exchange_rate_posting', 'M', 'Monthly'),
+  ('budget_initialization', 'Y', 'Yearly'), ('budget_initialization', 'M', 'Monthly'),
+  ('company_default_language', 'en', 'English'),
+  ('company_default_theme', 'Default', 'Default'),
+  ('company_time_format', 'HH:mm', '24 Hour'), ('company_time_format', 'hh:mm tt', '12 Hour'),
+  ('company_time_zone', '+05:30', 'India Standard Time (UTC+05:30)'), ('company_time_zone', '+00:00', 'UTC'),
+  ('company_disp_date_format', 'dd-MM-yyyy', 'dd-MM-yyyy'), ('company_disp_date_format', 'MM-dd-yyyy', 'MM-dd-yyyy'), ('company_disp_date_format', 'yyyy-MM-dd', 'yyyy-MM-dd'),
+  ('company_entry_date_format', 'dd-MM-yyyy', 'dd-MM-yyyy'), ('company_entry_date_format', 'MM-dd-yyyy', 'MM-dd-yyyy'), ('company_entry_date_format', 'yyyy-MM-dd', 'yyyy-MM-dd'),
+  ('company_rep_date_format', 'dd-MM-yyyy', 'dd-MM-yyyy'), ('company_rep_date_format', 'MM-dd-yyyy', 'MM-dd-yyyy'), ('company_rep_date_format', 'yyyy-MM-dd', 'yyyy-MM-dd'),
+  ('company_date_separator', '-', '-'), ('company_date_separator', '/', '/'), ('company_date_separator', '.', '.'),
+  ('thousand_separator', ',', 'Comma'), ('thousand_separator', '.', 'Dot');
+insert ignore into t_term_defn (TermId, TermName, ShortName, Duration, Active) values
+  ('IMM', 'Immediate', 'Immediate', 0, 'Y'), ('NET15', 'Net 15 Days', 'Net 15', 15, 'Y'), ('NET30', 'Net 30 Days', 'Net 30', 30, 'Y');
 
 -- Accounts (Account_Master): the columns of the account entry's editors (40_common.sql makes a smaller
 -- table only when none exists), its cost allocation and its lists ("Account_all": 8 tables in order).
@@ -973,6 +992,13 @@ CREATE TABLE IF NOT EXISTS t_question_master (
   QuestionName varchar(500) NOT NULL,
   QuestionCategory varchar(50) NULL,
   QuestionType varchar(50) NULL,
+  QuestionDesc varchar(500) NULL,
+  QuestionRange varchar(200) NULL,
+  QuestionRemarks varchar(500) NULL,
+  Answer1 varchar(200) NULL,
+  Answer2 varchar(200) NULL,
+  Answer3 varchar(200) NULL,
+  Answer4 varchar(200) NULL,
   Applicable_As text NULL,
   Applicable_On text NULL,
   Applicable_When text NULL,

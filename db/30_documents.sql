@@ -638,6 +638,10 @@ insert ignore into t_doc_defn (DocId, DocType, DocDesc, DocSlNoId, ShowTabTransp
   ('30000002', '0000', 'Receipt Voucher', '3', 'N', 'FINANCE'),
   ('30000003', '0000', 'Payment Voucher', '3', 'N', 'FINANCE'),
   ('30000004', '0000', 'Journal Voucher', '3', 'N', 'FINANCE');
+insert ignore into t_doc_master (DocId, DocDesc) values
+  ('30000002', 'Receipt Voucher'),
+  ('30000003', 'Payment Voucher'),
+  ('30000004', 'Journal Voucher');
 insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('3', null, 'Accounts', null, null, 3),
   ('3_1', '3', 'Vouchers', null, null, 1),

@@ -69,6 +69,10 @@ ALTER TABLE t_shift_master
 ALTER TABLE t_optentities_value_defn
   ADD COLUMN IF NOT EXISTS OptEntityName varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS Value varchar(50) NULL;
+-- The investment sections (07) are listed by OptEntityName: a value saved on Entity Values (which writes
+-- EntityValue) is named as the seeded ones are.
+create trigger t_optentities_value_defn_name before insert on t_optentities_value_defn for each row set new.OptEntityName = new.EntityValue;
+create trigger t_optentities_value_defn_rename before update on t_optentities_value_defn for each row set new.OptEntityName = new.EntityValue;
 
 -- LeaveViewFrm names the document by unit and type.
 ALTER TABLE t_doc_master
@@ -265,7 +269,9 @@ insert ignore into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, Compnt
 insert ignore into t_optentities_value_defn (EntityValueId, EntityValue, EntityId, SeqNo, Active, CompanyId) values
   ('PAY03001', 'Accounts', '03', 1, 'Y', '00000001'), ('PAY03002', 'Stores', '03', 2, 'Y', '00000001'),
   ('PAY02001', 'Finance', '02', 1, 'Y', '00000001'), ('PAY02002', 'Operations', '02', 2, 'Y', '00000001'),
-  ('PAY04001', 'Pune', '04', 1, 'Y', '00000001');
+  ('PAY04001', 'Pune', '04', 1, 'Y', '00000001'),
+  ('PAY07003', 'Section 80C', '07', 3, 'Y', '00000001'), ('PAY07006', 'Section 80D', '07', 6, 'Y', '00000001'),
+  ('PAY07007', 'Section 80E', '07', 7, 'Y', '00000001'), ('PAY07008', 'Section 80G', '07', 8, 'Y', '00000001');
 update t_optentities_value_defn set OptEntityName = EntityValue, Value = EntityValue where EntityValueId like 'PAY0%';
 
 -- Leave balances start at the financial year (LeaveEntry's ledger: LeaveOpeningDate).

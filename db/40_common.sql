@@ -95,7 +95,7 @@ CREATE TABLE IF NOT EXISTS t_Pos_Transaction_header (
 );
 
 INSERT INTO t_user_master (UserId, LoginId, UserName, RoleId, RoleType, Type, UnitId, Active, CreatedBy, CreatedDate) VALUES
-  (901, 'sales1', 'Field Salesman', 'SO', '1', 'M', '00000001', 'Y', '1', NOW());
+  (901, 'sales1', 'Field Salesman', 'SO', '7', 'M', '00000001', 'Y', '1', NOW());
 
 INSERT INTO t_user_tracking (UnitId, UserId, TrackingDate, Latitude, Longitude, Address) VALUES
   ('00000001', 'sales1', NOW(), 18.52040000, 73.85670000, 'Main Road 1, Pune'),

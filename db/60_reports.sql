@@ -105,7 +105,7 @@ insert into t_srv_report (ReportId, Name, Type, Config)
   select ReportId, Name, 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"TotalAmount","ShowDateFilter":true}' from tmp_register;
 insert into t_srv_report_query (ReportId, QrySeq, Name, Query)
   select ReportId, 1, 'Documents', concat('select h.DocSlNo `Doc No`, date_format(h.DocDate, ''%d-%m-%Y'') `Date`, h.PartyId, p.PartyName, ',
-    'h.CustomerRefNo, h.TotalAmount, s.CodeName Status, h.DocRemarks from t_doc_header h ',
+    'h.CustomerRefNo, coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))) TotalAmount, s.CodeName Status, h.DocRemarks from t_doc_header h ',
     'left join t_party_master p on p.PartyId = h.PartyId left join t_code_master s on s.CodeId = ''doc_status'' and s.CodeValue = h.Status ',
     'where h.DocId in (''', DocId, ''') and date(h.DocDate) between :start_date and :end_date order by h.DocDate desc, h.DocNo desc') from tmp_register;
 drop temporary table tmp_register;

@@ -45,7 +45,7 @@ namespace iReckoner.Tests
             return null;
         }
 
-        static IEnumerable<Control> All(Control Parent)
+        internal static IEnumerable<Control> All(Control Parent)
         {
             return Parent.Controls.Cast<Control>().SelectMany(C => new[] { C }.Concat(All(C)));
         }

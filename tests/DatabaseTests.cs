@@ -33,5 +33,25 @@ namespace iReckoner.Tests
                     Assert.Equal(Places, Screen.Controls.Find("decimal_places_amounts", true)[0].Text);
             }
         }
+
+        /// <summary>Company Preferences (menu 1_3_8): every list offers its values, and a payment term picked is saved.</summary>
+        [Fact]
+        public void CompanyPreferencesListsOfferTheirValues()
+        {
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => DialogResult.OK;
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            Mdi.Show();
+            Mdi.menuPane.Other_ItemClick("Company Preferences", "1_3_8", "Y");
+            using (iReckCompanyPrefMasterFrm Screen = Mdi.MdiChildren.OfType<iReckCompanyPrefMasterFrm>().Last())
+            {
+                ComboBoxEdit[] Lists = CommonTests.All(Screen).OfType<ComboBoxEdit>().ToArray();
+                Assert.Equal(22, Lists.Length);
+                Assert.Empty(Lists.Where(L => L.Properties.Items.Count == 0).Select(L => L.Name));
+                ComboBoxEdit Term = Lists.Single(L => L.Name == "party_dunning_trm_ar");
+                Term.SelectedIndex = Term.Properties.Items.Count - 1;
+                Screen.SaveMaster();
+            }
+            Assert.Equal("NET30", Current.NodeService.ExecuteSelectStatement(Current.Profile, "select Value from t_company_pref_master where PrefId = 'party_dunning_trm_ar'").Tables[0].Rows[0]["Value"]);
+        }
     }
 }

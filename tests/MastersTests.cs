@@ -491,11 +491,15 @@ namespace iReckoner.Tests
                 Messages.Clear();
                 Grid._position = "901";
                 Grid.SetPosition();
+                Assert.Equal(new[] { "Mobile", "Sales Officer", "Sales Officer" }, new[] { "Type", "RoleType", "RoleId" }.Select(N => Editor(Screen, N).Text));
                 Editor(Screen, "EmailId").Text = Login + "@localhost";
+                Editor(Screen, "Remarks").Text = "Visits Pune";
+                ((CheckEdit)Editor(Screen, "ChangeQty")).Checked = true;
                 Editor(Screen, "Password").Text = Editor(Screen, "ConfirmPassword").Text = "Sales@901";
                 Bar.Save();
                 Assert.Equal(new[] { "Records saved successfully." }, Messages);
-                Assert.Equal(Login + "@localhost", Rows("t_user_master", "UserId = 901")[0]["EmailId"]);
+                DataRow Saved = Rows("t_user_master", "UserId = 901")[0];
+                Assert.Equal(new object[] { Login + "@localhost", "Visits Pune", "Y" }, new[] { Saved["EmailId"], Saved["Remarks"], Saved["ChangeQty"] });
 
                 Bar.AddNew();
                 Editor(Screen, "LoginId").Text = Login;
@@ -575,6 +579,48 @@ namespace iReckoner.Tests
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").SetPosition();
                 Assert.Empty(Messages);
                 Assert.Equal("WHT/TDS", Editor(Screen, "TaxCategory").Text);
+            }
+        }
+
+        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices.</summary>
+        [Fact]
+        public void QuestionIsSavedWithItsChoices()
+        {
+            string Name = "Service " + DateTime.Now.Ticks;
+            using (iReckoner.Masters.Question.QuestionFrm Screen = Open<iReckoner.Masters.Question.QuestionFrm>("Question", "1_4_75"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Editor(Screen, "QuestionName").Text = Name;
+                ((LookUpEdit)Editor(Screen, "QuestionType")).EditValue = "MCQ";
+                Editor(Screen, "Answer1").Text = "Good";
+                Editor(Screen, "Answer2").Text = "Poor";
+                Messages.Clear();
+                Screen.save();
+                Assert.Contains("Question Definition  Saved Successfully.", Messages);
+                DataRow Saved = Rows("t_question_master", "QuestionName = '" + Name + "'").Single();
+                Assert.Equal(new object[] { "Good", "Poor" }, new[] { Saved["Answer1"], Saved["Answer2"] });
+            }
+        }
+
+        /// <summary>Investment Detail (menu 1_8_7) lists the seeded sections and one made on Entity Values (menu 1_3_9) by name.</summary>
+        [Fact]
+        public void InvestmentDetailListsTheSectionsOfEntityValues()
+        {
+            string Name = "Section 80TTA " + DateTime.Now.Ticks % 100000;
+            using (iReckoner.Masters.EntityValueMaster.ireck_EntityValue_Master Screen = Open<iReckoner.Masters.EntityValueMaster.ireck_EntityValue_Master>("Entity Values", "1_3_9"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "EntityValue").Text = Name;
+                Editor(Screen, "EntityId").Text = "07";
+                Editor(Screen, "SeqNo").Text = "9";
+                Bar.Save();
+            }
+            using (iReckoner.Masters.Investment_Detail.EmployeeInvestmentFrm Screen = Open<iReckoner.Masters.Investment_Detail.EmployeeInvestmentFrm>("Investment Detail", "1_8_7"))
+            {
+                var Sections = (DataTable)Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(Screen, "lkupEditInvestmentSection").DataSource;
+                Assert.Contains("Section 80C", Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
+                Assert.Contains(Name, Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
             }
         }
     }

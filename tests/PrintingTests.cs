@@ -195,6 +195,23 @@ namespace iReckoner.Tests
             Assert.Contains("application/pdf", Message);
         }
 
+        /// <summary>A receipt voucher's mail (as its Post sends it) goes out with the voucher's print, named by the voucher.</summary>
+        [Fact]
+        public void VoucherMailGoesOutNamedByTheVoucher()
+        {
+            Prepare().ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990004; delete from t_doc_header where DocId = '30000002' and DocNo = 990004;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990004, 'RV-PT-4', '2026-12-04', '9901', '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990004, 1, '1001', null, 300), ('00000001', '30000002', '0000', 990004, 2, '2001', '9901', -300)");
+            string Box = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "mail", "new"));
+            DateTime Start = DateTime.Now.AddSeconds(-1);
+            new Reckoner.References.Common.PrintTool().DocumentEmail("30000002", Unit, DocType, "990004", true);
+            string Message = "";
+            for (int i = 0; i < 40 && Message == ""; i++, Thread.Sleep(500))
+                Message = Directory.GetFiles(Box).Where(F => File.GetLastWriteTime(F) >= Start).Select(File.ReadAllText).FirstOrDefault(M => M.Contains("RV-PT-4")) ?? "";
+            Assert.Contains("Receipt Voucher_RV-PT-4", Message);
+        }
+
         [Fact]
         public void TemplatesComeFromTheServerAndAMissingFileIsNull()
         {

@@ -140,6 +140,20 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Sales Invoice Register: an invoice shows the total its entry keeps (HeadAttr40).</summary>
+        [Fact]
+        public void InvoiceRegisterShowsTheEntrysTotal()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_doc_header where DocId = '30000027' and DocNo = 990005;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status, HeadAttr40) values ('00000001', '30000027', '0000', 990005, 'INV-RG-5', '2026-03-16', '1001', '0', '1234.50')");
+            CommonReportForm Form = Open<CommonReportForm>("3_2_4", "Sales Invoice Register");
+            Form.usc_fin_year_dropdwnlst1.From_dateP = new DateTime(2026, 3, 1);
+            Form.usc_fin_year_dropdwnlst1.To_dateP = new DateTime(2026, 3, 31);
+            DataRow Row = Run(Form).Rows.Cast<DataRow>().Single(R => Convert.ToString(R["Doc No"]) == "INV-RG-5");
+            Assert.Equal(1234.5m, Convert.ToDecimal(Row["TotalAmount"]));
+            Form.Close();
+        }
+
         [Fact]
         public void PivotTreeAndProcessReportWindows()
         {
