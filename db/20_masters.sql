@@ -228,7 +228,7 @@ CREATE TABLE IF NOT EXISTS t_term_defn (
   TermId varchar(20) NOT NULL,
   TermName varchar(100) NOT NULL,
   ShortName varchar(50) NULL,
-  Duration int NULL,
+  CreditDays int NULL,
   Active char(1) NULL DEFAULT 'Y',
   CompanyId varchar(20) NULL,
   CreatedBy varchar(20) NULL,
@@ -853,7 +853,7 @@ insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
   ('company_rep_date_format', 'dd-MM-yyyy', 'dd-MM-yyyy'), ('company_rep_date_format', 'MM-dd-yyyy', 'MM-dd-yyyy'), ('company_rep_date_format', 'yyyy-MM-dd', 'yyyy-MM-dd'),
   ('company_date_separator', '-', '-'), ('company_date_separator', '/', '/'), ('company_date_separator', '.', '.'),
   ('thousand_separator', ',', 'Comma'), ('thousand_separator', '.', 'Dot');
-insert ignore into t_term_defn (TermId, TermName, ShortName, Duration, Active) values
+insert ignore into t_term_defn (TermId, TermName, ShortName, CreditDays, Active) values
   ('IMM', 'Immediate', 'Immediate', 0, 'Y'), ('NET15', 'Net 15 Days', 'Net 15', 15, 'Y'), ('NET30', 'Net 30 Days', 'Net 30', 30, 'Y');
 
 -- Accounts (Account_Master): the columns of the account entry's editors (40_common.sql makes a smaller
