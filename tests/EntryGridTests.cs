@@ -77,6 +77,29 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Price List's Effective End Date: once its calendar was opened and closed by its arrow, typed digits set the date.</summary>
+        [Fact]
+        public void EndDateTakesTypingAfterItsCalendarClosed()
+        {
+            using (iReckPriceList1 Screen = Open<iReckPriceList1>("Price List", "1_5_6"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                DateEdit End = Field<DateEdit>(Field<ireckUSC_PriceList>(Screen, "ireckUSC_PriceList1"), "EffectiveEndDate");
+                DateTimePicker Picker = End.Controls.OfType<DateTimePicker>().Single();
+                var OnArrow = new MouseEventArgs(MouseButtons.Left, 1, Picker.Width - 5, Picker.Height / 2, 0);
+                foreach (string Step in new[] { "open", "close" })
+                {
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Picker, new object[] { OnArrow });
+                    Settle();
+                }
+                foreach (char Typed in new DateTime(2026, 12, 20).ToShortDateString())
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Picker, new object[] { new KeyPressEventArgs(Typed) });
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Picker, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(new DateTime(2026, 12, 20), End.EditValue);
+            }
+        }
+
         /// <summary>Finance › Journal: two rows typed into the new-item row are saved, and the screen says so.</summary>
         [Fact]
         public void JournalSavesTwoRowsTypedInItsNewItemRow()

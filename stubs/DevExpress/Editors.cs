@@ -953,17 +953,20 @@ namespace DevExpress.XtraEditors
             p.LostFocus += (s, e) => CommitTyped();
             p.ValueChanged += (s, e) => { if (!Syncing) OnPicked(); };
             p.DropDown += (s, e) => { open = true; Properties.RaiseQueryPopUp(this); Properties.RaisePopup(this); };
-            p.CloseUp += (s, e) =>
-            {
-                open = false;
-                if (EditorValues.IsNull(EditValue) && !ReadOnly) OnPicked();
-                Properties.RaiseQueryCloseUp(this);
-                var a = new CloseUpEventArgs(EditValue, true);
-                Properties.RaiseCloseUp(this, a);
-                if (a.AcceptValue && !Equals(a.Value, EditValue)) SetEditValue(a.Value, true);
-                Properties.RaiseClosed(this);
-            };
+            p.CloseUp += (s, e) => OnClosedUp();
+            p.GotFocus += (s, e) => OnClosedUp(); // Mono raises no CloseUp: its calendar closes by focusing the picker again
             return p;
+        }
+        void OnClosedUp()
+        {
+            if (!open) return;
+            open = false;
+            if (EditorValues.IsNull(EditValue) && !ReadOnly) OnPicked();
+            Properties.RaiseQueryCloseUp(this);
+            var a = new CloseUpEventArgs(EditValue, true);
+            Properties.RaiseCloseUp(this, a);
+            if (a.AcceptValue && !Equals(a.Value, EditValue)) SetEditValue(a.Value, true);
+            Properties.RaiseClosed(this);
         }
         protected override bool UsesReadOnlyMirror { get { return true; } }
         protected override bool IsBuiltInButton(EditorButton button) { return true; }
