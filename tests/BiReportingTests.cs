@@ -53,6 +53,24 @@ namespace iReckoner.Tests
             Assert.Equal("You Have 1 New Chat.", new ChatOperation().GetAlert());
         }
     
+        /// <summary>A user the sign-in server signs in is listed online in the chat of another.</summary>
+        [Fact]
+        public void ChatListsAUserSignedInElsewhere()
+        {
+            Init();
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "insert ignore into t_app_users (client_id, app_user_id, app_id, app_user_pwd, password, user_name, Active) values ('00000001', 'sales1', 5, 'Sales@901', 'Sales@901', 'Field Salesman', 'Y')");
+            Reckoner.References.Current.AuthServiceUrl = System.Configuration.ConfigurationManager.AppSettings["AuthServiceUrl"];
+            Reckoner.References.AuthService Auth = new Reckoner.References.AuthService();
+            Auth.SetAuthUrl();
+            Auth.authLoginUser(Session.ClientId, "m", "sales1", "Sales@901", "", "", "", "Login", "");
+            using (ChatForm chat = new ChatForm("Chat", "2_6_2"))
+            {
+                chat.Show();
+                DevExpress.XtraEditors.ListBoxControl online = chat.Controls.OfType<ctrlChat>().Single().Controls.Find("listBoxControl1", true).OfType<DevExpress.XtraEditors.ListBoxControl>().Single();
+                Assert.Contains(((DataTable)online.DataSource).Rows.Cast<DataRow>(), r => r["sur_usr_id"].ToString() == "901");
+            }
+        }
+
         [Fact]
         public void MailWithoutOutlookSaysItWasNotSent()
         {
@@ -111,6 +129,22 @@ namespace iReckoner.Tests
                 System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn)
                     .GetField("treeView1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
                 Assert.Contains(tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>(), n => n.Tag.ToString() == "G0000001");
+            }
+        }
+
+        /// <summary>A definition picked in the tree opens with its dates (read back as style 13 dates).</summary>
+        [Fact]
+        public void DefinitionOpensFromTheTreeWithItsDate()
+        {
+            Init();
+            using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
+            {
+                form.Show();
+                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn).GetField("treeView1", own).GetValue(form);
+                System.Windows.Forms.TreeNode node = tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "G0000001");
+                typeof(Reporting.Definition.BISRpt_defn).GetMethod("treeView1_NodeMouseClick", own).Invoke(form, new object[] { tree, new System.Windows.Forms.TreeNodeMouseClickEventArgs(node, System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
+                Assert.Matches(@"^\d{2} [A-Z][a-z]{2} \d{4}$", ((System.Windows.Forms.Control)typeof(Reporting.Definition.BISRpt_defn).GetField("txt_crtd_dt", own).GetValue(form)).Text);
             }
         }
     }

@@ -331,6 +331,23 @@ namespace iReckoner.Tests
             Assert.Equal(2, ((DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource).Rows.Count);
         });
 
+        /// <summary>Copy From › Duplicate Document of a posted invoice saves a new invoice, not posted.</summary>
+        [Fact]
+        public void DuplicateOfAPostedInvoiceIsSavedUnposted() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_header set Status = '1' where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo));
+            Messages.Clear();
+            DocEntry.FrmDocEntry Frm = OpenEntry();
+            Call(Field(Frm, "uscDocEntry1"), "ModifyDocument", Current.UnitId, SalesInvoice, "0000", DocNo, true, false);
+            Frm.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.StartsWith("Document Saved Successfully:"));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            string Copy = Saved.Substring("Document Saved Successfully:".Length).Split('@')[0];
+            Assert.NotEqual(DocNo, Copy);
+            Assert.Equal("0", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(Copy)));
+        });
+
         [Fact]
         public void InvoiceWithoutItemLinesIsRefused() => Run(() =>
         {

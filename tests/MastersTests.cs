@@ -511,6 +511,45 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Price List (menu 1_5_6): a new list, made after another, keeps its two items' prices under its own id.</summary>
+        [Fact]
+        public void NewPriceListKeepsItsItemsPrices()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_price_list_header (PriceListId, PriceListName) values ('00000001', 'Base')");
+            using (iReckoner.Masters.PriceList.iReckPriceList1 Screen = Open<iReckoner.Masters.PriceList.iReckPriceList1>("Price List", "1_5_6"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "PriceListName").Text = "Test List " + DateTime.Now.Ticks;
+                DataTable Items = (DataTable)Field<GridControl>(Field<object>(Screen, "ireckUSC_PriceList1"), "gridControl1").DataSource;
+                foreach (DataRow Item in Items.Rows.Cast<DataRow>().Take(2)) { Item["Select"] = "Y"; Item["ItemPrice"] = 12.5m; }
+                Bar.Save();
+                Assert.Equal(2, Rows("t_price_list_detail", "PriceListId = '" + Editor(Screen, "PriceListId").Text + "'").Length);
+            }
+        }
+
+        /// <summary>Item Test (menu 1_9_14): an item's two tests are saved and the item stays on the screen.</summary>
+        [Fact]
+        public void ItemTestSavesTwoTestsAndKeepsTheItem()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_test_defn (TestId, TestName) values ('T1', 'Hardness'), ('T2', 'Length')");
+            using (iReckoner.Masters.ItemTest.ItemTestMasterFrm Screen = Open<iReckoner.Masters.ItemTest.ItemTestMasterFrm>("Item Test", "1_9_14"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                LookUpEdit Item = (LookUpEdit)Editor(Screen, "ItemId");
+                Item.EditValue = "5003";
+                foreach (string Test in new[] { "T1", "T2" }) iReckoner.Masters.ItemTest.iReckUscItemTest.GridItem.Rows.Add()["TestId"] = Test;
+                Messages.Clear();
+                Bar.Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Equal("5003", Convert.ToString(Item.EditValue));
+                Assert.Equal(2, Rows("t_ItemTest", "ItemId = '5003'").Length);
+            }
+        }
+
         /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
         [Fact]
         public void ParameterSavesTwoTickedDocuments()

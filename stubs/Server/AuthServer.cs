@@ -2,7 +2,8 @@
 // Test_iReckoner call. It answers from the server's own database: t_client (clients, their
 // profile and licence), t_client_module, t_app_users (users of a client, app_user_pwd is what
 // the program's own SQL compares passwords with) and t_app_user_log. A known user with the
-// right password signs in; anything else is refused with a message. No mail is ever sent.
+// right password signs in (and gets a session row in the client's database, t_sa_user_sessions);
+// anything else is refused with a message. No mail is ever sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -75,6 +76,9 @@ namespace iReckoner.Server
                     Refusal = "User " + Q.Get("UserId") + " is registered on another machine";
                 await Log(Conn, C, Q, Refusal == null ? "Login" : "Refused", Refusal ?? Q.Get("Remarks"));
                 if (Refusal != null) throw new ClientError(401, Refusal);
+                // The user is online (the chat lists t_sa_user_sessions rows 'AV') in the client's database; the program tells no sign-out.
+                using (MySqlConnection Own = await Db.Open(Db.Text(C["ProfileId"])))
+                    await Db.Execute(Own, "replace into t_sa_user_sessions (usr_id, usr_logoff_typ) select cast(UserId as char), 'AV' from t_user_master where LoginId = @l", null, "@l", U["app_user_id"]);
                 string Sql = @"select c.ClientId, c.AuthClientId, c.ClientName, c.ProfileId, u.app_user_id UserId, u.user_name UserName,
                                       u.email_id EmailId, u.mac_id MacId, u.PwdExpire
                                  from t_client c join t_app_users u on u.client_id = c.AuthClientId where c.ClientId = @c and u.app_user_id = @u;

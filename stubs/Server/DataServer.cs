@@ -564,7 +564,8 @@ namespace iReckoner.Server
         /// their tables, other tables go to the table of their own name. The header gets a new DocNo when
         /// it has none (max + 1 for its DocId and DocType) and DocSlNo = DocNo when empty; the other tables
         /// take DocId, DocType, DocNo, UnitId from the header and replace that document's stored rows.
-        /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry;
+        /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry (and, when
+        /// its header carries one, the Status of a new save);
         /// rows of another document (DocId not the header's) keep theirs and get PredVchNo = the header's DocNo.
         /// Answers "DocNo@DocSlNo".</summary>
         async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults)
@@ -591,7 +592,9 @@ namespace iReckoner.Server
                     {
                         if (Rows.Count == 0) throw new ClientError(400, "The document has no header row");
                         var Values = Db.RowValues(S.Table, Rows[0]);
-                        if (New && S.Table.Column("DocNo") != null) Values.Remove(S.Table.Column("DocNo").Name);
+                        ColumnInfo NoCol = S.Table.Column("DocNo"), StatusCol = S.Table.Column("Status");
+                        // A document generated from another or duplicating one carries its number and Status: it is saved with a new save's status.
+                        if (New && NoCol != null && Values.TryGetValue(NoCol.Name, out object From) && Values.Remove(NoCol.Name) && !(From is DBNull) && StatusCol != null) Values.Remove(StatusCol.Name);
                         foreach (var D in HeaderDefaults)
                         {
                             ColumnInfo C = S.Table.Column(D.Key);

@@ -426,7 +426,8 @@ namespace iReckoner.Server
         }
 
         /// <summary>Fills the empty columns of a row that point at rows saved before it: a foreign
-        /// key to an earlier table, or a column named like an earlier table's single key.</summary>
+        /// key to an earlier table, or a column named like an earlier table's single key (a key
+        /// column of this table too when the row doesn't carry it: a new master's rows).</summary>
         public static void Link(TableInfo T, Dictionary<string, object> Values, List<Saved> Before)
         {
             foreach (Saved S in Before)
@@ -444,7 +445,7 @@ namespace iReckoner.Server
                     {
                         ColumnInfo Same = T.Column(Name);
                         if (Same != null && !T.ForeignKeys.Any(F => string.Equals(F.Item1, Same.Name, StringComparison.OrdinalIgnoreCase))
-                            && Values.ContainsKey(Same.Name) && IsEmpty(Values[Same.Name]) && !(Same.AutoIncrement && T.Keys.Contains(Same)))
+                            && (Values.TryGetValue(Same.Name, out object Have) ? IsEmpty(Have) : T.Keys.Contains(Same)) && !(Same.AutoIncrement && T.Keys.Contains(Same)))
                             Values[Same.Name] = S.Rows[0][KeyName];
                     }
                 }

@@ -67,7 +67,7 @@ namespace iReckoner.Server
             Part = Regex.Replace(Part, @"\[([A-Za-z0-9_][A-Za-z0-9_ /]*)\]", "`$1`");
             Part = Regex.Replace(Part, @";(\s*;)+", ";");
             Part = Regex.Replace(Part, @"^\s*delete(?>\s+)(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
-            Part = Regex.Replace(Part, @"\bconvert\s*\(\s*n?varchar\s*(\(\s*\d+\s*\))?\s*,", "convert_varchar(", RegexOptions.IgnoreCase);
+            Part = Regex.Replace(Part, @"\bconvert\s*\(\s*n?varchar\s*(?:\(\s*(\d+)\s*\))?\s*,", M => "convert_varchar" + (M.Groups[1].Success ? "_" + M.Groups[1].Value : "") + "(", RegexOptions.IgnoreCase);
             return Part;
         }
 
@@ -111,10 +111,10 @@ namespace iReckoner.Server
         }
 
         /// <summary>'text' + x + ... (a '+' chain with a quoted text among its operands) as concat(...);
-        /// convert_varchar(x) (from convert(varchar, x)) as cast(x as char).</summary>
+        /// convert_varchar(x) (from convert(varchar, x)) as cast(x as char); convert_varchar_n (from varchar(n)) cuts a date's style to n characters.</summary>
         static string Concat(string Sql)
         {
-            if (Sql.IndexOf('+') < 0 && Sql.IndexOf("convert_varchar(", System.StringComparison.OrdinalIgnoreCase) < 0) return Sql;
+            if (Sql.IndexOf('+') < 0 && Sql.IndexOf("convert_varchar", System.StringComparison.OrdinalIgnoreCase) < 0) return Sql;
             List<string> T = Tokens(Sql);
             StringBuilder Out = new StringBuilder(Sql.Length);
             for (int i = 0; i < T.Count;)
@@ -136,7 +136,7 @@ namespace iReckoner.Server
                     Next = E;
                 }
                 if (Parts.Count > 1 && Text) Out.Append("concat(" + string.Join(", ", Parts.ConvertAll(Inner)) + ")");
-                else if (Parts.Count == 1 && Regex.IsMatch(T[i], "^convert_varchar$", RegexOptions.IgnoreCase)) Out.Append(Inner(Parts[0]));
+                else if (Parts.Count == 1 && Regex.IsMatch(T[i], @"^convert_varchar(_\d+)?$", RegexOptions.IgnoreCase)) Out.Append(Inner(Parts[0]));
                 else { Out.Append(Inner(Parts[0])); Next = End; }
                 i = Next;
             }
@@ -147,10 +147,12 @@ namespace iReckoner.Server
         {
             Match Call = Regex.Match(Operand, @"^([\w.]+)\s*\((.*)\)$", RegexOptions.Singleline);
             if (!Call.Success) return Operand.StartsWith("(") && Operand.EndsWith(")") ? "(" + Concat(Operand.Substring(1, Operand.Length - 2)) + ")" : Operand;
-            if (Call.Groups[1].Value.Equals("convert_varchar", System.StringComparison.OrdinalIgnoreCase))
+            Match Varchar = Regex.Match(Call.Groups[1].Value, @"^convert_varchar(?:_(\d+))?$", RegexOptions.IgnoreCase);
+            if (Varchar.Success)
             {
                 List<string> A = Args(Call.Groups[2].Value);
-                if (A.Count == 2 && Styles.TryGetValue(A[1].Trim(), out string Style)) return "date_format(" + Concat(A[0]) + ", '" + Style + "')";
+                string Date = A.Count == 2 && Styles.TryGetValue(A[1].Trim(), out string Style) ? "date_format(" + Concat(A[0]) + ", '" + Style + "')" : null;
+                if (Date != null) return Varchar.Groups[1].Success ? "left(" + Date + ", " + Varchar.Groups[1].Value + ")" : Date;
                 return "cast(" + Concat(Call.Groups[2].Value) + " as char)";
             }
             return Call.Groups[1].Value + "(" + Concat(Call.Groups[2].Value) + ")";
@@ -162,7 +164,7 @@ namespace iReckoner.Server
 
         /// <summary>convert(varchar, date, style): the formats of the styles.</summary>
         static readonly Dictionary<string, string> Styles = new Dictionary<string, string>
-            { ["101"] = "%m/%d/%Y", ["103"] = "%d/%m/%Y", ["105"] = "%d-%m-%Y", ["106"] = "%d %b %Y", ["108"] = "%H:%i:%s", ["112"] = "%Y%m%d", ["120"] = "%Y-%m-%d %H:%i:%s", ["23"] = "%Y-%m-%d" };
+            { ["101"] = "%m/%d/%Y", ["103"] = "%d/%m/%Y", ["105"] = "%d-%m-%Y", ["106"] = "%d %b %Y", ["108"] = "%H:%i:%s", ["112"] = "%Y%m%d", ["13"] = "%d %b %Y %H:%i:%s:%f", ["120"] = "%Y-%m-%d %H:%i:%s", ["23"] = "%Y-%m-%d" };
 
         /// <summary>The arguments of a call (the text inside its brackets), split at its own commas.</summary>
         static List<string> Args(string Inside)
