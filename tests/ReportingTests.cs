@@ -157,8 +157,13 @@ namespace iReckoner.Tests
             Tree.Close();
 
             ProcessReportForm Process = Open<ProcessReportForm>("2_2_9", "Item Review");
+            Filter(Process, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
             Process.ExecuteReport();
             Assert.True(Process.btnUpdate.Enabled);
+            // The cells and the Total row (after the rows) in the report's number format.
+            GridView Review = Field<GridView>(Process, "gridView1");
+            decimal First = Convert.ToDecimal(Review.GetRowCellValue(0, "SalesPrice")), Second = Convert.ToDecimal(Review.GetRowCellValue(1, "SalesPrice"));
+            Assert.Equal(new[] { First.ToString("0.00"), (First + Second).ToString("0.00") }, new[] { 0, 2 }.Select(R => Review.GetRowCellDisplayText(R, "SalesPrice")).ToArray());
             Process.Close();
         }
 
@@ -174,19 +179,19 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
-        /// <summary>Export › Excel 97: the rows go to the .xls file the user names in the save dialog.</summary>
-        [Fact]
-        public void GridExportsToXls()
+        /// <summary>Export › Excel 97 or XML: the rows go to the file the user names in the save dialog.</summary>
+        [Theory, InlineData("xls", "Microsoft Excel Document"), InlineData("xml", "XML Document")]
+        public void GridExportsToXlsAndXml(string Ext, string Title)
         {
             CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
             Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
             Run(Form);
-            string Xls = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".xls");
+            string Xls = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + "." + Ext);
             // The user names the file in the save dialog and saves.
             Timer Save = new Timer { Interval = 300 };
             Save.Tick += (S, E) =>
             {
-                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Text == "Export To Microsoft Excel Document");
+                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Text == "Export To " + Title);
                 if (Dialog == null) return;
                 Save.Stop();
                 Func<Control, IEnumerable<Control>> All = null;
@@ -195,15 +200,54 @@ namespace iReckoner.Tests
                 All(Dialog).OfType<Button>().First(B => B.Text == "Save").PerformClick();
             };
             Save.Start();
-            Form.export_to("xls");
+            Form.export_to(Ext);
             System.Threading.Thread Export = Field<System.Threading.Thread>(Form, "previewThread");
             while (Export.IsAlive)
                 Application.DoEvents();
-            using (FileStream Stream = File.OpenRead(Xls))
+            DataSet Xml = new DataSet();
+            if (Ext == "xml")
+            {
+                Xml.ReadXml(Xls);
+                Assert.Equal("Washer 8 mm", Convert.ToString(Xml.Tables[0].Rows[1]["ItemName"]));
+            }
+            else using (FileStream Stream = File.OpenRead(Xls))
             {
                 NPOI.SS.UserModel.ISheet Sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(Stream).GetSheetAt(0);
                 Assert.Equal("Washer 8 mm", Sheet.GetRow(2).Cells.Select(C => C.ToString()).First(V => V.StartsWith("Washer")));
             }
+            Form.Close();
+        }
+
+        /// <summary>Item Price List has no print template: a row's Print says so (Send Mail says there is no MailId column).</summary>
+        [Fact]
+        public void RowPrintWithoutTemplateSaysSo()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            Field<ToolStripMenuItem>(Form, "printToolStripMenuItem").PerformClick();
+            Assert.Contains("This report does not have any print template.", MessageBoxWatch.Closed);
+            Form.Close();
+        }
+
+        /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
+        [Fact]
+        public void SavedReportOpensFromRevisions()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            // No revision of an earlier run stays (My Reports, the folder the report saves to).
+            foreach (string Old in Directory.GetDirectories(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Reckoner", "MyReports"), "Report_*_2_2_3_*"))
+                Directory.Delete(Old, true);
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            Run(Form);
+            ((Reckoner.References.ParentReferenceXtraFrom)Form).save();
+            Filter(Form, 0).SetSelectedItems(new[] { "5002" }, false);
+            Run(Form);
+            Form.Close();
+            Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            ToolStripMenuItem Saved = Form.localReportToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().First(I => I.Text.StartsWith("dated"));
+            Saved.DropDownItems.Cast<ToolStripItem>().First(I => I.Text == "Open").PerformClick();
+            DataTable Rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
+            Assert.Equal(new[] { "Steel Bolt M8", "Washer 8 mm" }, Rows.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
             Form.Close();
         }
 
@@ -221,6 +265,25 @@ namespace iReckoner.Tests
             DataTable Drilled = (DataTable)Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Pivot, "objPivotGrid"), "pivotGridControl1").DataSource;
             Assert.Equal(new[] { "Steel Nut M8" }, Drilled.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
             Pivot.Close();
+            Form.Close();
+        }
+
+        /// <summary>Item Price List › a row's item name drilled to a GRID report (the price list itself): the new window's grid draws the row.</summary>
+        [Fact]
+        public void DrillDownToAGridReportDrawsItsRows()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5002" }, false);
+            DataTable Rows = Run(Form);
+            List<CommonReportForm> Before = Application.OpenForms.OfType<CommonReportForm>().ToList();
+            OpenViewParameter ToGrid = new OpenViewParameter { viewOF = "Report", viewid = "2_2_3", report_entity1 = Field<ReportData>(Form, "_InfoData").listOpenViewParam["ItemName"].report_entity1 };
+            Field<ReportViewerHelper>(Form, "objHelper").OpenReportView(ToGrid, null, 1, Rows.Rows[1], DateTime.Today, DateTime.Today);
+            CommonReportForm Drilled = Application.OpenForms.OfType<CommonReportForm>().First(F => !Before.Contains(F));
+            for (DateTime Until = DateTime.Now.AddSeconds(2); DateTime.Now < Until; )
+                Application.DoEvents();
+            DataGridView Shown = Field<DevExpress.XtraGrid.GridControl>(Drilled, "gridControl1").Controls.OfType<DataGridView>().Single();
+            Assert.Equal(1, Shown.RowCount);
+            Drilled.Close();
             Form.Close();
         }
 
