@@ -99,12 +99,12 @@ insert into t_sa_module (smd_mod_cd, smd_mod_nam) values ('SAL', 'Sales'), ('INV
 insert into t_sa_user (sur_usr_id, sur_usr_nam) select cast(UserId as char), UserName from t_user_master;
 
 insert into t_dash_comp_defn (dcd_obj_id, dcd_comp_id, dcd_obj_type, dcd_obj_name, dcd_obj_module, dcd_obj_sql_text, dcd_obj_def_by, dcd_obj_def_date) values
-  ('G0000001', '00000001', 'G', 'Menu entries by module', 'SAL',
+  ('00000001', '00000001', 'G', 'Menu entries by module', 'SAL',
    'select ifnull(ParentId, MenuId) Module, count(*) Entries from t_menu group by ifnull(ParentId, MenuId) order by 2 desc', '1', now());
 insert into t_dash_obj_extn (doe_id, entity_selection1, entity_selection2, entity_selection3, entity_selection4, entity_selection5, user_date) values
-  ('G0000001', '', '', '', '', '', '');
+  ('00000001', '', '', '', '', '', '');
 insert into t_dash_user_asso (dua_comp_id, dua_obj_id, dua_usr_id, dua_dis_mode, dua_info_5) values
-  ('00000001', 'G0000001', '1', 'G', 'Bar');
+  ('00000001', '00000001', '1', 'G', 'Bar');
 
 insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('2_6', '2', 'Business Intelligence', null, null, 6),
@@ -116,7 +116,8 @@ insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('2_6_3', '2_6', 'Mail', null, 'Reporting.Component.OutLook.MailForm', 3);
 insert into t_menu_role (MenuId, RoleId, Access) values ('2_6_3', 'SA', 'Y');
 
--- System codes the report definition screen lists: gadget display types.
+-- System codes the report definition screen lists: report types (gad_type; the screen picks row 1 for a
+-- new OLAP report and row 3 for a new SQL gadget, in code order) and, for query registration, modules.
 create table if not exists t_sys_code (
   sys_cod_nam   varchar(30)  not null,
   sys_cod_val   varchar(10)  not null,
@@ -124,7 +125,8 @@ create table if not exists t_sys_code (
   primary key (sys_cod_nam, sys_cod_val)
 );
 insert into t_sys_code (sys_cod_nam, sys_cod_val, sys_cod_desc) values
-  ('gad_type', 'T', 'Table'), ('gad_type', 'G', 'Graph');
+  ('gad_type', '', '--Select One--'), ('gad_type', 'C', 'OLAP Report'), ('gad_type', 'D', 'Data Screen'), ('gad_type', 'G', 'SQL Gadget'),
+  ('module', 'SAL', 'Sales'), ('module', 'INV', 'Inventory');
 
 insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('2_6_4', '2_6', 'BI Report Definition', null, 'Reporting.Definition.BISRpt_defn', 4);

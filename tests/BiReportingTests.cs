@@ -133,10 +133,10 @@ namespace iReckoner.Tests
         {
             Init();
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-            doc.LoadXml("<Setting><dcd_obj_id>G0000900</dcd_obj_id><dcd_comp_id>00000001</dcd_comp_id><dcd_obj_type>G</dcd_obj_type><dcd_obj_name>Test graph</dcd_obj_name>"
+            doc.LoadXml("<Setting><dcd_obj_id>00000900</dcd_obj_id><dcd_comp_id>00000001</dcd_comp_id><dcd_obj_type>G</dcd_obj_type><dcd_obj_name>Test graph</dcd_obj_name>"
                 + "<dcd_obj_module>SAL</dcd_obj_module><dcd_obj_sql_text>select MenuId, SeqNo from t_menu</dcd_obj_sql_text><Entity_Val>////</Entity_Val><user_parm1/></Setting>");
-            Assert.Equal("G0000900", new BIS_SQLDB().SaveReportDefn("", doc, false, "G"));
-            DataTable t = new BIS_SQLDB("").ExecuteQuery("select dcd_obj_name, doe_id from t_dash_comp_defn join t_dash_obj_extn on doe_id = dcd_obj_id where dcd_obj_id = 'G0000900'", false);
+            Assert.Equal("00000900", new BIS_SQLDB().SaveReportDefn("", doc, false, "G"));
+            DataTable t = new BIS_SQLDB("").ExecuteQuery("select dcd_obj_name, doe_id from t_dash_comp_defn join t_dash_obj_extn on doe_id = dcd_obj_id where dcd_obj_id = '00000900'", false);
             Assert.Equal("Test graph", t.Rows[0]["dcd_obj_name"].ToString());
         }
     
@@ -149,7 +149,7 @@ namespace iReckoner.Tests
                 form.Show();
                 System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn)
                     .GetField("treeView1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                Assert.Contains(tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>(), n => n.Tag.ToString() == "G0000001");
+                Assert.Contains(tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>(), n => n.Tag.ToString() == "00000001");
             }
         }
 
@@ -163,10 +163,34 @@ namespace iReckoner.Tests
                 form.Show();
                 System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
                 System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn).GetField("treeView1", own).GetValue(form);
-                System.Windows.Forms.TreeNode node = tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "G0000001");
+                System.Windows.Forms.TreeNode node = tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "00000001");
                 typeof(Reporting.Definition.BISRpt_defn).GetMethod("treeView1_NodeMouseClick", own).Invoke(form, new object[] { tree, new System.Windows.Forms.TreeNodeMouseClickEventArgs(node, System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
                 Assert.Matches(@"^\d{2} [A-Z][a-z]{2} \d{4}$", ((System.Windows.Forms.Control)typeof(Reporting.Definition.BISRpt_defn).GetField("txt_crtd_dt", own).GetValue(form)).Text);
             }
+        }
+
+        /// <summary>Two new gadgets saved from the screen (SQL Gadgets node) keep two ids, each with its date.</summary>
+        [Fact]
+        public void NewDefinitionsKeepTheirOwnIds()
+        {
+            Init();
+            using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
+            {
+                form.Show();
+                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                System.Type T = typeof(Reporting.Definition.BISRpt_defn);
+                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)T.GetField("treeView1", own).GetValue(form);
+                foreach (string name in new[] { "First gadget", "Second gadget" })
+                {
+                    T.GetMethod("treeView1_NodeMouseClick", own).Invoke(form, new object[] { tree, new System.Windows.Forms.TreeNodeMouseClickEventArgs(tree.Nodes[1], System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
+                    ((System.Windows.Forms.Control)T.GetField("txt_rpt_nam", own).GetValue(form)).Text = name;
+                    ((System.Windows.Forms.Control)T.GetField("richTxtMDX", own).GetValue(form)).Text = "select MenuId, SeqNo from t_menu";
+                    T.GetMethod("btnSave_Click", own).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                }
+            }
+            DataTable t = new BIS_SQLDB("").ExecuteQuery("select top 2 dcd_obj_name, dcd_obj_def_date from t_dash_comp_defn order by dcd_obj_id desc", false);
+            Assert.Equal(new[] { "Second gadget", "First gadget" }, t.Rows.Cast<DataRow>().Select(r => r["dcd_obj_name"].ToString()));
+            Assert.Equal(System.DateTime.Today, System.Convert.ToDateTime(t.Rows[1]["dcd_obj_def_date"]).Date);
         }
     }
 }

@@ -155,7 +155,7 @@ namespace iReckoner.Server
         }
 
         /// <summary>Writes a definition: the elements of the document go into the columns of the same
-        /// name. Answers the object id.</summary>
+        /// name (the created/modified dates as dates). Answers the object id.</summary>
         static async Task<string> SaveReportDefn(XmlElement D, bool Update, string Typ)
         {
             string F(string Key) => Child(D, Key);
@@ -176,11 +176,13 @@ namespace iReckoner.Server
                     "dcd_obj_module", "dcd_obj_sql_text", "dcd_obj_def_by", "dcd_obj_mod_by", "dcd_rep_header", "dcd_com_header_text1", "dcd_header_text2", "dcd_com_header_text3",
                     "dcd_header_sub_text", "dcd_footer_sub_text" })
                     M[C] = F(C);
+            foreach (string C in new[] { "def", "mod" })
+                M[Sql ? "sql_" + C + "date" : "dcd_obj_" + C + "_date"] = Db.ToDb(F("dcd_obj_" + C + "_date"), new ColumnInfo { Name = C + " date", DataType = "datetime" });
             Dictionary<string, object> X = new Dictionary<string, object> { [ExtnKey] = Id };
             for (int i = 1; i <= 5; i++)
             {
                 X["entity_selection" + i] = Ent[i - 1];
-                if (F("user_parm" + i) != "") { X["user_parm" + i] = F("user_parm" + i); X["user_parm" + i + "_type" + i] = F("user_parm1_type" + i); }
+                if (F("user_parm" + i) != "") { X["user_parm" + i] = F("user_parm" + i); X["user_parm" + i + "_type" + i] = F("user_parm" + i + "_type" + i); }
             }
             foreach (string C in new[] { "user_date", "user_info1", "user_info2", "user_info5", "user_info6" }) X[C] = F(C);
             using (MySqlConnection Conn = await Db.Open(""))

@@ -9,7 +9,7 @@ namespace iReckoner.Server
 {
     static class Dialect
     {
-        /// <summary>isnull(a,b), getdate(), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
+        /// <summary>isnull(a,b), getdate(), len(x), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
         /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
         /// but for a date written day first ('dd/MMM/yyyy', 'dd-MM-yyyy HH:mm:ss', DayFirst; read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
         /// and a script with #temp tables, variables and while/if blocks (Script); the month's last day
@@ -64,6 +64,7 @@ namespace iReckoner.Server
             Part = Regex.Replace(Part, @":sql_getdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bgetdate\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
+            Part = Regex.Replace(Part, @"\blen\s*\(", "char_length(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bcast\s+\(", "cast(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\[([A-Za-z0-9_][A-Za-z0-9_ /]*)\]", "`$1`");
             Part = Regex.Replace(Part, @";(\s*;)+", ";");
