@@ -19,6 +19,8 @@ bash stubs/Server/run.sh
 # The mail server: a Maildir in mail/ (one file a mail in mail/new). One this script started before is stopped first.
 mkdir -p mail/new mail/cur mail/tmp
 [ -f mail/smtp.pid ] && { kill "$(cat mail/smtp.pid)" 2>/dev/null || true; rm -f mail/smtp.pid; sleep 0.5; }
+# One started from another checkout may still hold the port: stop it too.
+for P in $(ss -ltnpH "sport = :2525" 2>/dev/null | grep -o 'pid=[0-9]*' | cut -d= -f2 | sort -u); do kill "$P" 2>/dev/null || true; sleep 0.5; done
 nohup aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$PWD/mail" >mail/smtp.log 2>&1 &
 echo $! >mail/smtp.pid
 for i in $(seq 1 20); do ss -ltnH "sport = :2525" | grep -q . && break; sleep 0.5; done
