@@ -837,10 +837,12 @@ namespace DevExpress.XtraEditors
             var c = Combo; int i = c.SelectedIndex;
             if (i >= 0 && i < items.Count) RunSyncing(() => SetEditValue(items[i].Value, true));
         }
-        protected override void OnEditorLeave()
+        protected override void OnEditorLeave() { SettleText(); base.OnEditorLeave(); }
+        /// <summary>Typed text sets the row it names (on leaving, and when a grid posts its open editor).</summary>
+        internal void SettleText()
         {
             var c = Combo;
-            if (c != null && !ReadOnly && c.DropDownStyle != ComboBoxStyle.DropDownList)
+            if (c != null && !ReadOnly && !Syncing && c.DropDownStyle != ComboBoxStyle.DropDownList)
             {
                 string t = c.Text;
                 if (t.Length == 0) { if (!EditorValues.IsNull(EditValue)) SetEditValue(null, true); }
@@ -851,7 +853,6 @@ namespace DevExpress.XtraEditors
                     else if (Properties.RaiseProcessNewValue(this, new ProcessNewValueEventArgs(t))) { LoadItems(); }
                 }
             }
-            base.OnEditorLeave();
         }
         protected override void ProcessEditorKey(KeyEventArgs e)
         {

@@ -1228,6 +1228,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool PostEditor()
         {
             if (activeEditor == null || postingEditor) return true; // a post while the value is being posted (rows changed by it) posts nothing
+            if (activeEditor is LookUpEditBase) ((LookUpEditBase)activeEditor).SettleText(); // typed text, before the editor's Leave settles it
             object v = activeEditor.EditValue;
             var ve = new BaseContainerValidateEditorEventArgs(v);
             ValidatingEditor?.Invoke(this, ve);
