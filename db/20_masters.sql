@@ -682,7 +682,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 -- The browse grids of the masters whose tables other parts' files make (Item, Employee, User, Year, ...).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Account', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_account_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
-  (1, 'BOM', 'GridData', 'select * from t_item_bom_defn'),
+  (1, 'BOM', 'GridData', 'select distinct b.ItemId, i.ItemName, i.ProdBaseQty BaseQty, i.StockUom UOM from t_item_bom_defn b join t_item_master i on i.ItemId = b.ItemId'),
   (1, 'Doc', 'GridData', 'select * from t_doc_defn'),
   (1, 'Employee', 'GridData', 'select * from t_employee_master'),
   (1, 'Item', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_item_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),

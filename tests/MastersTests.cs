@@ -273,6 +273,25 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row, with its product.</summary>
+        [Fact]
+        public void BillOfMaterialOpensFromItsBrowserRow()
+        {
+            using (iReckoner.Masters.BOM.BOmFrm Screen = Open<iReckoner.Masters.BOM.BOmFrm>("Bill of Material", "1_9_8"))
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Browser();
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Grid, "gridView1");
+                View.FocusedRowHandle = Enumerable.Range(0, View.DataRowCount).Single(R => Convert.ToString(View.GetRowCellValue(R, "ItemId")) == "5001");
+                Messages.Clear();
+                typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
+            }
+        }
+
         /// <summary>A master's layout saved from its toolbar is kept on the server; a client folder without
         /// it gets it back on the next restore, and restoring the default drops it from the server.</summary>
         [Fact]
