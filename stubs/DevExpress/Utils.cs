@@ -123,8 +123,8 @@ namespace DevExpress.Utils
 
         public Font Font { get { return font ?? DefaultFont; } set { font = value; options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; if (!value.IsEmpty) options.UseForeColor = true; OnChanged(); } }
-        public Color BackColor { get { return backColor; } set { backColor = value; if (!value.IsEmpty) options.UseBackColor = true; OnChanged(); } }
-        public Color BackColor2 { get { return backColor2; } set { backColor2 = value; OnChanged(); } }
+        public Color BackColor { get { return backColor; } set { bool same = backColor == value; backColor = value; if (!value.IsEmpty) options.UseBackColor = true; if (!same) OnChanged(); } }
+        public Color BackColor2 { get { return backColor2; } set { if (backColor2 != value) { backColor2 = value; OnChanged(); } } }
         public Color BorderColor { get { return borderColor; } set { borderColor = value; if (!value.IsEmpty) options.UseBorderColor = true; OnChanged(); } }
         public Image Image { get { return image; } set { image = value; options.UseImage = value != null; OnChanged(); } }
         public ContentAlignment ImageAlign { get { return imageAlign; } set { imageAlign = value; OnChanged(); } }
