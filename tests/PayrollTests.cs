@@ -331,6 +331,41 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
+        /// <summary>J001-26: the Amount tab of a new salary processing shows the ticked employees' amounts, and the month is then saved.</summary>
+        [Fact]
+        public void SalaryProcessingAmountTabShowsTheTickedEmployees()
+        {
+            SignIn();
+            try
+            {
+                SaveSalaryTemplate();
+                DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'");
+                using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
+                {
+                    Screen.Show();
+                    Field<ComboBoxEdit>(Screen, "TemplateName").SelectedIndex = 0;
+                    LookUpEdit Period = Field<LookUpEdit>(Screen, "PeriodId");
+                    Period.EditValue = ((DataTable)Period.Properties.DataSource).Rows[0]["Month"];
+                    GridView Employees = Field<GridView>(Screen, "gridView1");
+                    for (int i = 0; i < Employees.RowCount; i++)
+                    {
+                        Employees.FocusedRowHandle = i;
+                        Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
+                        Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
+                    }
+                    Field<DevExpress.XtraLayout.TabbedControlGroup>(Screen, "tabbedControlGroup1").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(Screen, "layoutControlGroup4");
+                    Application.DoEvents();
+                    GridView Amounts = Field<GridView>(Screen, "gridView3");
+                    Assert.Equal(2, Amounts.RowCount);
+                    Assert.Equal("1001", Convert.ToString(Amounts.GetRowCellValue(0, "EmployeeId")));
+                    Assert.Equal(30000m, Convert.ToDecimal(Amounts.GetRowCellValue(0, "CompntId001")));
+                    Screen.save();
+                }
+                Assert.Contains(Messages, M => M.StartsWith("Document Saved successfully : "));
+            }
+            finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
+        }
+
         /// <summary>J001-28: a salary revision, started from its browser (menu 6_1_4), saves employee 1001's revised basic
         /// as a pending revision (SaveSalDocument); a second save is refused while that one is pending, and the revision
         /// opened again shows the revised basic.</summary>

@@ -183,6 +183,8 @@ namespace Payroll
             this.SetPage(this.layoutControlGroup2, "layoutControlGroup2", "Attendance", this.layoutControlItem6, this.gridControl1);
             this.SetPage(this.layoutControlGroup3, "layoutControlGroup3", "Rate", this.layoutControlItem1, this.gridControl2);
             this.SetPage(this.layoutControlGroup4, "layoutControlGroup4", "Amount", this.layoutControlItem2, this.gridControl3);
+            this.layoutControlGroup3.Shown += new System.EventHandler(this.layoutControlGroup3_Shown);
+            this.layoutControlGroup4.Shown += new System.EventHandler(this.layoutControlGroup4_Shown);
             this.SetPage(this.layoutControlGroup5, "layoutControlGroup5", "Voucher", this.layoutControlItem11, this.gc_voucher);
             // 
             // panel_status
