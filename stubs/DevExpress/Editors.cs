@@ -826,7 +826,7 @@ namespace DevExpress.XtraEditors
         public int ItemIndex
         {
             get { return Properties.GetIndexByKeyValue(EditValue); }
-            set { SetEditValue(value >= 0 && value < items.Count ? items[value].Value : null, false); }
+            set { if (value < items.Count) SetEditValue(value >= 0 ? items[value].Value : null, false); } // past the last row: the value stays
         }
         protected override void UpdateInner()
         {
