@@ -366,6 +366,31 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
+        /// <summary>J001-26: a saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen.</summary>
+        [Fact]
+        public void SalaryProcessingDocumentOpensFromItsBrowser()
+        {
+            SignIn();
+            try
+            {
+                SaveSalaryTemplate();
+                DeleteSalaryDocuments("h.DocNo = 900003");
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Info1, Status) values ('00000001', '30000083', '0000', 900003, '900003', '"
+                    + DateTime.Today.ToString("yyyy-MM-dd") + "', 'SalaryProcessing1/1', '1');");
+                using (DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, "30000083", "", true))
+                {
+                    Browser.Show();
+                    DataTable Listed = (DataTable)Field<GridControl>(Browser, "gridControl1").DataSource;
+                    Field<GridView>(Browser, "gridView1").FocusedRowHandle = Listed.Rows.IndexOf(Listed.Select("DocNo = 900003")[0]);
+                    Call(Browser, "OpenDocument");
+                }
+                using (global::Payroll.iReckSalaryProcessing Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryProcessing>().Last())
+                    Assert.Equal("900003", Field<TextEdit>(Screen, "DocSlNo").Text);
+                Assert.Empty(Messages);
+            }
+            finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.DocNo = 900003"); }
+        }
+
         /// <summary>J001-28: a salary revision, started from its browser (menu 6_1_4), saves employee 1001's revised basic
         /// as a pending revision (SaveSalDocument); a second save is refused while that one is pending, and the revision
         /// opened again shows the revised basic.</summary>

@@ -119,6 +119,8 @@ namespace DocEntry.Browser
                     new Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, CompId, Current.UserId, Convert.ToString(dr["UnitId"]), Convert.ToString(dr["DocType"]), DocId, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
                 else if (DocId == "30000085")
                     NewDocument();
+                else if (DocId == "30000083")
+                    new Payroll.iReckSalaryProcessing("Salary Processing", CompId, Convert.ToString(dr["UnitId"]), DocId, Convert.ToString(dr["DocType"]), Current.Profileid, Current.UserId, true, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
                 else if (DocId == "30000081")
                     new Payroll.Attendance.View.AttendanceView("Attendance", Current.Profileid, CompId, Current.UserId, Convert.ToString(dr["UnitId"]), Convert.ToString(dr["DocType"]), DocId, Convert.ToString(dr["DocNo"])) { MdiParent = Current.AppMDI }.Show();
                 else
