@@ -243,6 +243,18 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>The first click of Zero Rows asks which columns to ignore (it did nothing until a second click).</summary>
+        [Fact]
+        public void ZeroRowsAsksOnTheFirstClick()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            MessageBoxWatch.Closed.Clear();
+            Field<SimpleButton>(Form, "btnRemoveZeroRows").PerformClick();
+            Assert.Contains("Do You Want to Ignore Any Column", MessageBoxWatch.Closed);
+            Form.Close();
+        }
+
         /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
         [Fact]
         public void SavedReportOpensFromRevisions()

@@ -35,13 +35,13 @@ namespace Reporting.R3.ReportViewer {
         private string _absvaluecolumn = "";
         private string _crdrformating = "";
         /// <summary>
-        /// Unlike most string settings here, this field and _removeZeroFilter start as null rather
-        /// than "". Readers must handle null until a value is assigned.
+        /// Unlike most string settings here, this field starts as null rather than "". Readers must
+        /// handle null until a value is assigned.
         /// </summary>
         private string _listOpenView;
         private bool _OnlyShowDefaultEntityValues = false;
         private bool _NoDefaultHistory = false;
-        private string _removeZeroFilter;
+        private string _removeZeroFilter = "";
         /// <summary>
         /// Entity and EntityDefaultValues each have ten slots, prefilled with "" rather than null.
         /// An index outside 0 to 9 throws IndexOutOfRangeException.
