@@ -54,7 +54,7 @@ insert into t_srv_report (ReportId, Name, Type, Config) values
   ('2_2_4', 'Price Analysis', 'PIVOT', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"OnColumns":"StockUom"}'),
   ('2_2_5', 'Menu Tree', 'TREE', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"DisplayField":"Name","KeyField":"MenuId","ParentField":"ParentId"}'),
   ('2_2_6', 'Masters Workbook', 'SPREADSHEET', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false}'),
-  ('2_2_7', 'Customer List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"Sparse":"1","MailIdColumn":"EmailId"}'),
+  ('2_2_7', 'Customer List', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":false,"Sparse":"2","MailIdColumn":"EmailId"}'),
   ('2_2_8', 'User Activity', 'GRID', '{"HiddenColumns":"","GroupBy":"","Total":"","ShowDateFilter":true,"DateSelection":12}'),
   ('2_2_9', 'Item Review', 'PROCESS', '{"HiddenColumns":"","GroupBy":"","Total":"SalesPrice","ShowDateFilter":false,"DocHelper":"DocHelperPurchaseGoods"}');
 

@@ -255,6 +255,23 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Customer List's sparse column (State) shows a value once for the rows that repeat it.</summary>
+        [Fact]
+        public void SparseColumnShowsARepeatedValueOnce()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_7", "Customer List");
+            Run(Form);
+            var View = Field<GridView>(Form, "gridView1");
+            DataGridView Cells = View.GridControl.Controls.OfType<DataGridView>().First();
+            Application.DoEvents();
+            int State = Cells.Columns.Cast<DataGridViewColumn>().First(C => C.HeaderText == "PerState").Index;
+            string[] States = Enumerable.Range(0, View.RowCount).Select(R => Convert.ToString(View.GetRowCellValue(R, "PerState"))).ToArray();
+            string[] Shown = Enumerable.Range(0, Cells.RowCount).Select(R => Convert.ToString(Cells[State, R].FormattedValue)).ToArray();
+            Assert.Contains("", Shown);
+            Assert.Equal(States.Select((S, R) => R > 0 && States[R - 1] == S ? "" : S).ToArray(), Shown);
+            Form.Close();
+        }
+
         /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
         [Fact]
         public void SavedReportOpensFromRevisions()

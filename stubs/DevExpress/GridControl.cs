@@ -641,6 +641,14 @@ namespace DevExpress.XtraGrid
                     RepositoryItem ri = gv.RaiseCustomRowCellEdit(h, c, c.ColumnEdit, false);
                     if (ri != null && ri != c.ColumnEdit) { e.Value = ri.GetDisplayText(value); return; }
                 }
+                // Merged cells (AllowCellMerge): a cell that merges with the one above shows no text of its own.
+                int above = e.RowIndex > 0 ? v.HandleOfDisplayRow(e.RowIndex - 1) : InvalidRowHandle;
+                if (gv != null && gv.OptionsView.AllowCellMerge && above >= 0 && h >= 0)
+                {
+                    var m = new CellMergeEventArgs(above, h, c, v.GetRowCellValue(above, c), value);
+                    gv.RaiseCellMerge(m);
+                    if (m.Handled ? m.Merge : Equals(m.CellValue1, value)) { e.Value = ""; return; }
+                }
                 e.Value = v.GetDisplayText(h, c, value);
             }
         }

@@ -1722,7 +1722,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView : ViewOptions
     {
         bool showGroupPanel = true, columnAutoWidth = true, showIndicator = true, showFooter, showColumnHeaders = true, showAutoFilterRow;
-        bool enableOdd, enableEven, rowAutoHeight;
+        bool enableOdd, enableEven, rowAutoHeight, allowCellMerge;
         public bool ShowGroupPanel { get { return showGroupPanel; } set { showGroupPanel = value; Raise(); } }
         public bool ColumnAutoWidth { get { return columnAutoWidth; } set { columnAutoWidth = value; Raise(); } }
         public bool ShowIndicator { get { return showIndicator; } set { showIndicator = value; Raise(); } }
@@ -1732,7 +1732,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceOddRow { get { return enableOdd; } set { enableOdd = value; Raise(); } }
         public bool EnableAppearanceEvenRow { get { return enableEven; } set { enableEven = value; Raise(); } }
         public bool RowAutoHeight { get { return rowAutoHeight; } set { rowAutoHeight = value; Raise(); } }
-        public bool AllowCellMerge { get; set; }
+        public bool AllowCellMerge { get { return allowCellMerge; } set { allowCellMerge = value; Raise(); } }
         public bool AllowHtmlDrawGroups { get; set; }
         public bool AllowHtmlDrawHeaders { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
@@ -2068,6 +2068,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal bool HasRowStyles { get { return RowCellStyle != null || RowStyle != null; } }
         internal void RaiseRowStyle(RowStyleEventArgs e) { RowStyle?.Invoke(this, e); }
         internal void RaiseRowCellStyle(RowCellStyleEventArgs e) { RowCellStyle?.Invoke(this, e); }
+        internal void RaiseCellMerge(CellMergeEventArgs e) { CellMerge?.Invoke(this, e); }
         internal bool HasCustomDrawCell { get { return CustomDrawCell != null; } }
         internal void RaiseCustomDrawCell(RowCellCustomDrawEventArgs e) { CustomDrawCell?.Invoke(this, e); }
         internal bool HasCustomDrawRowIndicator { get { return CustomDrawRowIndicator != null; } }
