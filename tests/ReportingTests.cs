@@ -272,6 +272,24 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Filter shows a box over each column; text typed over Item Name keeps the items whose names start with it.</summary>
+        [Fact]
+        public void FilterRowKeepsTheRowsStartingWithTheText()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).CheckAll(CheckState.Checked);
+            DataTable Rows = Run(Form);
+            var View = Field<GridView>(Form, "gridView1");
+            Field<SimpleButton>(Form, "btnHideFilter").PerformClick();
+            Application.DoEvents();
+            TextBox Box = View.GridControl.Controls.OfType<Panel>().SelectMany(P => P.Controls.OfType<TextBox>())
+                .Single(B => B.Visible && B.Tag == View.Columns.ColumnByFieldName("ItemName"));
+            Box.Text = "Steel";
+            Assert.Equal(Rows.Select("ItemName like 'Steel%'").Length, View.RowCount);
+            Assert.True(View.RowCount > 0 && View.RowCount < Rows.Rows.Count);
+            Form.Close();
+        }
+
         /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
         [Fact]
         public void SavedReportOpensFromRevisions()

@@ -188,6 +188,7 @@ namespace DevExpress.XtraGrid
         internal readonly GridHost Grid;
         readonly FooterPanel footer;
         readonly Panel findPanel;
+        readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 24, Visible = false };
         readonly TextBox findBox;
         int initCount, updateCount;
         bool syncPending, updatingFromView, updatingFind;
@@ -206,6 +207,9 @@ namespace DevExpress.XtraGrid
             findPanel.Controls.AddRange(new Control[] { findLabel, findBox, clear });
             Controls.Add(Grid);
             Controls.Add(footer);
+            Controls.Add(filterRow);
+            Grid.ColumnWidthChanged += (s, e) => SyncFilterRow();
+            Grid.Scroll += (s, e) => SyncFilterRow();
             Controls.Add(findPanel);
             Size = new Size(400, 200);
             Grid.ContextMenuStrip = null;
@@ -406,6 +410,7 @@ namespace DevExpress.XtraGrid
                 if (cols.Count > 0) Grid.RowCount = v.DisplayRowCount;
                 FitColumns();
                 SyncFindTextCore();
+                SyncFilterRow();
             }
             finally
             {
@@ -415,6 +420,30 @@ namespace DevExpress.XtraGrid
             SyncFocus();
             SyncSelection();
             footer.Invalidate();
+        }
+
+        /// <summary>ShowAutoFilterRow: a box over each column; the texts typed keep the rows whose values start with them.</summary>
+        void SyncFilterRow()
+        {
+            var gv = FocusedColumnView as GridView;
+            filterRow.Visible = gv != null && gv.OptionsView.ShowAutoFilterRow;
+            if (!filterRow.Visible) return;
+            var cols = Grid.Columns.Cast<DataGridViewColumn>().ToList();
+            foreach (var b in filterRow.Controls.OfType<TextBox>().Where(b => !cols.Any(c => c.Tag == b.Tag)).ToList()) filterRow.Controls.Remove(b);
+            int x = (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - Grid.HorizontalScrollingOffset;
+            foreach (var c in cols)
+            {
+                var box = filterRow.Controls.OfType<TextBox>().FirstOrDefault(b => b.Tag == c.Tag);
+                if (box == null)
+                {
+                    box = new TextBox { Tag = c.Tag };
+                    box.TextChanged += (s, e) => ((ColumnView)FocusedColumnView).ActiveFilterString = string.Join(" AND ", filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "")
+                        .Select(b => "Convert([" + ((GridColumn)b.Tag).FieldName + "], 'System.String') LIKE '" + b.Text.Replace("'", "''") + "%'"));
+                    filterRow.Controls.Add(box);
+                }
+                box.SetBounds(x, 1, c.Width, 22);
+                x += c.Width;
+            }
         }
 
         bool autoWidthMode;
