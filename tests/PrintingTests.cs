@@ -83,6 +83,29 @@ namespace iReckoner.Tests
             Assert.Contains("50.00", Text);
         }
 
+        /// <summary>The document print dialog shows its number of copies (1) in the copies box.</summary>
+        [Fact]
+        public void PrintDialogShowsItsNumberOfCopies()
+        {
+            Prepare();
+            using (PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo) { StartPosition = FormStartPosition.Manual, TopMost = true })
+            {
+                Dialog.Show();
+                for (int i = 0; i < 5; i++, Thread.Sleep(100)) Application.DoEvents();
+                Control Copies = ReportingTests.Field<Control>(Dialog, "noOfCopies");
+                int Dark = 0;
+                using (System.Drawing.Bitmap Shot = new System.Drawing.Bitmap(Copies.Width, Copies.Height))
+                {
+                    using (System.Drawing.Graphics G = System.Drawing.Graphics.FromImage(Shot))
+                        G.CopyFromScreen(Copies.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, Copies.Size);
+                    for (int x = 2; x < Copies.Width - 18; x++)
+                        for (int y = 3; y < Copies.Height - 3; y++)
+                            if (Shot.GetPixel(x, y).GetBrightness() < 0.3f) Dark++;
+                }
+                Assert.True(Dark > 0, "the copies box shows no number");
+            }
+        }
+
         [Fact]
         public void MissingDocumentStopsThePrintWithoutAFile()
         {

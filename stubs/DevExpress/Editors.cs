@@ -1100,7 +1100,8 @@ namespace DevExpress.XtraEditors
         protected override object DefaultEditValue { get { return 0m; } }
         protected override Control CreateInnerControl()
         {
-            var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m, TextAlign = HorizontalAlignment.Right };
+            // Left-aligned: Mono draws no text in a right-aligned NumericUpDown.
+            var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m };
             n.ValueChanged += (s, e) => { if (!Syncing) SetEditValue(n.Value, true); };
             return n;
         }
