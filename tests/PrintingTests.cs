@@ -106,6 +106,23 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Landscape chosen in the document print dialog gives a landscape page.</summary>
+        [Fact]
+        public void LandscapeChosenInTheDialogPrintsALandscapePage()
+        {
+            Prepare();
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo);
+            Dialog.LoadPrint("");
+            ReportingTests.Field<DevExpress.XtraEditors.RadioGroup>(Dialog, "radioGroup1").EditValue = "L";
+            string Pdf = NewFile("landscape.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            using (Process P = Process.Start(new ProcessStartInfo("pdfinfo", "\"" + Pdf + "\"") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string[] Size = P.StandardOutput.ReadToEnd().Split('\n').Single(L => L.StartsWith("Page size:")).Split(' ').Where(W => W.Contains(".")).ToArray();
+                Assert.True(double.Parse(Size[0], System.Globalization.CultureInfo.InvariantCulture) > double.Parse(Size[1], System.Globalization.CultureInfo.InvariantCulture), string.Join(" x ", Size));
+            }
+        }
+
         [Fact]
         public void MissingDocumentStopsThePrintWithoutAFile()
         {

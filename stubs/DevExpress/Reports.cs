@@ -503,7 +503,7 @@ namespace DevExpress.XtraReports.UI
                 if (value != PaperKind.Custom) { var s = PaperSizeOf(value); pageWidth = (int)Math.Round(s.Width / Unit); pageHeight = (int)Math.Round(s.Height / Unit); }
             }
         }
-        public bool Landscape { get { return landscape; } set { landscape = value; } }
+        public bool Landscape { get { return landscape; } set { landscape = value; if (printingSystem != null && printingSystem.PageSettings.Landscape != value) printingSystem.PageSettings.Landscape = value; } }
         /// <summary>Width of the page in report units, as the page lies (landscape swaps).</summary>
         public int PageWidth { get { return landscape ? pageHeight : pageWidth; } set { if (landscape) pageHeight = value; else pageWidth = value; } }
         public int PageHeight { get { return landscape ? pageWidth : pageHeight; } set { if (landscape) pageWidth = value; else pageHeight = value; } }
