@@ -178,6 +178,31 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Finance › User Print: a document without print settings of its own shows the ones it prints with, and the
+        /// layout saved from them (a copy name typed) still prints the document with its data.</summary>
+        [Fact]
+        public void UserPrintOfADocumentWithoutSettingsStillPrints()
+        {
+            using (UserPrintForm Screen = Open<UserPrintForm>("User Print", "1_4_48"))
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profile,
+                    "delete from t_doc_detail where DocId = '30000024' and DocNo = 990003; delete from t_doc_header where DocId = '30000024' and DocNo = 990003;" +
+                    "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000024', '0000', 990003, 'CO-UP-1', '2026-12-01', '1001', '1');" +
+                    "insert into t_doc_detail (UnitId, DocId, DocType, DocNo, ItemSeqNo, ItemId, ItemUOM, ItemQty, UnitPrice, NetRate) values ('00000001', '30000024', '0000', 990003, 1, '5001', 'Nos', 4, 12.5, 12.5)");
+                Field<LookUpEdit>(Screen, "DocIdLook").EditValue = "T30000024";
+                Settle();
+                Field<Control>(Screen, "printForm1").Controls.Find("PrintName1", true)[0].Text = "Office Copy";
+                Screen.save();
+            }
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog("00000001", "30000024", "0000", "990003");
+            Dialog.LoadPrint("");
+            string Pdf = Path.Combine(Path.GetTempPath(), "iReckoner-userprint-" + Guid.NewGuid().ToString("N") + ".pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PrintingTests.PdfText(Pdf);
+            Assert.Contains("CO-UP-1", Text);
+            Assert.Contains("Steel Bolt M8", Text);
+        }
+
         /// <summary>Production Schedule: the Gantt tab's chart fills its tab when the tab is picked.</summary>
         [Fact]
         public void ProductionScheduleGanttFillsItsTab()

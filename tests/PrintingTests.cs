@@ -51,7 +51,7 @@ namespace iReckoner.Tests
             return Service;
         }
 
-        static string PdfText(string PdfPath)
+        internal static string PdfText(string PdfPath)
         {
             using (Process P = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + PdfPath + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
             {

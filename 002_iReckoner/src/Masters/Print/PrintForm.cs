@@ -57,16 +57,18 @@ namespace iReckoner.Masters.Print
         }
 
         /// <summary>
-        /// The layouts stored for DocId ("T" + document id); an empty table of the print columns
-        /// when none is stored.
+        /// The layouts stored for DocId ("T" + document id); when none is stored, the ones the document
+        /// prints with until then (GenPrintSettings: the default settings, all their columns), or an
+        /// empty table of the print columns.
         /// </summary>
         public DataTable GetPrintSetting(string DocId, string DocName)
         {
             DataSet Ds = ReadSettings();
             if (DocId != "" && Ds.Tables.Contains(DocId))
                 return Ds.Tables[DocId].Copy();
-            DataTable Dt = new DataTable(DocId);
-            foreach (string Field in Fields) Dt.Columns.Add(Field);
+            DataTable Dt = DocId != "" ? PrintToolCore.GenPrintSettings.GetPrintList("", DocId.Substring(1), "").Copy() : new DataTable();
+            Dt.TableName = DocId;
+            foreach (string Field in Fields) if (!Dt.Columns.Contains(Field)) Dt.Columns.Add(Field);
             return Dt;
         }
 
