@@ -699,5 +699,27 @@ namespace iReckoner.Tests
                 Assert.Contains(Name, Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
             }
         }
+
+        /// <summary>Route (menu 1_9_16): a customer's empty visit Time cell, once entered, shows the time to spin (it stays empty until changed).</summary>
+        [Fact]
+        public void RouteTimeCellCanBeEntered()
+        {
+            using (iReckoner.Masters.iReckRoute.routefrm Screen = Open<iReckoner.Masters.iReckRoute.routefrm>("Route", "1_9_16"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                iReckoner.Masters.iReckRoute.Route Rute = Field<iReckoner.Masters.iReckRoute.Route>(Screen, "rute");
+                Field<LookUpEdit>(Rute, "CustomerType").EditValue = "1";
+                Application.DoEvents();
+                var View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Rute, "gridView1");
+                View.FocusedRowHandle = 0;
+                View.FocusedColumn = View.Columns["Time"];
+                View.ShowEditor();
+                DateTimePicker Picker = View.ActiveEditor.Controls.OfType<DateTimePicker>().Single();
+                Picker.Focus();
+                Application.DoEvents();
+                Assert.NotEqual("", Picker.Text.Trim());
+                Assert.Null(View.ActiveEditor.EditValue as DateTime?);
+            }
+        }
     }
 }

@@ -1160,7 +1160,15 @@ namespace DevExpress.XtraEditors
         {
             var p = new DateTimePicker { Format = DateTimePickerFormat.Custom, ShowUpDown = true, CustomFormat = " " };
             p.ValueChanged += (s, e) => { if (!Syncing && !ReadOnly) SetEditValue(p.Value, true); if (!Syncing) UpdateDisplay(); };
+            // An empty time shows no parts to type or spin in: entering it shows the format (the value stays empty until changed).
+            p.Enter += (s, e) => { if (EditorValues.IsNull(EditValue) && !ReadOnly) p.CustomFormat = Format(); };
             return p;
+        }
+        string Format()
+        {
+            var f = Properties.TimeFormat;
+            var dtf = CultureInfo.CurrentCulture.DateTimeFormat;
+            return f == "T" ? dtf.LongTimePattern : f == "t" ? dtf.ShortTimePattern : f;
         }
         [Browsable(false)]
         public DateTime Time
@@ -1180,9 +1188,7 @@ namespace DevExpress.XtraEditors
         {
             var p = Picker; if (p == null) return;
             if (EditorValues.IsNull(EditValue)) { p.CustomFormat = " "; return; }
-            var f = Properties.TimeFormat;
-            var dtf = CultureInfo.CurrentCulture.DateTimeFormat;
-            p.CustomFormat = f == "T" ? dtf.LongTimePattern : f == "t" ? dtf.ShortTimePattern : f;
+            p.CustomFormat = Format();
             var t = Time;
             var d = DateTime.Today.Date + t.TimeOfDay;
             if (t.Year > 1753 && t.Year < 9998) d = t;
