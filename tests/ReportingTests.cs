@@ -243,6 +243,53 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>The first click of Zero Rows asks which columns to ignore (it did nothing until a second click).</summary>
+        [Fact]
+        public void ZeroRowsAsksOnTheFirstClick()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            MessageBoxWatch.Closed.Clear();
+            Field<SimpleButton>(Form, "btnRemoveZeroRows").PerformClick();
+            Assert.Contains("Do You Want to Ignore Any Column", MessageBoxWatch.Closed);
+            Form.Close();
+        }
+
+        /// <summary>Customer List's sparse column (State) shows a value once for the rows that repeat it.</summary>
+        [Fact]
+        public void SparseColumnShowsARepeatedValueOnce()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_7", "Customer List");
+            Run(Form);
+            var View = Field<GridView>(Form, "gridView1");
+            DataGridView Cells = View.GridControl.Controls.OfType<DataGridView>().First();
+            Application.DoEvents();
+            int State = Cells.Columns.Cast<DataGridViewColumn>().First(C => C.HeaderText == "PerState").Index;
+            string[] States = Enumerable.Range(0, View.RowCount).Select(R => Convert.ToString(View.GetRowCellValue(R, "PerState"))).ToArray();
+            string[] Shown = Enumerable.Range(0, Cells.RowCount).Select(R => Convert.ToString(Cells[State, R].FormattedValue)).ToArray();
+            Assert.Contains("", Shown);
+            Assert.Equal(States.Select((S, R) => R > 0 && States[R - 1] == S ? "" : S).ToArray(), Shown);
+            Form.Close();
+        }
+
+        /// <summary>Filter shows a box over each column; text typed over Item Name keeps the items whose names start with it.</summary>
+        [Fact]
+        public void FilterRowKeepsTheRowsStartingWithTheText()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).CheckAll(CheckState.Checked);
+            DataTable Rows = Run(Form);
+            var View = Field<GridView>(Form, "gridView1");
+            Field<SimpleButton>(Form, "btnHideFilter").PerformClick();
+            Application.DoEvents();
+            TextBox Box = View.GridControl.Controls.OfType<Panel>().SelectMany(P => P.Controls.OfType<TextBox>())
+                .Single(B => B.Visible && B.Tag == View.Columns.ColumnByFieldName("ItemName"));
+            Box.Text = "Steel";
+            Assert.Equal(Rows.Select("ItemName like 'Steel%'").Length, View.RowCount);
+            Assert.True(View.RowCount > 0 && View.RowCount < Rows.Rows.Count);
+            Form.Close();
+        }
+
         /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
         [Fact]
         public void SavedReportOpensFromRevisions()
