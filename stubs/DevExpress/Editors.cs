@@ -1100,7 +1100,8 @@ namespace DevExpress.XtraEditors
         protected override object DefaultEditValue { get { return 0m; } }
         protected override Control CreateInnerControl()
         {
-            var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m, TextAlign = HorizontalAlignment.Right };
+            // Left-aligned: Mono draws no text in a right-aligned NumericUpDown.
+            var n = new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m };
             n.ValueChanged += (s, e) => { if (!Syncing) SetEditValue(n.Value, true); };
             return n;
         }
@@ -1160,7 +1161,15 @@ namespace DevExpress.XtraEditors
         {
             var p = new DateTimePicker { Format = DateTimePickerFormat.Custom, ShowUpDown = true, CustomFormat = " " };
             p.ValueChanged += (s, e) => { if (!Syncing && !ReadOnly) SetEditValue(p.Value, true); if (!Syncing) UpdateDisplay(); };
+            // An empty time shows no parts to type or spin in: entering it shows the format (the value stays empty until changed).
+            p.Enter += (s, e) => { if (EditorValues.IsNull(EditValue) && !ReadOnly) p.CustomFormat = Format(); };
             return p;
+        }
+        string Format()
+        {
+            var f = Properties.TimeFormat;
+            var dtf = CultureInfo.CurrentCulture.DateTimeFormat;
+            return f == "T" ? dtf.LongTimePattern : f == "t" ? dtf.ShortTimePattern : f;
         }
         [Browsable(false)]
         public DateTime Time
@@ -1180,9 +1189,7 @@ namespace DevExpress.XtraEditors
         {
             var p = Picker; if (p == null) return;
             if (EditorValues.IsNull(EditValue)) { p.CustomFormat = " "; return; }
-            var f = Properties.TimeFormat;
-            var dtf = CultureInfo.CurrentCulture.DateTimeFormat;
-            p.CustomFormat = f == "T" ? dtf.LongTimePattern : f == "t" ? dtf.ShortTimePattern : f;
+            p.CustomFormat = Format();
             var t = Time;
             var d = DateTime.Today.Date + t.TimeOfDay;
             if (t.Year > 1753 && t.Year < 9998) d = t;
