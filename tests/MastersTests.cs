@@ -591,6 +591,31 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it.</summary>
+        [Fact]
+        public void RoutingOpenedAgainAddsAStepAndSaves()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            string Name = "Line " + DateTime.Now.Ticks;
+            for (int Time = 0; Time < 2; Time++)
+                using (iReckoner.Masters.Routing.RoutingFrm Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+                {
+                    iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                    Bar.AddNew();
+                    Editor(Screen, "RoutingName").Text = Name;
+                    Messages.Clear();
+                    Field<ToolStripMenuItem>(Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1"), "addRowToolStripMenuItem").PerformClick();
+                    DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1"), "gridView1");
+                    View.SetFocusedRowCellValue("SeqNo", 1);
+                    View.SetFocusedRowCellValue("ActivityId", "A1");
+                    View.UpdateCurrentRow();
+                    if (Time == 1) Bar.Save();
+                }
+            Assert.Equal(new[] { "Records saved successfully." }, Messages);
+            Assert.Single(Rows("t_Routing", "RoutingName = '" + Name + "' and ActivityId = 'A1'"));
+        }
+
         /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
         [Fact]
         public void ParameterSavesTwoTickedDocuments()

@@ -446,7 +446,7 @@ namespace iReckoner.Masters.Routing
 
             // Only the first edit loads anything: with a null name it gives an empty grid that has
             // the right columns. Later edits leave the grid as it is.
-            if (GridItem == null)
+            if (gridControl1.DataSource == null)
                 ItemGridStr(null);
 
         }
