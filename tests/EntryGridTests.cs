@@ -277,5 +277,34 @@ namespace iReckoner.Tests
                 Assert.Equal(new[] { "91", "92" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
             }
         }
+
+        /// <summary>Routing (1_9_15): a step typed into the row Add Row made is posted when focus leaves the grid
+        /// for the Routing Name, so Save writes it.</summary>
+        [Fact]
+        public void NewRowIsPostedWhenFocusLeavesTheGrid()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            string Name = "Line " + DateTime.Now.Ticks;
+            using (var Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                object Routing = Field<object>(Screen, "iReckUscRouting1");
+                TextEdit RoutingName = Field<TextEdit>(Routing, "RoutingName");
+                RoutingName.Text = Name;
+                Field<ToolStripMenuItem>(Routing, "addRowToolStripMenuItem").PerformClick();
+                GridView View = Field<GridView>(Routing, "gridView1");
+                Field<GridControl>(Routing, "gridControl1").Focus();
+                Settle();
+                View.SetFocusedRowCellValue("SeqNo", 1);
+                View.SetFocusedRowCellValue("ActivityId", "A1");
+                RoutingName.Focus();
+                Settle();
+                Messages.Clear();
+                typeof(iReckoner.Masters.Routing.RoutingFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+            }
+        }
     }
 }

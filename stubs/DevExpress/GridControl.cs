@@ -306,7 +306,7 @@ namespace DevExpress.XtraGrid
         }
         protected override void OnLeave(EventArgs e)
         {
-            var cv = FocusedColumnView; if (cv != null) { try { cv.CloseEditor(); } catch (Exception) { } }
+            var cv = FocusedColumnView; if (cv != null) { try { cv.UpdateCurrentRow(); } catch (Exception) { } }
             base.OnLeave(e);
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Grid.CanFocus) Grid.Focus(); }
