@@ -372,6 +372,9 @@ namespace iReckoner.Server
                     var Values = Db.RowValues(S.Table, Row);
                     Db.Link(S.Table, Values, Done);
                     if (S.Rows.Count > 0 && Values.TryGetValue(Parent, out object P) && Db.Text(P) == "") Values[Parent] = S.Rows[0][Parent];
+                    // A new parent's key is new in the whole table, not only among rows sharing the first row's other key values.
+                    else if (S.Rows.Count == 0 && S.Table.Keys.Count > 1 && S.Table.Keys.Contains(S.Table.Column(Parent)) && Values.TryGetValue(Parent, out P) && Db.Text(P) == "")
+                        Values[Parent] = await Db.NextKey(Conn, Tx, S.Table, S.Table.Column(Parent), new Dictionary<string, object>());
                     S.Rows.Add(await Db.Upsert(Conn, Tx, S.Table, Values));
                 }
                 Done.Add(S);

@@ -329,7 +329,7 @@ namespace iReckoner.Server
 
         /// <summary>The next value of a key column: max + 1 among the rows that share the other key
         /// columns' values; text keys count in digits and keep the width of the codes ("00000002").</summary>
-        static async Task<object> NextKey(MySqlConnection Conn, MySqlTransaction Tx, TableInfo T, ColumnInfo Key, Dictionary<string, object> Row)
+        internal static async Task<object> NextKey(MySqlConnection Conn, MySqlTransaction Tx, TableInfo T, ColumnInfo Key, Dictionary<string, object> Row)
         {
             List<string> Where = new List<string>();
             List<object> Parms = new List<object>();
