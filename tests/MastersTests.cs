@@ -156,6 +156,26 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The generic party screen (menu 1_4_2): an edited customer keeps the fields this screen does not show.</summary>
+        [Fact]
+        public void PartyEditKeepsTheFieldsItDoesNotShow()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_party_master (PartyId, PartyName, PartyType, AccountId, CurrencyId, Active, CompanyId) values ('P9001', 'Party Kept', '1', '2001', '1', 'Y', '00000001')");
+            using (Form Screen = Open<Form>("Party", "1_4_2"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "P9001";
+                Grid.SetPosition();
+                Editor(Screen, "CurrentTelephone").Text = "0201112222";
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).save();
+            }
+            DataRow Saved = Rows("t_party_master", "PartyId = 'P9001'")[0];
+            Assert.Equal("0201112222", Saved["CurrentTelephone"]);
+            Assert.Equal(new object[] { "2001", "1", "Y" }, new[] { Saved["AccountId"], Saved["CurrencyId"], Saved["Active"] });
+        }
+
         /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer.</summary>
         [Fact]
         public void CustomerIsSaved()

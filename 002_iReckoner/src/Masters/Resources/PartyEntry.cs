@@ -97,6 +97,9 @@ namespace iReckoner.Masters.Resources
             dt.TableName = "t_party_master";
             if (dt.Rows.Count > 0 && dt.Columns.Contains("PartyType")) dt.Rows[0]["PartyType"] = PartyType;
             if (dt.Rows.Count > 0 && dt.Columns.Contains("CompanyId") && Convert.ToString(dt.Rows[0]["CompanyId"]) == "") dt.Rows[0]["CompanyId"] = Current.CompId;
+            // An edit saves the fields this entry shows; the others keep their stored values.
+            for (int c = dt.Columns.Count - 1; Id != "" && c >= 0; c--)
+                if (dt.Columns[c].ColumnName != "PartyType" && dt.Columns[c].ColumnName != "CompanyId" && LayoutCtrl.Controls.Find(dt.Columns[c].ColumnName, true).Length == 0) dt.Columns.RemoveAt(c);
             DataSet ds = new DataSet();
             ds.Tables.Add(dt);
             string result = Current.NodeService.SaveMasterDefinitions(Current.Profile, "Party", ds);
