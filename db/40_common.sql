@@ -144,6 +144,10 @@ ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, AD
 -- The documents' seed items (30_documents.sql) as the price list and BOM read them: sold, bought, stocked, open ('O'),
 -- finished (item_type 9, which the BOM offers as a component).
 UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O', Type = '9' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
+-- Their unit (StockUom 'Nos') in the UOM list, as the sales and purchase unit the item screen asks of a sales item
+-- (the screen keeps a unit by its name).
+INSERT IGNORE INTO t_uom_defn (UomId, UomName, ShortName, UomSymbol, Active, CompanyId, CreatedDate) VALUES ('Nos', 'Nos', 'Nos', 'Nos', 'Y', '00000001', now());
+UPDATE t_item_master SET SalesUom = 'Nos', PurUom = 'Nos' WHERE ItemId IN ('5001', '5002', '5003') AND SalesUom IS NULL;
 -- Generic files the client copies into its template folder (Current.GetGenericFilePath, common/getGenericFile):
 -- the validation and condition rules (empty until a rule is saved from the dialogs) and the tax list of the
 -- tax group screen (Tax_Code, Tax_Name, Global_Local, Status, Country_Code).

@@ -232,6 +232,26 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The item screen (menu 1_7_4): a seeded item (a sales item) picked in the browser, modified and saved.</summary>
+        [Fact]
+        public void SeededItemIsModifiedAndSaved()
+        {
+            using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "5003";
+                Grid.SetPosition();
+                Screen.modify_del();
+                string Catalog = "CAT" + DateTime.Now.Ticks % 100000;
+                Editor(Screen, "CatalogNo").Text = Catalog;
+                Messages.Clear();
+                Screen.save();
+                Assert.DoesNotContain("Sales UOM can not be blank.", Messages);
+                Assert.Equal(Catalog, Rows("t_item_master", "ItemId = '5003'")[0]["CatalogNo"]);
+            }
+        }
+
         /// <summary>A row picked in the item browser (menu 1_7_4) is shown in the read-only item card.</summary>
         [Fact]
         public void ItemCardShowsThePickedRow()
