@@ -278,19 +278,19 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Test Plan (1_9_13): two new plans with different tests are saved under PlanIds of their own.</summary>
+        /// <summary>Test Plan (1_9_13), opened once for each of two new plans with different tests: each is saved
+        /// under a PlanId of its own.</summary>
         [Fact]
         public void EachNewTestPlanGetsItsOwnPlanId()
         {
             SignIn();
             Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_test_defn (TestId, TestName) values ('93', 'Finish'), ('94', 'Weight')");
-            using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
-            {
-                object Plan = Field<object>(Screen, "iReckUscTestPlan1");
-                GridView View = Field<GridView>(Plan, "gridView1");
-                List<string> PlanIds = new List<string>();
-                foreach (string Test in new[] { "93", "94" })
+            List<string> PlanIds = new List<string>();
+            foreach (string Test in new[] { "93", "94" })
+                using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
                 {
+                    object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                    GridView View = Field<GridView>(Plan, "gridView1");
                     Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
                     Settle();
                     Field<TextEdit>(Plan, "PlanName").EditValue = "Plan " + Test + " " + DateTime.Now.Ticks;
@@ -300,9 +300,8 @@ namespace iReckoner.Tests
                     typeof(iReckoner.Masters.TestPlan.TestPlanMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
                     PlanIds.Add(Field<TextEdit>(Plan, "PlanId").Text);
                 }
-                Assert.NotEqual(PlanIds[0], PlanIds[1]);
-                Assert.Single(Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanIds[1] + "'").Tables[0].Rows.Cast<DataRow>());
-            }
+            Assert.NotEqual(PlanIds[0], PlanIds[1]);
+            Assert.Single(Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanIds[1] + "'").Tables[0].Rows.Cast<DataRow>());
         }
 
         /// <summary>Routing (1_9_15): a step typed into the row Add Row made is posted when focus leaves the grid

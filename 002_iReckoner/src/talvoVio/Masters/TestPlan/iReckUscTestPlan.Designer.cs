@@ -469,7 +469,7 @@ namespace iReckoner.Masters.TestPlan {
         }
 
         private void PlanId_EditValueChanged(object sender, EventArgs e) {
-            if (GridItem == null)
+            if (gridControl1.DataSource == null)
                 ItemGridStr("0");
         }
 
