@@ -302,5 +302,60 @@ namespace iReckoner.Tests
                 Assert.Equal(new[] { "91", "92" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
             }
         }
+
+        /// <summary>Test Plan (1_9_13), opened once for each of two new plans with different tests: each is saved
+        /// under a PlanId of its own.</summary>
+        [Fact]
+        public void EachNewTestPlanGetsItsOwnPlanId()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_test_defn (TestId, TestName) values ('93', 'Finish'), ('94', 'Weight')");
+            List<string> PlanIds = new List<string>();
+            foreach (string Test in new[] { "93", "94" })
+                using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+                {
+                    object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                    GridView View = Field<GridView>(Plan, "gridView1");
+                    Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                    Settle();
+                    Field<TextEdit>(Plan, "PlanName").EditValue = "Plan " + Test + " " + DateTime.Now.Ticks;
+                    Field<ToolStripMenuItem>(Plan, "addRowToolStripMenuItem").PerformClick();
+                    View.SetFocusedRowCellValue("TestId", Test);
+                    View.UpdateCurrentRow();
+                    typeof(iReckoner.Masters.TestPlan.TestPlanMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                    PlanIds.Add(Field<TextEdit>(Plan, "PlanId").Text);
+                }
+            Assert.NotEqual(PlanIds[0], PlanIds[1]);
+            Assert.Single(Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanIds[1] + "'").Tables[0].Rows.Cast<DataRow>());
+        }
+
+        /// <summary>Routing (1_9_15): a step typed into the row Add Row made is posted when focus leaves the grid
+        /// for the Routing Name, so Save writes it.</summary>
+        [Fact]
+        public void NewRowIsPostedWhenFocusLeavesTheGrid()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            string Name = "Line " + DateTime.Now.Ticks;
+            using (var Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                object Routing = Field<object>(Screen, "iReckUscRouting1");
+                TextEdit RoutingName = Field<TextEdit>(Routing, "RoutingName");
+                RoutingName.Text = Name;
+                Field<ToolStripMenuItem>(Routing, "addRowToolStripMenuItem").PerformClick();
+                GridView View = Field<GridView>(Routing, "gridView1");
+                Field<GridControl>(Routing, "gridControl1").Focus();
+                Settle();
+                View.SetFocusedRowCellValue("SeqNo", 1);
+                View.SetFocusedRowCellValue("ActivityId", "A1");
+                RoutingName.Focus();
+                Settle();
+                Messages.Clear();
+                typeof(iReckoner.Masters.Routing.RoutingFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+            }
+        }
     }
 }
