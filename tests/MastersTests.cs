@@ -249,6 +249,7 @@ namespace iReckoner.Tests
                 Screen.save();
                 Assert.DoesNotContain("Sales UOM can not be blank.", Messages);
                 Assert.Equal(Catalog, Rows("t_item_master", "ItemId = '5003'")[0]["CatalogNo"]);
+                Assert.Equal("GST5", Rows("t_item_master", "ItemId = '5003'")[0]["SalesTaxGroupId"]);
             }
         }
 
