@@ -187,6 +187,22 @@ namespace iReckoner.Tests
         });
 
         [Fact]
+        public void DocumentViewShowsThePartysAddress() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Viewer.Show();
+            Application.DoEvents();
+            LabelControl Address = (LabelControl)Field(Field(Viewer, "docView1"), "Address");
+            Assert.Equal(Scalar("select concat(coalesce(p.PerAdd1, ''), coalesce(p.PerAdd2, '')) from t_doc_header h join t_party_master p on p.PartyId = h.PartyId where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)), Address.Text.Split('\n')[0]);
+            using (var Shot = new System.Drawing.Bitmap(Address.Width, Address.Height))
+            {
+                Address.DrawToBitmap(Shot, new System.Drawing.Rectangle(0, 0, Shot.Width, Shot.Height));
+                Assert.Contains(Enumerable.Range(0, Shot.Width * Shot.Height), I => Shot.GetPixel(I % Shot.Width, I / Shot.Width).ToArgb() != Address.BackColor.ToArgb());
+            }
+        });
+
+        [Fact]
         public void SavedInvoiceOpensAgainWithItsLinesAndIsSubmitted() => Run(() =>
         {
             string DocNo = EnterAndSave();

@@ -98,6 +98,16 @@ namespace DevExpress.XtraEditors
         public bool LineVisible { get; set; }
         public DevExpress.XtraEditors.ImageAlignToText ImageAlignToText { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
+        /// <summary>A label of a fixed size clips its text, as DevExpress does (Mono's Label lays out whole lines only and
+        /// draws nothing in a label lower than one line, e.g. a party's address in a document view).</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize || Image != null) { base.OnPaint(e); return; }
+            int a = (int)TextAlign; var f = TextFormatFlags.NoPrefix | TextFormatFlags.WordBreak;
+            if ((a & 0x222) != 0) f |= TextFormatFlags.HorizontalCenter; else if ((a & 0x444) != 0) f |= TextFormatFlags.Right;
+            if ((a & 0x070) != 0) f |= TextFormatFlags.VerticalCenter; else if ((a & 0x700) != 0) f |= TextFormatFlags.Bottom;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, f);
+        }
     }
 
     /// <summary>A label that looks and acts like a link: Click raises HyperlinkClick too.</summary>
