@@ -203,6 +203,24 @@ namespace iReckoner.Tests
         });
 
         [Fact]
+        public void F4InAnOpenCellCopiesTheItemLine() => Run(() =>
+        {
+            DocEntry.FrmDocEntry Frm = OpenEntry();
+            object Entry = Field(Frm, "uscDocEntry1");
+            Drop(Entry, "PartyId_ButtonClick");
+            Drop(Entry, "WarehouseId_ButtonClick");
+            Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+            var Lines = (DevExpress.XtraGrid.Views.Grid.GridView)Field(Entry, "gridView_Product");
+            Lines.FocusedRowHandle = 0;
+            Lines.FocusedColumn = Lines.Columns["ItemQty"];
+            Lines.ShowEditor();
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Lines.ActiveEditor, new object[] { new KeyEventArgs(Keys.F4) });
+            Assert.Equal(3, Lines.RowCount);
+            Assert.Equal(Lines.GetRowCellValue(0, "ItemId"), Lines.GetRowCellValue(2, "ItemId"));
+            Frm.Close();
+        });
+
+        [Fact]
         public void SavedInvoiceOpensAgainWithItsLinesAndIsSubmitted() => Run(() =>
         {
             string DocNo = EnterAndSave();

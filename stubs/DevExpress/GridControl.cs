@@ -788,9 +788,12 @@ namespace DevExpress.XtraGrid
             if (me.Allow && me.Menu != null && me.Menu.Items.Count > 0) me.Menu.Show(args.Location);
         }
 
+        /// <summary>Raises ProcessGridKey: a key of the grid or of its open in-place editor, before the view and the editor.</summary>
+        internal void RaiseProcessGridKey(KeyEventArgs e) { ProcessGridKey?.Invoke(this, e); }
+
         internal void OnGridKeyDown(KeyEventArgs e)
         {
-            ProcessGridKey?.Invoke(this, e);
+            RaiseProcessGridKey(e);
             if (e.Handled) return;
             var v = FocusedColumnView;
             if (v == null) return;

@@ -1193,6 +1193,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void ProcessEditorKey(KeyEventArgs e) { OnEditorKeyDown(activeEditor, e); }
         void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
+            gridControl?.RaiseProcessGridKey(e);
+            if (e.Handled) return;
             RaiseKeyDown(e);
             if (e.Handled || activeEditor != sender) return;
             if (e.KeyCode == Keys.Escape) { HideEditor(); gridControl.FocusGrid(); e.Handled = true; }
