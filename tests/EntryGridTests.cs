@@ -178,6 +178,31 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Finance › User Print: a document without print settings of its own shows the ones it prints with, and the
+        /// layout saved from them (a copy name typed) still prints the document with its data.</summary>
+        [Fact]
+        public void UserPrintOfADocumentWithoutSettingsStillPrints()
+        {
+            using (UserPrintForm Screen = Open<UserPrintForm>("User Print", "1_4_48"))
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profile,
+                    "delete from t_doc_detail where DocId = '30000024' and DocNo = 990003; delete from t_doc_header where DocId = '30000024' and DocNo = 990003;" +
+                    "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000024', '0000', 990003, 'CO-UP-1', '2026-12-01', '1001', '1');" +
+                    "insert into t_doc_detail (UnitId, DocId, DocType, DocNo, ItemSeqNo, ItemId, ItemUOM, ItemQty, UnitPrice, NetRate) values ('00000001', '30000024', '0000', 990003, 1, '5001', 'Nos', 4, 12.5, 12.5)");
+                Field<LookUpEdit>(Screen, "DocIdLook").EditValue = "T30000024";
+                Settle();
+                Field<Control>(Screen, "printForm1").Controls.Find("PrintName1", true)[0].Text = "Office Copy";
+                Screen.save();
+            }
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog("00000001", "30000024", "0000", "990003");
+            Dialog.LoadPrint("");
+            string Pdf = Path.Combine(Path.GetTempPath(), "iReckoner-userprint-" + Guid.NewGuid().ToString("N") + ".pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PrintingTests.PdfText(Pdf);
+            Assert.Contains("CO-UP-1", Text);
+            Assert.Contains("Steel Bolt M8", Text);
+        }
+
         /// <summary>Production Schedule: the Gantt tab's chart fills its tab when the tab is picked.</summary>
         [Fact]
         public void ProductionScheduleGanttFillsItsTab()
@@ -275,6 +300,61 @@ namespace iReckoner.Tests
                 Assert.Equal(PlanId, Field<TextEdit>(Plan, "PlanId").Text);
                 DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanId + "' order by TestId").Tables[0];
                 Assert.Equal(new[] { "91", "92" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+            }
+        }
+
+        /// <summary>Test Plan (1_9_13), opened once for each of two new plans with different tests: each is saved
+        /// under a PlanId of its own.</summary>
+        [Fact]
+        public void EachNewTestPlanGetsItsOwnPlanId()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_test_defn (TestId, TestName) values ('93', 'Finish'), ('94', 'Weight')");
+            List<string> PlanIds = new List<string>();
+            foreach (string Test in new[] { "93", "94" })
+                using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+                {
+                    object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                    GridView View = Field<GridView>(Plan, "gridView1");
+                    Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                    Settle();
+                    Field<TextEdit>(Plan, "PlanName").EditValue = "Plan " + Test + " " + DateTime.Now.Ticks;
+                    Field<ToolStripMenuItem>(Plan, "addRowToolStripMenuItem").PerformClick();
+                    View.SetFocusedRowCellValue("TestId", Test);
+                    View.UpdateCurrentRow();
+                    typeof(iReckoner.Masters.TestPlan.TestPlanMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                    PlanIds.Add(Field<TextEdit>(Plan, "PlanId").Text);
+                }
+            Assert.NotEqual(PlanIds[0], PlanIds[1]);
+            Assert.Single(Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanIds[1] + "'").Tables[0].Rows.Cast<DataRow>());
+        }
+
+        /// <summary>Routing (1_9_15): a step typed into the row Add Row made is posted when focus leaves the grid
+        /// for the Routing Name, so Save writes it.</summary>
+        [Fact]
+        public void NewRowIsPostedWhenFocusLeavesTheGrid()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            string Name = "Line " + DateTime.Now.Ticks;
+            using (var Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                object Routing = Field<object>(Screen, "iReckUscRouting1");
+                TextEdit RoutingName = Field<TextEdit>(Routing, "RoutingName");
+                RoutingName.Text = Name;
+                Field<ToolStripMenuItem>(Routing, "addRowToolStripMenuItem").PerformClick();
+                GridView View = Field<GridView>(Routing, "gridView1");
+                Field<GridControl>(Routing, "gridControl1").Focus();
+                Settle();
+                View.SetFocusedRowCellValue("SeqNo", 1);
+                View.SetFocusedRowCellValue("ActivityId", "A1");
+                RoutingName.Focus();
+                Settle();
+                Messages.Clear();
+                typeof(iReckoner.Masters.Routing.RoutingFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
             }
         }
     }

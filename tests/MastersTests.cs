@@ -156,6 +156,26 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The generic party screen (menu 1_4_2): an edited customer keeps the fields this screen does not show.</summary>
+        [Fact]
+        public void PartyEditKeepsTheFieldsItDoesNotShow()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_party_master (PartyId, PartyName, PartyType, AccountId, CurrencyId, Active, CompanyId) values ('P9001', 'Party Kept', '1', '2001', '1', 'Y', '00000001')");
+            using (Form Screen = Open<Form>("Party", "1_4_2"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "P9001";
+                Grid.SetPosition();
+                Editor(Screen, "CurrentTelephone").Text = "0201112222";
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).save();
+            }
+            DataRow Saved = Rows("t_party_master", "PartyId = 'P9001'")[0];
+            Assert.Equal("0201112222", Saved["CurrentTelephone"]);
+            Assert.Equal(new object[] { "2001", "1", "Y" }, new[] { Saved["AccountId"], Saved["CurrencyId"], Saved["Active"] });
+        }
+
         /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer.</summary>
         [Fact]
         public void CustomerIsSaved()
@@ -209,6 +229,26 @@ namespace iReckoner.Tests
                 Editor(Screen, "ItemRefId").Text = "I" + DateTime.Now.Ticks % 1000000;
                 Screen.save();
                 Assert.Single(Rows("t_item_master", "ItemName = '" + Name + "'"));
+            }
+        }
+
+        /// <summary>The item screen (menu 1_7_4): a seeded item (a sales item) picked in the browser, modified and saved.</summary>
+        [Fact]
+        public void SeededItemIsModifiedAndSaved()
+        {
+            using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "5003";
+                Grid.SetPosition();
+                Screen.modify_del();
+                string Catalog = "CAT" + DateTime.Now.Ticks % 100000;
+                Editor(Screen, "CatalogNo").Text = Catalog;
+                Messages.Clear();
+                Screen.save();
+                Assert.DoesNotContain("Sales UOM can not be blank.", Messages);
+                Assert.Equal(Catalog, Rows("t_item_master", "ItemId = '5003'")[0]["CatalogNo"]);
             }
         }
 
@@ -591,6 +631,31 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it.</summary>
+        [Fact]
+        public void RoutingOpenedAgainAddsAStepAndSaves()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            string Name = "Line " + DateTime.Now.Ticks;
+            for (int Time = 0; Time < 2; Time++)
+                using (iReckoner.Masters.Routing.RoutingFrm Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+                {
+                    iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                    Bar.AddNew();
+                    Editor(Screen, "RoutingName").Text = Name;
+                    Messages.Clear();
+                    Field<ToolStripMenuItem>(Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1"), "addRowToolStripMenuItem").PerformClick();
+                    DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1"), "gridView1");
+                    View.SetFocusedRowCellValue("SeqNo", 1);
+                    View.SetFocusedRowCellValue("ActivityId", "A1");
+                    View.UpdateCurrentRow();
+                    if (Time == 1) Bar.Save();
+                }
+            Assert.Equal(new[] { "Records saved successfully." }, Messages);
+            Assert.Single(Rows("t_Routing", "RoutingName = '" + Name + "' and ActivityId = 'A1'"));
+        }
+
         /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
         [Fact]
         public void ParameterSavesTwoTickedDocuments()
@@ -697,6 +762,28 @@ namespace iReckoner.Tests
                 var Sections = (DataTable)Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(Screen, "lkupEditInvestmentSection").DataSource;
                 Assert.Contains("Section 80C", Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
                 Assert.Contains(Name, Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
+            }
+        }
+
+        /// <summary>Route (menu 1_9_16): a customer's empty visit Time cell, once entered, shows the time to spin (it stays empty until changed).</summary>
+        [Fact]
+        public void RouteTimeCellCanBeEntered()
+        {
+            using (iReckoner.Masters.iReckRoute.routefrm Screen = Open<iReckoner.Masters.iReckRoute.routefrm>("Route", "1_9_16"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                iReckoner.Masters.iReckRoute.Route Rute = Field<iReckoner.Masters.iReckRoute.Route>(Screen, "rute");
+                Field<LookUpEdit>(Rute, "CustomerType").EditValue = "1";
+                Application.DoEvents();
+                var View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Rute, "gridView1");
+                View.FocusedRowHandle = 0;
+                View.FocusedColumn = View.Columns["Time"];
+                View.ShowEditor();
+                DateTimePicker Picker = View.ActiveEditor.Controls.OfType<DateTimePicker>().Single();
+                Picker.Focus();
+                Application.DoEvents();
+                Assert.NotEqual("", Picker.Text.Trim());
+                Assert.Null(View.ActiveEditor.EditValue as DateTime?);
             }
         }
     }

@@ -51,7 +51,7 @@ namespace iReckoner.Tests
             return Service;
         }
 
-        static string PdfText(string PdfPath)
+        internal static string PdfText(string PdfPath)
         {
             using (Process P = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + PdfPath + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
             {
@@ -81,6 +81,46 @@ namespace iReckoner.Tests
             Assert.Contains("Steel Bolt M8", Text);
             Assert.Contains("Steel Nut M8", Text);
             Assert.Contains("50.00", Text);
+        }
+
+        /// <summary>The document print dialog shows its number of copies (1) in the copies box.</summary>
+        [Fact]
+        public void PrintDialogShowsItsNumberOfCopies()
+        {
+            Prepare();
+            using (PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo) { StartPosition = FormStartPosition.Manual, TopMost = true })
+            {
+                Dialog.Show();
+                for (int i = 0; i < 5; i++, Thread.Sleep(100)) Application.DoEvents();
+                Control Copies = ReportingTests.Field<Control>(Dialog, "noOfCopies");
+                int Dark = 0;
+                using (System.Drawing.Bitmap Shot = new System.Drawing.Bitmap(Copies.Width, Copies.Height))
+                {
+                    using (System.Drawing.Graphics G = System.Drawing.Graphics.FromImage(Shot))
+                        G.CopyFromScreen(Copies.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, Copies.Size);
+                    for (int x = 2; x < Copies.Width - 18; x++)
+                        for (int y = 3; y < Copies.Height - 3; y++)
+                            if (Shot.GetPixel(x, y).GetBrightness() < 0.3f) Dark++;
+                }
+                Assert.True(Dark > 0, "the copies box shows no number");
+            }
+        }
+
+        /// <summary>Landscape chosen in the document print dialog gives a landscape page.</summary>
+        [Fact]
+        public void LandscapeChosenInTheDialogPrintsALandscapePage()
+        {
+            Prepare();
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo);
+            Dialog.LoadPrint("");
+            ReportingTests.Field<DevExpress.XtraEditors.RadioGroup>(Dialog, "radioGroup1").EditValue = "L";
+            string Pdf = NewFile("landscape.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            using (Process P = Process.Start(new ProcessStartInfo("pdfinfo", "\"" + Pdf + "\"") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string[] Size = P.StandardOutput.ReadToEnd().Split('\n').Single(L => L.StartsWith("Page size:")).Split(' ').Where(W => W.Contains(".")).ToArray();
+                Assert.True(double.Parse(Size[0], System.Globalization.CultureInfo.InvariantCulture) > double.Parse(Size[1], System.Globalization.CultureInfo.InvariantCulture), string.Join(" x ", Size));
+            }
         }
 
         [Fact]
