@@ -291,7 +291,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees.</summary>
+        /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts.</summary>
         [Fact]
         public void SalaryProcessingRefusesAnEmptyPeriodAndSavesAMonth()
         {
@@ -320,6 +320,13 @@ namespace iReckoner.Tests
                         Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
                         Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
                     }
+                    // The Amount tab shows the ticked employees' amounts, and the month still saves after it was shown.
+                    Field<DevExpress.XtraLayout.TabbedControlGroup>(Screen, "tabbedControlGroup1").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(Screen, "layoutControlGroup4");
+                    Application.DoEvents();
+                    GridView AmountTab = Field<GridView>(Screen, "gridView3");
+                    Assert.Equal(2, AmountTab.RowCount);
+                    Assert.Equal("1001", Convert.ToString(AmountTab.GetRowCellValue(0, "EmployeeId")));
+                    Assert.Equal(30000m, Convert.ToDecimal(AmountTab.GetRowCellValue(0, "CompntId001")));
                     Screen.save();
                 }
                 string Saved = Messages.Find(M => M.StartsWith("Document Saved successfully : "));
@@ -327,41 +334,6 @@ namespace iReckoner.Tests
                 DataTable Amounts = Sql("select EmployeeId, CompntId001, CompntId052 from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(Saved.Split(':')[1].Split('@')[0].Trim()) + " order by EmployeeId");
                 Assert.Equal(2, Amounts.Rows.Count);
                 Assert.Equal(-2500m, Convert.ToDecimal(Amounts.Rows[0]["CompntId052"]));
-            }
-            finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
-        }
-
-        /// <summary>J001-26: the Amount tab of a new salary processing shows the ticked employees' amounts, and the month is then saved.</summary>
-        [Fact]
-        public void SalaryProcessingAmountTabShowsTheTickedEmployees()
-        {
-            SignIn();
-            try
-            {
-                SaveSalaryTemplate();
-                DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'");
-                using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
-                {
-                    Screen.Show();
-                    Field<ComboBoxEdit>(Screen, "TemplateName").SelectedIndex = 0;
-                    LookUpEdit Period = Field<LookUpEdit>(Screen, "PeriodId");
-                    Period.EditValue = ((DataTable)Period.Properties.DataSource).Rows[0]["Month"];
-                    GridView Employees = Field<GridView>(Screen, "gridView1");
-                    for (int i = 0; i < Employees.RowCount; i++)
-                    {
-                        Employees.FocusedRowHandle = i;
-                        Field<DocEntry.GridChekMarkSelection>(Screen, "selection1").SelectRow(i, true);
-                        Call(Screen, "ColumnEdit_EditValueChanged", new CheckEdit { Checked = true }, EventArgs.Empty);
-                    }
-                    Field<DevExpress.XtraLayout.TabbedControlGroup>(Screen, "tabbedControlGroup1").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(Screen, "layoutControlGroup4");
-                    Application.DoEvents();
-                    GridView Amounts = Field<GridView>(Screen, "gridView3");
-                    Assert.Equal(2, Amounts.RowCount);
-                    Assert.Equal("1001", Convert.ToString(Amounts.GetRowCellValue(0, "EmployeeId")));
-                    Assert.Equal(30000m, Convert.ToDecimal(Amounts.GetRowCellValue(0, "CompntId001")));
-                    Screen.save();
-                }
-                Assert.Contains(Messages, M => M.StartsWith("Document Saved successfully : "));
             }
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
