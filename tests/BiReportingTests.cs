@@ -140,6 +140,19 @@ namespace iReckoner.Tests
             Assert.Equal("Test graph", t.Rows[0]["dcd_obj_name"].ToString());
         }
     
+        /// <summary>A private member of the definition screen.</summary>
+        static T Of<T>(Reporting.Definition.BISRpt_defn form, string name)
+        {
+            return (T)typeof(Reporting.Definition.BISRpt_defn).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>A left click on a node of the definition screen's tree.</summary>
+        static void Click(Reporting.Definition.BISRpt_defn form, System.Windows.Forms.TreeNode node)
+        {
+            typeof(Reporting.Definition.BISRpt_defn).GetMethod("treeView1_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(form, new object[] { node.TreeView, new System.Windows.Forms.TreeNodeMouseClickEventArgs(node, System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
+        }
+
         [Fact]
         public void DefinitionScreenListsTheDefinitions()
         {
@@ -147,9 +160,7 @@ namespace iReckoner.Tests
             using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
             {
                 form.Show();
-                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn)
-                    .GetField("treeView1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                Assert.Contains(tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>(), n => n.Tag.ToString() == "00000001");
+                Assert.Contains(Of<System.Windows.Forms.TreeView>(form, "treeView1").Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>(), n => n.Tag.ToString() == "00000001");
             }
         }
 
@@ -161,11 +172,8 @@ namespace iReckoner.Tests
             using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
             {
                 form.Show();
-                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)typeof(Reporting.Definition.BISRpt_defn).GetField("treeView1", own).GetValue(form);
-                System.Windows.Forms.TreeNode node = tree.Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "00000001");
-                typeof(Reporting.Definition.BISRpt_defn).GetMethod("treeView1_NodeMouseClick", own).Invoke(form, new object[] { tree, new System.Windows.Forms.TreeNodeMouseClickEventArgs(node, System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
-                Assert.Matches(@"^\d{2} [A-Z][a-z]{2} \d{4}$", ((System.Windows.Forms.Control)typeof(Reporting.Definition.BISRpt_defn).GetField("txt_crtd_dt", own).GetValue(form)).Text);
+                Click(form, Of<System.Windows.Forms.TreeView>(form, "treeView1").Nodes[1].Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "00000001"));
+                Assert.Matches(@"^\d{2} [A-Z][a-z]{2} \d{4}$", Of<System.Windows.Forms.Control>(form, "txt_crtd_dt").Text);
             }
         }
 
@@ -177,15 +185,12 @@ namespace iReckoner.Tests
             using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
             {
                 form.Show();
-                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                System.Type T = typeof(Reporting.Definition.BISRpt_defn);
-                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)T.GetField("treeView1", own).GetValue(form);
                 foreach (string name in new[] { "First gadget", "Second gadget" })
                 {
-                    T.GetMethod("treeView1_NodeMouseClick", own).Invoke(form, new object[] { tree, new System.Windows.Forms.TreeNodeMouseClickEventArgs(tree.Nodes[1], System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
-                    ((System.Windows.Forms.Control)T.GetField("txt_rpt_nam", own).GetValue(form)).Text = name;
-                    ((System.Windows.Forms.Control)T.GetField("richTxtMDX", own).GetValue(form)).Text = "select MenuId, SeqNo from t_menu";
-                    T.GetMethod("btnSave_Click", own).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                    Click(form, Of<System.Windows.Forms.TreeView>(form, "treeView1").Nodes[1]);
+                    Of<System.Windows.Forms.Control>(form, "txt_rpt_nam").Text = name;
+                    Of<System.Windows.Forms.Control>(form, "richTxtMDX").Text = "select MenuId, SeqNo from t_menu";
+                    typeof(Reporting.Definition.BISRpt_defn).GetMethod("btnSave_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
                 }
             }
             DataTable t = new BIS_SQLDB("").ExecuteQuery("select top 2 dcd_obj_name, dcd_obj_def_date from t_dash_comp_defn order by dcd_obj_id desc", false);
