@@ -930,6 +930,10 @@ CREATE TABLE IF NOT EXISTS t_ItemTest (
   Active char(1) NULL DEFAULT 'Y',
   PRIMARY KEY (ItemId, TestId)
 );
+-- The Item Test save (entity "ItemId", 002 iReckUscItemTest.cs) answers the item's id, as the
+-- masters that return their key do: the screen shows the answer as its item.
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('ItemId', 't_ItemTest', 'ItemId', null, null, 'Y');
 CREATE TABLE IF NOT EXISTS t_Routing (
   CompID varchar(20) NULL,
   RoutingName varchar(100) NOT NULL,

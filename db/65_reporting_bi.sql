@@ -68,6 +68,8 @@ create table if not exists t_dash_obj_extn (
   user_parm4 varchar(100) null, user_parm4_type4 varchar(20) null,
   user_parm5 varchar(100) null, user_parm5_type5 varchar(20) null,
   user_info1 varchar(200) null, user_info2 varchar(200) null,
+  -- user_info4: the serial-number column (colSlno) BI Report Definition (006 BISRpt_defn.cs) reads back.
+  user_info4 varchar(200) null,
   user_info5 varchar(200) null, user_info6 varchar(200) null
 );
 
