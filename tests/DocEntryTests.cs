@@ -361,6 +361,31 @@ namespace iReckoner.Tests
             Assert.Equal("-150.0000 150.0000", Scalar("select concat(min(Amount), ' ', max(Amount)) from t_doc_voucher" + Where));
         });
 
+        /// <summary>A receipt (Bank, rate 1) of a party line Cr 60 and a TDS Payable line Cr 40 is saved at rate 1, not the party lines' share.</summary>
+        [Fact]
+        public void ReceiptOfAPartyLineAndATdsLineKeepsItsRate() => Run(() =>
+        {
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000002", "") { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            object Entry = Field(Voucher, "uscVchEntry1");
+            ((ButtonEdit)typeof(DocEntry.uscVoucherEntry).GetField("ctrl_MainAccount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry)).Tag = "1002";
+            var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(DocEntry.uscVoucherEntry).GetField("gvVoucher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
+            string[][] Lines = { new[] { "2001", "1001", "60" }, new[] { "2101", "", "40" } };
+            for (int i = 0; i < Lines.Length; i++)
+            {
+                typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
+                int Line = Rows.FocusedRowHandle;
+                Rows.SetRowCellValue(Line, "AccountId", Lines[i][0]); Rows.SetRowCellValue(Line, "PartyId", Lines[i][1]);
+                Rows.SetRowCellValue(Line, "Amount", decimal.Parse(Lines[i][2]));
+                Rows.SetRowCellValue(i, "DrCr", "C");
+            }
+            Voucher.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header where DocId = '30000002' and DocNo = " + long.Parse(Saved.Split('[', '@')[1])));
+        });
+
         /// <summary>An invoice opened again, its first line's quantity raised and saved, keeps its old total in the history.</summary>
         [Fact]
         public void ModifiedInvoiceKeepsItsOldTotalInTheHistory() => Run(() =>
@@ -472,6 +497,21 @@ namespace iReckoner.Tests
             Assert.Equal(new[] { "990301 400 " + Saved.Split('[', '@')[1], "990302 600 " + Saved.Split('[', '@')[1] },
                 Current.NodeService.ExecuteSelectStatement(Session.Profile, "select DocNo, AdjAmt, PredVchNo from t_rec_pay_transaction where PredDocId = '30000002' and " + Bills + " order by DocNo").Tables[0]
                     .Rows.Cast<DataRow>().Select(R => R["DocNo"] + " " + Convert.ToDecimal(R["AdjAmt"]).ToString("0") + " " + R["PredVchNo"]));
+        });
+
+        /// <summary>The bill-wise receipt lists the parties of the account picked while a party without an account exists.</summary>
+        [Fact]
+        public void BillWiseReceiptListsTheAccountsPartiesBesideOneWithoutAnAccount() => Run(() =>
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_party_master (PartyId, PartyName, PartyType, Active) values ('P9031', 'Zeta Walk-in', '1', 'Y')");
+            new DocEntry.FrmEntity().ReadJsonFile("entity_Party.json");
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000002", "") { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            ((CheckEdit)Field(Voucher, "chkDocWiseEntry")).Checked = true;
+            object Entry = Field(Voucher, "objBillWise");
+            Drop(Entry, "ctrl_PartyAccount_ButtonClick");
+            Assert.Equal(new[] { "1001", "1002" }, ((DataTable)((LookUpEdit)Field(Entry, "ctrl_Party")).Properties.DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["PartyId"])));
         });
 
         /// <summary>J001-43: the payment browser works out the TDS of the focused voucher's party line.</summary>

@@ -116,9 +116,8 @@ namespace DocEntry
                         // This lets them still match the account filter below.
                         if (string.IsNullOrEmpty(Convert.ToString(r["AccountId"]))) r["AccountId"] = Convert.ToString(r["PartyType"]) == "1" ? "300" : Convert.ToString(r["PartyType"]) == "2" ? "400" : "401";
                     }
-                    // AccountId is compared without quotes, so the selected account id must be
-                    // something DataTable.Select can read as a literal value.
-                    string strCondition = "AccountId=" + Convert.ToString(ctrl_PartyAccount.Tag) + " and PartyType ='" + PartyType + "'";
+                    // AccountId holds text, so the selected account id is compared as a quoted string.
+                    string strCondition = "AccountId='" + Convert.ToString(ctrl_PartyAccount.Tag) + "' and PartyType ='" + PartyType + "'";
                     // CopyToDataTable throws on an empty selection. Clone keeps the column schema
                     // so the lookup still binds when no party matches.
                     dti = dti.Select(strCondition).Length > 0 ? dti.Select(strCondition).CopyToDataTable<DataRow>() : dti.Clone();
@@ -370,7 +369,7 @@ namespace DocEntry
                     {
                         if (string.IsNullOrEmpty(Convert.ToString(r["AccountId"]))) r["AccountId"] = Convert.ToString(r["PartyType"]) == "1" ? "300" : Convert.ToString(r["PartyType"]) == "2" ? "400" : "401";
                     }
-                    string strCondition = "AccountId=" + Convert.ToString(ctrl_PartyAccount.Tag) + " and PartyType ='" + PartyType + "'";
+                    string strCondition = "AccountId='" + Convert.ToString(ctrl_PartyAccount.Tag) + "' and PartyType ='" + PartyType + "'";
                     dt = dt.Select(strCondition).Length > 0 ? dt.Select(strCondition).CopyToDataTable<DataRow>() : dt.Clone();
 
 

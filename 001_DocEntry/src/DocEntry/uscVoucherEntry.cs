@@ -468,13 +468,6 @@ namespace DocEntry
                 if (total != 0)
                     throw new Exception("Debit not mached with credit");
 
-                object PartyTotal = DtSave.Compute("sum(Amount)", " Convert(PartyId, System.String) <> ''");
-                // The rate is recovered as the party total over the voucher amount. Example: a
-                // party total of 350 over a voucher amount of 100 gives 3.5. A voucher with no
-                // party line or no voucher amount (a journal) keeps the header's rate.
-                if (PartyTotal != DBNull.Value && double.Parse(ctrl_VoucherAmt.Text) != 0)
-                    DtHeader.Rows[0]["CurrencyRate"] = Math.Abs(Convert.ToDouble(PartyTotal)) / double.Parse(ctrl_VoucherAmt.Text);
-
                 sNo = 1;
                 decimal TotalAdjAmt = 0;
                 foreach (DataRow dr in DtRecPay.Rows)
