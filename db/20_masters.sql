@@ -1077,7 +1077,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 -- price list entry's editors.
 CREATE TABLE IF NOT EXISTS t_price_list_header (
   PriceListId varchar(20) NOT NULL,
-  PriceListName varchar(100) NULL,
+  PriceListName varchar(100) NOT NULL,
   ShortName varchar(50) NULL,
   CurrencyId int NULL,
   CustomerType varchar(20) NULL,

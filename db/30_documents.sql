@@ -64,7 +64,7 @@ CREATE TABLE IF NOT EXISTS t_currency_rate_defn (
 
 CREATE TABLE IF NOT EXISTS t_price_list_header (
   PriceListId varchar(20) NOT NULL,
-  PriceListName varchar(100) NULL,
+  PriceListName varchar(100) NOT NULL,
   CurrencyId int NULL,
   CustomerType varchar(20) NULL,
   PriceListType varchar(2) NULL,

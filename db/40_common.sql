@@ -269,11 +269,11 @@ INSERT IGNORE INTO t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Depe
 INSERT IGNORE INTO t_srv_report_filter (ReportId, SeqNo, FilterId) VALUES
   ('6_2_2', 1, 'GenDocValue1'), ('6_2_2', 2, 'GenDocValue2'), ('6_2_4', 1, 'UNIT');
 INSERT IGNORE INTO t_account_master (AccountId, AccountName) VALUES ('2201', 'Salary Payable');
--- The salary payment voucher (DocHelperCollectionProcess: document/sumbitvoucher, Action Generate) as a payment voucher header.
+-- The salary payment voucher (DocHelperCollectionProcess: document/sumbitvoucher, Action Generate) as a payment voucher header, numbered as the server numbers a new document (DataServer.NewDocNumbers).
 INSERT IGNORE INTO t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) VALUES
   ('sumbitvoucher', '30000003', 1, null, 'insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, TotalAmount, DocRemarks, Status, CreatedBy, CreatedDate)
-     select @UnitId, @DocId, @DocType, ifnull(max(DocNo), 0) + 1, ifnull(max(DocNo), 0) + 1, @DocDate, @Amount, ''Payment made for Salary'', ''1'', @UserId, now()
-     from t_doc_header where DocId = @DocId and DocType = @DocType having @Action = ''Generate''');
+     select @UnitId, @DocId, @DocType, (select ifnull(max(DocNo), 0) + 1 from t_doc_header), ifnull(max(cast(DocSlNo as unsigned)), 0) + 1, @DocDate, @Amount, ''Payment made for Salary'', ''1'', @UserId, now()
+     from t_doc_header where DocId = @DocId and DocType = @DocType and DocSlNo regexp ''^[0-9]+$'' having @Action = ''Generate''');
 -- Leave documents' authorisation (docLeaveAdjust: status 3 when the unit's leave encashment needs one), and a leave in
 -- November 2026 that the attendance sheet marks.
 CREATE TABLE IF NOT EXISTS t_sa_doc_auth_defn (

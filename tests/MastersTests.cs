@@ -593,7 +593,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Price List (menu 1_5_6): a new list, made after another, keeps its two items' prices under its own id.</summary>
+        /// <summary>Price List (menu 1_5_6): a new list, made after another, is refused without a name and keeps its two items' prices under its own id.</summary>
         [Fact]
         public void NewPriceListKeepsItsItemsPrices()
         {
@@ -603,6 +603,10 @@ namespace iReckoner.Tests
             {
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
                 Bar.AddNew();
+                Messages.Clear();
+                Bar.Save();
+                Assert.Empty(Messages);
+                Assert.Equal("PriceListName", Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(Field<object>(Screen, "ireckUSC_PriceList1"), "dxValidationProvider1").GetInvalidControls().Single().Name);
                 Editor(Screen, "PriceListName").Text = "Test List " + DateTime.Now.Ticks;
                 DataTable Items = (DataTable)Field<GridControl>(Field<object>(Screen, "ireckUSC_PriceList1"), "gridControl1").DataSource;
                 foreach (DataRow Item in Items.Rows.Cast<DataRow>().Take(2)) { Item["Select"] = "Y"; Item["ItemPrice"] = 12.5m; }

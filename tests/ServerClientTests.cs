@@ -63,21 +63,24 @@ namespace iReckoner.Tests
         public void ANewDocumentGetsTheNextNumberAndLeavesTheOthersAlone()
         {
             NodeServiceWrapper Service = Session.Connect();
-            DataSet Invoice(string DocNo, string Remarks, string ItemId)
+            DataSet Invoice(string DocNo, string Remarks, string ItemId, string DocId = "30000027")
             {
                 DataSet Ds = new DataSet();
                 DataTable H = Ds.Tables.Add("t_doc_header"), D = Ds.Tables.Add("t_doc_detail");
                 foreach (string C in new[] { "UnitId", "DocId", "DocType", "DocNo" }) { H.Columns.Add(C); D.Columns.Add(C); }
                 H.Columns.Add("DocRemarks");
                 D.Columns.Add("ItemSeqNo"); D.Columns.Add("ItemId");
-                H.Rows.Add("00000001", "30000027", "0000", DocNo, Remarks);
-                D.Rows.Add("00000001", "30000027", "0000", DocNo, "1", ItemId);
+                H.Rows.Add("00000001", DocId, "0000", DocNo, Remarks);
+                D.Rows.Add("00000001", DocId, "0000", DocNo, "1", ItemId);
                 return Ds;
             }
             string First = Service.SaveDocument(Session.Profile, 1, Invoice("", "first", "5001")).Split('@')[0];
             // A generated or duplicated document carries the number of the one it came from.
             string Second = Service.SaveDocument(Session.Profile, 1, Invoice(First, "second", "5002")).Split('@')[0];
             Assert.NotEqual(First, Second);
+            // DocNo is a document's own over all kinds (the client finds one by DocNo alone); DocSlNo counts its kind.
+            string SlNo = Service.ExecuteScalar(Session.Profile, "select coalesce(max(cast(DocSlNo as unsigned)), 0) + 1 from t_doc_header where DocId = '30000024'").Trim('"');
+            Assert.Equal((long.Parse(Second) + 1) + "@" + SlNo, Service.SaveDocument(Session.Profile, 1, Invoice("", "order", "5001", "30000024")));
             DataSet Stored = Service.ExecuteSelectStatement(Session.Profile, "select DocRemarks from t_doc_header where DocId = '30000027' and DocNo = " + First
                 + "; select ItemId from t_doc_detail where DocId = '30000027' and DocNo = " + First);
             Assert.Equal("first", Convert.ToString(Stored.Tables[0].Rows[0]["DocRemarks"]));

@@ -563,9 +563,20 @@ namespace iReckoner.Server
             }
         }
 
+        /// <summary>The numbers of a new document (the server's one numbering of t_doc_header): DocNo one above every
+        /// document's, since the client finds a document by its DocNo alone, and DocSlNo, the number the user sees, one
+        /// above the numeric DocSlNo of its DocId and DocType. SQL that writes a document (sumbitvoucher, db/40_common.sql)
+        /// numbers it the same way.</summary>
+        internal static async Task<(long DocNo, string DocSlNo)> NewDocNumbers(MySqlConnection Conn, MySqlTransaction Tx, object DocId, object DocType)
+        {
+            long No = Convert.ToInt64(await Db.Scalar(Conn, "select coalesce(max(DocNo), 0) + 1 from t_doc_header for update", Tx));
+            object SlNo = await Db.Scalar(Conn, "select coalesce(max(cast(DocSlNo as unsigned)), 0) + 1 from t_doc_header where DocId = @d and DocType = @t and DocSlNo regexp '^[0-9]+$' for update", Tx, "@d", DocId, "@t", DocType);
+            return (No, Convert.ToString(SlNo));
+        }
+
         /// <summary>Saves a document DataSet: HEADER and DETAIL (or other aliases of t_srv_doc_table) name
-        /// their tables, other tables go to the table of their own name. The header gets a new DocNo when
-        /// it has none (max + 1 for its DocId and DocType) and DocSlNo = DocNo when empty; the other tables
+        /// their tables, other tables go to the table of their own name. The header gets new numbers when
+        /// it has no DocNo (NewDocNumbers; DocSlNo only when empty); the other tables
         /// take DocId, DocType, DocNo, UnitId from the header and replace that document's stored rows.
         /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry (and, when
         /// its header carries one, the Status of a new save);
@@ -595,7 +606,7 @@ namespace iReckoner.Server
                     {
                         if (Rows.Count == 0) throw new ClientError(400, "The document has no header row");
                         var Values = Db.RowValues(S.Table, Rows[0]);
-                        ColumnInfo NoCol = S.Table.Column("DocNo"), StatusCol = S.Table.Column("Status");
+                        ColumnInfo NoCol = S.Table.Column("DocNo"), StatusCol = S.Table.Column("Status"), SlNo = S.Table.Column("DocSlNo");
                         // A document generated from another or duplicating one carries its number and Status: it is saved with a new save's status.
                         if (New && NoCol != null && Values.TryGetValue(NoCol.Name, out object From) && Values.Remove(NoCol.Name) && !(From is DBNull) && StatusCol != null) Values.Remove(StatusCol.Name);
                         foreach (var D in HeaderDefaults)
@@ -603,13 +614,13 @@ namespace iReckoner.Server
                             ColumnInfo C = S.Table.Column(D.Key);
                             if (C != null && D.Value != "" && (!Values.TryGetValue(C.Name, out object V) || V is DBNull || Convert.ToString(V) == "")) Values[C.Name] = Db.ToDb(D.Value, C);
                         }
-                        Header = await Db.Upsert(Conn, Tx, S.Table, Values);
-                        ColumnInfo SlNo = S.Table.Column("DocSlNo");
-                        if (SlNo != null && Db.Text(Header.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "" && Header.TryGetValue("DocNo", out object No))
+                        if (NoCol != null && SlNo != null && Db.Text(Values.TryGetValue(NoCol.Name, out object Given) ? Given : null) == "")
                         {
-                            Header[SlNo.Name] = Db.Text(No);
-                            await Db.Upsert(Conn, Tx, S.Table, Header);
+                            var (NewNo, NewSlNo) = await NewDocNumbers(Conn, Tx, Values.TryGetValue("DocId", out object Id) ? Id : null, Values.TryGetValue("DocType", out object Kind) ? Kind : null);
+                            Values[NoCol.Name] = NewNo;
+                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = NewSlNo;
                         }
+                        Header = await Db.Upsert(Conn, Tx, S.Table, Values);
                         S.Rows.Add(Header);
                         Done.Add(S);
                         continue;
