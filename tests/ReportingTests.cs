@@ -290,7 +290,7 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
-        /// <summary>Toolbar Save keeps the run: the report opened again lists it under Revisions, and its Open shows the saved rows.</summary>
+        /// <summary>Each toolbar Save keeps its run as the next revision, listed under Revisions at once; the report opened again opens the first one's rows.</summary>
         [Fact]
         public void SavedReportOpensFromRevisions()
         {
@@ -303,9 +303,11 @@ namespace iReckoner.Tests
             ((Reckoner.References.ParentReferenceXtraFrom)Form).save();
             Filter(Form, 0).SetSelectedItems(new[] { "5002" }, false);
             Run(Form);
+            ((Reckoner.References.ParentReferenceXtraFrom)Form).save();
+            Assert.Equal(new[] { "1", "2" }, Form.localReportToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().Where(I => I.Text.StartsWith("dated")).Select(I => (string)I.Tag).OrderBy(T => T));
             Form.Close();
             Form = Open<CommonReportForm>("2_2_3", "Item Price List");
-            ToolStripMenuItem Saved = Form.localReportToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().First(I => I.Text.StartsWith("dated"));
+            ToolStripMenuItem Saved = Form.localReportToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().First(I => "1".Equals(I.Tag));
             Saved.DropDownItems.Cast<ToolStripItem>().First(I => I.Text == "Open").PerformClick();
             DataTable Rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
             Assert.Equal(new[] { "Steel Bolt M8", "Washer 8 mm" }, Rows.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());

@@ -101,15 +101,15 @@ namespace Reporting.R3.ReportViewer
                     myReport = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "/Ellalix/ReportHistory";
                     string Gid = "Report_" + Current.UserId.ToLower() + "_" + Current.ClientId + "_" + _InfoData.Id + "_";
                     if (!Directory.Exists(myReport)) Directory.CreateDirectory(myReport);
-                    string[] files = Directory.GetFiles(myReport, Gid + "*.zip");
+                    string[] files = Directory.GetDirectories(myReport, Gid + "*");
                     Dictionary<string, DateTime> list = new Dictionary<string, DateTime>();
                     foreach (string file in files)
                     {
                         list.Add(file, Directory.GetCreationTime(file));
                     }
-                    // Keeps at most ten history archives per user, client and report: sorted
+                    // Keeps at most ten history folders per user, client and report: sorted
                     // newest first, everything from index 9 on is deleted, leaving nine before the
-                    // new one is added. Example: 12 files gives 3 deletions of entries 9, 10 and
+                    // new one is added. Example: 12 folders gives 3 deletions of entries 9, 10 and
                     // 11.
                     if (list.Count >= 10)
                     {
@@ -121,7 +121,7 @@ namespace Reporting.R3.ReportViewer
                         // changed the order stays the same across iterations.
                         for (int i = 0; i < list.Count - 9; i++)
                         {
-                            File.Delete(q.ElementAt(9 + i));
+                            Directory.Delete(q.ElementAt(9 + i), true);
                         }
                     }
                 }
@@ -135,32 +135,15 @@ namespace Reporting.R3.ReportViewer
                     string myDoc = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                     FileStream inpStream = null;
                     if (!Directory.Exists(myReport)) Directory.CreateDirectory(myReport);
-                    string Gid = myReport + "\\Report_" + Current.UserId.ToLower() + "_" + Current.ClientId + "_" + _InfoData.Id + "_";
-                    // All files in the folder are scanned, but revisions are saved as folders, so
-                    // only loose files (such as .zip archives) feed the highest revision number
-                    // found here.
-                    string[] files = Directory.GetFiles(myReport);
-                    string fil = "";
-                    foreach (string f in files)
+                    string Gid = "Report_" + Current.UserId.ToLower() + "_" + Current.ClientId + "_" + _InfoData.Id + "_";
+                    // Revisions are saved as folders; the text after "Id_" is the revision number.
+                    foreach (string f in Directory.GetDirectories(myReport, Gid + "*"))
                     {
-                        fil = f.Replace(".zip", "");
-                        // The "+ 9" assumes the id is exactly 8 characters, so the prefix ends
-                        // just after "Id_"; a longer or shorter id shifts the cut and the revision
-                        // number parsed below would be wrong or fail to convert.
-                        string str = fil.Substring(0, fil.IndexOf(_InfoData.Id + "_") + 9);
-                        if (fil.Substring(0, fil.IndexOf(_InfoData.Id + "_") + 9) == Gid)
-                        {
-                            // Everything after "Id_" is taken as the revision number; a file in
-                            // this folder whose tail is not an integer throws here and aborts the
-                            // whole save.
-                            val1 = Convert.ToInt32(fil.Substring(fil.IndexOf(_InfoData.Id + "_") + 9, fil.Length - fil.IndexOf(_InfoData.Id + "_") - 9));
-
-                            if (val1 > val)
-                                val = val1;
-                        }
+                        if (int.TryParse(Path.GetFileName(f).Substring(Gid.Length), out val1) && val1 > val)
+                            val = val1;
                     }
 
-                    // The next revision is one above the highest found; with no matching files val
+                    // The next revision is one above the highest found; with no matching folders val
                     // stays 0 and the first folder is "_1".
                     if (!Directory.Exists(myReport + "//Report_" + Current.UserId.ToLower() + "_" + Current.ClientId + "_" + _InfoData.Id + "_" + Convert.ToString(val + 1)))
                     {
@@ -238,6 +221,8 @@ namespace Reporting.R3.ReportViewer
                 dt2.TableName = "Table2";
                 ds.Tables.Add(dt2.Copy());
                 SaveReportData(ds, _InfoData, objHelper, ReportFormat, _iscustom, SavedFleName, UserId, val,TestTool,isHistory);
+                // The open window's Revisions list takes the new revision.
+                if (!isHistory && SavedFleName == "") LoadMenu(frm, _InfoData, dt.Columns.Count > 0);
                 
             }
             catch (Exception ex)
@@ -316,8 +301,7 @@ namespace Reporting.R3.ReportViewer
                 foreach (string f in files)
                 {
                     fil = f.Replace(".zip", "");
-                    // Same 8-character id assumption as in save: "+ 9" spans "Id_" only when the
-                    // id has 8 characters.
+                    // "+ 9" spans "Id_" only when the id has 8 characters.
                     string str = fil.Substring(0, fil.IndexOf(infodata.Id + "_") + 9);
                     if (fil.Substring(0, fil.IndexOf(infodata.Id + "_") + 9) == Gid)
                     {
@@ -1044,7 +1028,7 @@ namespace Reporting.R3.ReportViewer
         }
 
         /// <summary>
-        /// Opens the first file in the selected revision folder; it reloads into the current form
+        /// Opens the saved run (.RRF) of the selected revision folder; it reloads into the current form
         /// when one exists, otherwise opens a new window.
         /// </summary>
         private void dopen_Click(object sender, EventArgs e)
@@ -1053,10 +1037,8 @@ namespace Reporting.R3.ReportViewer
             string Gid = "Report_" + Current.UserId.ToLower() + "_" + Current.ClientId + "_" + ReportId + "_" + op.Tag.ToString();
             string myReport = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             if (!Directory.Exists(myReport + "//Reckoner//MyReports")) Directory.CreateDirectory(myReport + "//Reckoner//MyReports");
-            string[] fil1 = Directory.GetFiles((myReport + "//Reckoner//MyReports/" + Gid));
+            string[] fil1 = Directory.GetFiles((myReport + "//Reckoner//MyReports/" + Gid), "*.RRF");
             DataSet ds = new DataSet();
-            // Files are listed in file-system order, so the first one may be the template rather
-            // than the .RRF.
             ds.ReadXml(fil1[0]);
             if (frm != null)
             {
