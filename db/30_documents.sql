@@ -574,6 +574,15 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
     where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''1'' and @Action = ''P''
       and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
+-- document/sumbitvoucher: the document view's Post (Commfunc.NewPostDocument) asks for an invoice's voucher before
+-- its Post; it writes the same line, which the Post then finds (a salary voucher, 30000003, has its own in 40_common.sql).
+insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('sumbitvoucher', '*', 1, null, 'insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration)
+    select h.UnitId, h.DocId, h.DocType, h.DocNo, 1, p.AccountId, h.PartyId,
+      case when h.DocId = ''30000027'' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))), h.DocSlNo
+    from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
+    where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo
+      and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
 
 -- document/authorizeDocument: a stage approved (A) or rejected (R) by a user (kept in the document's
 -- history as its 'Authorisation', which the approver list reads); the document is

@@ -235,6 +235,18 @@ namespace iReckoner.Tests
             Assert.Equal("1 2001 1", Scalar("select concat(count(*), ' ', min(AccountId), ' ', min(Amount) > 0) from t_doc_voucher where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
         });
 
+        /// <summary>Post in the view asks the server for the invoice's voucher (sumbitvoucher), then posts it: one voucher line.</summary>
+        [Fact]
+        public void SavedInvoiceIsPostedFromItsView() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Viewer.Show();
+            Application.DoEvents();
+            Call(Field(Viewer, "docView1"), "PostDocument");
+            Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', count(v.VchSeqNo)) from t_doc_header h left join t_doc_voucher v using (DocId, DocType, DocNo) where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)));
+        });
+
         [Fact]
         public void CustomerOrderWaitsForItsStageAndIsApprovedInItsView() => Run(() =>
         {
