@@ -307,6 +307,23 @@ namespace iReckoner.Tests
             Assert.DoesNotContain("xrLbl", Text);
         }
 
+        /// <summary>A payment voucher (Bank Cr 400; TDS Payable Dr 250 and Dr 150) prints its debit lines as well as its credit line.</summary>
+        [Fact]
+        public void VoucherPrintListsDebitAndCreditLines()
+        {
+            Prepare().ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000001' and DocNo = 990003; delete from t_doc_header where DocId = '30000001' and DocNo = 990003;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000001', '0000', 990003, 'PV-PT-3', '2026-12-03', '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, Amount) values ('00000001', '30000001', '0000', 990003, 1, '1002', -400), ('00000001', '30000001', '0000', 990003, 2, '2101', 250), ('00000001', '30000001', '0000', 990003, 3, '2101', 150)");
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000001", DocType, "990003");
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("payment.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            foreach (string Line in new[] { @"Bank +Cr +\S* *400\.00", @"TDS Payable +Dr +\S* *250\.00", @"TDS Payable +Dr +\S* *150\.00" })
+                Assert.Matches(Line, Text);
+        }
+
         /// <summary>The row menu's Send Mail on two ticked Customer List rows mails the row with a mail id from the
         /// report's background thread; the data calls after it still get their answers.</summary>
         [Fact]
