@@ -314,7 +314,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row, with its product.</summary>
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
         {
@@ -322,13 +322,18 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
+                // undocked after 20 moves, the loop ends and the test fails.
+                Screen.WindowState = FormWindowState.Maximized;
+                int Moves = 0;
+                Screen.LocationChanged += (s, e) => { if (++Moves == 20) Screen.Dock = DockStyle.None; };
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Browser();
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
                 DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Grid, "gridView1");
                 View.FocusedRowHandle = Enumerable.Range(0, View.DataRowCount).Single(R => Convert.ToString(View.GetRowCellValue(R, "ItemId")) == "5001");
                 Messages.Clear();
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
-                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
             }
         }

@@ -43,6 +43,12 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean AllowMdiBar { get; set; }
         public DefaultBoolean ShowMdiChildCaptionInParentTitle { get; set; }
         public Image IconOptionsImage { get; set; }
+        /// <summary>A maximized MDI child is not moved by its MDI client's layout: Mono puts it back to its maximized bounds on
+        /// every resize, so a docked one (Bill of Material opened from its browser) went back and forth for ever.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!IsMdiChild || WindowState != FormWindowState.Maximized || specified != BoundsSpecified.None) base.SetBoundsCore(x, y, width, height, specified);
+        }
     }
 
     /// <summary>User-control base of the program's screens (a plain UserControl).</summary>
