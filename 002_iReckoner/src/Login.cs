@@ -122,6 +122,8 @@ namespace iReckoner
             Current.TemplatesPath = Root + "Templates";
             Reckoner.References.Current.Template_path = Root;
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Root, "Templates", "Client", ClientId, "Data"));
+            // The client's local item list, which some screens read straight from its file (Bill of Material's Add Row, item import).
+            new DocEntry.FrmEntity().ReadJsonFile("entity_Item.json");
             Reporting.R3.Current.Init(Current.UserId, Current.Profile, false);
             Reporting.Current.Init(Current.UserId, "", Current.Profile, "", "", ConfigurationManager.AppSettings["BisServiceUrl"], false);
 

@@ -1185,7 +1185,7 @@ namespace iReckoner.Common
 
                           if (EntityType == "Item") {
                               string strQuery = "#select(*, StockUom:UOM).where()";
-                              DataTable Response = this.ReadJsonFile("entity_item.json").Copy();
+                              DataTable Response = this.ReadJsonFile("entity_Item.json").Copy();
                               // Only Active='Y' items are used for duplicate checks. When none are
                               // active, an empty clone keeps the column layout.
                               Response = (Response.Select("Active='Y'").Length > 0 ? Response.Select("Active='Y'").CopyToDataTable() : Response.Clone());

@@ -695,7 +695,7 @@ namespace iReckoner.Masters.BOM
             if (ItemId.Text!="")
             {            
 
-            string path = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_item.json");
+            string path = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Item.json");
             byte[] bytes = File.ReadAllBytes(path);
             string objStr = Encoding.UTF8.GetString(bytes);          
             DataTable DtJson = Current.ParseDataTableFromJson(objStr);
