@@ -229,6 +229,9 @@ namespace iReckoner.Tests
             Application.DoEvents();
             DataTable Grid = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Frm, "uscDocEntry1"), "gridControl_Product")).DataSource;
             Assert.Equal(2, Grid.Rows.Count);
+            // Net Amount (a text whose display format is the literal "n2") shows the amount, as Total Amount does.
+            Func<string, TextEdit> Box = Name => (TextEdit)Field(Field(Frm, "uscDocEntry1"), Name);
+            Assert.Equal(Box("HeadAttr40").DisplayText, Box("TotaAmount").DisplayText);
             Frm.SubmitDocument();
             Assert.Equal("1", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
             // Posted, the invoice is a bill of its party: one voucher line, the party's account for the total.

@@ -663,6 +663,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (EditorValues.IsNull(editValue)) return NullText;
             if (mask.UseMaskAsDisplayFormat && mask.MaskType != MaskType.None && mask.MaskType != MaskType.RegEx) return mask.Format(editValue); // the mask wins over DisplayFormat
+            if (editValue is string && DisplayFormat.FormatType == FormatType.Numeric) return (string)editValue; // a Numeric format formats numbers only
             return base.GetDisplayTextCore(editValue);
         }
         public override void Assign(RepositoryItem item)

@@ -412,7 +412,7 @@ namespace DevExpress.XtraEditors
         protected override string GetTextCore() { var tb = TextBox; return tb != null && (Editing || Syncing) ? tb.Text : base.GetTextCore(); }
         protected override void SetTextCore(string text)
         {
-            SetEditValue(Properties.RaiseParseEditValue(ParseText(text)), false);
+            SetEditValue(Properties.RaiseParseEditValue(EditValue is string ? text : ParseText(text)), false); // Text keeps a string value a string
         }
         /// <summary>Value for typed text: a number for numeric masks (null when blank), else the text.</summary>
         protected virtual object ParseText(string text)
