@@ -295,6 +295,19 @@ namespace iReckoner.Tests
                 Assert.Contains("Records saved successfully.", Messages);
             }
         }
+
+        /// <summary>Company preferences' test mail goes to the mail server of the preferences (its body is empty).</summary>
+        [Fact]
+        public void CompanyPreferencesSendTheTestMail()
+        {
+            using (iReckCompanyPrefMasterFrm Screen = Open<iReckCompanyPrefMasterFrm>("Company Preferences", "1_3_8"))
+            {
+                Messages.Clear();
+                object Entry = Field<object>(Screen, "iReckUSCCompanyPrefMaster1");
+                Entry.GetType().GetMethod("EmailTest_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { null, EventArgs.Empty });
+                Assert.Contains("Mail Sent Successfully", Messages);
+            }
+        }
     
         /// <summary>From the menu: BOM 1_9_8, item tests 1_9_14, price list 1_5_6 and tax group 1_4_15 start a
         /// new record, and the screens whose queries are T-SQL (1_3_14, 1_3_16, 1_8_8, 1_8_6) load, all without an error.</summary>

@@ -17,7 +17,8 @@ namespace iReckoner.Masters.Company_Pref_Master
     public partial class iReckUSCCompanyPrefMaster : UserControl
     {
 
-        private Validation ValiDate = null; private string htmlString;
+        // The test mail's body: empty, as .NET reads a null body (Mono's MailMessage fails to send one).
+        private Validation ValiDate = null; private string htmlString = "";
 
 
         private string _mMailFrom;
