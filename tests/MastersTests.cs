@@ -309,6 +309,17 @@ namespace iReckoner.Tests
             }
         }
     
+        /// <summary>Stage User Link (1_3_14) offers no New Entry or Browser: it has no action for them (they said "Object reference not set").</summary>
+        [Fact]
+        public void StageUserLinkHasNoNewEntryOrBrowser()
+        {
+            using (Form Screen = Open<Form>("Stage User Link", "1_3_14"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Assert.False(Bar.btn_AddNew.Visible || Bar.btn_Browser.Visible);
+            }
+        }
+
         /// <summary>From the menu: BOM 1_9_8, item tests 1_9_14, price list 1_5_6 and tax group 1_4_15 start a
         /// new record, and the screens whose queries are T-SQL (1_3_14, 1_3_16, 1_8_8, 1_8_6) load, all without an error.</summary>
         [Fact]

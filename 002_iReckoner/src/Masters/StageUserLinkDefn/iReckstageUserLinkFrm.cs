@@ -51,6 +51,8 @@ namespace iReckoner.Masters.StageUserLinkDefn
                 iReckMasterToolbar1.btn_Save.Visible = false;
                 iReckMasterToolbar1.comboEditChangeLayout.Visible = false;
                 iReckMasterToolbar1.EnableEditBar = true;
+                // New Entry and Browser have no action here (as in Document Stage Link): hidden.
+                iReckMasterToolbar1.btn_AddNew.Visible = iReckMasterToolbar1.btn_Browser.Visible = false;
                 // If loading fails, the error is shown in a message box and the form still opens.
                 iReckonerStageUserLinkUsc1.StageUserLinkLoad();
             }
