@@ -213,6 +213,8 @@ namespace iReckoner.Tests
                 using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
                 {
                     Screen.Show();
+                    // The allowed-leave query (", *", full outer join, "as leave") runs: a row per employee and leave.
+                    Assert.Single(Field<DataTable>(Screen, "DtAllowedLeave").Select("EmpID = 1002 and LeaveId = '00000001'"));
                     Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
                     GridView Rows = Field<GridView>(Screen, "gridView1");
                     Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";

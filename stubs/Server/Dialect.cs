@@ -9,7 +9,7 @@ namespace iReckoner.Server
 {
     static class Dialect
     {
-        /// <summary>isnull(a,b), getdate(), len(x), :sql_getdate(), "cast (", [name], "select top n", "delete t where"
+        /// <summary>isnull(a,b), getdate(), len(x), :sql_getdate(), "cast (", [name], "as leave" (MariaDB's own words as aliases), "select top n", "delete t where"
         /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
         /// but for a date written day first ('dd/MMM/yyyy', 'dd-MM-yyyy HH:mm:ss', DayFirst; read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
         /// and a script with #temp tables, variables and while/if blocks (Script); the month's last day
@@ -48,7 +48,7 @@ namespace iReckoner.Server
                 Out.Append(Code(Sql.Substring(i, Next - i)));
                 i = Next;
             }
-            Sql = Batch(Concat(Dates(Out.ToString())));
+            Sql = Batch(Star(FullJoin(Aliased(Concat(Dates(Out.ToString()))))));
             Match Top = Regex.Match(Sql, @"^\s*select\s+top\s+(\d+)\s+", RegexOptions.IgnoreCase);
             if (Top.Success)
                 Sql = "select " + Sql.Substring(Top.Length) + " limit " + Top.Groups[1].Value;
@@ -67,6 +67,7 @@ namespace iReckoner.Server
             Part = Regex.Replace(Part, @"\blen\s*\(", "char_length(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bcast\s+\(", "cast(", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\[([A-Za-z0-9_][A-Za-z0-9_ /]*)\]", "`$1`");
+            Part = Regex.Replace(Part, @"\bas\s+(leave|loop|iterate|range|interval|condition|keys|usage|release)\b", "as `$1`", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @";(\s*;)+", ";");
             Part = Regex.Replace(Part, @"^\s*delete(?>\s+)(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
             Part = Regex.Replace(Part, @"\bconvert\s*\(\s*n?varchar\s*(?:\(\s*(\d+)\s*\))?\s*,", M => "convert_varchar" + (M.Groups[1].Success ? "_" + M.Groups[1].Value : "") + "(", RegexOptions.IgnoreCase);
@@ -290,17 +291,88 @@ namespace iReckoner.Server
                         + M.Groups[1].Value + ", '.', -1), '` to `', " + M.Groups[2].Value + ", '`');\n");
                 else Out.Append(Line.TrimEnd() + ";\n");
             }
-            // Names are read without regard to case there: a derived table's alias as its "as" names it.
-            Dictionary<string, string> Aliases = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
-            foreach (Match M in Regex.Matches(Out.ToString(), @"\)\s*as\s+(\w+)", RegexOptions.IgnoreCase)) Aliases[M.Groups[1].Value] = M.Groups[1].Value;
             List<string> T = new List<string>();
             foreach (Match M in Token.Matches(Out.ToString()))
+                T.Add(Regex.IsMatch(M.Value, @"^#\w+$") ? "tmp_" + M.Value.Substring(1).ToLowerInvariant() : M.Value);
+            return string.Concat(T).Trim().TrimStart(';');
+        }
+
+        /// <summary>Names are read without regard to case in T-SQL: a derived table's alias as its "as" names it.</summary>
+        static string Aliased(string Sql)
+        {
+            Dictionary<string, string> Aliases = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
+            foreach (Match M in Regex.Matches(Sql, @"\)\s*as\s+(\w+)", RegexOptions.IgnoreCase)) Aliases[M.Groups[1].Value] = M.Groups[1].Value;
+            if (Aliases.Count == 0) return Sql;
+            List<string> T = new List<string>();
+            foreach (Match M in Token.Matches(Sql))
             {
                 Match Qualified = Regex.Match(M.Value, @"^(\w+)\.(.*)$");
-                T.Add(Regex.IsMatch(M.Value, @"^#\w+$") ? "tmp_" + M.Value.Substring(1).ToLowerInvariant()
-                    : Qualified.Success && Aliases.TryGetValue(Qualified.Groups[1].Value, out string Alias) ? Alias + "." + Qualified.Groups[2].Value : M.Value);
+                T.Add(Qualified.Success && Aliases.TryGetValue(Qualified.Groups[1].Value, out string Alias) ? Alias + "." + Qualified.Groups[2].Value : M.Value);
             }
-            return string.Concat(T).Trim().TrimStart(';');
+            return string.Concat(T);
+        }
+
+        static readonly Regex Ends = new Regex(@"^(union|where|group|order|having|limit|join|left|right|inner|outer|cross|full)$", RegexOptions.IgnoreCase);
+
+        /// <summary>"select l from a full [outer] join b on c" (MariaDB has no full join) as "select l from a left join b on c
+        /// union all select l from a right join b on c where (c) is not true" (b's rows that met no row of a).</summary>
+        static string FullJoin(string Sql)
+        {
+            for (List<string> T = Tokens(Sql); ; T = Tokens(Sql))
+            {
+                int F = T.FindIndex(W => W.Equals("full", System.StringComparison.OrdinalIgnoreCase)), J = Skip(T, F + 1);
+                if (J < T.Count && T[J].Equals("outer", System.StringComparison.OrdinalIgnoreCase)) J = Skip(T, J + 1);
+                if (F < 0 || J >= T.Count || !T[J].Equals("join", System.StringComparison.OrdinalIgnoreCase)) return Sql;
+                int Select = -1, From = -1, On = -1, End = J + 1;
+                for (int k = F - 1, Depth = 0; k >= 0 && Depth >= 0 && Select < 0; k--)
+                {
+                    Depth += T[k] == ")" ? 1 : T[k] == "(" ? -1 : 0;
+                    if (Depth == 0 && T[k].Equals("from", System.StringComparison.OrdinalIgnoreCase) && From < 0) From = k;
+                    if (Depth == 0 && T[k].Equals("select", System.StringComparison.OrdinalIgnoreCase)) Select = k;
+                }
+                for (int Depth = 0; End < T.Count && !(Depth == 0 && (T[End] == ")" || (On > 0 && Ends.IsMatch(T[End])))); End++)
+                {
+                    Depth += T[End] == "(" ? 1 : T[End] == ")" ? -1 : 0;
+                    if (Depth == 0 && On < 0 && T[End].Equals("on", System.StringComparison.OrdinalIgnoreCase)) On = End;
+                }
+                if (Select < 0 || From < 0 || On < 0) return Sql;
+                string Part(int a, int b) => string.Concat(T.GetRange(a, b - a));
+                string Head = "select " + Part(Select + 1, From) + " from " + Part(From + 1, F), Joined = Part(J + 1, On) + " on " + Part(On + 1, End);
+                bool Where = End < T.Count && T[End].Equals("where", System.StringComparison.OrdinalIgnoreCase);
+                Sql = Part(0, Select) + Head + " left join " + Joined + " union all " + Head + " right join " + Joined + " where (" + Part(On + 1, End) + ") is not true"
+                    + (Where ? " and" + Part(End + 1, T.Count) : " " + Part(End, T.Count));
+            }
+        }
+
+        /// <summary>"select x, *" (T-SQL lets * follow other columns; MariaDB only a table's t.*) as "select x, t.*" for each table t of its from.</summary>
+        static string Star(string Sql)
+        {
+            if (!Regex.IsMatch(Sql, @",\s*\*")) return Sql;
+            List<string> T = Tokens(Sql);
+            for (int i = 0, p = -1; i < T.Count; i++)
+            {
+                if (T[i] == "*" && p >= 0 && T[p] == ",")
+                {
+                    List<string> Names = new List<string>();
+                    int S = 0; // 1: a table comes (after from, join or ','), 2: after a table's name, 3: after a derived table
+                    bool From = false, Sub = false;
+                    for (int k = i + 1, Depth = 0; k < T.Count; k++)
+                    {
+                        string W = T[k].ToLowerInvariant();
+                        if (W == "(" && Depth++ == 0) Sub = S == 1;
+                        if (W == ")" && --Depth == 0) { S = Sub ? 3 : 0; continue; }
+                        if (Depth < 0 || (Depth == 0 && From && Regex.IsMatch(W, "^(union|where|group|order|having|limit)$"))) break;
+                        if (Depth > 0 || W.Trim() == "" || W == "as") continue;
+                        if (W == "from" || W == "join" || W == ",") { From |= W == "from"; S = From ? 1 : 0; }
+                        else if (S == 1) { Names.Add(T[k]); S = 2; }
+                        else if (S == 3 || (S == 2 && !Joins.Contains(W) && !Ends.IsMatch(W))) { if (S == 2) Names.RemoveAt(Names.Count - 1); Names.Add(T[k]); S = 0; }
+                        else S = 0;
+                    }
+                    if (Names.Count > 0) T[i] = string.Join(", ", Names.ConvertAll(N => N + ".*"));
+                }
+                if (T[i].Trim() != "") p = i;
+            }
+            return string.Concat(T);
         }
 
         /// <summary>A batch of selects written without ';' between them (T-SQL): a "select" that follows a
