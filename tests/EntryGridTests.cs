@@ -100,6 +100,21 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Price List's Effective End Date clicked while its window holds no focus (as right after a message box):
+        /// the click gives the box the keyboard, so typed digits reach it.</summary>
+        [Fact]
+        public void EndDateTakesTheKeyboardWhenClicked()
+        {
+            using (iReckPriceList1 Screen = Open<iReckPriceList1>("Price List", "1_5_6"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                DateTimePicker Picker = Field<DateEdit>(Field<ireckUSC_PriceList>(Screen, "ireckUSC_PriceList1"), "EffectiveEndDate").Controls.OfType<DateTimePicker>().Single();
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Picker, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, Picker.Height / 2, 0) });
+                Assert.True(Picker.Focused);
+            }
+        }
+
         /// <summary>Finance › Journal: two rows typed into the new-item row without an id, each saved when typed,
         /// are stored once each under their new ids, and the screen says so.</summary>
         [Fact]

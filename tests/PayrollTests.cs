@@ -201,7 +201,7 @@ namespace iReckoner.Tests
                     using (StreamWriter W = new StreamWriter(Zip.CreateEntry(P.Key).Open())) W.Write(P.Value);
         }
 
-        /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused,
+        /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused with the error in its cell,
         /// longer than the rule of Leave_Validation (3 at a time) too; 2 days of employee 1002 are saved.</summary>
         [Fact]
         public void LeaveEntryRefusesMoreThanTheBalanceAndSavesTheRest()
@@ -219,6 +219,11 @@ namespace iReckoner.Tests
                     Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1001;
                     AddLeave(Rows, 15);
                     Assert.StartsWith("Maximum allowed leaves for this nature is: 12", Rows.GetColumnError(Rows.Columns["DocPeriod"]));
+                    // drawn as the period cell's error (its mark, the error its hint) in the refused (only) row
+                    DataGridView Cells = Rows.GridControl.Controls.OfType<DataGridView>().First();
+                    Application.DoEvents();
+                    Cells.Refresh();
+                    Assert.StartsWith("Maximum allowed leaves", Cells.Rows[0].Cells.Cast<DataGridViewCell>().Single(C => C.OwningColumn.Tag == Rows.Columns["DocPeriod"]).ErrorText);
                     Screen.SaveLeave_Entry();
                     Rows.SetRowCellValue(Rows.FocusedRowHandle, "DocPeriod", 4);
                     Rows.UpdateCurrentRow();

@@ -947,6 +947,8 @@ namespace DevExpress.XtraEditors
         {
             internal Func<char, bool> Typed;
             protected override void OnKeyPress(KeyPressEventArgs e) { if (Typed != null && Typed(e.KeyChar)) e.Handled = true; else base.OnKeyPress(e); }
+            /// <summary>A click takes the keyboard: Mono's click gives none while its window holds no focus (right after a message box).</summary>
+            protected override void OnMouseDown(MouseEventArgs e) { if (!Focused) Focus(); base.OnMouseDown(e); }
         }
         protected override Control CreateInnerControl()
         {

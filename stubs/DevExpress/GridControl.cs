@@ -699,6 +699,13 @@ namespace DevExpress.XtraGrid
         {
             var gv = FocusedColumnView as GridView;
             if (gv == null) return;
+            // the focused row's column errors (SetColumnError): the cell's error icon, the error its hint, the text clear of it
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                string error = gv.HandleOfDisplayRow(e.RowIndex) == gv.FocusedRowHandle ? gv.GetColumnError(Grid.Columns[e.ColumnIndex].Tag as GridColumn) : "";
+                Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = error;
+                if (error.Length > 0) e.CellStyle.Padding = new Padding(0, 0, 17, 0);
+            }
             if (e.ColumnIndex < 0 && gv.HasCustomDrawRowIndicator)
             {
                 int h = e.RowIndex < 0 ? InvalidRowHandle : gv.HandleOfDisplayRow(e.RowIndex);
