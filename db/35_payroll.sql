@@ -109,13 +109,9 @@ ALTER TABLE t_employee_sal_compnt_link_defn
   ADD COLUMN IF NOT EXISTS ModifyBy varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS ModifyDate datetime NULL;
 
--- Financial years as Form 16 reads them.
-CREATE TABLE IF NOT EXISTS t_fa_fin_yr_defn (
-  fyd_fin_yr_id varchar(10) NOT NULL,
-  fyd_cur_fin_yr_from datetime NOT NULL,
-  fyd_cur_fin_yr_to datetime NOT NULL,
-  PRIMARY KEY (fyd_fin_yr_id)
-);
+-- Financial years as Form 16 reads them: those saved on Financial Year (t_year_master).
+CREATE VIEW t_fa_fin_yr_defn AS
+  select YearName fyd_fin_yr_id, YearFrom fyd_cur_fin_yr_from, YearTo fyd_cur_fin_yr_to from t_year_master;
 
 -- Investment declarations (RefSeqNo 3 = section 80C, other values = other chapter VI-A).
 CREATE TABLE IF NOT EXISTS t_investment_detail (
@@ -278,14 +274,13 @@ update t_optentities_value_defn set OptEntityName = EntityValue, Value = EntityV
 insert ignore into t_company_pref_master (PrefId, PrefName, Value, PrefDesc)
   select 'LeaveOpeningDate', 'LeaveOpeningDate', date_format(YearFrom, '%Y-%m-%d'), 'Leave balances start' from t_year_master order by YearId desc limit 1;
 
--- The twelve periods of each financial year, and the year as Form 16 names it.
+-- The twelve periods of each financial year.
 insert ignore into t_period_master (CompanyId, YearId, PeriodId, SeqNo, PeriodName, PeriodFrom, PeriodTo, Status, Active)
   select y.CompanyId, y.YearId, month(y.YearFrom + interval (m.n - 1) month), m.n, monthname(y.YearFrom + interval (m.n - 1) month),
          y.YearFrom + interval (m.n - 1) month, last_day(y.YearFrom + interval (m.n - 1) month), 'O', 'N'
   from t_year_master y
   cross join (select 1 n union select 2 union select 3 union select 4 union select 5 union select 6 union select 7 union select 8
         union select 9 union select 10 union select 11 union select 12) m;
-insert ignore into t_fa_fin_yr_defn (fyd_fin_yr_id, fyd_cur_fin_yr_from, fyd_cur_fin_yr_to) select YearName, YearFrom, YearTo from t_year_master;
 
 insert ignore into t_investment_detail (CompanyId, EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount, investmentType, ProofYN)
   select '00000001', 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master

@@ -114,15 +114,21 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations.</summary>
+        /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations, for a year saved as
+        /// Financial Year saves it (J002-79).</summary>
         [Fact]
         public void Form16ShowsTheEmployeeAndHisSalaryMonths()
         {
             SignIn();
             try
             {
-                DataRow Year = Sql("select YearName, YearFrom, YearTo from t_year_master order by YearId desc limit 1").Rows[0];
-                DateTime From = Convert.ToDateTime(Year["YearFrom"]), To = Convert.ToDateTime(Year["YearTo"]);
+                DataTable Year = new DataTable("t_year_master");
+                foreach (string C in new[] { "YearId", "YearName", "YearFrom", "YearTo", "Active" }) Year.Columns.Add(C);
+                Year.Rows.Add("2019", "2019-20", "2019-04-01", "2020-03-31", "N");
+                DataSet Saved = new DataSet();
+                Saved.Tables.Add(Year);
+                Assert.Equal("2019", Current.NodeService.SaveMasterDefinitions(Current.Profileid, "Year", Saved));
+                DateTime From = new DateTime(2019, 4, 1), To = new DateTime(2020, 3, 31);
                 Assert.True(Current.NodeService.ExecuteDmlStatement(Current.Profileid,
                     "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 900001; delete from t_doc_header where DocId = '30000083' and DocNo = 900001;"
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900001, '900001', '" + From.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '1');"
