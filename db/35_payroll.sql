@@ -131,7 +131,7 @@ CREATE TABLE IF NOT EXISTS t_investment_detail (
   ProofYN char(1) NULL,
   InvestmentDate date NULL,
   ModifyDate datetime NULL,
-  PRIMARY KEY (EmployeeId, FinancialYear, RefSeqNo, SeqNo)
+  PRIMARY KEY (EmployeeId, FinancialYear, SeqNo)
 );
 
 -- ---------------------------------------------------------------- payroll documents

@@ -753,7 +753,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Investment Detail (menu 1_8_7) lists the seeded sections and one made on Entity Values (menu 1_3_9) by name.</summary>
+        /// <summary>Investment Detail (menu 1_8_7) lists the seeded sections and one made on Entity Values (menu 1_3_9) by name;
+        /// a row whose section is changed and saved is changed, not saved again beside the old one.</summary>
         [Fact]
         public void InvestmentDetailListsTheSectionsOfEntityValues()
         {
@@ -772,6 +773,13 @@ namespace iReckoner.Tests
                 var Sections = (DataTable)Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(Screen, "lkupEditInvestmentSection").DataSource;
                 Assert.Contains("Section 80C", Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
                 Assert.Contains(Name, Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
+                Field<LookUpEdit>(Screen, "lookUpEdit_EmpID").EditValue = 1001L;
+                Field<LookUpEdit>(Screen, "lookUpEdit_FinancialYear").EditValue = Current.FinYear;
+                Screen.GetType().GetMethod("btn_Refresh_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { null, EventArgs.Empty });
+                var View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Screen, "gridView1");
+                View.SetRowCellValue(View.LocateByValue("SeqNo", 2), "RefSeqNo", "7");
+                Screen.GetType().GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                Assert.Equal("7", Rows("t_investment_detail", "EmployeeId = 1001 and FinancialYear = '" + Current.FinYear + "' and SeqNo = 2").Single()["RefSeqNo"]);
             }
         }
 
