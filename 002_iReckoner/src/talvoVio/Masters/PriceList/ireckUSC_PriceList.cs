@@ -439,6 +439,9 @@ namespace iReckoner.Masters.PriceList {
                     string filePath = oPLFile.FullName;
                     string strExtn = oPLFile.Extension;
 
+                    // No Jet provider here: the sheet is read through ExcelDataReader.
+                    if (strFilename.Length > 0 && oPLFile.Extension.ToLower() == ".xls" && !iReckoner.Common.ExcelSheet.OleDbExcel)
+                        return iReckoner.Common.ExcelSheet.ReadFirstSheet(filePath, "No");
                     if (strFilename.Length > 0 && oPLFile.Extension.ToLower() == ".xls") {
                         string connectionString = "";
                         if (oPLFile.Extension.ToLower() == ".xls") {
