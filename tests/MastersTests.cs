@@ -295,7 +295,31 @@ namespace iReckoner.Tests
                 Assert.Contains("Records saved successfully.", Messages);
             }
         }
+
+        /// <summary>Company preferences' test mail goes to the mail server of the preferences (its body is empty).</summary>
+        [Fact]
+        public void CompanyPreferencesSendTheTestMail()
+        {
+            using (iReckCompanyPrefMasterFrm Screen = Open<iReckCompanyPrefMasterFrm>("Company Preferences", "1_3_8"))
+            {
+                Messages.Clear();
+                object Entry = Field<object>(Screen, "iReckUSCCompanyPrefMaster1");
+                Entry.GetType().GetMethod("EmailTest_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { null, EventArgs.Empty });
+                Assert.Contains("Mail Sent Successfully", Messages);
+            }
+        }
     
+        /// <summary>Stage User Link (1_3_14) offers no New Entry or Browser: it has no action for them (they said "Object reference not set").</summary>
+        [Fact]
+        public void StageUserLinkHasNoNewEntryOrBrowser()
+        {
+            using (Form Screen = Open<Form>("Stage User Link", "1_3_14"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Assert.False(Bar.btn_AddNew.Visible || Bar.btn_Browser.Visible);
+            }
+        }
+
         /// <summary>From the menu: BOM 1_9_8, item tests 1_9_14, price list 1_5_6 and tax group 1_4_15 start a
         /// new record, and the screens whose queries are T-SQL (1_3_14, 1_3_16, 1_8_8, 1_8_6) load, all without an error.</summary>
         [Fact]
@@ -753,7 +777,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Investment Detail (menu 1_8_7) lists the seeded sections and one made on Entity Values (menu 1_3_9) by name.</summary>
+        /// <summary>Investment Detail (menu 1_8_7) lists the seeded sections and one made on Entity Values (menu 1_3_9) by name;
+        /// a row whose section is changed and saved is changed, not saved again beside the old one.</summary>
         [Fact]
         public void InvestmentDetailListsTheSectionsOfEntityValues()
         {
@@ -772,6 +797,13 @@ namespace iReckoner.Tests
                 var Sections = (DataTable)Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(Screen, "lkupEditInvestmentSection").DataSource;
                 Assert.Contains("Section 80C", Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
                 Assert.Contains(Name, Sections.Rows.Cast<DataRow>().Select(R => R["Name"]));
+                Field<LookUpEdit>(Screen, "lookUpEdit_EmpID").EditValue = 1001L;
+                Field<LookUpEdit>(Screen, "lookUpEdit_FinancialYear").EditValue = Current.FinYear;
+                Screen.GetType().GetMethod("btn_Refresh_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { null, EventArgs.Empty });
+                var View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Screen, "gridView1");
+                View.SetRowCellValue(View.LocateByValue("SeqNo", 2), "RefSeqNo", "7");
+                Screen.GetType().GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                Assert.Equal("7", Rows("t_investment_detail", "EmployeeId = 1001 and FinancialYear = '" + Current.FinYear + "' and SeqNo = 2").Single()["RefSeqNo"]);
             }
         }
 

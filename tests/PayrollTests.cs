@@ -114,15 +114,21 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations.</summary>
+        /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations, for a year saved as
+        /// Financial Year saves it (J002-79).</summary>
         [Fact]
         public void Form16ShowsTheEmployeeAndHisSalaryMonths()
         {
             SignIn();
             try
             {
-                DataRow Year = Sql("select YearName, YearFrom, YearTo from t_year_master order by YearId desc limit 1").Rows[0];
-                DateTime From = Convert.ToDateTime(Year["YearFrom"]), To = Convert.ToDateTime(Year["YearTo"]);
+                DataTable Year = new DataTable("t_year_master");
+                foreach (string C in new[] { "YearId", "YearName", "YearFrom", "YearTo", "Active" }) Year.Columns.Add(C);
+                Year.Rows.Add("2019", "2019-20", "2019-04-01", "2020-03-31", "N");
+                DataSet Saved = new DataSet();
+                Saved.Tables.Add(Year);
+                Assert.Equal("2019", Current.NodeService.SaveMasterDefinitions(Current.Profileid, "Year", Saved));
+                DateTime From = new DateTime(2019, 4, 1), To = new DateTime(2020, 3, 31);
                 Assert.True(Current.NodeService.ExecuteDmlStatement(Current.Profileid,
                     "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 900001; delete from t_doc_header where DocId = '30000083' and DocNo = 900001;"
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900001, '900001', '" + From.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '1');"
@@ -201,7 +207,7 @@ namespace iReckoner.Tests
                     using (StreamWriter W = new StreamWriter(Zip.CreateEntry(P.Key).Open())) W.Write(P.Value);
         }
 
-        /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused,
+        /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused with the error in its cell,
         /// longer than the rule of Leave_Validation (3 at a time) too; 2 days of employee 1002 are saved.</summary>
         [Fact]
         public void LeaveEntryRefusesMoreThanTheBalanceAndSavesTheRest()
@@ -213,12 +219,19 @@ namespace iReckoner.Tests
                 using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
                 {
                     Screen.Show();
+                    // The allowed-leave query (", *", full outer join, "as leave") runs: a row per employee and leave.
+                    Assert.Single(Field<DataTable>(Screen, "DtAllowedLeave").Select("EmpID = 1002 and LeaveId = '00000001'"));
                     Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
                     GridView Rows = Field<GridView>(Screen, "gridView1");
                     Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";
                     Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1001;
                     AddLeave(Rows, 15);
                     Assert.StartsWith("Maximum allowed leaves for this nature is: 12", Rows.GetColumnError(Rows.Columns["DocPeriod"]));
+                    // drawn as the period cell's error (its mark, the error its hint) in the refused (only) row
+                    DataGridView Cells = Rows.GridControl.Controls.OfType<DataGridView>().First();
+                    Application.DoEvents();
+                    Cells.Refresh();
+                    Assert.StartsWith("Maximum allowed leaves", Cells.Rows[0].Cells.Cast<DataGridViewCell>().Single(C => C.OwningColumn.Tag == Rows.Columns["DocPeriod"]).ErrorText);
                     Screen.SaveLeave_Entry();
                     Rows.SetRowCellValue(Rows.FocusedRowHandle, "DocPeriod", 4);
                     Rows.UpdateCurrentRow();
