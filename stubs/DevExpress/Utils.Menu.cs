@@ -38,7 +38,7 @@ namespace DevExpress.Utils.Menu
         {
             var t = new ToolStripMenuItem(Caption, Image) { Enabled = Enabled, Visible = Visible, Tag = this };
             if (Shortcut != null && Shortcut.Key != Keys.None) t.ShortcutKeyDisplayString = Shortcut.ToString();
-            t.Click += (s, e) => OnClick();
+            t.Click += (s, e) => { var w = new Timer { Interval = 1 }; w.Tick += (o, a) => { w.Dispose(); OnClick(); }; w.Start(); }; // the menu closes first, as DevExpress's does
             return t;
         }
     }
