@@ -61,7 +61,7 @@ namespace iReckoner.Tests
         {
             string Target = Path.Combine(Application.StartupPath, Name);
             Directory.CreateDirectory(Path.GetDirectoryName(Target));
-            if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), Name), Target);
+            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), Name), Target, true);
         }
 
         static string Scalar(string Sql)
@@ -84,7 +84,7 @@ namespace iReckoner.Tests
                 Form.save();
             }
             Assert.Contains("Records saved successfully.", Messages);
-            Assert.Equal("1", Scalar("select count(*) from t_party_master where PartyType = '1' and City = 'Pune' and PartyName = '" + Name + "'"));
+            Assert.Equal("1", Scalar("select count(*) from t_party_master where PartyType = '1' and PerCity = 'Pune' and PartyName = '" + Name + "'"));
         }
 
         /// <summary>An Excel sheet is read (ExcelDataReader where no OLE DB provider runs) and its captions become fields.</summary>
@@ -126,7 +126,7 @@ namespace iReckoner.Tests
                 Upload.SaveMaster();
             }
             Assert.Contains(Messages, M => M.StartsWith("Please Enter Required Information"));
-            Assert.Equal("0", Scalar("select count(*) from t_party_master where City = '" + City + "'"));
+            Assert.Equal("0", Scalar("select count(*) from t_party_master where PerCity = '" + City + "'"));
         }
 
         /// <summary>The lookup pick-list runs the control's pre-query, narrows it by the typed text and hands back the pick.</summary>
