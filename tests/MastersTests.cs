@@ -400,6 +400,18 @@ namespace iReckoner.Tests
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
         }
 
+        /// <summary>Party Group (1_3_4): a new group's Party Type list offers the party types.</summary>
+        [Fact]
+        public void PartyGroupTypeListOffersThePartyTypes()
+        {
+            using (Form Screen = Open<Form>("Party Group", "1_3_4"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                ((LookUpEdit)Editor(Screen, "PartyType")).EditValue = "2";
+                Assert.Equal("Supplier", Editor(Screen, "PartyType").Text);
+            }
+        }
+
         /// <summary>User groups open from their menu row's Target (1_3_15) and create, browse and edit a group.</summary>
         [Fact]
         public void UserGroupOpensFromItsMenuRowAndSaves()
