@@ -400,13 +400,17 @@ namespace iReckoner.Tests
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
         }
 
-        /// <summary>Party Group (1_3_4): a new group's Party Type list offers the party types.</summary>
+        /// <summary>Party Group (1_3_4): a new group's parent button asks for the type first, and the Party Type list offers the party types.</summary>
         [Fact]
         public void PartyGroupTypeListOffersThePartyTypes()
         {
             using (Form Screen = Open<Form>("Party Group", "1_3_4"))
             {
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                LookUpEdit Parent = (LookUpEdit)Editor(Screen, "ParPartyGroupId");
+                Messages.Clear();
+                Parent.PerformClick(Parent.Properties.Buttons[0]);
+                Assert.Equal(new[] { "Select Party Type first." }, Messages);
                 ((LookUpEdit)Editor(Screen, "PartyType")).EditValue = "2";
                 Assert.Equal("Supplier", Editor(Screen, "PartyType").Text);
             }

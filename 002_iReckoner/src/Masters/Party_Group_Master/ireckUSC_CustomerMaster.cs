@@ -905,6 +905,7 @@ namespace iReckoner.Masters.Party_Group_Master
             this.ParPartyGroupId.Name = "ParPartyGroupId";
             this.ParPartyGroupId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.ParPartyGroupId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.ParPartyGroupId.Properties.NullText = "";
             this.ParPartyGroupId.Properties.PopupSizeable = false;
             this.ParPartyGroupId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
