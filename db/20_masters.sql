@@ -714,6 +714,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Employee', 'Employee_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_referred_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_status'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''marital_status'';select DesignationId ID, DesignationName Name from t_designation_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''department'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''grade'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''project'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''division'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''location'';select CostCentreId ID, CostCentreName Name from t_cost_centre_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''salary_template'';select ShiftId ID, ShiftName Name from t_shift_master;select UnitId ID, UnitName Name from t_unit_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other1'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other2'';select PartyId ID, PartyName Name from t_party_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_name'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_doc_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_authority'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_location'';select LeaveId ID, LeaveName Name from t_leave_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''nationality'';');
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('gender', 'M', 'Male'), ('gender', 'F', 'Female'),
+  ('relation_type', 'F', 'Father'), ('relation_type', 'M', 'Mother'), ('relation_type', 'S', 'Spouse'), ('relation_type', 'C', 'Child'),
   ('marital_status', 'S', 'Single'), ('marital_status', 'M', 'Married'),
   ('item_type', '9', 'Finished'), ('item_type', '7', 'Raw Material');
 
@@ -828,7 +829,7 @@ CREATE TABLE IF NOT EXISTS t_item_master (
 );
 
 -- Company preferences' lists ("CompanyPref_All": 19 tables in the order the screen names them), and the
--- lists of the document-stage and stage-user links.
+-- lists of the document-stage, stage-user and activity links and of the employee's family grid.
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'CompanyPref', 'CompanyPref_All', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_default_app_menu_id'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_commision_by'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_default_payment_method_ar'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_default_receipt_method_ap'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_submit_credit_voucher'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''exchange_rate_posting'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''budget_initialization'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_default_language'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_default_theme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_time_format'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_time_zone'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_disp_date_format'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_entry_date_format'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_rep_date_format'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''company_date_separator'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''thousand_separator'';select CurrencyId ID, CurrencyName Name from t_currency_master;select TermId ID, TermName Name from t_term_defn;'),
   (1, 'DocStage', 'DocId', 'select distinct DocId ID, DocDesc Name from t_doc_defn order by DocId'),
@@ -837,7 +838,14 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'DocStage', 'InherritedBy', 'select cast(UserId as char) ID, UserName Name from t_user_master'),
   (1, 'StageUser', 'StageId', 'select StageId ID, StageName Name from t_stage_defn'),
   (1, 'StageUser', 'UserName', 'select cast(UserId as char) ID, UserName Name from t_user_master'),
-  (1, 'Routing', 'ActivityId', 'select ActivityId ID, ActivityName Name from t_activity_master');
+  (1, 'Routing', 'ActivityId', 'select ActivityId ID, ActivityName Name from t_activity_master'),
+  (1, 'ActivityLink', 'DocId', 'select distinct DocId ID, DocDesc Name from t_doc_defn order by DocId'),
+  (1, 'ActivityLink', 'DocType', 'select DocType ID, DocType Name, DocId from t_doc_defn order by DocId, DocType'),
+  (1, 'ActivityLink', 'StageId', 'select StageId ID, StageName Name from t_stage_defn'),
+  (1, 'ActivityLink', 'ActivityId', 'select ActivityId ID, ActivityName Name from t_activity_master'),
+  (1, 'Employee', 'Gender', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender'''),
+  (1, 'Employee', 'RelationType', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_type'''),
+  (1, 'Employee', 'RelationName', 'select distinct RelationType ID, RelationName Name from t_employee_family_detail');
 insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
   ('company_default_app_menu_id', '1', 'Masters'), ('company_default_app_menu_id', '2', 'Sales'),
   ('party_commision_by', 'P', 'Percentage'), ('party_commision_by', 'A', 'Amount'),

@@ -359,6 +359,24 @@ CREATE TABLE IF NOT EXISTS t_stage_auth_defn (
   PRIMARY KEY (StageId, UserId)
 );
 
+-- Activities per document and stage (Activity Link; StageId '********' = no stage, Active 'XXXXXXXX' = not yet ticked).
+CREATE TABLE IF NOT EXISTS t_stage_activity_defn (
+  UnitId varchar(20) NOT NULL,
+  DocId varchar(8) NOT NULL,
+  DocType varchar(4) NOT NULL DEFAULT '0000',
+  StageId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  ActivityId varchar(20) NOT NULL,
+  Description varchar(200) NULL,
+  Remarks varchar(500) NULL,
+  Active varchar(8) NULL DEFAULT 'Y',
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
+  PRIMARY KEY (UnitId, DocId, DocType, StageId, SeqNo)
+);
+
 CREATE TABLE IF NOT EXISTS t_doc_auths_trans (
   UnitId varchar(8) NOT NULL,
   DocId varchar(8) NOT NULL,

@@ -30,6 +30,7 @@ ALTER TABLE t_employee_master
   ADD COLUMN IF NOT EXISTS Ref1 varchar(50) NULL,
   ADD COLUMN IF NOT EXISTS Gender varchar(10) NULL,
   ADD COLUMN IF NOT EXISTS Active char(1) NULL DEFAULT 'Y',
+  ADD COLUMN IF NOT EXISTS PartyId varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS Status int NULL DEFAULT 1;
 
 ALTER TABLE t_leave_master

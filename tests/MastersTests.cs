@@ -279,8 +279,37 @@ namespace iReckoner.Tests
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
                 Bar.AddNew();
                 Editor(Screen, "EmployeeFirstName").Text = Name;
+                Editor(Screen, "PerCity").Text = Name;
                 Bar.Save();
-                Assert.Single(Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'"));
+                DataRow Employee = Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'").Single();
+                // The address is kept in the party row the employee names (not in a party of no employee).
+                Assert.Single(Rows("t_party_master", "PartyId = '" + Employee["PartyId"] + "' and PerCity = '" + Name + "'"));
+                // The family grid's Relation Type and Gender lists offer their codes.
+                object Panel = Field<object>(Screen, "iReckUscEmployeeMaster1");
+                Panel.GetType().GetMethod("layoutControlGroup2_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Panel, new object[] { null, null });
+                foreach (string Column in new[] { "RelationType", "Gender" })
+                    Assert.NotEmpty(((DataTable)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView_FamilyDetails").Columns[Column].ColumnEdit).DataSource).Rows);
+            }
+        }
+
+        /// <summary>Activity Link (menu 1_3_18): its lists offer the documents and activities, and an activity added to a document is saved.</summary>
+        [Fact]
+        public void ActivityLinkSavesADocumentsActivity()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            using (Form Screen = Open<Form>("Activity Link", "1_3_18"))
+            {
+                ((LookUpEdit)Editor(Screen, "DocId")).EditValue = "30000024";
+                ((LookUpEdit)Editor(Screen, "DocType")).EditValue = "0000";
+                Assert.Equal("Customer Order", Editor(Screen, "DocId").Text);
+                object Panel = Field<object>(Screen, "iReckActivityLinkUsc1");
+                Field<ToolStripMenuItem>(Panel, "addRowToolStripMenuItem").PerformClick();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView1").SetFocusedRowCellValue("ActivityId", "A1");
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Single(Rows("t_stage_activity_defn", "DocId = '30000024' and ActivityId = 'A1'"));
             }
         }
 

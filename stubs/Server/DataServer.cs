@@ -379,6 +379,14 @@ namespace iReckoner.Server
                 }
                 Done.Add(S);
             }
+            // An earlier row that posted empty the single key of a later table gets it (an employee's PartyId: the party row of its addresses).
+            foreach (Db.Saved S in Done.Where(S => S.Rows.Count > 0))
+                foreach (Db.Saved L in Done.Skip(Done.IndexOf(S) + 1).Where(L => L.Rows.Count > 0 && L.Table.Keys.Count == 1))
+                    if (S.Rows[0].TryGetValue(L.Table.Keys[0].Name, out object V) && Db.Text(V) == "")
+                    {
+                        S.Rows[0][L.Table.Keys[0].Name] = L.Rows[0][L.Table.Keys[0].Name];
+                        await Db.Upsert(Conn, Tx, S.Table, S.Rows[0]);
+                    }
             return Done;
         }
 

@@ -40,6 +40,8 @@ namespace iReckoner.Masters.Activity_Link_Master
 
         private void iReckActivityLinkMasterFrm_Load(object sender, EventArgs e)
         {
+            // The panel's lists and cached links are read here, as the other link screens do.
+            iReckActivityLinkUsc1.ActivityLinkLoad();
         }
 
         #endregion
