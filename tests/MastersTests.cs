@@ -279,8 +279,37 @@ namespace iReckoner.Tests
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
                 Bar.AddNew();
                 Editor(Screen, "EmployeeFirstName").Text = Name;
+                Editor(Screen, "PerCity").Text = Name;
                 Bar.Save();
-                Assert.Single(Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'"));
+                DataRow Employee = Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'").Single();
+                // The address is kept in the party row the employee names (not in a party of no employee).
+                Assert.Single(Rows("t_party_master", "PartyId = '" + Employee["PartyId"] + "' and PerCity = '" + Name + "'"));
+                // The family grid's Relation Type and Gender lists offer their codes.
+                object Panel = Field<object>(Screen, "iReckUscEmployeeMaster1");
+                Panel.GetType().GetMethod("layoutControlGroup2_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Panel, new object[] { null, null });
+                foreach (string Column in new[] { "RelationType", "Gender" })
+                    Assert.NotEmpty(((DataTable)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView_FamilyDetails").Columns[Column].ColumnEdit).DataSource).Rows);
+            }
+        }
+
+        /// <summary>Activity Link (menu 1_3_18): its lists offer the documents and activities, and an activity added to a document is saved.</summary>
+        [Fact]
+        public void ActivityLinkSavesADocumentsActivity()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+            using (Form Screen = Open<Form>("Activity Link", "1_3_18"))
+            {
+                ((LookUpEdit)Editor(Screen, "DocId")).EditValue = "30000024";
+                ((LookUpEdit)Editor(Screen, "DocType")).EditValue = "0000";
+                Assert.Equal("Customer Order", Editor(Screen, "DocId").Text);
+                object Panel = Field<object>(Screen, "iReckActivityLinkUsc1");
+                Field<ToolStripMenuItem>(Panel, "addRowToolStripMenuItem").PerformClick();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView1").SetFocusedRowCellValue("ActivityId", "A1");
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+                Assert.Single(Rows("t_stage_activity_defn", "DocId = '30000024' and ActivityId = 'A1'"));
             }
         }
 
@@ -422,6 +451,22 @@ namespace iReckoner.Tests
         {
             using (Form Screen = Open<Form>("Group", MenuId))
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
+        }
+
+        /// <summary>Party Group (1_3_4): a new group's parent button asks for the type first, and the Party Type list offers the party types.</summary>
+        [Fact]
+        public void PartyGroupTypeListOffersThePartyTypes()
+        {
+            using (Form Screen = Open<Form>("Party Group", "1_3_4"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                LookUpEdit Parent = (LookUpEdit)Editor(Screen, "ParPartyGroupId");
+                Messages.Clear();
+                Parent.PerformClick(Parent.Properties.Buttons[0]);
+                Assert.Equal(new[] { "Select Party Type first." }, Messages);
+                ((LookUpEdit)Editor(Screen, "PartyType")).EditValue = "2";
+                Assert.Equal("Supplier", Editor(Screen, "PartyType").Text);
+            }
         }
 
         /// <summary>User groups open from their menu row's Target (1_3_15) and create, browse and edit a group.</summary>
