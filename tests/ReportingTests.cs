@@ -85,6 +85,21 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>The viewer's Print puts the footer's totals under the rows, as the grid shows them.</summary>
+        [Fact]
+        public void GridPrintCarriesTheTotals()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            decimal Total = Run(Form).Rows.Cast<DataRow>().Sum(R => Convert.ToDecimal(R["SalesPrice"]));
+            var Dialog = new Print.R3.TemplatePrint.PrintDlg(Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1"), Form.Text, new List<string>(), "00000001", "00000001");
+            Dialog.LoadPrint();
+            string Pdf = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".pdf");
+            Dialog.ExportDocument(Pdf, Print.R3.TemplatePrint.ExportType.Pdf);
+            Assert.Contains(Total.ToString("0.00"), PrintingTests.PdfText(Pdf));
+            Form.Close();
+        }
+
         [Fact]
         public void EmptyFilterIsRefused()
         {

@@ -319,7 +319,23 @@ namespace DevExpress.XtraGrid
         #endregion
 
         #region exports (the main view's shown rows)
-        public DataTable GetVisibleTable() { return MainView == null ? new DataTable() : MainView.GetVisibleTable(); }
+        public DataTable GetVisibleTable()
+        {
+            if (MainView == null) return new DataTable();
+            DataTable t = MainView.GetVisibleTable();
+            // A shown footer prints under the rows (OptionsPrint.PrintFooter): a row of the columns' first total summaries.
+            var gv = MainView as GridView;
+            if (gv == null || !gv.OptionsView.ShowFooter || !gv.OptionsPrint.PrintFooter) return t;
+            var cols = gv.VisibleColumns; DataRow footerRow = t.NewRow(); bool any = false;
+            for (int i = 0; i < cols.Count && i < t.Columns.Count; i++)
+            {
+                var s = cols[i].Summary.FirstOrDefault(x => x.SummaryType != SummaryItemType.None);
+                object v = s == null ? null : t.Columns[i].DataType == typeof(string) ? s.SummaryText : s.SummaryValue;
+                if (v != null && t.Columns[i].DataType.IsInstanceOfType(v)) { footerRow[i] = v; any = true; }
+            }
+            if (any) t.Rows.Add(footerRow);
+            return t;
+        }
         public void ExportToXlsx(string filePath) { MainView.ExportToXlsx(filePath); }
         public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) { MainView.ExportToXlsx(filePath, options); }
         public void ExportToXls(string filePath) { MainView.ExportToXls(filePath); }
