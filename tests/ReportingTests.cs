@@ -200,6 +200,8 @@ namespace iReckoner.Tests
         public void SpreadsheetReportHasASheetPerResultTable()
         {
             SpreadsheetReportForm Form = Open<SpreadsheetReportForm>("2_2_6", "Masters Workbook");
+            usc_fin_year_dropdwnlst Dates = Field<usc_fin_year_dropdwnlst>(Form, "usc_fin_year_dropdwnlst1");
+            Assert.True(Field<DateEdit>(Dates, "dateEdit_To").Right <= Dates.Width);
             Field<SimpleButton>(Form, "btnExecute").PerformClick();
             DevExpress.Spreadsheet.IWorkbook Book = Field<DevExpress.XtraSpreadsheet.SpreadsheetControl>(Form, "ctrlExcel").Document;
             Assert.Equal(2, Book.Worksheets.Count);

@@ -40,6 +40,8 @@ namespace Reporting.R3.ReportViewer
             cmbMonths.SetBounds(248, 2, 110, 20);
             dateEdit_From.SetBounds(362, 2, 95, 20);
             dateEdit_To.SetBounds(461, 2, 95, 20);
+            // The dates keep to the right edge, so a narrower host (the spreadsheet report's 396) still shows both.
+            dateEdit_From.Anchor = dateEdit_To.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             cmbfiltertypes.Visible = false;
             cmbMonths.Visible = false;
             Controls.AddRange(new Control[] { cBoxSelection, cmbfiltertypes, cmbMonths, dateEdit_From, dateEdit_To });
