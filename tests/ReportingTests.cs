@@ -85,18 +85,24 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
-        /// <summary>The viewer's Print puts the footer's totals under the rows, as the grid shows them.</summary>
+        /// <summary>The viewer's Print puts the footer's totals under the grid's rows, and prints the pivot's cells as it shows them.</summary>
         [Fact]
-        public void GridPrintCarriesTheTotals()
+        public void GridAndPivotPrintTheTotalsAsShown()
         {
             CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
             Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
-            decimal Total = Run(Form).Rows.Cast<DataRow>().Sum(R => Convert.ToDecimal(R["SalesPrice"]));
-            var Dialog = new Print.R3.TemplatePrint.PrintDlg(Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1"), Form.Text, new List<string>(), "00000001", "00000001");
-            Dialog.LoadPrint();
-            string Pdf = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".pdf");
-            Dialog.ExportDocument(Pdf, Print.R3.TemplatePrint.ExportType.Pdf);
-            Assert.Contains(Total.ToString("0.00"), PrintingTests.PdfText(Pdf));
+            string Total = Run(Form).Rows.Cast<DataRow>().Sum(R => Convert.ToDecimal(R["SalesPrice"])).ToString("0.00");
+            Func<DevExpress.XtraPrinting.IPrintable, string> PrintText = Control =>
+            {
+                var Dialog = new Print.R3.TemplatePrint.PrintDlg(Control, Form.Text, new List<string>(), "00000001", "00000001");
+                Dialog.LoadPrint();
+                string Pdf = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".pdf");
+                Dialog.ExportDocument(Pdf, Print.R3.TemplatePrint.ExportType.Pdf);
+                return PrintingTests.PdfText(Pdf);
+            };
+            Assert.Contains(Total, PrintText(Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1")));
+            Field<SimpleButton>(Form, "btnPivot").PerformClick();
+            Assert.Contains(Total, PrintText(Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Form, "objPivotGrid"), "pivotGridControl1")));
             Form.Close();
         }
 

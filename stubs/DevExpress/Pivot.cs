@@ -378,7 +378,7 @@ namespace DevExpress.XtraPivotGrid
         readonly DataGridView grid;
         object dataSource; string dataMember;
         int updating; bool dataDirty = true, sourceDirty = true, posted, expandedAll = true;
-        DataTable source, shownValues;
+        DataTable source, shownValues, shownTexts;
         readonly List<CellInfo> cells = new List<CellInfo>();
         CellInfo[,] cellAt = new CellInfo[0, 0];
         readonly List<RowHeader> rowHeaders = new List<RowHeader>();
@@ -845,7 +845,7 @@ namespace DevExpress.XtraPivotGrid
                         : text != rawText ? text : cell.Value ?? (object)DBNull.Value;
                     display.Rows[ri][rowFieldColumns + ci] = text;
                 }
-            shownValues = values;
+            shownValues = values; shownTexts = display;
             grid.DataSource = null;
             grid.DataSource = display;
         }
@@ -1122,6 +1122,8 @@ namespace DevExpress.XtraPivotGrid
             if (string.IsNullOrEmpty(t.TableName)) t.TableName = "Pivot";
             return t;
         }
+        /// <summary>The table with the cells' display texts, as a print shows them.</summary>
+        internal DataTable GetShownTexts() { EnsureBuilt(); return shownTexts == null ? new DataTable("Pivot") : shownTexts.Copy(); }
         public void ExportToXlsx(string filePath) { TableExport.ToXlsx(GetVisibleTable(), filePath); }
         public void ExportToXls(string filePath) { TableExport.ToXls(GetVisibleTable(), filePath); }
         public void ExportToPdf(string filePath) { TableExport.ToPdf(GetVisibleTable(), filePath, Text); }
