@@ -85,6 +85,27 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>The viewer's Print puts the footer's totals under the grid's rows, and prints the pivot's cells as it shows them.</summary>
+        [Fact]
+        public void GridAndPivotPrintTheTotalsAsShown()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+            string Total = Run(Form).Rows.Cast<DataRow>().Sum(R => Convert.ToDecimal(R["SalesPrice"])).ToString("0.00");
+            Func<DevExpress.XtraPrinting.IPrintable, string> PrintText = Control =>
+            {
+                var Dialog = new Print.R3.TemplatePrint.PrintDlg(Control, Form.Text, new List<string>(), "00000001", "00000001");
+                Dialog.LoadPrint();
+                string Pdf = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".pdf");
+                Dialog.ExportDocument(Pdf, Print.R3.TemplatePrint.ExportType.Pdf);
+                return PrintingTests.PdfText(Pdf);
+            };
+            Assert.Contains(Total, PrintText(Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1")));
+            Field<SimpleButton>(Form, "btnPivot").PerformClick();
+            Assert.Contains(Total, PrintText(Field<DevExpress.XtraPivotGrid.PivotGridControl>(Field<uscPivotGrid>(Form, "objPivotGrid"), "pivotGridControl1")));
+            Form.Close();
+        }
+
         [Fact]
         public void EmptyFilterIsRefused()
         {
@@ -185,6 +206,8 @@ namespace iReckoner.Tests
         public void SpreadsheetReportHasASheetPerResultTable()
         {
             SpreadsheetReportForm Form = Open<SpreadsheetReportForm>("2_2_6", "Masters Workbook");
+            usc_fin_year_dropdwnlst Dates = Field<usc_fin_year_dropdwnlst>(Form, "usc_fin_year_dropdwnlst1");
+            Assert.True(Field<DateEdit>(Dates, "dateEdit_To").Right <= Dates.Width);
             Field<SimpleButton>(Form, "btnExecute").PerformClick();
             DevExpress.Spreadsheet.IWorkbook Book = Field<DevExpress.XtraSpreadsheet.SpreadsheetControl>(Form, "ctrlExcel").Document;
             Assert.Equal(2, Book.Worksheets.Count);
