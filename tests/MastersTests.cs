@@ -139,10 +139,18 @@ namespace iReckoner.Tests
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
                 Bar.AddNew();
                 Editor(Screen, "PartyName").Text = Name;
+                // A file picked with the attachments button is uploaded with the save.
+                string Doc = Path.GetTempFileName(), Copy = Doc + ".copy";
+                File.WriteAllText(Doc, Name);
+                Field<DataTable>(Field<object>(Screen, "ireckUSC_AgentMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
                 Screen.save();
                 string Id = Editor(Screen, "PartyId").Text;
                 Assert.NotEqual("", Id);
                 Assert.Equal("3", Rows("t_party_master", "PartyId = '" + Id + "'")[0]["PartyType"]);
+                Assert.Single(Rows("t_history_detail", "Property = 'Attachment' and Value = 'Party_" + Id + Path.GetFileName(Doc) + "'"));
+                for (int i = 0; i < 40 && !File.Exists(Copy); i++)
+                    try { Current.NodeService.DownloadExactFile(true, "Docs", "Party_" + Id + Path.GetFileName(Doc), Copy); } catch (Exception) { System.Threading.Thread.Sleep(250); }
+                Assert.Equal(Name, File.ReadAllText(Copy));
 
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
                 Grid.LoadGrid("");
@@ -509,6 +517,11 @@ namespace iReckoner.Tests
                 Assert.Contains(Screen.Controls.Find("EmployeeFirstName", true).OfType<LabelControl>(), L => L.Text == "Asha");
                 DataTable Family = (DataTable)Screen.Controls.Find("gridControl1", true).OfType<GridControl>().Single().DataSource;
                 Assert.Equal("Ravi", Family.Rows[0]["RelationName"]);
+                // Modify: a click on the entry's family grid fills it.
+                Screen.modify_del();
+                GridControl Entry = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { EventArgs.Empty });
+                Assert.Equal("Ravi", ((DataTable)Entry.DataSource).Rows[0]["RelationName"]);
             }
         }
 

@@ -33,7 +33,7 @@ namespace iReckoner.Masters.Agent_Master
 
         internal void SavePartyMasterUSC()
         {
-            PartyEntry.SaveEntry(layoutControl_Agent, "3", ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings);
+            PartyEntry.SaveEntry(layoutControl_Agent, "3", ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings, FileList1);
         }
 
         void btn_Remarks_Click(object sender, EventArgs e)

@@ -795,6 +795,7 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControlGroup1.AddItem(this.layoutControlItem55);
             this.pictureEdit1.DoubleClick += this.pictureEdit1_DoubleClick;
             this.gridControl_FamilyDetails.Load += this.gridControl_FamilyDetails_Load;
+            this.gridControl_FamilyDetails.Click += this.layoutControlGroup2_Click;
             this.gridControl_Document.Load += this.gridControl_Document_Load;
             this.gridControl_Components.Load += this.gridControl_Components_Load;
             this.MaritalStatus.EditValueChanged += this.MaritalStatus_EditValueChanged;

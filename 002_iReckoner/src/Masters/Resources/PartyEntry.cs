@@ -89,9 +89,9 @@ namespace iReckoner.Masters.Resources
 
         /// <summary>
         /// Saves the entry as a t_party_master row of the given party type; returns its PartyId,
-        /// "" when nothing was saved.
+        /// "" when nothing was saved. The attached Files (FileName, FilePath) go to Docs as the customer's save sends them.
         /// </summary>
-        internal static string Save(LayoutControl LayoutCtrl, string Id, string PartyType)
+        internal static string Save(LayoutControl LayoutCtrl, string Id, string PartyType, DataTable Files = null)
         {
             DataTable dt = Current.GetHeaderInfo(LayoutCtrl, "t_party_master", Id);
             dt.TableName = "t_party_master";
@@ -103,11 +103,36 @@ namespace iReckoner.Masters.Resources
             DataSet ds = new DataSet();
             ds.Tables.Add(dt);
             string result = Current.NodeService.SaveMasterDefinitions(Current.Profile, "Party", ds);
+            if (result != "" && Files != null && Files.Rows.Count > 0)
+                SaveFiles(result, Files);
             if (result == "")
                 XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
                 XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return result;
+        }
+
+        /// <summary>
+        /// Uploads each file as "Party_" + Id + its name and logs it as an Attachment of a t_history entry; the list is then emptied.
+        /// </summary>
+        static void SaveFiles(string Id, DataTable Files)
+        {
+            DataSet Hds = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select * from t_history where 1=2; select * from t_history_detail where 1=2;");
+            Hds.Tables[0].TableName = "t_history";
+            Hds.Tables[1].TableName = "t_history_detail";
+            DataRow hdr = Hds.Tables[0].NewRow();
+            hdr["JournalType"] = "Enity"; hdr["JournalId"] = "Party"; hdr["JournalNo"] = Id; hdr["UserId"] = Current.UserId; hdr["CreatedDate"] = DateTime.Now; hdr["PrivateNotes"] = "0";
+            Hds.Tables[0].Rows.Add(hdr);
+            foreach (DataRow dr in Files.Rows)
+            {
+                string Name = "Party_" + Id + dr["FileName"];
+                DataRow hddcr = Hds.Tables[1].NewRow();
+                hddcr["Property"] = hddcr["PropKey"] = "Attachment"; hddcr["OldValue"] = ""; hddcr["Value"] = Name;
+                Hds.Tables[1].Rows.Add(hddcr);
+                Current.NodeService.SaveEntityFile("Docs", Name, Convert.ToString(dr["FilePath"]));
+            }
+            Current.NodeService.SaveIndependentMasters(Current.Profile, "History", Hds);
+            Files.Clear();
         }
 
         static BaseEdit Editor(LayoutControl LayoutCtrl, string Name)
@@ -192,9 +217,9 @@ namespace iReckoner.Masters.Resources
 
         /// <summary>
         /// An entry control's save: validates the entry and saves it as a party of the given type
-        /// (none: the type chosen in PartyType).
+        /// (none: the type chosen in PartyType), with its attached Files, if any.
         /// </summary>
-        internal static void SaveEntry(LayoutControl LayoutCtrl, string PartyType, ref iReckoner.Validation ValiDate, DXErrorProvider Ep, bool flag_First, Action Settings)
+        internal static void SaveEntry(LayoutControl LayoutCtrl, string PartyType, ref iReckoner.Validation ValiDate, DXErrorProvider Ep, bool flag_First, Action Settings, DataTable Files = null)
         {
             if (!flag_First)
                 Settings();
@@ -206,7 +231,7 @@ namespace iReckoner.Masters.Resources
             try
             {
                 BaseEdit PartyId = Editor(LayoutCtrl, "PartyId");
-                string Id = Save(LayoutCtrl, PartyId.Text, PartyType ?? Convert.ToString(Editor(LayoutCtrl, "PartyType").EditValue));
+                string Id = Save(LayoutCtrl, PartyId.Text, PartyType ?? Convert.ToString(Editor(LayoutCtrl, "PartyType").EditValue), Files);
                 if (Id != "")
                     PartyId.Text = Id;
             }

@@ -243,7 +243,7 @@ namespace iReckoner.Masters.Supplier_Master
 
         internal void SaveSupplierMasterUSC()
         {
-            PartyEntry.SaveEntry(layoutControl_Supplier, "2", ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings);
+            PartyEntry.SaveEntry(layoutControl_Supplier, "2", ref ValiDate, dxErrorProvider1, flag_First, GetDataWithSettings, FileList1);
         }
     }
 }
