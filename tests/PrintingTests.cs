@@ -324,6 +324,24 @@ namespace iReckoner.Tests
                 Assert.Matches(Line, Text);
         }
 
+        /// <summary>J004-08: a salary document's payslip of employee 1001 lists his earnings and deductions with the net pay.</summary>
+        [Fact]
+        public void PayslipPrintListsTheEmployeesSalaryLines()
+        {
+            Prepare().ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 990004; delete from t_doc_header where DocId = '30000083' and DocNo = 990004;" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 990004, 'SAL-PT-4', '2026-11-30', '1');" +
+                "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, CompntId001, CompntId052) values ('00000001', '30000083', '0000', 990004, 1, 1001, 30000, -2500), ('00000001', '30000083', '0000', 990004, 2, 1002, 20000, 0)");
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000083", DocType, "990004", "1001");
+            Dialog.LoadPrint("");
+            string Pdf = NewFile("payslip.pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            string Text = PdfText(Pdf);
+            foreach (string Line in new[] { @"Basic +30000\.00", @"Income Tax +2500\.00", @"Net Pay : 27500\.00" })
+                Assert.Matches(Line, Text);
+            Assert.DoesNotContain("20000", Text);
+        }
+
         /// <summary>The row menu's Send Mail on two ticked Customer List rows mails the row with a mail id from the
         /// report's background thread; the data calls after it still get their answers.</summary>
         [Fact]

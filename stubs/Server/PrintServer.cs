@@ -128,6 +128,12 @@ namespace iReckoner.Server
                 var Doc = (await TryRows(Conn, "select * from t_doc_master where DocId = @d", "@d", DocId)).FirstOrDefault();
                 var Lines = await TryRows(Conn, "select d.*, i.ItemName, i.StockUom from t_doc_detail d left join t_item_master i on i.ItemId = d.ItemId where d.DocId = @d and d.DocType = @t and d.DocNo = @n order by d.ItemSeqNo", Key);
                 if (Lines.Count == 0) Lines = await TryRows(Conn, "select * from t_doc_detail where DocId = @d and DocType = @t and DocNo = @n", Key);
+                // A salary document's amounts (one row an employee, one column a component; deductions negative),
+                // one line a component with an amount, named from the component master.
+                var Names = (await TryRows(Conn, "select CompntId, CompntName from t_sal_compnt_master")).ToDictionary(C => V(C, "CompntId"), C => V(C, "CompntName"), StringComparer.OrdinalIgnoreCase);
+                var Salary = (await TryRows(Conn, "select * from t_doc_sal_amount_trans where DocId = @d and DocType = @t and DocNo = @n order by SeqNo", Key))
+                    .SelectMany(L => L.Where(C => C.Key.StartsWith("CompntId", StringComparison.OrdinalIgnoreCase) && C.Value is decimal A && A != 0)
+                        .Select(C => new[] { V(L, "EmployeeId"), Names.TryGetValue(C.Key, out var Name) ? Name : C.Key, V(L, C.Key) })).ToList();
                 var Vouchers = await TryRows(Conn, "select v.*, a.AccountName, p.PartyName from t_doc_voucher v left join t_account_master a on a.AccountId = v.AccountId left join t_party_master p on p.PartyId = v.PartyId where v.DocId = @d and v.DocType = @t and v.DocNo = @n order by v.VchSeqNo", Key);
                 // A posted document prints as "Authorised" (no watermark); any other status by its name.
                 string Status = V(Header, "Status");
@@ -159,7 +165,7 @@ namespace iReckoner.Server
                     Table("document_attribute", new[] { "attr_name", "attr_value" }, new string[0][]),
                     Table("voucher_detail", new[] { "seq_no", "account_name", "party_name", "amount", "remarks" },
                         Vouchers.Select(L => new[] { V(L, "VchSeqNo"), V(L, "AccountName"), V(L, "PartyName"), V(L, "Amount") is var A && A != "" ? A : "0", V(L, "DetNarration", "Remarks") })),
-                    Table("salary_detail", new[] { "emp_id", "component", "amount" }, new string[0][])
+                    Table("salary_detail", new[] { "emp_id", "component", "amount" }, Salary)
                 };
                 return Reply.Json(Set);
             }
