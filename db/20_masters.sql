@@ -695,6 +695,15 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'User', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_user_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
   (1, 'Year', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_year_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy');
 
+-- The "..." pick-lists of the party entries' lookups (their EntityButtonClick: DocId the entry, ControlName the editor).
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query)
+SELECT 1, d.DocId, q.ControlName, q.Query FROM (SELECT 'Customer' DocId UNION SELECT 'Agent' UNION SELECT 'Executive' UNION SELECT 'Transporter') d,
+  (SELECT 'PartyGroupId' ControlName, 'select PartyGroupId ID, PartyGroupName Name, PartyType from t_party_group_defn' Query
+   UNION SELECT 'CurrencyId', 'select CurrencyId ID, CurrencyName Name from t_currency_master'
+   UNION SELECT 'AccountId', 'select AccountId ID, AccountName Name from t_account_master'
+   UNION SELECT 'PmtTermsId', 'select TermId ID, TermName Name from t_term_defn'
+   UNION SELECT concat(c, 'CountryId'), 'select CountryId ID, CountryName Name from t_country_master' FROM (SELECT 'Per' c UNION SELECT 'Corr' UNION SELECT 'Current') a) q;
+
 -- The generic "State" file the party entries read (GetGenericFile("State"): States, Countries), in the
 -- server's file table (the same definition as 35_payroll.sql's, which runs after this file).
 CREATE TABLE IF NOT EXISTS t_srv_xml_file (

@@ -282,11 +282,13 @@ insert into t_pre_query (QueryType, DocId, ControlName, Query) values
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'';',
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_type'';',
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_type'';',
-    'select cast(UserId as char) ID, UserName Name from t_user_master where 1 = 2;',
+    'select cast(EmployeeId as char) ID, concat_ws('' '', EmployeeFirstName, EmployeeLastName) Name from t_employee_master;',
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''secret_question'';',
     'select UnitId ID, UnitName Name from t_unit_master where Active = ''Y'' order by UnitId;')),
   (1, '*', 'UnitId', 'select UnitId ID, UnitName Name from t_unit_master where CompanyId=P_COMPID order by UnitId'),
-  (1, '*', 'RoleId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id''');
+  (1, '*', 'RoleId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'''),
+  (1, 'User', 'UserGroupId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_group'''),
+  (1, 'User', 'EmployeeId', 'select cast(EmployeeId as char) ID, concat_ws('' '', EmployeeFirstName, EmployeeLastName) Name from t_employee_master');
 
 -- Reports: the user list (menu 1_4_73) by role, and the unit list (menu 2_2_1).
 insert into t_srv_report (ReportId, Name, Type, Config) values

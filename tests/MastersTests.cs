@@ -128,8 +128,8 @@ namespace iReckoner.Tests
             Assert.Equal(Before, Rows("t_currency_master", "1 = 1").Length);
         }
 
-        /// <summary>The party screens (agent, menu 1_5_3): a new agent is saved as PartyType 3, found
-        /// in the agent grid and edited through the base form's modify.</summary>
+        /// <summary>The party screens (agent, menu 1_5_3): the group's ... button asks for the type first; a new agent is
+        /// saved as PartyType 3, found in the agent grid and edited through the base form's modify.</summary>
         [Fact]
         public void AgentCreatesBrowsesAndEdits()
         {
@@ -137,6 +137,12 @@ namespace iReckoner.Tests
             using (ireckUSCAgentMasterFrm Screen = Open<ireckUSCAgentMasterFrm>("Agent", "1_5_3"))
             {
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                LookUpEdit Group = (LookUpEdit)Editor(Screen, "PartyGroupId");
+                ((LookUpEdit)Editor(Screen, "PartyType")).EditValue = "";
+                Messages.Clear();
+                Group.PerformClick(Group.Properties.Buttons[0]);
+                Assert.Equal(new[] { "Select Party Type first." }, Messages);
                 Bar.AddNew();
                 Editor(Screen, "PartyName").Text = Name;
                 Screen.save();

@@ -742,6 +742,9 @@ namespace iReckoner.Masters.Customer_Master
             // PartyGroupId
             // 
             this.PartyGroupId.Name = "PartyGroupId";
+            this.PartyGroupId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PartyGroupId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.PartyGroupId.StyleController = this.layoutControl_Customer;
             // 
             // TransporterId

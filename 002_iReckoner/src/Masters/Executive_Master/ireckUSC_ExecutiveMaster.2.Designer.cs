@@ -127,6 +127,7 @@ namespace iReckoner.Masters.Executive_Master
             this.PartyGroupId.Name = "PartyGroupId";
             this.PartyGroupId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PartyGroupId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.PartyGroupId.Properties.NullText = "";
             this.PartyGroupId.Properties.PopupSizeable = false;
             this.PartyGroupId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -147,6 +148,7 @@ namespace iReckoner.Masters.Executive_Master
             this.CurrencyId.Name = "CurrencyId";
             this.CurrencyId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CurrencyId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.CurrencyId.Properties.NullText = "";
             this.CurrencyId.Properties.PopupSizeable = false;
             this.CurrencyId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -166,6 +168,7 @@ namespace iReckoner.Masters.Executive_Master
             this.AccountId.Name = "AccountId";
             this.AccountId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.AccountId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.AccountId.Properties.NullText = "";
             this.AccountId.Properties.PopupSizeable = false;
             this.AccountId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -185,6 +188,7 @@ namespace iReckoner.Masters.Executive_Master
             this.PerCountryId.Name = "PerCountryId";
             this.PerCountryId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PerCountryId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.PerCountryId.Properties.NullText = "";
             this.PerCountryId.Properties.PopupSizeable = false;
             this.PerCountryId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -206,6 +210,7 @@ namespace iReckoner.Masters.Executive_Master
             this.CorrCountryId.Name = "CorrCountryId";
             this.CorrCountryId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CorrCountryId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.CorrCountryId.Properties.NullText = "";
             this.CorrCountryId.Properties.PopupSizeable = false;
             this.CorrCountryId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -227,6 +232,7 @@ namespace iReckoner.Masters.Executive_Master
             this.CurrentCountryId.Name = "CurrentCountryId";
             this.CurrentCountryId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.CurrentCountryId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.CurrentCountryId.Properties.NullText = "";
             this.CurrentCountryId.Properties.PopupSizeable = false;
             this.CurrentCountryId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -248,6 +254,7 @@ namespace iReckoner.Masters.Executive_Master
             this.PmtTermsId.Name = "PmtTermsId";
             this.PmtTermsId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.PmtTermsId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.PmtTermsId.Properties.NullText = "";
             this.PmtTermsId.Properties.PopupSizeable = false;
             this.PmtTermsId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

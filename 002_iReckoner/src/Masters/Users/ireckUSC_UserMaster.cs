@@ -1224,6 +1224,7 @@ namespace iReckoner.Masters.Users
             this.UserGroupId.Name = "UserGroupId";
             this.UserGroupId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.UserGroupId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.UserGroupId.Properties.NullText = "";
             this.UserGroupId.Properties.PopupSizeable = false;
             this.UserGroupId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -1263,6 +1264,7 @@ namespace iReckoner.Masters.Users
             this.EmployeeId.Name = "EmployeeId";
             this.EmployeeId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.EmployeeId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.EntityButtonClick);
             this.EmployeeId.Properties.NullText = "";
             this.EmployeeId.Properties.PopupSizeable = false;
             this.EmployeeId.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
