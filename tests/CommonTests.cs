@@ -129,12 +129,14 @@ namespace iReckoner.Tests
             Assert.Equal("0", Scalar("select count(*) from t_party_master where PerCity = '" + City + "'"));
         }
 
-        /// <summary>The lookup pick-list runs the control's pre-query, narrows it by the typed text and hands back the pick.</summary>
+        /// <summary>The lookup pick-list runs the control's pre-query, narrows it by the typed text and hands back the pick; its grid takes the room below the search fields.</summary>
         [Fact]
         public void PickListHandsBackTheChosenEntry()
         {
             using (MasterResources.iReckUSCWindowPopUpFrm Popup = new MasterResources.iReckUSCWindowPopUpFrm("", "", "", "", "UnitId", "", "Unit", "Head Office"))
             {
+                Popup.Show(); Application.DoEvents();
+                Assert.True(((Control)typeof(Sales.ireckBusinessPartnerFrm).GetField("gridControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Popup)).Height > 200);
                 typeof(Sales.ireckBusinessPartnerFrm).GetMethod("Pick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Popup, null);
                 Assert.Equal("00000001", Popup.CustomerId);
                 Assert.Equal("Head Office", Popup.Customer);

@@ -91,6 +91,8 @@ namespace iReckoner.Sales
             cmbColumn.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             chkStartsWith.Text = "Starts with";
             layoutControl1.Dock = DockStyle.Fill;
+            // the root designed no taller than its items, so the room below them goes to the grid
+            layoutControl1.Root.Size = new System.Drawing.Size(560, 0);
             layoutControlItem1 = new LayoutControlItem(layoutControl1, txtSearch) { Text = "Search" };
             layoutControlItem3 = new LayoutControlItem(layoutControl1, cmbColumn) { Text = "Search in" };
             layoutControlItem4 = new LayoutControlItem(layoutControl1, chkStartsWith) { TextVisible = false };
