@@ -164,7 +164,11 @@ ALTER TABLE t_employee_master ADD COLUMN IF NOT EXISTS BankName varchar(100) NUL
   ADD COLUMN IF NOT EXISTS Description varchar(500) NULL, ADD COLUMN IF NOT EXISTS MaritalStatus varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS LeavingDate datetime NULL, ADD COLUMN IF NOT EXISTS PFAccNo varchar(50) NULL,
   ADD COLUMN IF NOT EXISTS EsiNo varchar(50) NULL, ADD COLUMN IF NOT EXISTS EsiDespName varchar(100) NULL,
-  ADD COLUMN IF NOT EXISTS BankAccNo varchar(50) NULL;
+  ADD COLUMN IF NOT EXISTS BankAccNo varchar(50) NULL,
+  -- the entry's lookups (Grade, unit, cost centre, control and expense accounts), read back on Modify.
+  ADD COLUMN IF NOT EXISTS Grade varchar(20) NULL, ADD COLUMN IF NOT EXISTS UnitIdEmployee varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS CostCentre varchar(20) NULL, ADD COLUMN IF NOT EXISTS AccountIdControl varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS AccountIdExpense varchar(20) NULL;
 CREATE TABLE IF NOT EXISTS t_employee_family_detail (
   EmployeeId varchar(20) NOT NULL,
   SeqNo int NOT NULL,

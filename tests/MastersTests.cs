@@ -522,6 +522,13 @@ namespace iReckoner.Tests
                 GridControl Entry = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { EventArgs.Empty });
                 Assert.Equal("Ravi", ((DataTable)Entry.DataSource).Rows[0]["RelationName"]);
+                // Modify read the employee's row without a message (its Grade column was missing), the family grid shows rows
+                // and a click on the documents grid fills its file list.
+                Assert.DoesNotContain(MessageBoxWatch.Closed, T => T.Contains("does not belong"));
+                Assert.True(Entry.Height > 100);
+                GridControl Docs = (GridControl)Editor(Screen, "gridControl_Document");
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Docs, new object[] { EventArgs.Empty });
+                Assert.NotNull(((DataTable)Docs.DataSource).Columns["FileAdd"]);
             }
         }
 

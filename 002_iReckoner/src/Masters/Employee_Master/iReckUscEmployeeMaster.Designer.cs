@@ -280,7 +280,7 @@ namespace iReckoner.Masters.Employee_Master
             // 
             // AccountId
             // 
-            this.AccountId.Name = "AccountId";
+            this.AccountId.Name = "AccountIdControl";
             this.AccountId.StyleController = this.layoutControl_Employee;
             // 
             // AccountIdExpense
@@ -784,10 +784,14 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControlItem53.Control = this.gridControl_FamilyDetails;
             this.layoutControlItem53.Text = "gridControl_FamilyDetails";
             this.layoutControlItem53.Name = "layoutControlItem53";
+            this.layoutControlItem53.MinSize = new System.Drawing.Size(0, 160);
+            this.layoutControlItem53.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlGroup1.AddItem(this.layoutControlItem53);
             this.layoutControlItem54.Control = this.gridControl_Document;
             this.layoutControlItem54.Text = "gridControl_Document";
             this.layoutControlItem54.Name = "layoutControlItem54";
+            this.layoutControlItem54.MinSize = new System.Drawing.Size(0, 160);
+            this.layoutControlItem54.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlGroup1.AddItem(this.layoutControlItem54);
             this.layoutControlItem55.Control = this.gridControl_Components;
             this.layoutControlItem55.Text = "gridControl_Components";
@@ -797,6 +801,7 @@ namespace iReckoner.Masters.Employee_Master
             this.gridControl_FamilyDetails.Load += this.gridControl_FamilyDetails_Load;
             this.gridControl_FamilyDetails.Click += this.layoutControlGroup2_Click;
             this.gridControl_Document.Load += this.gridControl_Document_Load;
+            this.gridControl_Document.Click += this.layoutControlGroup3_Click;
             this.gridControl_Components.Load += this.gridControl_Components_Load;
             this.MaritalStatus.EditValueChanged += this.MaritalStatus_EditValueChanged;
             this.pictureEdit1.MouseClick += this.pictureEdit1_MouseClick;
@@ -805,6 +810,7 @@ namespace iReckoner.Masters.Employee_Master
             this.pictureEdit1.DoubleClick += this.pictureEdit1_DoubleClick_1;
             this.gridControl_Components.Click += this.gridControl_Components_Click;
             this.AccountIdExpense.Click += this.AccountIdExpense_Click;
+            this.AccountId.Click += this.AccountIdControl_Click;
             this.PerFax.EditValueChanged += this.PerFax_EditValueChanged;
             this.pictureEdit1.EditValueChanged += this.pictureEdit1_EditValueChanged;
             this.pictureEdit2.DoubleClick += this.pictureEdit2_DoubleClick;
