@@ -130,9 +130,9 @@ namespace iReckoner.Server
                 if (Lines.Count == 0) Lines = await TryRows(Conn, "select * from t_doc_detail where DocId = @d and DocType = @t and DocNo = @n", Key);
                 // A salary document's amounts (one row an employee, one column a component; deductions negative),
                 // one line a component with an amount, named from the component master.
-                var Names = (await TryRows(Conn, "select CompntId, CompntName from t_sal_compnt_master")).ToDictionary(C => V(C, "CompntId"), C => V(C, "CompntName"), StringComparer.OrdinalIgnoreCase);
-                var Salary = (await TryRows(Conn, "select * from t_doc_sal_amount_trans where DocId = @d and DocType = @t and DocNo = @n order by SeqNo", Key))
-                    .SelectMany(L => L.Where(C => C.Key.StartsWith("CompntId", StringComparison.OrdinalIgnoreCase) && C.Value is decimal A && A != 0)
+                var SalaryRows = await TryRows(Conn, "select * from t_doc_sal_amount_trans where DocId = @d and DocType = @t and DocNo = @n order by SeqNo", Key);
+                var Names = SalaryRows.Count == 0 ? new Dictionary<string, string>() : (await TryRows(Conn, "select CompntId, CompntName from t_sal_compnt_master")).ToDictionary(C => V(C, "CompntId"), C => V(C, "CompntName"), StringComparer.OrdinalIgnoreCase);
+                var Salary = SalaryRows.SelectMany(L => L.Where(C => C.Key.StartsWith("CompntId", StringComparison.OrdinalIgnoreCase) && C.Value is decimal A && A != 0)
                         .Select(C => new[] { V(L, "EmployeeId"), Names.TryGetValue(C.Key, out var Name) ? Name : C.Key, V(L, C.Key) })).ToList();
                 var Vouchers = await TryRows(Conn, "select v.*, a.AccountName, p.PartyName from t_doc_voucher v left join t_account_master a on a.AccountId = v.AccountId left join t_party_master p on p.PartyId = v.PartyId where v.DocId = @d and v.DocType = @t and v.DocNo = @n order by v.VchSeqNo", Key);
                 // A posted document prints as "Authorised" (no watermark); any other status by its name.
