@@ -140,6 +140,31 @@ namespace iReckoner.Tests
         static void Drop(object Entry, string Handler) =>
             Call(Entry, Handler, Entry, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)));
 
+        /// <summary>Enters a voucher's lines (account, party, amount, Dr/Cr) under the header account, if any, and saves it; the
+        /// saved voucher's " where DocId = ... and DocNo = ...".</summary>
+        string SaveVoucher(string DocId, string HeaderAccount, params string[][] Lines)
+        {
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, DocId, "") { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            object Entry = Field(Voucher, "uscVchEntry1");
+            Func<string, object> Own = Name => typeof(DocEntry.uscVoucherEntry).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
+            if (HeaderAccount != null) ((ButtonEdit)Own("ctrl_MainAccount")).Tag = HeaderAccount;
+            var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)Own("gvVoucher");
+            for (int i = 0; i < Lines.Length; i++)
+            {
+                typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
+                int Line = Rows.FocusedRowHandle;
+                Rows.SetRowCellValue(Line, "AccountId", Lines[i][0]); Rows.SetRowCellValue(Line, "PartyId", Lines[i][1]);
+                Rows.SetRowCellValue(Line, "Amount", decimal.Parse(Lines[i][2]));
+                Rows.SetRowCellValue(i, "DrCr", Lines[i][3]);
+            }
+            Voucher.SaveDocument();
+            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
+            Assert.True(Saved != null, string.Join(" | ", Messages));
+            return " where DocId = '" + DocId + "' and DocNo = " + long.Parse(Saved.Split('[', '@')[1]);
+        }
+
         /// <summary>Enters party, warehouse and two item lines through the screen's pick lists and saves; the new DocNo.</summary>
         string EnterAndSave(string DocId = SalesInvoice, string Job = "", Action<object> Before = null)
         {
@@ -354,24 +379,7 @@ namespace iReckoner.Tests
         [Fact]
         public void JournalVoucherOfAPartyLineAndATdsLineIsSaved() => Run(() =>
         {
-            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000004", "") { MdiParent = Mdi };
-            Voucher.Show();
-            Application.DoEvents();
-            object Entry = Field(Voucher, "uscVchEntry1");
-            var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(DocEntry.uscVoucherEntry).GetField("gvVoucher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
-            string[][] Lines = { new[] { "2001", "1001", "C" }, new[] { "2101", "", "D" } };
-            for (int i = 0; i < Lines.Length; i++)
-            {
-                typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
-                int Line = Rows.FocusedRowHandle;
-                Rows.SetRowCellValue(Line, "AccountId", Lines[i][0]); Rows.SetRowCellValue(Line, "PartyId", Lines[i][1]);
-                Rows.SetRowCellValue(Line, "Amount", 150m);
-                Rows.SetRowCellValue(i, "DrCr", Lines[i][2]);
-            }
-            Voucher.SaveDocument();
-            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
-            Assert.True(Saved != null, string.Join(" | ", Messages));
-            string Where = " where DocId = '30000004' and DocNo = " + long.Parse(Saved.Split('[', '@')[1]);
+            string Where = SaveVoucher("30000004", null, new[] { "2001", "1001", "150", "C" }, new[] { "2101", "", "150", "D" });
             Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header" + Where));
             Assert.Equal("-150.0000 150.0000", Scalar("select concat(min(Amount), ' ', max(Amount)) from t_doc_voucher" + Where));
         });
@@ -380,25 +388,7 @@ namespace iReckoner.Tests
         [Fact]
         public void ReceiptOfAPartyLineAndATdsLineKeepsItsRate() => Run(() =>
         {
-            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000002", "") { MdiParent = Mdi };
-            Voucher.Show();
-            Application.DoEvents();
-            object Entry = Field(Voucher, "uscVchEntry1");
-            ((ButtonEdit)typeof(DocEntry.uscVoucherEntry).GetField("ctrl_MainAccount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry)).Tag = "1002";
-            var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(DocEntry.uscVoucherEntry).GetField("gvVoucher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
-            string[][] Lines = { new[] { "2001", "1001", "60" }, new[] { "2101", "", "40" } };
-            for (int i = 0; i < Lines.Length; i++)
-            {
-                typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
-                int Line = Rows.FocusedRowHandle;
-                Rows.SetRowCellValue(Line, "AccountId", Lines[i][0]); Rows.SetRowCellValue(Line, "PartyId", Lines[i][1]);
-                Rows.SetRowCellValue(Line, "Amount", decimal.Parse(Lines[i][2]));
-                Rows.SetRowCellValue(i, "DrCr", "C");
-            }
-            Voucher.SaveDocument();
-            string Saved = Messages.FirstOrDefault(M => M.Contains("Voucher generated successfully with DocNo["));
-            Assert.True(Saved != null, string.Join(" | ", Messages));
-            Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header where DocId = '30000002' and DocNo = " + long.Parse(Saved.Split('[', '@')[1])));
+            Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header" + SaveVoucher("30000002", "1002", new[] { "2001", "1001", "60", "C" }, new[] { "2101", "", "40", "C" })));
         });
 
         /// <summary>An invoice opened again, its first line's quantity raised and saved, keeps its old total in the history.</summary>

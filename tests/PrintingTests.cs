@@ -67,15 +67,21 @@ namespace iReckoner.Tests
             return FilePath;
         }
 
+        /// <summary>The text of a document's print, as the document print dialog saves it as pdf.</summary>
+        static string DocumentPdfText(string Doc, string No, params string[] Extra)
+        {
+            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, Doc, DocType, No, Extra);
+            Dialog.LoadPrint("");
+            string Pdf = NewFile(Doc + ".pdf");
+            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
+            return PdfText(Pdf);
+        }
+
         [Fact]
         public void SavedSalesInvoicePrintsToPdfWithNumberPartyAndLines()
         {
             Prepare();
-            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, DocId, DocType, DocNo);
-            Dialog.LoadPrint("");
-            string Pdf = NewFile("invoice.pdf");
-            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
-            string Text = PdfText(Pdf);
+            string Text = DocumentPdfText(DocId, DocNo);
             Assert.Contains("INV-PT-1", Text);
             Assert.Contains("Print Test Party", Text);
             Assert.Contains("Steel Bolt M8", Text);
@@ -297,11 +303,7 @@ namespace iReckoner.Tests
                 "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990002; delete from t_doc_header where DocId = '30000002' and DocNo = 990002;" +
                 "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990002, 'RV-PT-2', '2026-12-02', '9901', '1');" +
                 "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990002, 1, '1001', null, 500), ('00000001', '30000002', '0000', 990002, 2, '2001', '9901', -500)");
-            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000002", DocType, "990002");
-            Dialog.LoadPrint("");
-            string Pdf = NewFile("voucher.pdf");
-            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
-            string Text = PdfText(Pdf);
+            string Text = DocumentPdfText("30000002", "990002");
             foreach (string Expected in new[] { "Demo Company", "Head Office", "RV-PT-2", "02/12/2026", "Print Test Party" })
                 Assert.Contains(Expected, Text);
             Assert.DoesNotContain("xrLbl", Text);
@@ -315,11 +317,7 @@ namespace iReckoner.Tests
                 "delete from t_doc_voucher where DocId = '30000001' and DocNo = 990003; delete from t_doc_header where DocId = '30000001' and DocNo = 990003;" +
                 "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000001', '0000', 990003, 'PV-PT-3', '2026-12-03', '1');" +
                 "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, Amount) values ('00000001', '30000001', '0000', 990003, 1, '1002', -400), ('00000001', '30000001', '0000', 990003, 2, '2101', 250), ('00000001', '30000001', '0000', 990003, 3, '2101', 150)");
-            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000001", DocType, "990003");
-            Dialog.LoadPrint("");
-            string Pdf = NewFile("payment.pdf");
-            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
-            string Text = PdfText(Pdf);
+            string Text = DocumentPdfText("30000001", "990003");
             foreach (string Line in new[] { @"Bank +Cr +\S* *400\.00", @"TDS Payable +Dr +\S* *250\.00", @"TDS Payable +Dr +\S* *150\.00" })
                 Assert.Matches(Line, Text);
         }
@@ -332,11 +330,7 @@ namespace iReckoner.Tests
                 "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 990004; delete from t_doc_header where DocId = '30000083' and DocNo = 990004;" +
                 "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 990004, 'SAL-PT-4', '2026-11-30', '1');" +
                 "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, CompntId001, CompntId052) values ('00000001', '30000083', '0000', 990004, 1, 1001, 30000, -2500), ('00000001', '30000083', '0000', 990004, 2, 1002, 20000, 0)");
-            PrintToolCore.Print.PrintDialog Dialog = new PrintToolCore.Print.PrintDialog(Unit, "30000083", DocType, "990004", "1001");
-            Dialog.LoadPrint("");
-            string Pdf = NewFile("payslip.pdf");
-            Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf);
-            string Text = PdfText(Pdf);
+            string Text = DocumentPdfText("30000083", "990004", "1001");
             foreach (string Line in new[] { @"Basic +30000\.00", @"Income Tax +2500\.00", @"Net Pay : 27500\.00" })
                 Assert.Matches(Line, Text);
             Assert.DoesNotContain("20000", Text);
