@@ -251,13 +251,16 @@ insert ignore into t_sal_compnt_master (CompntId, CompntName, ShortName, CompntN
 update t_sal_compnt_master set CompntUnit = '2', Modifyable = 'Y' where CompntId in ('CompntId001', 'CompntId002', 'CompntId051', 'CompntId052');
 update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId in ('CompntId001', 'CompntId002');
 
+insert ignore into t_designation_master (DesignationId, DesignationName, ShortName, Active, CompanyId) values
+  ('00000001', 'Accountant', 'ACC', 'Y', '00000001'), ('00000002', 'Storekeeper', 'STK', 'Y', '00000001');
+insert ignore into t_code_master (CodeId, CodeValue, CodeName) values ('employee_status', '1', 'Active'), ('employee_status', '2', 'Left');
 insert ignore into t_employee_master (EmployeeId) values (1001), (1002);
 update t_employee_master set EmployeeRefId = '1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
   Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
-  Gender = 'Female', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;
+  Gender = 'F', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;
 update t_employee_master set EmployeeRefId = '1002', EmployeeFirstName = 'Vikram', EmployeeMidName = '', EmployeeLastName = 'Shah', Designation = 'Storekeeper',
   Department = 'Stores', Division = 'Operations', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2021-01-15', PanNo = 'ABCPS5678K',
-  Gender = 'Male', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1002;
+  Gender = 'M', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1002;
 
 insert ignore into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, CompntValue, Formula) values
   (1001, 'CompntId001', 30000, null), (1001, 'CompntId002', 12000, null), (1001, 'CompntId051', 3600, null), (1001, 'CompntId052', 2500, null),

@@ -183,6 +183,17 @@ CREATE TABLE IF NOT EXISTS t_employee_family_detail (
   Remarks varchar(500) NULL,
   PRIMARY KEY (EmployeeId, SeqNo)
 );
+-- The documents kept for a family member (SeqNo): the family grid's Remove Row refuses a member who has some.
+CREATE TABLE IF NOT EXISTS t_employee_doc_detail (
+  EmployeeId varchar(20) NOT NULL,
+  SeqNo int NOT NULL,
+  StepNo int NOT NULL,
+  RelationType varchar(20) NULL,
+  RelationName varchar(100) NULL,
+  FileName varchar(200) NULL,
+  FileType varchar(20) NULL,
+  PRIMARY KEY (EmployeeId, SeqNo, StepNo)
+);
 -- API sync (Common/ApiUpdate, menu 1_4_55): what the outside system offers, served by
 -- common[1]/apiitemhit, apifront, apihit, Apisaleinvoice, ApisaleDetailinvoice, ApisaleReturn and
 -- Apipurnvoice (stubs/Server/CommonServer.cs) under the names of the program's tables. The sync runs

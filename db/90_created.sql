@@ -16,6 +16,7 @@ update t_sal_compnt_master set CreatedDate = now() where CreatedDate is null;
 update t_employee_sal_compnt_link_defn set CreatedDate = now() where CreatedDate is null;
 update t_leave_master set CreatedDate = now() where CreatedDate is null;
 update t_shift_master set CreatedDate = now() where CreatedDate is null;
+update t_designation_master set CreatedDate = now() where CreatedDate is null;
 update t_stage_defn set CreatedDate = now() where CreatedDate is null;
 update t_stage_auth_defn set CreatedDate = now() where CreatedDate is null;
 update t_doc_stage_defn set CreatedDate = now() where CreatedDate is null;

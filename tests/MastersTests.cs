@@ -525,6 +525,10 @@ namespace iReckoner.Tests
                 Assert.Equal("Ravi", Family.Rows[0]["RelationName"]);
                 // Modify: a click on the entry's family grid fills it.
                 Screen.modify_del();
+                // Modify shows the seeded employee's lookups: their lists hold the values the employee keeps.
+                Control Panel = Field<Control>(Screen, "iReckUscEmployeeMaster1");
+                Assert.Equal(new[] { "Accounts", "Accountant", "Female", "General", "Finance", "Pune", "Active" },
+                    new[] { "Department", "Designation", "Gender", "Shift", "Division", "Location", "Status" }.Select(L => Panel.Controls.Find(L, true)[0].Text));
                 GridControl Entry = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { EventArgs.Empty });
                 Assert.Equal("Ravi", ((DataTable)Entry.DataSource).Rows[0]["RelationName"]);
@@ -536,6 +540,41 @@ namespace iReckoner.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Docs, new object[] { EventArgs.Empty });
                 Assert.NotNull(((DataTable)Docs.DataSource).Columns["FileAdd"]);
             }
+        }
+
+        /// <summary>The employee entry's family grid (menu 1_8_4, Modify): two members added through the grid's menu and saved
+        /// are there on reopen; one removed through it and saved is gone.</summary>
+        [Fact]
+        public void EmployeeFamilyRowsAreAddedAndRemovedThroughTheGridMenu()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_employee_family_detail where EmployeeId = '1002'");
+            foreach (string Item in new[] { "addRowToolStripMenuItem", "removeRowToolStripMenuItem" })
+                using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
+                {
+                    iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                    Grid.LoadGrid("");
+                    Grid._position = "1002";
+                    Grid.SetPosition();
+                    Screen.modify_del();
+                    GridControl Family = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Family, new object[] { EventArgs.Empty });
+                    DataTable Members = (DataTable)Family.DataSource;
+                    if (Item == "addRowToolStripMenuItem")
+                        foreach (string Name in new[] { "Kiran", "Meera" })
+                        {
+                            Family.ContextMenuStrip.Items[Item].PerformClick();
+                            Members.Rows[Members.Rows.Count - 1].ItemArray = new object[] { null, null, "C", Name, null, "F" };
+                        }
+                    else
+                    {
+                        Assert.Equal(new object[] { "Kiran", "Meera" }, Members.Rows.Cast<DataRow>().Select(R => R["RelationName"]));
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "gridView_FamilyDetails").FocusedRowHandle = 0;
+                        Family.ContextMenuStrip.Items[Item].PerformClick();
+                    }
+                    Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                }
+            Assert.Equal(new object[] { "Meera" }, Rows("t_employee_family_detail", "EmployeeId = '1002'").Select(R => R["RelationName"]));
         }
 
         /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder, the first one too (no Images folder yet).</summary>

@@ -360,13 +360,16 @@ namespace iReckoner.Server
 
         /// <summary>Writes every table of the DataSet in order (insert, or update of an existing key; an
         /// empty key gets a new value; rows of later tables get the keys of earlier ones they point at; rows
-        /// whose Parent column is empty share the value the table's first row got).</summary>
+        /// whose Parent column is empty share the value the table's first row got; a later table keyed by the
+        /// Parent column holds all the rows of the first table's record: the stored ones it leaves out are deleted).</summary>
         static async Task<List<Db.Saved>> SaveTables(MySqlConnection Conn, MySqlTransaction Tx, JToken DataSet, string Parent = "")
         {
             List<Db.Saved> Done = new List<Db.Saved>();
             foreach (var Table in Db.Tables(DataSet))
             {
                 Db.Saved S = new Db.Saved { Table = await Db.RequireTable(Conn, Tx, Table.Key) };
+                if (Done.Count > 0 && Done[0].Rows.Count > 0 && S.Table.Keys.Contains(S.Table.Column(Parent)) && Done[0].Rows[0].TryGetValue(Parent, out object Of))
+                    await Db.Execute(Conn, "delete from " + Db.Quote(S.Table.Name) + " where " + Db.Quote(S.Table.Column(Parent).Name) + " = @p", Tx, "@p", Of);
                 foreach (JObject Row in Table.Value.OfType<JObject>())
                 {
                     var Values = Db.RowValues(S.Table, Row);

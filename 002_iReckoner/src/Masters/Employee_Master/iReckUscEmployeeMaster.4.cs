@@ -78,6 +78,11 @@ namespace iReckoner.Masters.Employee_Master
         private DevExpress.XtraGrid.GridControl gridControl_FamilyDetails;
         private DevExpress.XtraGrid.GridControl gridControl_Document;
         private DevExpress.XtraGrid.GridControl gridControl_Components;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem addRowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeRowToolStripMenuItem;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+        private System.Windows.Forms.ToolStripMenuItem removeRowToolStripMenuItem1;
         private new DevExpress.XtraEditors.LookUpEdit Location;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView_FamilyDetails;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView_Document;

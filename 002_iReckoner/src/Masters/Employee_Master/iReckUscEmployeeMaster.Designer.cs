@@ -150,6 +150,11 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControlItem57 = new DevExpress.XtraLayout.LayoutControlItem();
             this.dxValidationProvider1 = new DXValidationProvider();
             this.dxErrorProvider1 = new DXErrorProvider();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.addRowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeRowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.removeRowToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl_Employee)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl5)).BeginInit();
@@ -532,10 +537,22 @@ namespace iReckoner.Masters.Employee_Master
             // gridControl_FamilyDetails
             // 
             this.gridControl_FamilyDetails.Name = "gridControl_FamilyDetails";
+            this.gridControl_FamilyDetails.ContextMenuStrip = this.contextMenuStrip1;
             // 
             // gridControl_Document
             // 
             this.gridControl_Document.Name = "gridControl_Document";
+            this.gridControl_Document.ContextMenuStrip = this.contextMenuStrip2;
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.addRowToolStripMenuItem, this.removeRowToolStripMenuItem });
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.addRowToolStripMenuItem.Name = "addRowToolStripMenuItem";
+            this.addRowToolStripMenuItem.Text = "Add Row";
+            this.removeRowToolStripMenuItem.Name = "removeRowToolStripMenuItem";
+            this.removeRowToolStripMenuItem.Text = "Remove Row";
+            this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.removeRowToolStripMenuItem1 });
+            this.contextMenuStrip2.Name = "contextMenuStrip2";
+            this.removeRowToolStripMenuItem1.Name = "removeRowToolStripMenuItem1";
+            this.removeRowToolStripMenuItem1.Text = "Remove Row";
             // 
             // gridControl_Components
             // 
@@ -803,6 +820,9 @@ namespace iReckoner.Masters.Employee_Master
             this.gridControl_Document.Load += this.gridControl_Document_Load;
             this.gridControl_Document.Click += this.layoutControlGroup3_Click;
             this.gridControl_Components.Load += this.gridControl_Components_Load;
+            this.addRowToolStripMenuItem.Click += this.addRowToolStripMenuItem_Click;
+            this.removeRowToolStripMenuItem.Click += this.removeRowToolStripMenuItem_Click;
+            this.removeRowToolStripMenuItem1.Click += this.removeRowToolStripMenuItem1_Click;
             this.MaritalStatus.EditValueChanged += this.MaritalStatus_EditValueChanged;
             this.pictureEdit1.MouseClick += this.pictureEdit1_MouseClick;
             this.pictureEdit2.MouseClick += this.pictureEdit2_MouseClick;
