@@ -546,6 +546,46 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; Current.ismodiy = false; }
         }
 
+        /// <summary>A leave saved, then opened in its view › Modify › a longer period › Save, keeps the number its first save answered,
+        /// with a document of another kind numbered above it (DocNo counts all documents).</summary>
+        [Fact]
+        public void LeaveModifyKeepsTheNumberItsSaveAnswered()
+        {
+            SignIn();
+            try
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocSlNo = 'LV-GAP';"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) select '00000001', '30000081', '0000', max(DocNo) + 10, 'LV-GAP', now(), '1' from t_doc_header;");
+                using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+                {
+                    Screen.Show();
+                    Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
+                    Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";
+                    Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1002;
+                    AddLeave(Field<GridView>(Screen, "gridView1"), 2);
+                    Screen.SaveLeave_Entry();
+                }
+                string Answered = Messages.Last().Replace("Saved Successfully For ", "");
+                string DocNo = Answered.Split('@')[0];
+                using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", DocNo))
+                {
+                    View.Show();
+                    View.modify_del();
+                }
+                using (global::Payroll.Leave.LeaveEntry Entry = Application.OpenForms.OfType<global::Payroll.Leave.LeaveEntry>().Single())
+                {
+                    GridView Rows = Field<GridView>(Entry, "gridView1");
+                    Rows.SetRowCellValue(0, "DocPeriod", 3);
+                    Rows.UpdateCurrentRow();
+                    Entry.SaveLeave_Entry();
+                }
+                Assert.Equal("Saved Successfully For " + Answered, Messages.Last());
+                Assert.Equal(Answered, DocNo + "@" + Sql("select DocSlNo from t_doc_header where DocId = '30000082' and DocNo = " + DocNo).Rows[0][0]);
+                Assert.Equal(3m, Convert.ToDecimal(Sql("select DocPeriod from t_hrm_detail where DocId = '30000082' and DocNo = " + DocNo).Rows[0][0]));
+            }
+            finally { XtraMessageBox.Answering = null; Current.ismodiy = false; }
+        }
+
         /// <summary>Salary processing opened from its menu entry (6_3_3) in the signed-in main window lies within the window.</summary>
         [Fact]
         public void SalaryProcessingOpensWithinTheMainWindow()

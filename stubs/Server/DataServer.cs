@@ -51,7 +51,7 @@ namespace iReckoner.Server
                 ["CompanyId"] = Q.Get("CompanyId"), ["UnitId"] = Q.Get("UnitId"), ["DocId"] = Q.Get("DocumentId"), ["DocType"] = Q.Get("DocumentType"),
                 ["DocSlNo"] = Q.Get("DocSlNo"), ["DocDate"] = Q.Get("DocumentDate"), ["CreatedBy"] = Q.Get("ReckonerUserid")
             });
-            Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") });
+            Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") }, true);
             Routes["document/submitdocument"] = SubmitDocument;
             Routes["document/sumbitvoucher"] = Q => DocumentDml(Q, "sumbitvoucher", "Voucher Posted Successfully");
             Routes["document/authorizedocument"] = async Q => { await DocumentDml(Q, "authorizeDocument", ""); return Reply.Bool(true); };
@@ -589,8 +589,9 @@ namespace iReckoner.Server
         /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry (and, when
         /// its header carries one, the Status of a new save);
         /// rows of another document (DocId not the header's) keep theirs and get PredVchNo = the header's DocNo.
+        /// A new leave or attendance (SlNoIsDocNo, SaveHRM) gets DocSlNo = DocNo, the number its entry writes back on a modify.
         /// Answers "DocNo@DocSlNo".</summary>
-        async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults)
+        async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults, bool SlNoIsDocNo = false)
         {
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
             using (MySqlTransaction Tx = await Conn.BeginTransactionAsync())
@@ -626,7 +627,7 @@ namespace iReckoner.Server
                         {
                             var (NewNo, NewSlNo) = await NewDocNumbers(Conn, Tx, Values.TryGetValue("DocId", out object Id) ? Id : null, Values.TryGetValue("DocType", out object Kind) ? Kind : null);
                             Values[NoCol.Name] = NewNo;
-                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = NewSlNo;
+                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = SlNoIsDocNo ? Convert.ToString(NewNo) : NewSlNo;
                         }
                         Header = await Db.Upsert(Conn, Tx, S.Table, Values);
                         S.Rows.Add(Header);
