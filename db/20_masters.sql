@@ -966,8 +966,8 @@ CREATE TABLE IF NOT EXISTS t_Routing (
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'ItemTest', 'ItemId', 'select ItemId ID, ItemName Name from t_item_master'),
   (1, 'ItemTest', 'TestId', 'select TestId ID, TestName Name from t_test_defn'),
-  (1, 'ItemTest', 'GridData', 'select * from t_ItemTest'),
-  (1, 'Routing', 'GridData', 'select * from t_Routing');
+  (1, 'ItemTest', 'GridData', 'select distinct t.ItemId, i.ItemName from t_ItemTest t join t_item_master i on i.ItemId = t.ItemId'),
+  (1, 'Routing', 'GridData', 'select distinct RoutingName from t_Routing');
 
 -- Tax group rates (TaxGroup) and employee loans (Loan_Definition), with the columns their grids read.
 CREATE TABLE IF NOT EXISTS t_tax_group_detail (

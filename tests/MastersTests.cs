@@ -736,6 +736,33 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Item Test (menu 1_9_14): two items picked one after the other in the browser (which hands over a row's
+        /// first column) each load their own tests, and an edit of the second item's tests saves.</summary>
+        [Fact]
+        public void ItemTestOpensItemsFromTheBrowserAndSavesAnEdit()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_ItemTest where ItemId in ('5001', '5002')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_ItemTest (CompId, ItemId, TestId, StdValue, Active) values ('00000001', '5001', 'T1', '10', 'Y'), ('00000001', '5001', 'T2', '25', 'Y'), ('00000001', '5002', 'T1', '7', 'Y')");
+            using (iReckoner.Masters.ItemTest.ItemTestMasterFrm Screen = Open<iReckoner.Masters.ItemTest.ItemTestMasterFrm>("Item Test", "1_9_14"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Messages.Clear();
+                foreach (string Item in new[] { "5002", "5001" })
+                {
+                    Grid._position = Convert.ToString(Grid.ds_ShowBrowserData.Tables[0].Select("ItemId = '" + Item + "'")[0][0]);
+                    Grid.SetPosition();
+                }
+                Assert.Empty(Messages);
+                DataTable Tests = iReckoner.Masters.ItemTest.iReckUscItemTest.GridItem;
+                Assert.Equal(new[] { "T1", "T2" }, Tests.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["TestId"])).OrderBy(T => T));
+                Tests.Select("TestId = 'T2'")[0]["StdValue"] = "30";
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+            }
+            Assert.Equal("30", Rows("t_ItemTest", "ItemId = '5001' and TestId = 'T2'")[0]["StdValue"]);
+        }
+
         /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it.</summary>
         [Fact]
         public void RoutingOpenedAgainAddsAStepAndSaves()

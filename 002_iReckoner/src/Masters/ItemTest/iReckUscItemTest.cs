@@ -24,7 +24,7 @@ namespace iReckoner.Masters.ItemTest
         System.Data.DataSet DsPrequery;
         System.Data.DataSet DsPrequery1;
         string LastEditedValue = "";
-        System.Data.DataTable DtVal = null;
+        System.Data.DataTable DtVal = new System.Data.DataTable();
         System.Data.DataRow[] DrSetVal = null;
         DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit TestId;
         #endregion
