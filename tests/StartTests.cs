@@ -62,6 +62,32 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>From the start: a new voucher (Accounts › Vouchers › its browser › New) shows the company's base currency symbol beside its rate.</summary>
+        [Theory]
+        [InlineData("Receipt Voucher")]
+        [InlineData("Payment Voucher")]
+        public void NewVoucherShowsTheBaseCurrencySymbol(string Caption)
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.SetTab(3);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == Caption));
+                Application.DoEvents();
+                ((SimpleButton)Mdi.MdiChildren.OfType<DocEntry.Browser.NewBrowser>().Single().Controls.Find("btnNew", true).Single()).PerformClick();
+                Application.DoEvents();
+                object Entry = MastersTests.Field<object>(Mdi.MdiChildren.OfType<DocEntry.Voucher.VoucherEntry>().Single(), "uscVchEntry1");
+                Assert.Equal("Rs", MastersTests.Field<DevExpress.XtraLayout.LayoutControlItem>(Entry, "lbl_Currecny").Text);
+            }
+            finally
+            {
+                Mdi.Close();
+            }
+        }
+
         /// <summary>Main toolbar › Export on a master's browser (currency, 1_4_6): the choice writes its file where the save dialog says.</summary>
         [Theory]
         [InlineData("PDF", ".pdf", "%PDF")]

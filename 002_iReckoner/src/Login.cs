@@ -114,6 +114,7 @@ namespace iReckoner
             Reckoner.References.Current.BaseCurrencyId = Current.BaseCurrencyId;
             Reckoner.References.Current.BaseCurrencyCode = Current.BaseCurrencyId;
             Current.BaseCurrencyRate = Reckoner.References.Current.BaseCurrencyRate = 1;
+            Current.BaseCurrSymbol = Reckoner.References.Current.BaseCurrSymbol = Convert.ToString(Company["BaseCurrSymbol"]);
             Reckoner.References.Current.FinYearStart = Current.FinYearFrom;
             Reckoner.References.Current.FinYearEnd = Current.FinYearTo;
 

@@ -226,7 +226,7 @@ namespace iReckoner.Server
         /// <summary>The signed-in user's session data, kept by the program as Current.userData:
         /// Tables[0] User (UserId, LoginId, UserName, RoleId, RoleType, EmployeeId, UnitId, EmailId, UserGroupId),
         /// Tables[1] Unit (UnitId, UnitName, ShortName: Current.UnitIdData, the unit picker),
-        /// Tables[2] Company (CompId, CompanyName, BaseCurrencyId, FinYear, FinYearFrom, FinYearTo: the
+        /// Tables[2] Company (CompId, CompanyName, BaseCurrencyId, BaseCurrSymbol, FinYear, FinYearFrom, FinYearTo: the
         ///   financial year holding today, else the latest active one),
         /// Tables[3] Year (YearId, YearName, YearFrom, YearTo: the active financial years),
         /// Tables[4] ProcessType (DocId, ProcessDesc, ProcessName, ProcessArea, Unit, Id, Name, GeneralTerms),
@@ -241,8 +241,9 @@ namespace iReckoner.Server
                 if (User.Count == 0) throw new ClientError(404, "User " + LoginId + " is not defined in profile " + Profile(Q));
                 string Sql = @"select UserId, LoginId, UserName, RoleId, RoleType, EmployeeId, UnitId, EmailId, UserGroupId from t_user_master where UserId = @u;
                     select UnitId, UnitName, ShortName from t_unit_master where coalesce(Active, 'Y') = 'Y' order by UnitId;
-                    select c.CompanyId CompId, c.CompanyName, cast(c.BaseCurrencyId as char) BaseCurrencyId, cast(y.YearId as char) FinYear, y.YearFrom FinYearFrom, y.YearTo FinYearTo
+                    select c.CompanyId CompId, c.CompanyName, cast(c.BaseCurrencyId as char) BaseCurrencyId, cu.CurrencySymbol BaseCurrSymbol, cast(y.YearId as char) FinYear, y.YearFrom FinYearFrom, y.YearTo FinYearTo
                       from t_company_master c
+                      left join t_currency_master cu on cu.CurrencyId = c.BaseCurrencyId
                       left join t_year_master y on y.YearId = (select YearId from t_year_master where coalesce(Active, 'Y') = 'Y'
                                                                order by (curdate() between YearFrom and YearTo) desc, YearFrom desc limit 1)
                       where c.CompanyId = '00000001';
