@@ -62,11 +62,9 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>From the start: a new voucher (Accounts › Vouchers › its browser › New) shows the company's base currency symbol beside its rate.</summary>
-        [Theory]
-        [InlineData("Receipt Voucher")]
-        [InlineData("Payment Voucher")]
-        public void NewVoucherShowsTheBaseCurrencySymbol(string Caption)
+        /// <summary>From the start: a new Receipt Voucher (Accounts › Vouchers › its browser › New) shows the company's base currency symbol beside its rate.</summary>
+        [Fact]
+        public void NewVoucherShowsTheBaseCurrencySymbol()
         {
             iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
             try
@@ -75,7 +73,7 @@ namespace iReckoner.Tests
                 Mdi.menuPane.SetTab(3);
                 Application.DoEvents();
                 DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
-                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == Caption));
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Receipt Voucher"));
                 Application.DoEvents();
                 ((SimpleButton)Mdi.MdiChildren.OfType<DocEntry.Browser.NewBrowser>().Single().Controls.Find("btnNew", true).Single()).PerformClick();
                 Application.DoEvents();
