@@ -86,6 +86,34 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Main toolbar: with a voucher browser in front of a master, Ctrl+Tab brings the master forward and the toolbar shows its Save.</summary>
+        [Fact]
+        public void ToolbarFollowsTheScreenBroughtForward()
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.Other_ItemClick("Stage", "1_3_13", "Y");
+                Mdi.menuPane.SetTab(3);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Receipt Voucher"));
+                Application.DoEvents();
+                ToolStripItem Save = Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnSave"];
+                Assert.False(Save.Visible);
+                object[] CtrlTab = { new Message(), Keys.Control | Keys.Tab };
+                typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Mdi.ActiveMdiChild, CtrlTab);
+                Application.DoEvents();
+                Assert.Equal("Stage", Mdi.ActiveMdiChild.Text);
+                Assert.True(Save.Visible);
+            }
+            finally
+            {
+                Mdi.Close();
+            }
+        }
+
         /// <summary>Main toolbar › Export on a master's browser (currency, 1_4_6): the choice writes its file where the save dialog says.</summary>
         [Theory]
         [InlineData("PDF", ".pdf", "%PDF")]

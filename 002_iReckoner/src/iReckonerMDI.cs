@@ -77,10 +77,13 @@ namespace iReckoner
         {
             UpdateToolbar();
             // A screen sets its actions as it loads and is still the active child while it closes: look again after both.
+            // Mono raises MdiChildActivate only as a screen is shown, not when another is brought forward (title bar, Ctrl+Tab): its Activated is.
             if (ActiveMdiChild != null)
             {
                 ActiveMdiChild.FormClosed -= MdiChild_FormClosed;
                 ActiveMdiChild.FormClosed += MdiChild_FormClosed;
+                ActiveMdiChild.Activated -= iReckonerMDI_MdiChildActivate;
+                ActiveMdiChild.Activated += iReckonerMDI_MdiChildActivate;
             }
             BeginInvoke((MethodInvoker)UpdateToolbar);
         }
