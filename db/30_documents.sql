@@ -472,6 +472,7 @@ insert ignore into t_account_master (AccountId, AccountName) values
   ('1001', 'Cash'),
   ('1002', 'Bank'),
   ('2001', 'Sundry Debtors'),
+  ('2002', 'Sundry Creditors'),
   ('2101', 'TDS Payable');
 
 insert ignore into t_doc_master (DocId, DocDesc) values
@@ -690,7 +691,8 @@ insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('4_1_44', '4_1', 'Purchase Order', '30000044', null, 1);
 insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '4' or MenuId like '4\_1%';
 
--- Accounts the vouchers offer (open, with their types) and the customers' control account.
+-- Accounts the vouchers offer (open, with their types) and the customers' and suppliers' control accounts.
 update t_account_master set Status = 'O', AccountType = case AccountId when '1001' then 'CA' when '1002' then 'BN' when '2101' then 'TD' else 'GN' end
-  where AccountId in ('1001', '1002', '2001', '2101');
+  where AccountId in ('1001', '1002', '2001', '2002', '2101');
 update t_party_master set AccountId = '2001' where PartyType = '1' and AccountId is null;
+update t_party_master set AccountId = '2002' where PartyType = '2' and AccountId is null;

@@ -86,6 +86,23 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>J001-24 from the start: on a client without a local party file, sign-in brings the one the bill-wise receipt reads its parties from.</summary>
+        [Fact]
+        public void SignInBringsThePartyFileOfTheBillWiseReceipt()
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "Client", Session.ClientId, "Data", "entity_Party.json"));
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                var Parties = (System.Data.DataTable)typeof(DocEntry.UscDocWiseVoucherEntry).GetMethod("ReadJsonFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new DocEntry.UscDocWiseVoucherEntry(), new object[] { "entity_Party.json" });
+                Assert.Contains(Parties.Rows.Cast<System.Data.DataRow>(), R => Convert.ToString(R["PartyId"]) == "1001");
+            }
+            finally
+            {
+                Mdi.Close();
+            }
+        }
+
         /// <summary>Main toolbar › Export on a master's browser (currency, 1_4_6): the choice writes its file where the save dialog says.</summary>
         [Theory]
         [InlineData("PDF", ".pdf", "%PDF")]

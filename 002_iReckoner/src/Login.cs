@@ -123,8 +123,10 @@ namespace iReckoner
             Current.TemplatesPath = Root + "Templates";
             Reckoner.References.Current.Template_path = Root;
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Root, "Templates", "Client", ClientId, "Data"));
-            // The client's local item list, which some screens read straight from its file (Bill of Material's Add Row, item import).
+            // The client's local item and party lists, which some screens read straight from their files (Bill of Material's Add Row,
+            // item import, the bill-wise receipt/payment's parties).
             new DocEntry.FrmEntity().ReadJsonFile("entity_Item.json");
+            new DocEntry.FrmEntity().ReadJsonFile("entity_Party.json");
             Reporting.R3.Current.Init(Current.UserId, Current.Profile, false);
             Reporting.Current.Init(Current.UserId, "", Current.Profile, "", "", ConfigurationManager.AppSettings["BisServiceUrl"], false);
 
