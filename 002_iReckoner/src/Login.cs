@@ -123,6 +123,8 @@ namespace iReckoner
             Current.TemplatesPath = Root + "Templates";
             Reckoner.References.Current.Template_path = Root;
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Root, "Templates", "Client", ClientId, "Data"));
+            // The user's Templates folder, where the screens keep the layouts and files they fetch (Windows always has one, Linux may not).
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Templates));
             // The client's local item and party lists, which some screens read straight from their files (Bill of Material's Add Row,
             // item import, the bill-wise receipt/payment's parties).
             new DocEntry.FrmEntity().ReadJsonFile("entity_Item.json");
