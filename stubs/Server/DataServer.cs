@@ -51,7 +51,7 @@ namespace iReckoner.Server
                 ["CompanyId"] = Q.Get("CompanyId"), ["UnitId"] = Q.Get("UnitId"), ["DocId"] = Q.Get("DocumentId"), ["DocType"] = Q.Get("DocumentType"),
                 ["DocSlNo"] = Q.Get("DocSlNo"), ["DocDate"] = Q.Get("DocumentDate"), ["CreatedBy"] = Q.Get("ReckonerUserid")
             });
-            Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") });
+            Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") }, true);
             Routes["document/submitdocument"] = SubmitDocument;
             Routes["document/sumbitvoucher"] = Q => DocumentDml(Q, "sumbitvoucher", "Voucher Posted Successfully");
             Routes["document/authorizedocument"] = async Q => { await DocumentDml(Q, "authorizeDocument", ""); return Reply.Bool(true); };
@@ -361,13 +361,16 @@ namespace iReckoner.Server
 
         /// <summary>Writes every table of the DataSet in order (insert, or update of an existing key; an
         /// empty key gets a new value; rows of later tables get the keys of earlier ones they point at; rows
-        /// whose Parent column is empty share the value the table's first row got).</summary>
+        /// whose Parent column is empty share the value the table's first row got; a later table keyed by the
+        /// Parent column holds all the rows of the first table's record: the stored ones it leaves out are deleted).</summary>
         static async Task<List<Db.Saved>> SaveTables(MySqlConnection Conn, MySqlTransaction Tx, JToken DataSet, string Parent = "")
         {
             List<Db.Saved> Done = new List<Db.Saved>();
             foreach (var Table in Db.Tables(DataSet))
             {
                 Db.Saved S = new Db.Saved { Table = await Db.RequireTable(Conn, Tx, Table.Key) };
+                if (Done.Count > 0 && Done[0].Rows.Count > 0 && S.Table.Keys.Contains(S.Table.Column(Parent)) && Done[0].Rows[0].TryGetValue(Parent, out object Of))
+                    await Db.Execute(Conn, "delete from " + Db.Quote(S.Table.Name) + " where " + Db.Quote(S.Table.Column(Parent).Name) + " = @p", Tx, "@p", Of);
                 foreach (JObject Row in Table.Value.OfType<JObject>())
                 {
                     var Values = Db.RowValues(S.Table, Row);
@@ -590,8 +593,9 @@ namespace iReckoner.Server
         /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry (and, when
         /// its header carries one, the Status of a new save);
         /// rows of another document (DocId not the header's) keep theirs and get PredVchNo = the header's DocNo.
+        /// A new leave or attendance (SlNoIsDocNo, SaveHRM) gets DocSlNo = DocNo, the number its entry writes back on a modify.
         /// Answers "DocNo@DocSlNo".</summary>
-        async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults)
+        async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults, bool SlNoIsDocNo = false)
         {
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
             using (MySqlTransaction Tx = await Conn.BeginTransactionAsync())
@@ -627,7 +631,7 @@ namespace iReckoner.Server
                         {
                             var (NewNo, NewSlNo) = await NewDocNumbers(Conn, Tx, Values.TryGetValue("DocId", out object Id) ? Id : null, Values.TryGetValue("DocType", out object Kind) ? Kind : null);
                             Values[NoCol.Name] = NewNo;
-                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = NewSlNo;
+                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = SlNoIsDocNo ? Convert.ToString(NewNo) : NewSlNo;
                         }
                         Header = await Db.Upsert(Conn, Tx, S.Table, Values);
                         S.Rows.Add(Header);
