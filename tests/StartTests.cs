@@ -178,7 +178,9 @@ namespace iReckoner.Tests
         {
             string Exported = Path.Combine(Path.GetTempPath(), "export" + DateTime.Now.Ticks + ".xls");
             iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
-            XtraMessageBox.Answering = (Text, Caption, Buttons) => DialogResult.No;
+            // The export writes on a worker thread, then asks whether to open the file.
+            bool Asked = false;
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Asked = true; return DialogResult.No; };
             Timer Answer = new Timer { Interval = 200 };
             Func<Control, IEnumerable<Control>> All = null;
             All = C => C.Controls.Cast<Control>().SelectMany(K => new[] { K }.Concat(All(K)));
@@ -198,7 +200,7 @@ namespace iReckoner.Tests
                 Application.DoEvents();
                 Answer.Start();
                 ((ToolStripDropDownButton)Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnExport"]).DropDownItems.Cast<ToolStripItem>().Single(I => I.Text == "EXCEL97").PerformClick();
-                for (int i = 0; i < 100 && !(File.Exists(Exported) && new FileInfo(Exported).Length > 0); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                for (int i = 0; i < 100 && !Asked; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
                 Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(Exported).Take(4));
             }
             finally
