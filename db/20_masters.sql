@@ -695,6 +695,11 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'User', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_user_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
   (1, 'Year', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_year_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy');
 
+-- The Financial Year screen's year types (its YearType_TextChanged unlocks the off days for "Calender") and statuses.
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'Year', 'YearType', 'select ''Calender'' ID, ''Calender'' Name union all select ''Financial'', ''Financial'''),
+  (1, 'Year', 'Status', 'select ''O'' ID, ''Open'' Name union all select ''C'', ''Close''');
+
 -- The "..." pick-lists of the party entries' lookups (their EntityButtonClick: DocId the entry, ControlName the editor).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query)
 SELECT 1, d.DocId, q.ControlName, q.Query FROM (SELECT 'Customer' DocId UNION SELECT 'Agent' UNION SELECT 'Executive' UNION SELECT 'Transporter') d,

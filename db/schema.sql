@@ -105,13 +105,21 @@ create table t_unit_master (
 );
 
 -- Financial years: YearId is the calendar year the financial year starts in (Current.FinYear,
--- frmPeriodMaster's year list).
+-- frmPeriodMaster's year list); the year type, status, off days, remarks and description are the
+-- Financial Year screen's fields.
 create table t_year_master (
   YearId       int          not null primary key,
   CompanyId    varchar(8)   not null default '00000001',
   YearName     varchar(50)  not null,
   YearFrom     date         not null,
   YearTo       date         not null,
+  YearType     varchar(20)  null,
+  Status       varchar(20)  null,
+  OffDaysPerWeek varchar(10) null,
+  FirstOffDay  varchar(10)  null,
+  SecondOffDay varchar(10)  null,
+  Remarks      varchar(500) null,
+  Description  varchar(500) null,
   Active       char(1)      not null default 'Y',
   CreatedBy    varchar(20)  null,
   CreatedDate  datetime     null,

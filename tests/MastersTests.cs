@@ -467,6 +467,29 @@ namespace iReckoner.Tests
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
         }
 
+        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type
+        /// and remarks are saved and come back.</summary>
+        [Fact]
+        public void FinancialYearOpensAndKeepsItsTypeAndRemarks()
+        {
+            using (Form Screen = Open<Form>("Financial Year", "1_4_7_x"))
+            {
+                string Id = Convert.ToString(Rows("t_year_master", "1 = 1")[0]["YearId"]), Remarks = "Year " + DateTime.Now.Ticks;
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = Id;
+                Messages.Clear();
+                Grid.SetPosition();
+                Assert.Empty(Messages);
+                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
+                Editor(Screen, "Remarks").Text = Remarks;
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                DataRow Saved = Rows("t_year_master", "YearId = " + Id)[0];
+                Assert.Equal(Remarks, Saved["Remarks"]);
+                Assert.Equal("Financial", Saved["YearType"]);
+            }
+        }
+
         /// <summary>Party Group (1_3_4): a new group's parent button asks for the type first, and the Party Type list offers the party types.</summary>
         [Fact]
         public void PartyGroupTypeListOffersThePartyTypes()
