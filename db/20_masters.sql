@@ -879,8 +879,8 @@ insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
   ('company_rep_date_format', 'dd-MM-yyyy', 'dd-MM-yyyy'), ('company_rep_date_format', 'MM-dd-yyyy', 'MM-dd-yyyy'), ('company_rep_date_format', 'yyyy-MM-dd', 'yyyy-MM-dd'),
   ('company_date_separator', '-', '-'), ('company_date_separator', '/', '/'), ('company_date_separator', '.', '.'),
   ('thousand_separator', ',', 'Comma'), ('thousand_separator', '.', 'Dot');
-insert ignore into t_term_defn (TermId, TermName, ShortName, CreditDays, Active) values
-  ('IMM', 'Immediate', 'Immediate', 0, 'Y'), ('NET15', 'Net 15 Days', 'Net 15', 15, 'Y'), ('NET30', 'Net 30 Days', 'Net 30', 30, 'Y');
+insert ignore into t_term_defn (TermId, TermName, ShortName, CreditDays, Active, CreatedDate) values
+  ('IMM', 'Immediate', 'Immediate', 0, 'Y', now()), ('NET15', 'Net 15 Days', 'Net 15', 15, 'Y', now()), ('NET30', 'Net 30 Days', 'Net 30', 30, 'Y', now());
 
 -- Accounts (Account_Master): the columns of the account entry's editors (40_common.sql makes a smaller
 -- table only when none exists), its cost allocation and its lists ("Account_all": 8 tables in order).

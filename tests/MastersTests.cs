@@ -490,6 +490,25 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Payment Term (1_6_2): a seeded term opened from the browse grid is edited and saved.</summary>
+        [Fact]
+        public void SeededPaymentTermIsEditedAndSaved()
+        {
+            using (Form Screen = Open<Form>("Payment Term", "1_6_2"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "NET30";
+                Grid.SetPosition();
+                string Days = Convert.ToString(DateTime.Now.Second + 31);
+                Editor(Screen, "CreditDays").Text = Days;
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                Assert.Equal(Days, Convert.ToString(Rows("t_term_defn", "TermId = 'NET30'")[0]["CreditDays"]));
+            }
+        }
+
         /// <summary>Party Group (1_3_4): a new group's parent button asks for the type first, and the Party Type list offers the party types.</summary>
         [Fact]
         public void PartyGroupTypeListOffersThePartyTypes()
