@@ -337,6 +337,23 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Save after a look at the pivot and the tree still keeps the grid's run as a revision.</summary>
+        [Fact]
+        public void SaveAfterPivotAndTreeKeepsARevision()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001" }, false);
+            Run(Form);
+            Field<SimpleButton>(Form, "btnPivot").PerformClick();
+            Field<SimpleButton>(Form, "btnTree").PerformClick();
+            Field<SimpleButton>(Form, "btnGrid").PerformClick();
+            Func<int> Revisions = () => Form.localReportToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>().Count(I => I.Text.StartsWith("dated"));
+            int Before = Revisions();
+            ((Reckoner.References.ParentReferenceXtraFrom)Form).save();
+            Assert.Equal(Before + 1, Revisions());
+            Form.Close();
+        }
+
         /// <summary>Item Price List › a row's item name drills to Price Analysis (ListOpenView), which runs for that item.</summary>
         [Fact]
         public void DrillDownRunsTheTargetReportForTheRow()

@@ -512,7 +512,6 @@ namespace Reporting.R3.ReportViewer
             if (objPivotGrid == null || objPivotGrid.isReportTypeChange)
             {
                 
-                obj.Type = GridType.Pivot;
                 objPivotGrid = new uscPivotGrid();
                 objPivotGrid.Dock = DockStyle.Fill;
                 panel_ReportGrid.Controls.Add(objPivotGrid);
@@ -671,7 +670,6 @@ namespace Reporting.R3.ReportViewer
                     // The tree is built from the Name, Code and ParCd columns; tree setup runs
                     // only once, and later clicks only refill the data.
                     obj.InitTreeReport("Name", "Code", "ParCd");
-                    obj.Type = GridType.Tree;
                     objTreeReport = new uscTreeReport(obj, false);
                     objTreeReport.objHelper = objHelper;
                     objTreeReport.Dock = DockStyle.Fill;
