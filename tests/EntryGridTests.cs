@@ -318,6 +318,30 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Test Plan: a List Of Values typed into a row's cell stays in its editor (typing turns Std Value's
+        /// editing off, which must not close the open editor) and reaches the row.</summary>
+        [Fact]
+        public void TestPlanListOfValuesTypedReachesTheRow()
+        {
+            SignIn();
+            using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                GridView View = Field<GridView>(Plan, "gridView1");
+                Field<ToolStripMenuItem>(Plan, "addRowToolStripMenuItem").PerformClick();
+                Settle();
+                View.FocusedRowHandle = View.RowCount - 1;
+                View.FocusedColumn = View.Columns["ListOfValues"];
+                View.ShowEditor();
+                View.ActiveEditor.EditValue = "OK";
+                Settle();
+                View.CloseEditor();
+                Assert.Equal("OK", Convert.ToString(View.GetFocusedRowCellValue("ListOfValues")));
+            }
+        }
+
         /// <summary>Test Plan (1_9_13), opened once for each of two new plans with different tests: each is saved
         /// under a PlanId of its own.</summary>
         [Fact]

@@ -15,15 +15,13 @@ namespace DevExpress.XtraGrid.Columns
     public enum FixedStyle { None, Left, Right }
     public enum FilterPopupMode { Default, List, CheckedList, Date, DateSmart, DateAlt, Excel }
 
-    /// <summary>Column options; a change refreshes the grid that shows the column.</summary>
+    /// <summary>Column options. AllowEdit, AllowFocus and ReadOnly are read when a cell is entered, so a change
+    /// refreshes nothing (a refresh would close the editor that is open, losing what was typed in it).</summary>
     public class OptionsColumn
     {
-        bool allowEdit = true, allowFocus = true, readOnly;
-        internal event EventHandler Changed;
-        void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
-        public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; Raise(); } }
-        public bool AllowFocus { get { return allowFocus; } set { allowFocus = value; Raise(); } }
-        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Raise(); } }
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool ReadOnly { get; set; }
         public bool AllowSize { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
@@ -61,7 +59,6 @@ namespace DevExpress.XtraGrid.Columns
         {
             summary = new GridColumnSummaryItemCollection(this);
             displayFormat.Changed += (s, e) => Changed();
-            optionsColumn.Changed += (s, e) => Changed();
             AppearanceCell.Changed += (s, e) => Changed();
             AppearanceHeader.Changed += (s, e) => Changed();
         }
