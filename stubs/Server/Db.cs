@@ -65,8 +65,9 @@ namespace iReckoner.Server
             MySqlConnectionStringBuilder B = new MySqlConnectionStringBuilder(BaseConnection) { Database = Database };
             MySqlConnection Conn = new MySqlConnection(B.ConnectionString);
             await Conn.OpenAsync();
-            // Dates are sent as UTC: now() and the like must give UTC too.
-            using (MySqlCommand Cmd = new MySqlCommand("set time_zone = '+00:00'", Conn)) await Cmd.ExecuteNonQueryAsync();
+            // Dates are sent as UTC: now() and the like must give UTC too. Not strict: a number the client's SQL
+            // writes as '' (Bill of Material's empty base quantity) is stored as 0 instead of refused.
+            using (MySqlCommand Cmd = new MySqlCommand("set time_zone = '+00:00', sql_mode = replace(@@sql_mode, 'STRICT_TRANS_TABLES', '')", Conn)) await Cmd.ExecuteNonQueryAsync();
             return Conn;
         }
 
