@@ -410,6 +410,19 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Bill of Material: a file attached to a product's bill is listed again from the server (the bill's file list).</summary>
+        [Fact]
+        public void BillOfMaterialListsItsAttachedFile()
+        {
+            SignIn();
+            string File = Path.GetTempFileName();
+            Reckoner.References.Current.NodeService.SaveEntityFile("Docs", "Bom_5003_7.txt", File);
+            List<string> Names = new List<string>();
+            using (var Bill = new iReckoner.Masters.BOM.BOM())
+                for (int i = 0; i < 50 && !Names.Contains("Bom_5003_7.txt"); i++) { System.Threading.Thread.Sleep(100); Names = Bill.FileListName("Docs", "Bom_5003_"); }
+            Assert.Contains("Bom_5003_7.txt", Names);
+        }
+
         /// <summary>A master's layout saved from its toolbar is kept on the server; a client folder without
         /// it gets it back on the next restore, and restoring the default drops it from the server.</summary>
         [Fact]

@@ -7,7 +7,7 @@
 // of the setting "ClientFileFolder" (default: ClientFiles beside the built server, out/ClientFiles) as
 // <client>/Data/<file>; dms/downloadExactFile hands such a file out. common/saveEntityFile keeps a
 // document's attachment (the multipart upload) there as <client>/<EntityType>/<FileName>, where
-// dms/downloadExactFile finds it again. All SQL takes parameters.
+// dms/downloadExactFile finds it again; dms/getTemplateStructure lists the client's folder. All SQL takes parameters.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -16,6 +16,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using MySqlConnector;
+using Newtonsoft.Json.Linq;
 
 namespace iReckoner.Server
 {
@@ -33,6 +34,7 @@ namespace iReckoner.Server
             Routes["common/generatelocaldata"] = GenerateLocalData;
             Routes["dms/downloadexactfile"] = Q => Task.FromResult(DownloadExactFile(Q));
             Routes["common/saveentityfile"] = SaveEntityFile;
+            Routes["dms/gettemplatestructure"] = Q => Task.FromResult(TemplateStructure(Q));
         }
 
         public async Task<Reply> Handle(Req Q)
@@ -174,6 +176,17 @@ namespace iReckoner.Server
             using (FileStream S = new FileStream(Path.Combine(Dir, Name), FileMode.Create))
                 await Q.Files[0].CopyToAsync(S);
             return Reply.Bool(true);
+        }
+
+        /// <summary>The client's folder as a tree: one {name, isDir, children} a folder, {name, isDir} a file
+        /// (Bill of Material lists a product's attachments from the children of "Docs").</summary>
+        Reply TemplateStructure(Req Q)
+        {
+            Func<string, JArray> Tree = null;
+            Tree = D => new JArray(Directory.Exists(D) ? Directory.GetFileSystemEntries(D).OrderBy(E => E, StringComparer.Ordinal).Select(E => Directory.Exists(E)
+                ? new JObject { ["name"] = Path.GetFileName(E), ["isDir"] = true, ["children"] = Tree(E) }
+                : new JObject { ["name"] = Path.GetFileName(E), ["isDir"] = false }) : Enumerable.Empty<JObject>());
+            return Reply.Json(Tree(ClientFolder(Q.Get("ClientId"), "")));
         }
 
         Reply DownloadExactFile(Req Q)
