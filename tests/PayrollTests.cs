@@ -304,6 +304,39 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
+        /// <summary>J001-33: the attendance list of a day leaves out an employee on leave that day only: Asha Rao's casual leave
+        /// of 3 days from today keeps her in the list of a week ago and out of that of tomorrow.</summary>
+        [Fact]
+        public void AttendanceListLeavesOutOnlyTheEmployeesOnLeaveThatDay()
+        {
+            SignIn();
+            try
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId in ('30000081', '30000082') and EmpId in (1001, 1002)");
+                using (global::Payroll.Leave.LeaveEntry Leave = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+                {
+                    Leave.Show();
+                    Field<DevExpress.XtraEditors.DateEdit>(Leave, "dateEdit_date").EditValue = DateTime.Today;
+                    Field<LookUpEdit>(Leave, "lkupEdit_Department").EditValue = "-1";
+                    Field<LookUpEdit>(Leave, "lkupEdit_EmpName").EditValue = 1001;
+                    AddLeave(Field<GridView>(Leave, "gridView1"), 3);
+                    Leave.SaveLeave_Entry();
+                }
+                using (global::Payroll.Attendance.New_AttendanceEntry Screen = new global::Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
+                {
+                    Screen.Show();
+                    Screen.DocDate.DateTime = DateTime.Today.AddDays(-7);
+                    Screen.Grid.FillGridData(null, true, false);
+                    Assert.Equal(2, Screen.Grid.gridView1.RowCount);
+                    Screen.DocDate.DateTime = DateTime.Today.AddDays(1);
+                    Screen.Grid.FillGridData(null, true, false);
+                    Assert.Equal(1, Screen.Grid.gridView1.RowCount);
+                    Assert.Equal(1002, Convert.ToInt32(Screen.Grid.gridView1.GetRowCellValue(0, "EmpId")));
+                }
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
         /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts.</summary>
         [Fact]
         public void SalaryProcessingRefusesAnEmptyPeriodAndSavesAMonth()

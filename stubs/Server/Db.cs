@@ -67,6 +67,8 @@ namespace iReckoner.Server
             await Conn.OpenAsync();
             // Dates are sent as UTC: now() and the like must give UTC too.
             using (MySqlCommand Cmd = new MySqlCommand("set time_zone = '+00:00'", Conn)) await Cmd.ExecuteNonQueryAsync();
+            Dialect.DateColumns ??= new HashSet<string>((await Rows(Conn, "select distinct COLUMN_NAME from information_schema.COLUMNS where TABLE_SCHEMA = database() and DATA_TYPE in ('date', 'datetime', 'timestamp')"))
+                .Select(R => Text(R["COLUMN_NAME"])), StringComparer.OrdinalIgnoreCase);
             return Conn;
         }
 

@@ -9,8 +9,11 @@ namespace iReckoner.Server
 {
     static class Dialect
     {
-        /// <summary>isnull(a,b), getdate(), len(x), :sql_getdate(), "cast (", [name], "as leave" (MariaDB's own words as aliases), "select top n", "delete t where"
-        /// and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
+        /// <summary>The names of the date columns of the database (its information_schema), filled when the server first opens it.</summary>
+        public static HashSet<string> DateColumns;
+
+        /// <summary>isnull(a,b), getdate(), len(x), :sql_getdate(), "cast (", [name], "as leave" (MariaDB's own words as aliases), "select top n", "delete t where",
+        /// a date column plus or minus days (Days) and "exec sp_tables 'name'" in MariaDB's words, "--" comments dropped; text inside quotes is left as it is,
         /// but for a date written day first ('dd/MMM/yyyy', 'dd-MM-yyyy HH:mm:ss', DayFirst; read as yyyy-MM-dd). Also dateadd/datediff/datepart, convert(type, x)
         /// and a script with #temp tables, variables and while/if blocks (Script); the month's last day
         /// "dateadd(month, datediff(month, 0, d) + 1, 0) - 1" as last_day(d).</summary>
@@ -48,7 +51,7 @@ namespace iReckoner.Server
                 Out.Append(Code(Sql.Substring(i, Next - i)));
                 i = Next;
             }
-            Sql = Batch(Star(FullJoin(Aliased(Concat(Dates(Out.ToString()))))));
+            Sql = Batch(Star(FullJoin(Aliased(Days(Concat(Dates(Out.ToString())))))));
             Match Top = Regex.Match(Sql, @"^\s*select\s+top\s+(\d+)\s+", RegexOptions.IgnoreCase);
             if (Top.Success)
                 Sql = "select " + Sql.Substring(Top.Length) + " limit " + Top.Groups[1].Value;
@@ -254,6 +257,21 @@ namespace iReckoner.Server
                 Out.Append(T[i]);
             }
             return Out.ToString();
+        }
+
+        /// <summary>"d + n - m" of a date column d (T-SQL adds n days, a part of a day too) as "d + interval (n) * 86400 second - interval (m) * 86400 second";
+        /// what follows d is left as it is when it is a text, an interval or another date column.</summary>
+        static string Days(string Sql)
+        {
+            if (DateColumns == null) return Sql;
+            List<string> T = Tokens(Sql);
+            bool Date(string Name) => DateColumns.Contains(Regex.Replace(Name, @"^.*\.|`", ""));
+            for (int i = 0; i < T.Count; i++)
+                if (Date(T[i]))
+                    for (int k = Skip(T, i + 1), m, E; k < T.Count && (T[k] == "+" || T[k] == "-") && (E = Operand(T, m = Skip(T, k + 1))) > 0
+                        && T[m][0] != '\'' && !T[m].Equals("interval", System.StringComparison.OrdinalIgnoreCase) && !Date(T[m]); k = Skip(T, E))
+                    { T[m] = "interval (" + T[m]; T[E - 1] += ") * 86400 second"; }
+            return string.Concat(T);
         }
 
         /// <summary>A T-SQL script (declare @v, #temp tables, print, while/if ... begin ... end, exec sp_rename) as
