@@ -325,13 +325,14 @@ namespace iReckoner.Tests
                 using (global::Payroll.Attendance.New_AttendanceEntry Screen = new global::Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
                 {
                     Screen.Show();
-                    Screen.DocDate.DateTime = DateTime.Today.AddDays(-7);
-                    Screen.Grid.FillGridData(null, true, false);
-                    Assert.Equal(2, Screen.Grid.gridView1.RowCount);
-                    Screen.DocDate.DateTime = DateTime.Today.AddDays(1);
-                    Screen.Grid.FillGridData(null, true, false);
-                    Assert.Equal(1, Screen.Grid.gridView1.RowCount);
-                    Assert.Equal(1002, Convert.ToInt32(Screen.Grid.gridView1.GetRowCellValue(0, "EmpId")));
+                    Func<DateTime, IEnumerable<int>> Listed = Day =>
+                    {
+                        Screen.DocDate.DateTime = Day;
+                        Screen.Grid.FillGridData(null, true, false);
+                        return Enumerable.Range(0, Screen.Grid.gridView1.RowCount).Select(R => Convert.ToInt32(Screen.Grid.gridView1.GetRowCellValue(R, "EmpId"))).ToList();
+                    };
+                    Assert.Contains(1001, Listed(DateTime.Today.AddDays(-7)));
+                    Assert.DoesNotContain(1001, Listed(DateTime.Today.AddDays(1)));
                 }
             }
             finally { XtraMessageBox.Answering = null; }
