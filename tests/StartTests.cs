@@ -86,6 +86,51 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Main toolbar: with a voucher browser in front of a master, Ctrl+Tab brings the master forward and the toolbar shows its Save.</summary>
+        [Fact]
+        public void ToolbarFollowsTheScreenBroughtForward()
+        {
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.Other_ItemClick("Stage", "1_3_13", "Y");
+                Mdi.menuPane.SetTab(3);
+                Application.DoEvents();
+                DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
+                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Receipt Voucher"));
+                Application.DoEvents();
+                ToolStripItem Save = Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnSave"];
+                Assert.False(Save.Visible);
+                object[] CtrlTab = { new Message(), Keys.Control | Keys.Tab };
+                typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Mdi.ActiveMdiChild, CtrlTab);
+                Application.DoEvents();
+                Assert.Equal("Stage", Mdi.ActiveMdiChild.Text);
+                Assert.True(Save.Visible);
+            }
+            finally
+            {
+                Mdi.Close();
+            }
+        }
+
+        /// <summary>J001-24 from the start: on a client without a local party file, sign-in brings the one the bill-wise receipt reads its parties from.</summary>
+        [Fact]
+        public void SignInBringsThePartyFileOfTheBillWiseReceipt()
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "Client", Session.ClientId, "Data", "entity_Party.json"));
+            iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
+            try
+            {
+                var Parties = (System.Data.DataTable)typeof(DocEntry.UscDocWiseVoucherEntry).GetMethod("ReadJsonFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new DocEntry.UscDocWiseVoucherEntry(), new object[] { "entity_Party.json" });
+                Assert.Contains(Parties.Rows.Cast<System.Data.DataRow>(), R => Convert.ToString(R["PartyId"]) == "1001");
+            }
+            finally
+            {
+                Mdi.Close();
+            }
+        }
+
         /// <summary>Main toolbar › Export on a master's browser (currency, 1_4_6): the choice writes its file where the save dialog says.</summary>
         [Theory]
         [InlineData("PDF", ".pdf", "%PDF")]
@@ -133,7 +178,9 @@ namespace iReckoner.Tests
         {
             string Exported = Path.Combine(Path.GetTempPath(), "export" + DateTime.Now.Ticks + ".xls");
             iReckonerMDI Mdi = Login.SignIn(Session.ClientId, Session.LoginId, Session.Password);
-            XtraMessageBox.Answering = (Text, Caption, Buttons) => DialogResult.No;
+            // The export writes on a worker thread, then asks whether to open the file.
+            bool Asked = false;
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { Asked = true; return DialogResult.No; };
             Timer Answer = new Timer { Interval = 200 };
             Func<Control, IEnumerable<Control>> All = null;
             All = C => C.Controls.Cast<Control>().SelectMany(K => new[] { K }.Concat(All(K)));
@@ -153,7 +200,7 @@ namespace iReckoner.Tests
                 Application.DoEvents();
                 Answer.Start();
                 ((ToolStripDropDownButton)Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnExport"]).DropDownItems.Cast<ToolStripItem>().Single(I => I.Text == "EXCEL97").PerformClick();
-                for (int i = 0; i < 100 && !(File.Exists(Exported) && new FileInfo(Exported).Length > 0); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+                for (int i = 0; i < 100 && !Asked; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
                 Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(Exported).Take(4));
             }
             finally
