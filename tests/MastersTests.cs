@@ -543,6 +543,10 @@ namespace iReckoner.Tests
                 Assert.Equal("Ravi", Family.Rows[0]["RelationName"]);
                 // Modify: a click on the entry's family grid fills it.
                 Screen.modify_del();
+                // Modify shows the seeded employee's lookups: their lists hold the values the employee keeps.
+                Control Panel = Field<Control>(Screen, "iReckUscEmployeeMaster1");
+                Assert.Equal(new[] { "Accounts", "Accountant", "Female", "General", "Finance", "Pune", "Active" },
+                    new[] { "Department", "Designation", "Gender", "Shift", "Division", "Location", "Status" }.Select(L => Panel.Controls.Find(L, true)[0].Text));
                 GridControl Entry = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { EventArgs.Empty });
                 Assert.Equal("Ravi", ((DataTable)Entry.DataSource).Rows[0]["RelationName"]);
@@ -554,6 +558,41 @@ namespace iReckoner.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Docs, new object[] { EventArgs.Empty });
                 Assert.NotNull(((DataTable)Docs.DataSource).Columns["FileAdd"]);
             }
+        }
+
+        /// <summary>The employee entry's family grid (menu 1_8_4, Modify): two members added through the grid's menu and saved
+        /// are there on reopen; one removed through it and saved is gone.</summary>
+        [Fact]
+        public void EmployeeFamilyRowsAreAddedAndRemovedThroughTheGridMenu()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_employee_family_detail where EmployeeId = '1002'");
+            foreach (string Item in new[] { "addRowToolStripMenuItem", "removeRowToolStripMenuItem" })
+                using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
+                {
+                    iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                    Grid.LoadGrid("");
+                    Grid._position = "1002";
+                    Grid.SetPosition();
+                    Screen.modify_del();
+                    GridControl Family = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Family, new object[] { EventArgs.Empty });
+                    DataTable Members = (DataTable)Family.DataSource;
+                    if (Item == "addRowToolStripMenuItem")
+                        foreach (string Name in new[] { "Kiran", "Meera" })
+                        {
+                            Family.ContextMenuStrip.Items[Item].PerformClick();
+                            Members.Rows[Members.Rows.Count - 1].ItemArray = new object[] { null, null, "C", Name, null, "F" };
+                        }
+                    else
+                    {
+                        Assert.Equal(new object[] { "Kiran", "Meera" }, Members.Rows.Cast<DataRow>().Select(R => R["RelationName"]));
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "gridView_FamilyDetails").FocusedRowHandle = 0;
+                        Family.ContextMenuStrip.Items[Item].PerformClick();
+                    }
+                    Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                }
+            Assert.Equal(new object[] { "Meera" }, Rows("t_employee_family_detail", "EmployeeId = '1002'").Select(R => R["RelationName"]));
         }
 
         /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder, the first one too (no Images folder yet).</summary>
@@ -752,6 +791,33 @@ namespace iReckoner.Tests
                 Assert.Equal("5003", Convert.ToString(Item.EditValue));
                 Assert.Equal(2, Rows("t_ItemTest", "ItemId = '5003'").Length);
             }
+        }
+
+        /// <summary>Item Test (menu 1_9_14): two items picked one after the other in the browser (which hands over a row's
+        /// first column) each load their own tests, and an edit of the second item's tests saves.</summary>
+        [Fact]
+        public void ItemTestOpensItemsFromTheBrowserAndSavesAnEdit()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_ItemTest where ItemId in ('5001', '5002')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_ItemTest (CompId, ItemId, TestId, StdValue, Active) values ('00000001', '5001', 'T1', '10', 'Y'), ('00000001', '5001', 'T2', '25', 'Y'), ('00000001', '5002', 'T1', '7', 'Y')");
+            using (iReckoner.Masters.ItemTest.ItemTestMasterFrm Screen = Open<iReckoner.Masters.ItemTest.ItemTestMasterFrm>("Item Test", "1_9_14"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Messages.Clear();
+                foreach (string Item in new[] { "5002", "5001" })
+                {
+                    Grid._position = Convert.ToString(Grid.ds_ShowBrowserData.Tables[0].Select("ItemId = '" + Item + "'")[0][0]);
+                    Grid.SetPosition();
+                }
+                Assert.Empty(Messages);
+                DataTable Tests = iReckoner.Masters.ItemTest.iReckUscItemTest.GridItem;
+                Assert.Equal(new[] { "T1", "T2" }, Tests.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["TestId"])).OrderBy(T => T));
+                Tests.Select("TestId = 'T2'")[0]["StdValue"] = "30";
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+            }
+            Assert.Equal("30", Rows("t_ItemTest", "ItemId = '5001' and TestId = 'T2'")[0]["StdValue"]);
         }
 
         /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it.</summary>

@@ -304,6 +304,40 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
+        /// <summary>J001-33: the attendance list of a day leaves out an employee on leave that day only: Asha Rao's casual leave
+        /// of 3 days from today keeps her in the list of a week ago and out of that of tomorrow.</summary>
+        [Fact]
+        public void AttendanceListLeavesOutOnlyTheEmployeesOnLeaveThatDay()
+        {
+            SignIn();
+            try
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId in ('30000081', '30000082') and EmpId in (1001, 1002)");
+                using (global::Payroll.Leave.LeaveEntry Leave = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+                {
+                    Leave.Show();
+                    Field<DevExpress.XtraEditors.DateEdit>(Leave, "dateEdit_date").EditValue = DateTime.Today;
+                    Field<LookUpEdit>(Leave, "lkupEdit_Department").EditValue = "-1";
+                    Field<LookUpEdit>(Leave, "lkupEdit_EmpName").EditValue = 1001;
+                    AddLeave(Field<GridView>(Leave, "gridView1"), 3);
+                    Leave.SaveLeave_Entry();
+                }
+                using (global::Payroll.Attendance.New_AttendanceEntry Screen = new global::Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
+                {
+                    Screen.Show();
+                    Func<DateTime, IEnumerable<int>> Listed = Day =>
+                    {
+                        Screen.DocDate.DateTime = Day;
+                        Screen.Grid.FillGridData(null, true, false);
+                        return Enumerable.Range(0, Screen.Grid.gridView1.RowCount).Select(R => Convert.ToInt32(Screen.Grid.gridView1.GetRowCellValue(R, "EmpId"))).ToList();
+                    };
+                    Assert.Contains(1001, Listed(DateTime.Today.AddDays(-7)));
+                    Assert.DoesNotContain(1001, Listed(DateTime.Today.AddDays(1)));
+                }
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
         /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts.</summary>
         [Fact]
         public void SalaryProcessingRefusesAnEmptyPeriodAndSavesAMonth()
@@ -542,6 +576,46 @@ namespace iReckoner.Tests
                 }
                 using (global::Payroll.Leave.LeaveEntry Entry = Application.OpenForms.OfType<global::Payroll.Leave.LeaveEntry>().Single())
                     Assert.Equal(new[] { "00000001", "00000002" }, ((DataTable)Field<GridControl>(Entry, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["DocNature"])));
+            }
+            finally { XtraMessageBox.Answering = null; Current.ismodiy = false; }
+        }
+
+        /// <summary>A leave saved, then opened in its view › Modify › a longer period › Save, keeps the number its first save answered,
+        /// with a document of another kind numbered above it (DocNo counts all documents).</summary>
+        [Fact]
+        public void LeaveModifyKeepsTheNumberItsSaveAnswered()
+        {
+            SignIn();
+            try
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocSlNo = 'LV-GAP';"
+                    + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) select '00000001', '30000081', '0000', max(DocNo) + 10, 'LV-GAP', now(), '1' from t_doc_header;");
+                using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+                {
+                    Screen.Show();
+                    Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
+                    Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";
+                    Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1002;
+                    AddLeave(Field<GridView>(Screen, "gridView1"), 2);
+                    Screen.SaveLeave_Entry();
+                }
+                string Answered = Messages.Last().Replace("Saved Successfully For ", "");
+                string DocNo = Answered.Split('@')[0];
+                using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", DocNo))
+                {
+                    View.Show();
+                    View.modify_del();
+                }
+                using (global::Payroll.Leave.LeaveEntry Entry = Application.OpenForms.OfType<global::Payroll.Leave.LeaveEntry>().Single())
+                {
+                    GridView Rows = Field<GridView>(Entry, "gridView1");
+                    Rows.SetRowCellValue(0, "DocPeriod", 3);
+                    Rows.UpdateCurrentRow();
+                    Entry.SaveLeave_Entry();
+                }
+                Assert.Equal("Saved Successfully For " + Answered, Messages.Last());
+                Assert.Equal(Answered, DocNo + "@" + Sql("select DocSlNo from t_doc_header where DocId = '30000082' and DocNo = " + DocNo).Rows[0][0]);
+                Assert.Equal(3m, Convert.ToDecimal(Sql("select DocPeriod from t_hrm_detail where DocId = '30000082' and DocNo = " + DocNo).Rows[0][0]));
             }
             finally { XtraMessageBox.Answering = null; Current.ismodiy = false; }
         }

@@ -68,6 +68,8 @@ namespace iReckoner.Server
             // Dates are sent as UTC: now() and the like must give UTC too. Not strict: a number the client's SQL
             // writes as '' (Bill of Material's empty base quantity) is stored as 0 instead of refused.
             using (MySqlCommand Cmd = new MySqlCommand("set time_zone = '+00:00', sql_mode = replace(@@sql_mode, 'STRICT_TRANS_TABLES', '')", Conn)) await Cmd.ExecuteNonQueryAsync();
+            Dialect.DateColumns ??= new HashSet<string>((await Rows(Conn, "select distinct COLUMN_NAME from information_schema.COLUMNS where TABLE_SCHEMA = database() and DATA_TYPE in ('date', 'datetime', 'timestamp')"))
+                .Select(R => Text(R["COLUMN_NAME"])), StringComparer.OrdinalIgnoreCase);
             return Conn;
         }
 
