@@ -31,7 +31,17 @@ namespace iReckoner
             for (int i = 0; i < Types.Length; i++)
             {
                 Reckoner.References.Common.ExportType ExportAs = Types[i];
-                btnExport.DropDownItems.Add(Captions[i], null, (s, e) => ActiveScreen.ExportDocument(ExportAs));
+                btnExport.DropDownItems.Add(Captions[i], null, (s, e) =>
+                {
+                    try
+                    {
+                        ActiveScreen.ExportDocument(ExportAs);
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                });
             }
             UpdateToolbar();
         }
