@@ -70,7 +70,8 @@ insert into t_code_master (CodeId, CodeValue, CodeName) values
   ('doc_status', '0', 'Saved'),
   ('doc_status', '1', 'Posted'),
   ('doc_status', '2', 'Rejected'),
-  ('doc_status', '3', 'Pending Approval');
+  ('doc_status', '3', 'Pending Approval'),
+  ('doc_status', '4', 'Closed');
 
 -- Company preferences: one row for each field of the Company Preferences screen (PrefId = the field's
 -- name; its Save only updates rows that exist). Value holds the value, which Current, the user master
