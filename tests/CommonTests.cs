@@ -505,7 +505,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>From the start: Payroll Reports' Salary Processing for October 2026 saves the ticked employee's days as a salary processing document.</summary>
+        /// <summary>From the start: Payroll Reports' Salary Processing, run for this month and then for October 2026, saves the ticked employee's days as a salary processing document.</summary>
         [Fact]
         public void SalaryProcessingReportSavesTheTickedEmployee()
         {
@@ -514,6 +514,7 @@ namespace iReckoner.Tests
             try
             {
                 Reporting.R3.ReportViewer.ProcessReportForm Report = OpenPayrollReport(Mdi, "Salary Processing");
+                Report.ExecuteReport();
                 ((DateEdit)Field(Report.usc_fin_year_dropdwnlst1, "dateEdit_From")).DateTime = new DateTime(2026, 10, 1);
                 ((DateEdit)Field(Report.usc_fin_year_dropdwnlst1, "dateEdit_To")).DateTime = new DateTime(2026, 10, 31);
                 Report.ExecuteReport();

@@ -37,7 +37,9 @@ namespace Reporting.R3.ReportViewer
         protected override void ShowData(DataTable dt)
         {
             gridControl1.DataSource = dt;
-            gridView1.PopulateColumns();
+            // Once the report's editors and added columns are set up, a new run keeps the columns.
+            if (GridSetter == null)
+                gridView1.PopulateColumns();
             // The number format the grid viewer gives its decimal columns; the totals row is written with it.
             foreach (DevExpress.XtraGrid.Columns.GridColumn Column in gridView1.Columns)
                 if (Column.ColumnType == typeof(decimal))
