@@ -848,6 +848,24 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Employee Salary Component (menu 1_8_6): a value entered for an employee's component is saved, and an
+        /// error of the screen's export from the main window's Export list is shown in a message box.</summary>
+        [Fact]
+        public void EmployeeSalaryComponentSavesTheEnteredValue()
+        {
+            using (var Screen = Open<iReckoner.Masters.Employee_SalaryCompnt_Defn.R3EmployeeSalCompntFrm>("Employee Salary Component", "1_8_6"))
+            {
+                Screen.GetType().GetMethod("onRowDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { "1002" });
+                var Entry = Field<iReckoner.Masters.Employee_SalaryCompnt_Defn.R3EmployeeSalCompnt>(Screen, "R3EmployeeSalCompnt1");
+                Entry.Controls.Find("ADV", true)[0].Text = "750";
+                Entry.SaveEmplSalCompntMaster();
+                Assert.Equal(750m, Convert.ToDecimal(Rows("t_employee_sal_compnt_link_defn", "EmployeeId = 1002 and CompntId = 'CompntId054'").Single()["CompntValue"]));
+                Messages.Clear();
+                Field<ToolStripDropDownButton>(Mdi, "btnExport").DropDownItems[1].PerformClick();
+                Assert.Single(Messages);
+            }
+        }
+
         /// <summary>Investment Detail (menu 1_8_7) lists the seeded sections and one made on Entity Values (menu 1_3_9) by name;
         /// a row whose section is changed and saved is changed, not saved again beside the old one.</summary>
         [Fact]
