@@ -51,7 +51,7 @@ namespace iReckoner.Server
                 ["CompanyId"] = Q.Get("CompanyId"), ["UnitId"] = Q.Get("UnitId"), ["DocId"] = Q.Get("DocumentId"), ["DocType"] = Q.Get("DocumentType"),
                 ["DocSlNo"] = Q.Get("DocSlNo"), ["DocDate"] = Q.Get("DocumentDate"), ["CreatedBy"] = Q.Get("ReckonerUserid")
             });
-            Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") });
+            Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") }, true);
             Routes["document/submitdocument"] = SubmitDocument;
             Routes["document/sumbitvoucher"] = Q => DocumentDml(Q, "sumbitvoucher", "Voucher Posted Successfully");
             Routes["document/authorizedocument"] = async Q => { await DocumentDml(Q, "authorizeDocument", ""); return Reply.Bool(true); };
@@ -226,7 +226,7 @@ namespace iReckoner.Server
         /// <summary>The signed-in user's session data, kept by the program as Current.userData:
         /// Tables[0] User (UserId, LoginId, UserName, RoleId, RoleType, EmployeeId, UnitId, EmailId, UserGroupId),
         /// Tables[1] Unit (UnitId, UnitName, ShortName: Current.UnitIdData, the unit picker),
-        /// Tables[2] Company (CompId, CompanyName, BaseCurrencyId, FinYear, FinYearFrom, FinYearTo: the
+        /// Tables[2] Company (CompId, CompanyName, BaseCurrencyId, BaseCurrSymbol, FinYear, FinYearFrom, FinYearTo: the
         ///   financial year holding today, else the latest active one),
         /// Tables[3] Year (YearId, YearName, YearFrom, YearTo: the active financial years),
         /// Tables[4] ProcessType (DocId, ProcessDesc, ProcessName, ProcessArea, Unit, Id, Name, GeneralTerms),
@@ -241,8 +241,9 @@ namespace iReckoner.Server
                 if (User.Count == 0) throw new ClientError(404, "User " + LoginId + " is not defined in profile " + Profile(Q));
                 string Sql = @"select UserId, LoginId, UserName, RoleId, RoleType, EmployeeId, UnitId, EmailId, UserGroupId from t_user_master where UserId = @u;
                     select UnitId, UnitName, ShortName from t_unit_master where coalesce(Active, 'Y') = 'Y' order by UnitId;
-                    select c.CompanyId CompId, c.CompanyName, cast(c.BaseCurrencyId as char) BaseCurrencyId, cast(y.YearId as char) FinYear, y.YearFrom FinYearFrom, y.YearTo FinYearTo
+                    select c.CompanyId CompId, c.CompanyName, cast(c.BaseCurrencyId as char) BaseCurrencyId, cu.CurrencySymbol BaseCurrSymbol, cast(y.YearId as char) FinYear, y.YearFrom FinYearFrom, y.YearTo FinYearTo
                       from t_company_master c
+                      left join t_currency_master cu on cu.CurrencyId = c.BaseCurrencyId
                       left join t_year_master y on y.YearId = (select YearId from t_year_master where coalesce(Active, 'Y') = 'Y'
                                                                order by (curdate() between YearFrom and YearTo) desc, YearFrom desc limit 1)
                       where c.CompanyId = '00000001';
@@ -589,8 +590,9 @@ namespace iReckoner.Server
         /// A new document (DocumentAction 1) always gets the next DocNo, whatever number its rows carry (and, when
         /// its header carries one, the Status of a new save);
         /// rows of another document (DocId not the header's) keep theirs and get PredVchNo = the header's DocNo.
+        /// A new leave or attendance (SlNoIsDocNo, SaveHRM) gets DocSlNo = DocNo, the number its entry writes back on a modify.
         /// Answers "DocNo@DocSlNo".</summary>
-        async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults)
+        async Task<Reply> SaveDocument(Req Q, Dictionary<string, string> HeaderDefaults, bool SlNoIsDocNo = false)
         {
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
             using (MySqlTransaction Tx = await Conn.BeginTransactionAsync())
@@ -626,7 +628,7 @@ namespace iReckoner.Server
                         {
                             var (NewNo, NewSlNo) = await NewDocNumbers(Conn, Tx, Values.TryGetValue("DocId", out object Id) ? Id : null, Values.TryGetValue("DocType", out object Kind) ? Kind : null);
                             Values[NoCol.Name] = NewNo;
-                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = NewSlNo;
+                            if (Db.Text(Values.TryGetValue(SlNo.Name, out object Sl) ? Sl : null) == "") Values[SlNo.Name] = SlNoIsDocNo ? Convert.ToString(NewNo) : NewSlNo;
                         }
                         Header = await Db.Upsert(Conn, Tx, S.Table, Values);
                         S.Rows.Add(Header);
