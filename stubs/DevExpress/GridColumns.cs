@@ -131,7 +131,7 @@ namespace DevExpress.XtraGrid.Columns
         public string UnboundExpression
         {
             get { return unboundExpression; }
-            set { unboundExpression = value ?? ""; Changed(); if (view is DevExpress.XtraGrid.Views.Grid.GridView) ((DevExpress.XtraGrid.Views.Grid.GridView)view).RaiseUnboundExpressionChanged(this); }
+            set { if (unboundExpression == (value ?? "")) return; unboundExpression = value ?? ""; Changed(); if (view is DevExpress.XtraGrid.Views.Grid.GridView) ((DevExpress.XtraGrid.Views.Grid.GridView)view).RaiseUnboundExpressionChanged(this); }
         }
         public bool ShowUnboundExpressionMenu { get; set; }
         /// <summary>Unbound: an UnboundExpression, or an UnboundType whose FieldName is no field of the data source.</summary>

@@ -1622,6 +1622,8 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 var order = new List<KeyValuePair<int, GridColumn>>();
+                // A view with no columns yet takes all of the layout's columns, as the grid's own restore adds them.
+                bool noColumns = columns.Count == 0;
                 foreach (XmlElement e in root.GetElementsByTagName("Column"))
                 {
                     string field = e.GetAttribute("FieldName"), name = e.GetAttribute("Name");
@@ -1631,7 +1633,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     UnboundColumnType ut; Enum.TryParse(e.GetAttribute("UnboundType"), out ut);
                     if (c == null)
                     {
-                        if (ut == UnboundColumnType.Bound && string.IsNullOrEmpty(e.GetAttribute("UnboundExpression"))) continue;
+                        if (!noColumns && ut == UnboundColumnType.Bound && string.IsNullOrEmpty(e.GetAttribute("UnboundExpression"))) continue;
                         c = new GridColumn { FieldName = field, Name = name };
                         columns.Add(c);
                     }
