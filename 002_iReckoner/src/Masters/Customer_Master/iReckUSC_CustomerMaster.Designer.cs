@@ -566,11 +566,13 @@ namespace iReckoner.Masters.Customer_Master
             // 
             this.btn_Description.Name = "btn_Description";
             this.btn_Description.Text = "btn_Description";
+            this.btn_Description.Click += new System.EventHandler(this.btn_Remarks_Click);
             // 
             // btn_Remarks
             // 
             this.btn_Remarks.Name = "btn_Remarks";
             this.btn_Remarks.Text = "btn_Remarks";
+            this.btn_Remarks.Click += new System.EventHandler(this.btn_Remarks_Click);
             // 
             // PerAdd2
             // 
