@@ -230,7 +230,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The item screen (menu 1_7_4) saves an item with its reference id.</summary>
+        /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time.</summary>
         [Fact]
         public void ItemIsSaved()
         {
@@ -243,6 +243,11 @@ namespace iReckoner.Tests
                 Editor(Screen, "ItemRefId").Text = "I" + DateTime.Now.Ticks % 1000000;
                 Screen.save();
                 Assert.Single(Rows("t_item_master", "ItemName = '" + Name + "'"));
+                Editor(Screen, "CatalogNo").Text = "CAT2";
+                Messages.Clear();
+                Screen.save();
+                Assert.True(Messages.Contains("Records saved successfully."), string.Join(" | ", Messages));
+                Assert.Equal("CAT2", Rows("t_item_master", "ItemName = '" + Name + "'")[0]["CatalogNo"]);
             }
         }
 

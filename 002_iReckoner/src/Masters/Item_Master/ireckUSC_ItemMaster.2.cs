@@ -605,6 +605,10 @@ namespace iReckoner.Masters.Item_Master
                         History.Tables.Add(HistoryDetail);
 
                         string HistoryStaus = Current.NodeService.SaveIndependentMasters(Current.Profile, "History", History);
+                        // The new item is now the loaded one: a later save compares against it.
+                        DtVal.Rows.Clear();
+                        DtVal.ImportRow(dtMain.Rows[0]);
+                        DtVal.Rows[0]["ItemId"] = MasterId;
 
                     }
 
