@@ -492,19 +492,6 @@ CREATE TABLE IF NOT EXISTS t_price_list_entity_link (
   PRIMARY KEY (LinkId)
 );
 
-CREATE TABLE IF NOT EXISTS t_process_type_defn (
-  ProcessTypeId varchar(20) NOT NULL,
-  ProcessName varchar(100) NOT NULL,
-  ShortName varchar(50) NULL,
-  Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL,
-  CreatedBy varchar(20) NULL,
-  CreatedDate datetime NULL,
-  ModifyBy varchar(20) NULL,
-  ModifyDate datetime NULL,
-  PRIMARY KEY (ProcessTypeId)
-);
-
 INSERT INTO t_warehouse_master (WarehouseId, WarehouseName, ShortName, ItemType, Active, CompanyId) VALUES
   ('1', 'Main Store', 'MAIN', 'Finished', 'Y', '00000001');
 
@@ -665,7 +652,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'ShippingCharge', 'GridData', 'select * from t_shipping_charge_master'),
   (1, 'ObjectType', 'GridData', 'select * from t_object_type_master'),
   (1, 'PriceListEntity', 'GridData', 'select * from t_price_list_entity_link'),
-  (1, 'Process', 'GridData', 'select * from t_process_type_defn'),
+  (1, 'Process', 'GridData', 'select * from t_process_type'),
   (1, 'Customer', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''1'''),
   (1, 'Supplier', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''2'''),
   (1, 'Agent', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''3'''),

@@ -682,12 +682,29 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Process Type opens from the menu (1_4_71) with its own menu id.</summary>
+        /// <summary>Process Type opens from the menu (1_4_71) with its own menu id and lists the process types the menu offers.</summary>
         [Fact]
         public void ProcessTypeOpensWithItsOwnMenuId()
         {
             using (Form Screen = Open<Form>("Process Type", "1_4_71"))
+            {
                 Assert.Equal("1_4_71", Field<iReckUscMasterEntry>(Screen, "iReckUSCStageMaster1").menuid);
+                Assert.Single(Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").ds_ShowBrowserData.Tables[0].Select("DocId = '30000027'"));
+            }
+        }
+
+        /// <summary>Document Stage Link (1_3_16): the Remarks cell of a document's stage row has the button that opens its text.</summary>
+        [Fact]
+        public void DocumentStageRemarksCellHasItsButton()
+        {
+            using (Form Screen = Open<Form>("Document Stage Link", "1_3_16"))
+            {
+                ((LookUpEdit)Editor(Screen, "DocId")).EditValue = "30000024";
+                ((LookUpEdit)Editor(Screen, "DocType")).EditValue = "0000";
+                GridControl Grid = (GridControl)Editor(Screen, "gridControl_DocStageLink");
+                using (BaseEdit Remarks = ((DevExpress.XtraGrid.Views.Grid.GridView)Grid.MainView).Columns["Remarks"].ColumnEdit.CreateEditor())
+                    Assert.Single(Remarks.Controls.OfType<Button>());
+            }
         }
     
         /// <summary>Users (menu 1_3_5): with a second User window open on another user, a user opened from the first
@@ -894,7 +911,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices.</summary>
+        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices; saved again, the same question is changed.</summary>
         [Fact]
         public void QuestionIsSavedWithItsChoices()
         {
@@ -911,6 +928,9 @@ namespace iReckoner.Tests
                 Assert.Contains("Question Definition  Saved Successfully.", Messages);
                 DataRow Saved = Rows("t_question_master", "QuestionName = '" + Name + "'").Single();
                 Assert.Equal(new object[] { "Good", "Poor" }, new[] { Saved["Answer1"], Saved["Answer2"] });
+                Editor(Screen, "Answer2").Text = "Bad";
+                Screen.save();
+                Assert.Equal("Bad", Rows("t_question_master", "QuestionName = '" + Name + "'").Single()["Answer2"]);
             }
         }
 

@@ -487,8 +487,10 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>What the editor itself does on a button (popup editors open their popup).</summary>
         protected virtual void OnEditorButtonClick(EditorButton button) { }
-        /// <summary>A button shown when Buttons has none (the drop-down button of a popup container).</summary>
-        protected virtual EditorButton ImplicitButton { get { return null; } }
+        /// <summary>A button shown when Buttons has none: the ellipsis a plain button editor is created
+        /// with, the drop-down button of a popup container.</summary>
+        protected virtual EditorButton ImplicitButton { get { return GetType() == typeof(ButtonEdit) ? defaultButton : null; } }
+        readonly EditorButton defaultButton = new EditorButton();
         /// <summary>Buttons the hosted control already provides (a combo's own arrow).</summary>
         protected virtual bool IsBuiltInButton(EditorButton button) { return false; }
         protected override bool IsTextEditorDisabled { get { return Properties.TextEditStyle != TextEditStyles.Standard; } }

@@ -295,6 +295,9 @@ namespace iReckoner.Masters.Question
                     // below override audit fields and the two condition columns.
                     DataTable tableSub = Current.GetHeaderInfo(layoutControl_Question, "t_question_master", _QuesitonID.Text);
                     tableSub.TableName = "t_question_master";
+                    // A shown question is saved over itself; a new one gets its id from the service.
+                    if (_QuesitonID.Text != "")
+                        tableSub.Rows[0]["QuestionId"] = _QuesitonID.Text;
 
                     tableSub.Rows[0]["CreatedBy"] = "1";
                     tableSub.Rows[0]["CreatedDate"] = "00:00:00";
@@ -316,7 +319,7 @@ namespace iReckoner.Masters.Question
                     else
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Question Definition  Saved Successfully.", "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        _QuesitonID.Text = newQuestionId.ToString();
+                        _QuesitonID.Text = getReturn;
                     }
 
                 }
