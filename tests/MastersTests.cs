@@ -381,7 +381,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product.</summary>
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product,
+        /// and saves again with its Base Qty empty.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
         {
@@ -389,6 +390,7 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
                 Screen.WindowState = FormWindowState.Maximized;
@@ -402,7 +404,23 @@ namespace iReckoner.Tests
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
                 Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
+                // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
             }
+        }
+
+        /// <summary>Bill of Material: a file attached to a product's bill is listed again from the server (the bill's file list).</summary>
+        [Fact]
+        public void BillOfMaterialListsItsAttachedFile()
+        {
+            SignIn();
+            string File = Path.GetTempFileName();
+            Reckoner.References.Current.NodeService.SaveEntityFile("Docs", "Bom_5003_7.txt", File);
+            List<string> Names = new List<string>();
+            using (var Bill = new iReckoner.Masters.BOM.BOM())
+                for (int i = 0; i < 50 && !Names.Contains("Bom_5003_7.txt"); i++) { System.Threading.Thread.Sleep(100); Names = Bill.FileListName("Docs", "Bom_5003_"); }
+            Assert.Contains("Bom_5003_7.txt", Names);
         }
 
         /// <summary>A master's layout saved from its toolbar is kept on the server; a client folder without
@@ -931,6 +949,24 @@ namespace iReckoner.Tests
                 Editor(Screen, "Answer2").Text = "Bad";
                 Screen.save();
                 Assert.Equal("Bad", Rows("t_question_master", "QuestionName = '" + Name + "'").Single()["Answer2"]);
+            }
+        }
+
+        /// <summary>Employee Salary Component (menu 1_8_6): a value entered for an employee's component is saved, and an
+        /// error of the screen's export from the main window's Export list is shown in a message box.</summary>
+        [Fact]
+        public void EmployeeSalaryComponentSavesTheEnteredValue()
+        {
+            using (var Screen = Open<iReckoner.Masters.Employee_SalaryCompnt_Defn.R3EmployeeSalCompntFrm>("Employee Salary Component", "1_8_6"))
+            {
+                Screen.GetType().GetMethod("onRowDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { "1002" });
+                var Entry = Field<iReckoner.Masters.Employee_SalaryCompnt_Defn.R3EmployeeSalCompnt>(Screen, "R3EmployeeSalCompnt1");
+                Entry.Controls.Find("ADV", true)[0].Text = "750";
+                Entry.SaveEmplSalCompntMaster();
+                Assert.Equal(750m, Convert.ToDecimal(Rows("t_employee_sal_compnt_link_defn", "EmployeeId = 1002 and CompntId = 'CompntId054'").Single()["CompntValue"]));
+                Messages.Clear();
+                Field<ToolStripDropDownButton>(Mdi, "btnExport").DropDownItems[1].PerformClick();
+                Assert.Single(Messages);
             }
         }
 
