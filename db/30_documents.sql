@@ -565,12 +565,12 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('getDocumentInfo', '*', 7, 'Attribute', 'select AttributeId Id, AttributeName Name, ShortName, AttributeType Type, coalesce(DocId, '''') DocId, ''1'' DataType, ListValue from t_attribute_defn where coalesce(Active, ''Y'') = ''Y''');
 
 -- document/getStock: stock of the items (ItemIds, a comma list) up to EndDate, by warehouse:
--- posted receipts count up, posted issues (the sales invoice) down.
+-- posted receipts count up, posted issues (the sales invoice, the subcontracting issue) down; orders move none.
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
-  ('getStock', '*', 1, 'Stock', 'select d.ItemId, h.WarehouseId, sum(case when h.DocId in (''30000027'') then -d.ItemQty else d.ItemQty end) Stock
+  ('getStock', '*', 1, 'Stock', 'select d.ItemId, h.WarehouseId, sum(case when h.DocId in (''30000027'', ''30000093'') then -d.ItemQty else d.ItemQty end) Stock
     from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
     join t_doc_defn f on f.DocId = h.DocId and f.DocType = h.DocType
-    where h.Status = ''1'' and h.DocId <> ''30000024'' and find_in_set(d.ItemId, @ItemIds) > 0 and h.DocDate < date_add(@EndDate, interval 1 day)
+    where h.Status = ''1'' and h.DocId not in (''30000024'', ''30000044'') and find_in_set(d.ItemId, @ItemIds) > 0 and h.DocDate < date_add(@EndDate, interval 1 day)
     group by d.ItemId, h.WarehouseId');
 
 -- document/submitdocument: posting (Action P) a document with approval stages (t_doc_stage_defn)

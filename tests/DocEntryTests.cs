@@ -573,6 +573,33 @@ namespace iReckoner.Tests
             Assert.Equal("1", Scalar("select sum(ItemQty) from t_doc_detail where DocId = '30000095' and ItemId = '5001' and DocNo = " + DocNo + " and JobNumber = '" + Job + "'").Split('.')[0]);
         });
 
+        /// <summary>J001-08: Stock on an entry shows the warehouse's stock of its lines: a posted subcontracting
+        /// issue takes its items out, a posted purchase order moves none.</summary>
+        [Fact]
+        public void StockOfTheLinesCountsAPostedIssueOutAndAnOrderNot() => Run(() =>
+        {
+            Func<decimal> Stock = () =>
+            {
+                DocEntry.FrmDocEntry Frm = OpenEntry();
+                object Entry = Field(Frm, "uscDocEntry1");
+                Drop(Entry, "PartyId_ButtonClick");
+                Drop(Entry, "WarehouseId_ButtonClick");
+                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+                Call(Entry, "GetStock");
+                decimal Shown = Convert.ToDecimal(((DevExpress.XtraGrid.Views.Grid.GridView)Field(Entry, "gridView_Product")).GetRowCellValue(0, "Stock"));
+                Frm.Close();
+                return Shown;
+            };
+            decimal Before = Stock();
+            foreach (string DocId in new[] { "30000093", "30000044" })
+            {
+                Messages.Clear();
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_header set Status = '1' where DocId = '" + DocId + "' and DocNo = " + long.Parse(EnterAndSave(DocId)));
+            }
+            Messages.Clear();
+            Assert.Equal(Before - 1, Stock());
+        });
+
         /// <summary>Show Return on a GRIN without a warehouse is refused (the dialog needs it).</summary>
         [Fact]
         public void SubcontractReturnWithoutAWarehouseIsRefused() => Run(() =>
