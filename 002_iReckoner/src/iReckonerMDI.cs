@@ -31,7 +31,17 @@ namespace iReckoner
             for (int i = 0; i < Types.Length; i++)
             {
                 Reckoner.References.Common.ExportType ExportAs = Types[i];
-                btnExport.DropDownItems.Add(Captions[i], null, (s, e) => ActiveScreen.ExportDocument(ExportAs));
+                btnExport.DropDownItems.Add(Captions[i], null, (s, e) =>
+                {
+                    try
+                    {
+                        ActiveScreen.ExportDocument(ExportAs);
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                });
             }
             UpdateToolbar();
         }
@@ -77,10 +87,13 @@ namespace iReckoner
         {
             UpdateToolbar();
             // A screen sets its actions as it loads and is still the active child while it closes: look again after both.
+            // Mono raises MdiChildActivate only as a screen is shown, not when another is brought forward (title bar, Ctrl+Tab): its Activated is.
             if (ActiveMdiChild != null)
             {
                 ActiveMdiChild.FormClosed -= MdiChild_FormClosed;
                 ActiveMdiChild.FormClosed += MdiChild_FormClosed;
+                ActiveMdiChild.Activated -= iReckonerMDI_MdiChildActivate;
+                ActiveMdiChild.Activated += iReckonerMDI_MdiChildActivate;
             }
             BeginInvoke((MethodInvoker)UpdateToolbar);
         }
