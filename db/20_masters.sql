@@ -695,6 +695,11 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'User', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_user_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
   (1, 'Year', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_year_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy');
 
+-- The Financial Year screen's year types (its YearType_TextChanged unlocks the off days for "Calender") and statuses.
+INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
+  (1, 'Year', 'YearType', 'select ''Calender'' ID, ''Calender'' Name union all select ''Financial'', ''Financial'''),
+  (1, 'Year', 'Status', 'select ''O'' ID, ''Open'' Name union all select ''C'', ''Close''');
+
 -- The "..." pick-lists of the party entries' lookups (their EntityButtonClick: DocId the entry, ControlName the editor).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query)
 SELECT 1, d.DocId, q.ControlName, q.Query FROM (SELECT 'Customer' DocId UNION SELECT 'Agent' UNION SELECT 'Executive' UNION SELECT 'Transporter') d,
@@ -874,8 +879,8 @@ insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
   ('company_rep_date_format', 'dd-MM-yyyy', 'dd-MM-yyyy'), ('company_rep_date_format', 'MM-dd-yyyy', 'MM-dd-yyyy'), ('company_rep_date_format', 'yyyy-MM-dd', 'yyyy-MM-dd'),
   ('company_date_separator', '-', '-'), ('company_date_separator', '/', '/'), ('company_date_separator', '.', '.'),
   ('thousand_separator', ',', 'Comma'), ('thousand_separator', '.', 'Dot');
-insert ignore into t_term_defn (TermId, TermName, ShortName, CreditDays, Active) values
-  ('IMM', 'Immediate', 'Immediate', 0, 'Y'), ('NET15', 'Net 15 Days', 'Net 15', 15, 'Y'), ('NET30', 'Net 30 Days', 'Net 30', 30, 'Y');
+insert ignore into t_term_defn (TermId, TermName, ShortName, CreditDays, Active, CreatedDate) values
+  ('IMM', 'Immediate', 'Immediate', 0, 'Y', now()), ('NET15', 'Net 15 Days', 'Net 15', 15, 'Y', now()), ('NET30', 'Net 30 Days', 'Net 30', 30, 'Y', now());
 
 -- Accounts (Account_Master): the columns of the account entry's editors (40_common.sql makes a smaller
 -- table only when none exists), its cost allocation and its lists ("Account_all": 8 tables in order).

@@ -485,6 +485,48 @@ namespace iReckoner.Tests
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
         }
 
+        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type
+        /// and remarks are saved and come back.</summary>
+        [Fact]
+        public void FinancialYearOpensAndKeepsItsTypeAndRemarks()
+        {
+            using (Form Screen = Open<Form>("Financial Year", "1_4_7_x"))
+            {
+                string Id = Convert.ToString(Rows("t_year_master", "1 = 1")[0]["YearId"]), Remarks = "Year " + DateTime.Now.Ticks;
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = Id;
+                Messages.Clear();
+                Grid.SetPosition();
+                Assert.Empty(Messages);
+                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
+                Editor(Screen, "Remarks").Text = Remarks;
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                DataRow Saved = Rows("t_year_master", "YearId = " + Id)[0];
+                Assert.Equal(Remarks, Saved["Remarks"]);
+                Assert.Equal("Financial", Saved["YearType"]);
+            }
+        }
+
+        /// <summary>Payment Term (1_6_2): a seeded term opened from the browse grid is edited and saved.</summary>
+        [Fact]
+        public void SeededPaymentTermIsEditedAndSaved()
+        {
+            using (Form Screen = Open<Form>("Payment Term", "1_6_2"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "NET30";
+                Grid.SetPosition();
+                string Days = Convert.ToString(DateTime.Now.Second + 31);
+                Editor(Screen, "CreditDays").Text = Days;
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                Assert.Equal(Days, Convert.ToString(Rows("t_term_defn", "TermId = 'NET30'")[0]["CreditDays"]));
+            }
+        }
+
         /// <summary>Party Group (1_3_4): a new group's parent button asks for the type first, and the Party Type list offers the party types.</summary>
         [Fact]
         public void PartyGroupTypeListOffersThePartyTypes()
