@@ -594,15 +594,15 @@ namespace iReckoner.Tests
             foreach (string DocId in new[] { "30000093", "30000044" })
             {
                 Messages.Clear();
-                Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_header set Status = '1' where DocId = '" + DocId + "' and DocNo = " + long.Parse(EnterAndSave(DocId)));
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_header set Status = '1' where DocId = '" + DocId + "' and DocNo = " + long.Parse(EnterAndSave(DocId, "JOB-STOCK")));
             }
             Messages.Clear();
             Assert.Equal(Before - 1, Stock());
         });
 
-        /// <summary>Show Return on a GRIN without a warehouse is refused (the dialog needs it).</summary>
+        /// <summary>Show Return on a GRIN with nothing issued to the party's job: OK asks for a quantity and no return is kept.</summary>
         [Fact]
-        public void SubcontractReturnWithoutAWarehouseIsRefused() => Run(() =>
+        public void SubcontractReturnWithNothingToReturnIsRefused() => Run(() =>
         {
             DocEntry.FrmDocEntry Frm = OpenEntry("30000094");
             object Entry = Field(Frm, "uscDocEntry1");
