@@ -386,7 +386,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product.</summary>
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product,
+        /// and saves again with its Base Qty empty.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
         {
@@ -394,6 +395,7 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
                 Screen.WindowState = FormWindowState.Maximized;
@@ -407,7 +409,23 @@ namespace iReckoner.Tests
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
                 Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
+                // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
             }
+        }
+
+        /// <summary>Bill of Material: a file attached to a product's bill is listed again from the server (the bill's file list).</summary>
+        [Fact]
+        public void BillOfMaterialListsItsAttachedFile()
+        {
+            SignIn();
+            string File = Path.GetTempFileName();
+            Reckoner.References.Current.NodeService.SaveEntityFile("Docs", "Bom_5003_7.txt", File);
+            List<string> Names = new List<string>();
+            using (var Bill = new iReckoner.Masters.BOM.BOM())
+                for (int i = 0; i < 50 && !Names.Contains("Bom_5003_7.txt"); i++) { System.Threading.Thread.Sleep(100); Names = Bill.FileListName("Docs", "Bom_5003_"); }
+            Assert.Contains("Bom_5003_7.txt", Names);
         }
 
         /// <summary>A master's layout saved from its toolbar is kept on the server; a client folder without
@@ -470,6 +488,48 @@ namespace iReckoner.Tests
         {
             using (Form Screen = Open<Form>("Group", MenuId))
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
+        }
+
+        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type
+        /// and remarks are saved and come back.</summary>
+        [Fact]
+        public void FinancialYearOpensAndKeepsItsTypeAndRemarks()
+        {
+            using (Form Screen = Open<Form>("Financial Year", "1_4_7_x"))
+            {
+                string Id = Convert.ToString(Rows("t_year_master", "1 = 1")[0]["YearId"]), Remarks = "Year " + DateTime.Now.Ticks;
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = Id;
+                Messages.Clear();
+                Grid.SetPosition();
+                Assert.Empty(Messages);
+                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
+                Editor(Screen, "Remarks").Text = Remarks;
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                DataRow Saved = Rows("t_year_master", "YearId = " + Id)[0];
+                Assert.Equal(Remarks, Saved["Remarks"]);
+                Assert.Equal("Financial", Saved["YearType"]);
+            }
+        }
+
+        /// <summary>Payment Term (1_6_2): a seeded term opened from the browse grid is edited and saved.</summary>
+        [Fact]
+        public void SeededPaymentTermIsEditedAndSaved()
+        {
+            using (Form Screen = Open<Form>("Payment Term", "1_6_2"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "NET30";
+                Grid.SetPosition();
+                string Days = Convert.ToString(DateTime.Now.Second + 31);
+                Editor(Screen, "CreditDays").Text = Days;
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                Assert.Equal(Days, Convert.ToString(Rows("t_term_defn", "TermId = 'NET30'")[0]["CreditDays"]));
+            }
         }
 
         /// <summary>Party Group (1_3_4): a new group's parent button asks for the type first, and the Party Type list offers the party types.</summary>
@@ -687,12 +747,29 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Process Type opens from the menu (1_4_71) with its own menu id.</summary>
+        /// <summary>Process Type opens from the menu (1_4_71) with its own menu id and lists the process types the menu offers.</summary>
         [Fact]
         public void ProcessTypeOpensWithItsOwnMenuId()
         {
             using (Form Screen = Open<Form>("Process Type", "1_4_71"))
+            {
                 Assert.Equal("1_4_71", Field<iReckUscMasterEntry>(Screen, "iReckUSCStageMaster1").menuid);
+                Assert.Single(Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").ds_ShowBrowserData.Tables[0].Select("DocId = '30000027'"));
+            }
+        }
+
+        /// <summary>Document Stage Link (1_3_16): the Remarks cell of a document's stage row has the button that opens its text.</summary>
+        [Fact]
+        public void DocumentStageRemarksCellHasItsButton()
+        {
+            using (Form Screen = Open<Form>("Document Stage Link", "1_3_16"))
+            {
+                ((LookUpEdit)Editor(Screen, "DocId")).EditValue = "30000024";
+                ((LookUpEdit)Editor(Screen, "DocType")).EditValue = "0000";
+                GridControl Grid = (GridControl)Editor(Screen, "gridControl_DocStageLink");
+                using (BaseEdit Remarks = ((DevExpress.XtraGrid.Views.Grid.GridView)Grid.MainView).Columns["Remarks"].ColumnEdit.CreateEditor())
+                    Assert.Single(Remarks.Controls.OfType<Button>());
+            }
         }
     
         /// <summary>Users (menu 1_3_5): with a second User window open on another user, a user opened from the first
@@ -899,7 +976,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices.</summary>
+        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices; saved again, the same question is changed.</summary>
         [Fact]
         public void QuestionIsSavedWithItsChoices()
         {
@@ -916,6 +993,27 @@ namespace iReckoner.Tests
                 Assert.Contains("Question Definition  Saved Successfully.", Messages);
                 DataRow Saved = Rows("t_question_master", "QuestionName = '" + Name + "'").Single();
                 Assert.Equal(new object[] { "Good", "Poor" }, new[] { Saved["Answer1"], Saved["Answer2"] });
+                Editor(Screen, "Answer2").Text = "Bad";
+                Screen.save();
+                Assert.Equal("Bad", Rows("t_question_master", "QuestionName = '" + Name + "'").Single()["Answer2"]);
+            }
+        }
+
+        /// <summary>Employee Salary Component (menu 1_8_6): a value entered for an employee's component is saved, and an
+        /// error of the screen's export from the main window's Export list is shown in a message box.</summary>
+        [Fact]
+        public void EmployeeSalaryComponentSavesTheEnteredValue()
+        {
+            using (var Screen = Open<iReckoner.Masters.Employee_SalaryCompnt_Defn.R3EmployeeSalCompntFrm>("Employee Salary Component", "1_8_6"))
+            {
+                Screen.GetType().GetMethod("onRowDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { "1002" });
+                var Entry = Field<iReckoner.Masters.Employee_SalaryCompnt_Defn.R3EmployeeSalCompnt>(Screen, "R3EmployeeSalCompnt1");
+                Entry.Controls.Find("ADV", true)[0].Text = "750";
+                Entry.SaveEmplSalCompntMaster();
+                Assert.Equal(750m, Convert.ToDecimal(Rows("t_employee_sal_compnt_link_defn", "EmployeeId = 1002 and CompntId = 'CompntId054'").Single()["CompntValue"]));
+                Messages.Clear();
+                Field<ToolStripDropDownButton>(Mdi, "btnExport").DropDownItems[1].PerformClick();
+                Assert.Single(Messages);
             }
         }
 
