@@ -668,6 +668,39 @@ namespace iReckoner.Tests
             Assert.Equal("2", Scalar("select count(*) from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo where h.DocId = '" + SalesInvoice + "' and h.DocSlNo = '" + SlNo + "'"));
         });
 
+        /// <summary>J001-40: a party given by its name in the sheet is looked up in the local party list
+        /// (as Xls Uploading does) and the invoice is saved with the party's id.</summary>
+        [Fact]
+        public void DocumentUploadTakesThePartyByItsName() => Run(() =>
+        {
+            string Target = Path.Combine(Application.StartupPath, "Document.xml");
+            if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), "Document.xml"), Target);
+            new DocEntry.FrmEntity().ReadJsonFile("entity_Item.json");
+            new DocEntry.FrmEntity().ReadJsonFile("entity_Party.json");
+            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6), Sheet = Path.Combine(Path.GetTempPath(), SlNo + ".xlsx");
+            using (ClosedXML.Excel.XLWorkbook Book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var Rows = Book.AddWorksheet("Invoices");
+                string[][] Cells = { new[] { "Document No", "Document Date", "Party", "Warehouse", "Item", "Quantity", "Price" },
+                    new[] { SlNo, DateTime.Today.ToString("yyyy-MM-dd"), "Asha Traders", "1", "5001", "2", "12.5" } };
+                for (int r = 0; r < Cells.Length; r++) for (int c = 0; c < Cells[r].Length; c++) Rows.Cell(r + 1, c + 1).Value = Cells[r][c];
+                Book.SaveAs(Sheet);
+            }
+            DocEntry.CommonDoc.DocumentUpload Upload = new DocEntry.CommonDoc.DocumentUpload("Upload Documents", "1_4_77") { MdiParent = Mdi };
+            Upload.Show();
+            Application.DoEvents();
+            ((LookUpEdit)Field(Upload, "DocIdLookUp")).EditValue = SalesInvoice;
+            ((LookUpEdit)Field(Upload, "UnitIdLookUp")).EditValue = Current.UnitId;
+            Upload.ReadExcel(Sheet, "Yes", "T" + SalesInvoice);
+            Upload.LoadLoclData();
+            Upload.AddRepositoryItem((System.Data.DataTable)Field(Upload, "TableStr"));
+            Upload.CodeNameMachWithName();
+            ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
+            Upload.save();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal("1001", Scalar("select PartyId from t_doc_header where DocId = '" + SalesInvoice + "' and DocSlNo = '" + SlNo + "'"));
+        });
+
         /// <summary>An upload without a document type chosen is refused.</summary>
         [Fact]
         public void DocumentUploadWithoutADocumentTypeIsRefused() => Run(() =>

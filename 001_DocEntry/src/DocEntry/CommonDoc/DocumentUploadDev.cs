@@ -525,7 +525,7 @@ namespace DocEntry.CommonDoc
                         // CodeNameMachWithName cannot map that column.
                         repositoryItemLookUpEdit.DataSource = GridLookUpData.Tables[Convert.ToString(Dr["Field"])];
                         // All lookup tables expose Id and Name columns: the SQL aliases them, and
-                        // LoadLoclData adds expression columns for the JSON-based tables.
+                        // LoadLoclData adds Id expression columns for the JSON-based tables.
                         repositoryItemLookUpEdit.DisplayMember = "Name";
                         repositoryItemLookUpEdit.ValueMember = "Id";
                         repositoryItemLookUpEdit.NullText = "";
@@ -1231,10 +1231,8 @@ namespace DocEntry.CommonDoc
                 DataTable ItemTable = ReadJsonFile("entity_Item.json");
                 GridLookUpData.Tables.Add(ItemTable);
                 GridLookUpData.Tables[7].TableName = "ItemId";
-                // Expression columns expose ItemId and ItemName under the shared Id and Name
-                // names.
+                // An expression column exposes ItemId under the shared Id name; the file has Name.
                 GridLookUpData.Tables[7].Columns.Add("Id", GridLookUpData.Tables[7].Columns["ItemId"].DataType, "ItemId");
-                GridLookUpData.Tables[7].Columns.Add("Name", GridLookUpData.Tables[7].Columns["ItemName"].DataType, "ItemName");
 
                 DataTable PartyTable = ReadJsonFile("entity_Party.json");
                 // Parties are split by PartyType into separate lookups. CopyToDataTable throws on
@@ -1243,22 +1241,18 @@ namespace DocEntry.CommonDoc
                 GridLookUpData.Tables.Add(PartyTable.Select("PartyType ='1'").Length > 0 ? DataTableExtensions.CopyToDataTable(PartyTable.Select("PartyType ='1'")) : PartyTable.Clone());
                 GridLookUpData.Tables[8].TableName = "PartyId";
                 GridLookUpData.Tables[8].Columns.Add("Id", GridLookUpData.Tables[8].Columns["PartyId"].DataType, "PartyId");
-                GridLookUpData.Tables[8].Columns.Add("Name", GridLookUpData.Tables[8].Columns["PartyName"].DataType, "PartyName");
 
                 GridLookUpData.Tables.Add(PartyTable.Select("PartyType ='3'").Length > 0 ? DataTableExtensions.CopyToDataTable(PartyTable.Select("PartyType ='3'")) : PartyTable.Clone());
                 GridLookUpData.Tables[9].TableName = "AgentId";
                 GridLookUpData.Tables[9].Columns.Add("Id", GridLookUpData.Tables[9].Columns["PartyId"].DataType, "PartyId");
-                GridLookUpData.Tables[9].Columns.Add("Name", GridLookUpData.Tables[9].Columns["PartyName"].DataType, "PartyName");
 
                 GridLookUpData.Tables.Add(PartyTable.Select("PartyType ='4'").Length > 0 ? DataTableExtensions.CopyToDataTable(PartyTable.Select("PartyType ='4'")) : PartyTable.Clone());
                 GridLookUpData.Tables[10].TableName = "ExecutiveId";
                 GridLookUpData.Tables[10].Columns.Add("Id", GridLookUpData.Tables[10].Columns["PartyId"].DataType, "PartyId");
-                GridLookUpData.Tables[10].Columns.Add("Name", GridLookUpData.Tables[10].Columns["PartyName"].DataType, "PartyName");
 
                 GridLookUpData.Tables.Add(PartyTable.Select("PartyType ='8'").Length > 0 ? DataTableExtensions.CopyToDataTable(PartyTable.Select("PartyType ='8'")) : PartyTable.Clone());
                 GridLookUpData.Tables[11].TableName = "ConsigneeId";
                 GridLookUpData.Tables[11].Columns.Add("Id", GridLookUpData.Tables[11].Columns["PartyId"].DataType, "PartyId");
-                GridLookUpData.Tables[11].Columns.Add("Name", GridLookUpData.Tables[11].Columns["PartyName"].DataType, "PartyName");
             }
             catch (Exception)
             {
