@@ -528,7 +528,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>J001-32: the leave ledger of employee 1002 printed from the leave view (the main window's Print)
-        /// of a document of two lines: casual leave 12 at the opening, the 2 days taken, 10 left; earned leave 15, 14 left.</summary>
+        /// of a document of two lines: casual leave 12 at the opening, the 2 days taken (the 3rd to the 4th), 10 left; earned leave 15, 14 left.</summary>
         [Fact]
         public void LeaveLedgerPrintShowsTheLeaveTakenAndTheBalance()
         {
@@ -552,6 +552,7 @@ namespace iReckoner.Tests
                 }
                 Assert.Equal(new[] { "Opening", "12", "15" }, Texts.SkipWhile(T => T != "Opening").Take(3).Select(T => T.Split('.')[0]));
                 Assert.Equal(new[] { "Balance", "10", "14" }, Texts.SkipWhile(T => T != "Balance").Take(3).Select(T => T.Split('.')[0]));
+                Assert.Contains(DateTime.Parse(Day).ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "  " + DateTime.Parse(Day).AddDays(1).ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), Texts);
             }
             finally { XtraMessageBox.Answering = null; }
         }

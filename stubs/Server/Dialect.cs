@@ -77,7 +77,7 @@ namespace iReckoner.Server
             return Part;
         }
 
-        static readonly Regex Token = new Regex(@"'(?:[^']|'')*'|""(?:[^""]|"""")*""|`[^`]*`|[A-Za-z_@#][\w.@#$]*|\d+(?:\.\d+)?|\s+|.", RegexOptions.Singleline);
+        static readonly Regex Token = new Regex(@"'(?:[^']|'')*'|""(?:[^""]|"""")*""|`[^`]*`|[A-Za-z_@#][\w.@#$]*|\d+(?:\.\d+)?|\.\d+|\s+|.", RegexOptions.Singleline);
 
         static List<string> Tokens(string Sql)
         {
@@ -100,7 +100,7 @@ namespace iReckoner.Server
             if (i >= T.Count) return -1;
             string A = T[i];
             if (Joins.Contains(A)) return -1;
-            if (A == "(" || char.IsLetterOrDigit(A[0]) || A[0] == '_' || A[0] == '@' || A[0] == '`')
+            if (A == "(" || char.IsLetterOrDigit(A[0]) || A[0] == '_' || A[0] == '@' || A[0] == '`' || Regex.IsMatch(A, @"^\.\d"))
             {
                 int j = i + (A == "(" ? 0 : 1);
                 int k = Skip(T, j);
@@ -259,7 +259,7 @@ namespace iReckoner.Server
             return Out.ToString();
         }
 
-        /// <summary>"d + n - m" of a date column d (T-SQL adds n days, a part of a day too) as "d + interval (n) * 86400 second - interval (m) * 86400 second";
+        /// <summary>"d + n - m" of a date column d, or of min(d)/max(d) (T-SQL adds n days, a part of a day too) as "d + interval (n) * 86400 second - interval (m) * 86400 second";
         /// what follows d is left as it is when it is a text, an interval or another date column.</summary>
         static string Days(string Sql)
         {
@@ -268,7 +268,7 @@ namespace iReckoner.Server
             bool Date(string Name) => DateColumns.Contains(Regex.Replace(Name, @"^.*\.|`", ""));
             for (int i = 0; i < T.Count; i++)
                 if (Date(T[i]))
-                    for (int k = Skip(T, i + 1), m, E; k < T.Count && (T[k] == "+" || T[k] == "-") && (E = Operand(T, m = Skip(T, k + 1))) > 0
+                    for (int k = Skip(T, i > 1 && T[i - 1] == "(" && Regex.IsMatch(T[i - 2], "^(min|max)$", RegexOptions.IgnoreCase) && Skip(T, i + 1) < T.Count && T[Skip(T, i + 1)] == ")" ? Skip(T, i + 1) + 1 : i + 1), m, E; k < T.Count && (T[k] == "+" || T[k] == "-") && (E = Operand(T, m = Skip(T, k + 1))) > 0
                         && T[m][0] != '\'' && !T[m].Equals("interval", System.StringComparison.OrdinalIgnoreCase) && !Date(T[m]); k = Skip(T, E))
                     { T[m] = "interval (" + T[m]; T[E - 1] += ") * 86400 second"; }
             return string.Concat(T);
