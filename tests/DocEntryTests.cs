@@ -640,19 +640,18 @@ namespace iReckoner.Tests
             Assert.Equal("delivery note", File.ReadAllText(Copy));
         });
 
-        /// <summary>J001-40: the Upload Documents menu entry's screen reads an Excel sheet of the sales
-        /// invoice template (Document.xml) and saves one invoice per document number.</summary>
-        [Fact]
-        public void DocumentUploadSavesOneInvoiceADocumentNumberOfAnExcelSheet() => Run(() =>
+        /// <summary>The Upload Documents screen (1_4_77) for the sales invoice template (Document.xml), with an Excel
+        /// sheet of the given lines (document no, party, item, quantity, price; today, warehouse 1) read into its grid.</summary>
+        DocEntry.CommonDoc.DocumentUpload UploadSheet(params string[][] Lines)
         {
             string Target = Path.Combine(Application.StartupPath, "Document.xml");
             if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), "Document.xml"), Target);
-            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6), Sheet = Path.Combine(Path.GetTempPath(), SlNo + ".xlsx");
+            string Sheet = Path.Combine(Path.GetTempPath(), Lines[0][0] + ".xlsx");
             using (ClosedXML.Excel.XLWorkbook Book = new ClosedXML.Excel.XLWorkbook())
             {
                 var Rows = Book.AddWorksheet("Invoices");
-                string[][] Cells = { new[] { "Document No", "Document Date", "Party", "Warehouse", "Item", "Quantity", "Price" },
-                    new[] { SlNo, DateTime.Today.ToString("yyyy-MM-dd"), "1001", "1", "5001", "2", "12.5" }, new[] { SlNo, DateTime.Today.ToString("yyyy-MM-dd"), "1001", "1", "5002", "3", "4" } };
+                string[][] Cells = new[] { new[] { "Document No", "Document Date", "Party", "Warehouse", "Item", "Quantity", "Price" } }
+                    .Concat(Lines.Select(L => new[] { L[0], DateTime.Today.ToString("yyyy-MM-dd"), L[1], "1", L[2], L[3], L[4] })).ToArray();
                 for (int r = 0; r < Cells.Length; r++) for (int c = 0; c < Cells[r].Length; c++) Rows.Cell(r + 1, c + 1).Value = Cells[r][c];
                 Book.SaveAs(Sheet);
             }
@@ -662,6 +661,16 @@ namespace iReckoner.Tests
             ((LookUpEdit)Field(Upload, "DocIdLookUp")).EditValue = SalesInvoice;
             ((LookUpEdit)Field(Upload, "UnitIdLookUp")).EditValue = Current.UnitId;
             Upload.ReadExcel(Sheet, "Yes", "T" + SalesInvoice);
+            return Upload;
+        }
+
+        /// <summary>J001-40: the Upload Documents menu entry's screen reads an Excel sheet of the sales
+        /// invoice template (Document.xml) and saves one invoice per document number.</summary>
+        [Fact]
+        public void DocumentUploadSavesOneInvoiceADocumentNumberOfAnExcelSheet() => Run(() =>
+        {
+            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            DocEntry.CommonDoc.DocumentUpload Upload = UploadSheet(new[] { SlNo, "1001", "5001", "2", "12.5" }, new[] { SlNo, "1001", "5002", "3", "4" });
             ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
             Upload.save();
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
@@ -673,25 +682,10 @@ namespace iReckoner.Tests
         [Fact]
         public void DocumentUploadTakesThePartyByItsName() => Run(() =>
         {
-            string Target = Path.Combine(Application.StartupPath, "Document.xml");
-            if (!File.Exists(Target)) File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Current).Assembly.CodeBase).LocalPath), "Document.xml"), Target);
             new DocEntry.FrmEntity().ReadJsonFile("entity_Item.json");
             new DocEntry.FrmEntity().ReadJsonFile("entity_Party.json");
-            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6), Sheet = Path.Combine(Path.GetTempPath(), SlNo + ".xlsx");
-            using (ClosedXML.Excel.XLWorkbook Book = new ClosedXML.Excel.XLWorkbook())
-            {
-                var Rows = Book.AddWorksheet("Invoices");
-                string[][] Cells = { new[] { "Document No", "Document Date", "Party", "Warehouse", "Item", "Quantity", "Price" },
-                    new[] { SlNo, DateTime.Today.ToString("yyyy-MM-dd"), "Asha Traders", "1", "5001", "2", "12.5" } };
-                for (int r = 0; r < Cells.Length; r++) for (int c = 0; c < Cells[r].Length; c++) Rows.Cell(r + 1, c + 1).Value = Cells[r][c];
-                Book.SaveAs(Sheet);
-            }
-            DocEntry.CommonDoc.DocumentUpload Upload = new DocEntry.CommonDoc.DocumentUpload("Upload Documents", "1_4_77") { MdiParent = Mdi };
-            Upload.Show();
-            Application.DoEvents();
-            ((LookUpEdit)Field(Upload, "DocIdLookUp")).EditValue = SalesInvoice;
-            ((LookUpEdit)Field(Upload, "UnitIdLookUp")).EditValue = Current.UnitId;
-            Upload.ReadExcel(Sheet, "Yes", "T" + SalesInvoice);
+            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            DocEntry.CommonDoc.DocumentUpload Upload = UploadSheet(new[] { SlNo, "Asha Traders", "5001", "2", "12.5" });
             Upload.LoadLoclData();
             Upload.AddRepositoryItem((System.Data.DataTable)Field(Upload, "TableStr"));
             Upload.CodeNameMachWithName();

@@ -304,6 +304,20 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
+        /// <summary>Leave entry (6_3_2): a leave of the employee from today for the days given (AddLeave's line), saved.</summary>
+        static void SaveLeave(int EmpId, int Days)
+        {
+            using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
+            {
+                Screen.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
+                Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";
+                Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = EmpId;
+                AddLeave(Field<GridView>(Screen, "gridView1"), Days);
+                Screen.SaveLeave_Entry();
+            }
+        }
+
         /// <summary>J001-33: the attendance list of a day leaves out an employee on leave that day only: Asha Rao's casual leave
         /// of 3 days from today keeps her in the list of a week ago and out of that of tomorrow.</summary>
         [Fact]
@@ -313,15 +327,7 @@ namespace iReckoner.Tests
             try
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId in ('30000081', '30000082') and EmpId in (1001, 1002)");
-                using (global::Payroll.Leave.LeaveEntry Leave = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
-                {
-                    Leave.Show();
-                    Field<DevExpress.XtraEditors.DateEdit>(Leave, "dateEdit_date").EditValue = DateTime.Today;
-                    Field<LookUpEdit>(Leave, "lkupEdit_Department").EditValue = "-1";
-                    Field<LookUpEdit>(Leave, "lkupEdit_EmpName").EditValue = 1001;
-                    AddLeave(Field<GridView>(Leave, "gridView1"), 3);
-                    Leave.SaveLeave_Entry();
-                }
+                SaveLeave(1001, 3);
                 using (global::Payroll.Attendance.New_AttendanceEntry Screen = new global::Payroll.Attendance.New_AttendanceEntry("Attendance Entry", "6_3_1"))
                 {
                     Screen.Show();
@@ -591,15 +597,7 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocSlNo = 'LV-GAP';"
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) select '00000001', '30000081', '0000', max(DocNo) + 10, 'LV-GAP', now(), '1' from t_doc_header;");
-                using (global::Payroll.Leave.LeaveEntry Screen = new global::Payroll.Leave.LeaveEntry("Leave Entry", "6_3_2"))
-                {
-                    Screen.Show();
-                    Field<DevExpress.XtraEditors.DateEdit>(Screen, "dateEdit_date").EditValue = DateTime.Today;
-                    Field<LookUpEdit>(Screen, "lkupEdit_Department").EditValue = "-1";
-                    Field<LookUpEdit>(Screen, "lkupEdit_EmpName").EditValue = 1002;
-                    AddLeave(Field<GridView>(Screen, "gridView1"), 2);
-                    Screen.SaveLeave_Entry();
-                }
+                SaveLeave(1002, 2);
                 string Answered = Messages.Last().Replace("Saved Successfully For ", "");
                 string DocNo = Answered.Split('@')[0];
                 using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", DocNo))

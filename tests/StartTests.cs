@@ -62,6 +62,16 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Accounts › Vouchers › Receipt Voucher, clicked in the main window's menu: its browser opens.</summary>
+        static void OpenReceiptVouchers(iReckonerMDI Mdi)
+        {
+            Mdi.menuPane.SetTab(3);
+            Application.DoEvents();
+            DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
+            Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Receipt Voucher"));
+            Application.DoEvents();
+        }
+
         /// <summary>From the start: a new Receipt Voucher (Accounts › Vouchers › its browser › New) shows the company's base currency symbol beside its rate.</summary>
         [Fact]
         public void NewVoucherShowsTheBaseCurrencySymbol()
@@ -70,11 +80,7 @@ namespace iReckoner.Tests
             try
             {
                 Mdi.Show();
-                Mdi.menuPane.SetTab(3);
-                Application.DoEvents();
-                DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
-                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Receipt Voucher"));
-                Application.DoEvents();
+                OpenReceiptVouchers(Mdi);
                 ((SimpleButton)Mdi.MdiChildren.OfType<DocEntry.Browser.NewBrowser>().Single().Controls.Find("btnNew", true).Single()).PerformClick();
                 Application.DoEvents();
                 object Entry = MastersTests.Field<object>(Mdi.MdiChildren.OfType<DocEntry.Voucher.VoucherEntry>().Single(), "uscVchEntry1");
@@ -95,11 +101,7 @@ namespace iReckoner.Tests
             {
                 Mdi.Show();
                 Mdi.menuPane.Other_ItemClick("Stage", "1_3_13", "Y");
-                Mdi.menuPane.SetTab(3);
-                Application.DoEvents();
-                DevExpress.XtraNavBar.NavBarControl Menu = CommonTests.All(Mdi.menuPane).OfType<DevExpress.XtraNavBar.NavBarControl>().Single(N => (string)N.Tag == "3_1");
-                Menu.PerformLinkClick(Menu.Groups.SelectMany(G => G.ItemLinks).Single(L => L.Caption == "Receipt Voucher"));
-                Application.DoEvents();
+                OpenReceiptVouchers(Mdi);
                 ToolStripItem Save = Mdi.Controls.Find("toolBar", true).OfType<ToolStrip>().Single().Items["btnSave"];
                 Assert.False(Save.Visible);
                 object[] CtrlTab = { new Message(), Keys.Control | Keys.Tab };
