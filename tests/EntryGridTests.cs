@@ -396,5 +396,27 @@ namespace iReckoner.Tests
                 Assert.Equal(new[] { "Records saved successfully." }, Messages);
             }
         }
+
+        /// <summary>Document Stage Link (1_3_16): Remarks typed into a stage row's cell, its editor still open,
+        /// is saved by the toolbar's Save.</summary>
+        [Fact]
+        public void DocumentStageRemarksBeingTypedAreSaved()
+        {
+            string Text = "Rm" + DateTime.Now.Ticks % 100000000;
+            using (Form Screen = Open<Form>("Document Stage Link", "1_3_16"))
+            {
+                object Link = Field<object>(Screen, "iReckDocStageLinkDefnUsc1");
+                Field<LookUpEdit>(Link, "DocId").EditValue = "30000024";
+                Field<LookUpEdit>(Link, "DocType").EditValue = "0000";
+                Settle();
+                GridView View = Field<GridView>(Link, "gridView1");
+                View.FocusedRowHandle = 0;
+                View.FocusedColumn = View.Columns["Remarks"];
+                View.ShowEditor();
+                View.ActiveEditor.EditValue = Text;
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.Single(Current.NodeService.ExecuteSelectStatement(Current.Profile, "select Remarks from t_doc_stage_defn").Tables[0].Select("Remarks = '" + Text + "'"));
+            }
+        }
     }
 }

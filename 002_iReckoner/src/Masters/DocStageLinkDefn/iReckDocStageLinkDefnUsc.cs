@@ -312,6 +312,8 @@ namespace iReckoner.Masters.DocStageLinkDefn
                 if (DocId.EditValue == null) { XtraMessageBox.Show("Select DocId first.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
                 if (DocType.EditValue == null) { XtraMessageBox.Show("Select DocType first.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
+                // Moving focus off the grid row posts a cell still being edited.
+                gridView1.FocusedRowHandle = -1;
                 DataTable dtSave = ((DataTable)gridControl_DocStageLink.DataSource).Copy();
                 if (dtSave.Rows.Count <= 0)
                 { XtraMessageBox.Show("Add at least one row to proceed.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }

@@ -241,6 +241,8 @@ namespace iReckoner.Masters.StageUserLinkDefn
                     DevExpress.XtraEditors.XtraMessageBox.Show("Select stage first.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+                // Moving focus off the grid row posts a user still being picked in its cell.
+                gridView1.FocusedRowHandle = -1;
                 // Works on a copy so that dropping and re-adding CreatedBy does not change the
                 // table bound to the grid.
                 DataTable tempDt = ((DataTable)gridControl_StageUserLink.DataSource).Copy();
