@@ -385,6 +385,8 @@ namespace iReckoner.Masters.Activity_Link_Master
                     return;
                 }
                 DataTable Dt = null;
+                // Moving focus off the grid row posts a cell still being edited.
+                gridView1.FocusedRowHandle = -1;
                 // A copy is saved so the stage and stamp changes below do not show up in the grid.
                 Dt = ((DataTable)gridControl_ActivityLink.DataSource).Copy();
                 // Rows.Count also counts rows marked Deleted, so a grid whose rows were all
