@@ -467,6 +467,8 @@ namespace Payroll.Attendance
 		/// </summary>
 		internal DataTable GetGridData()
 		{
+			// Moving focus off the grid row posts a cell still being edited.
+			gridView1.FocusedRowHandle = -1;
 			string strSQL = "select * from t_hrm_detail where 1=2";
 			DataTable DtGrid = Reckoner.References.Current.NodeService.ExecuteSelectStatement(ProfileId, strSQL).Tables[0];
 			try
