@@ -13,7 +13,7 @@ CREATE TABLE IF NOT EXISTS t_employee_master (
 );
 ALTER TABLE t_employee_master
   ADD COLUMN IF NOT EXISTS EmployeeRefId varchar(20) NULL,
-  ADD COLUMN IF NOT EXISTS EmployeeFirstName varchar(100) NULL,
+  ADD COLUMN IF NOT EXISTS EmployeeFirstName varchar(100) NOT NULL,
   ADD COLUMN IF NOT EXISTS EmployeeMidName varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS EmployeeLastName varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS CompanyId varchar(8) NULL DEFAULT '00000001',
@@ -254,7 +254,7 @@ update t_sal_compnt_master set ImpactByAttd = 'Y', Taxable = 'Y' where CompntId 
 insert ignore into t_designation_master (DesignationId, DesignationName, ShortName, Active, CompanyId) values
   ('00000001', 'Accountant', 'ACC', 'Y', '00000001'), ('00000002', 'Storekeeper', 'STK', 'Y', '00000001');
 insert ignore into t_code_master (CodeId, CodeValue, CodeName) values ('employee_status', '1', 'Active'), ('employee_status', '2', 'Left');
-insert ignore into t_employee_master (EmployeeId) values (1001), (1002);
+insert ignore into t_employee_master (EmployeeId, EmployeeFirstName) values (1001, 'Asha'), (1002, 'Vikram');
 update t_employee_master set EmployeeRefId = '1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
   Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
   Gender = 'F', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;

@@ -287,7 +287,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The employee screen (menu 1_8_4) saves an employee.</summary>
+        /// <summary>The employee screen (menu 1_8_4) refuses an empty employee (his first name is NOT NULL) and saves one with a name.</summary>
         [Fact]
         public void EmployeeIsSaved()
         {
@@ -296,7 +296,11 @@ namespace iReckoner.Tests
             {
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                int Before = Rows("t_employee_master", "1 = 1").Length;
                 Bar.AddNew();
+                Bar.Save();
+                Assert.Equal("EmployeeFirstName", Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "dxValidationProvider1").GetInvalidControls().Single().Name);
+                Assert.Equal(Before, Rows("t_employee_master", "1 = 1").Length);
                 Editor(Screen, "EmployeeFirstName").Text = Name;
                 Editor(Screen, "PerCity").Text = Name;
                 Bar.Save();
@@ -570,12 +574,12 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The employee card (menu 1_8_4, a row opened from the grid) shows the employee and the family rows.</summary>
+        /// <summary>The employee card (menu 1_8_4, a row opened from the grid) shows the employee and the family rows, with their gender's name.</summary>
         [Fact]
         public void EmployeeCardShowsTheEmployeeAndFamily()
         {
             SignIn();
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_employee_family_detail (EmployeeId, SeqNo, RelationName) values ('1001', 1, 'Ravi')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_employee_family_detail (EmployeeId, SeqNo, RelationName, Gender) values ('1001', 1, 'Ravi', 'M')");
             using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
             {
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
@@ -586,8 +590,9 @@ namespace iReckoner.Tests
                 Application.DoEvents();
                 Assert.Empty(Messages);
                 Assert.Contains(Screen.Controls.Find("EmployeeFirstName", true).OfType<LabelControl>(), L => L.Text == "Asha");
+                Assert.Contains(Screen.Controls.Find("Gender", true).OfType<LabelControl>(), L => L.Text == "Female");
                 DataTable Family = (DataTable)Screen.Controls.Find("gridControl1", true).OfType<GridControl>().Single().DataSource;
-                Assert.Equal("Ravi", Family.Rows[0]["RelationName"]);
+                Assert.Equal(new object[] { "Ravi", "Male" }, new[] { Family.Rows[0]["RelationName"], Family.Rows[0]["Gender"] });
                 // Modify: a click on the entry's family grid fills it.
                 Screen.modify_del();
                 // Modify shows the seeded employee's lookups: their lists hold the values the employee keeps.
