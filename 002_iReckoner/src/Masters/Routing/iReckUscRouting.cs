@@ -212,6 +212,9 @@ namespace iReckoner.Masters.Routing
                         if (!CommonValidation())
                             return;
                     }
+                    // Moving focus off the grid row makes the view post the step still being typed
+                    // into GridItem, so the copy loop below sees it.
+                    this.gridView1.FocusedRowHandle = -1;
                     // To Get DataTable structure of a layout control
                     DataTable dtHeader = Current.GetHeaderInfo(layoutControl_Routing, "t_Routing", RoutingName.Text);
 
