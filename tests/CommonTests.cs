@@ -177,10 +177,11 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The party and item cards fill their labels from the record.</summary>
+        /// <summary>The party and item cards fill their labels from the record, the party's status by its name.</summary>
         [Fact]
         public void EntityViewsShowTheRecord()
         {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set Status = 'A' where PartyId = '1001'");
             using (Form Host = new Form())
             {
                 EntityView.PartyView Party = new EntityView.PartyView("1001", "1");
@@ -190,6 +191,7 @@ namespace iReckoner.Tests
                 Host.Show();
                 Application.DoEvents();
                 Assert.Contains(Party.Controls.Find("PartyName", true).OfType<LabelControl>(), L => L.Text == "Asha Traders");
+                Assert.Contains(Party.Controls.Find("StatusName", true).OfType<LabelControl>(), L => L.Text == "Active");
                 Assert.Contains(Item.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
             }
         }
