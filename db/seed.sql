@@ -72,6 +72,8 @@ insert into t_code_master (CodeId, CodeValue, CodeName) values
   ('doc_status', '2', 'Rejected'),
   ('doc_status', '3', 'Pending Approval'),
   ('doc_status', '4', 'Closed');
+-- The salary processing screen reads the same statuses under the name doc_Sts.
+insert into t_code_master (CodeId, CodeValue, CodeName) select 'doc_Sts', CodeValue, CodeName from t_code_master where CodeId = 'doc_status';
 
 -- Company preferences: one row for each field of the Company Preferences screen (PrefId = the field's
 -- name; its Save only updates rows that exist). Value holds the value, which Current, the user master

@@ -391,7 +391,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
-        /// <summary>J001-26: a saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen.</summary>
+        /// <summary>J001-26: a saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen, with its status.</summary>
         [Fact]
         public void SalaryProcessingDocumentOpensFromItsBrowser()
         {
@@ -410,7 +410,10 @@ namespace iReckoner.Tests
                     Call(Browser, "OpenDocument");
                 }
                 using (global::Payroll.iReckSalaryProcessing Screen = Application.OpenForms.OfType<global::Payroll.iReckSalaryProcessing>().Last())
+                {
                     Assert.Equal("900003", Field<TextEdit>(Screen, "DocSlNo").Text);
+                    Assert.Equal("Posted", Field<LabelControl>(Screen, "Status").Text);
+                }
                 Assert.Empty(Messages);
             }
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.DocNo = 900003"); }
