@@ -493,7 +493,7 @@ CREATE TABLE IF NOT EXISTS t_price_list_entity_link (
 );
 
 INSERT INTO t_warehouse_master (WarehouseId, WarehouseName, ShortName, ItemType, Active, CompanyId) VALUES
-  ('1', 'Main Store', 'MAIN', 'Finished', 'Y', '00000001');
+  ('1', 'Main Store', 'MAIN', '9', 'Y', '00000001');
 
 -- ---------------------------------------------------------------- parties (customer 1, supplier 2, agent 3,
 -- executive 4, transporter 5): one t_party_master row each, its columns named as the entry controls'
@@ -729,12 +729,10 @@ CREATE TABLE IF NOT EXISTS t_item_master (
   ShortName varchar(50) NULL,
   ItemRefId varchar(50) NULL,
   ItemGroupId varchar(20) NULL,
-  ItemType varchar(20) NULL,
   StockUom varchar(20) NULL,
   HsnCode varchar(20) NULL,
   SalesPrice decimal(18,2) NULL,
   StdRate decimal(18,2) NULL,
-  SalTaxGroupId varchar(20) NULL,
   PurTaxGroupId varchar(20) NULL,
   ProdBaseQty decimal(18,3) NULL,
   Brand varchar(50) NULL,

@@ -479,10 +479,10 @@ insert ignore into t_doc_master (DocId, DocDesc) values
   ('30000024', 'Customer Order'),
   ('30000027', 'Sales Invoice');
 
-insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxRate, TaxCategory) values
-  ('GST5', 'GST 5%', 5, '02'),
-  ('GST18', 'GST 18%', 18, '02'),
-  ('PGST18', 'Input GST 18%', 18, '01');
+insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxGroupName, TaxRate, TaxCategory) values
+  ('GST5', 'GST 5%', 'GST 5%', 5, '02'),
+  ('GST18', 'GST 18%', 'GST 18%', 18, '02'),
+  ('PGST18', 'Input GST 18%', 'Input GST 18%', 18, '01');
 -- Tax deducted at source on a voucher's party line (the browser's TDS, Commfunc.DeductTDS: category 3 with its account),
 -- stored as the Tax Group screen's WHT/TDS category '03'.
 insert ignore into t_tax_group_header (TaxGroupId, ShortName, TaxGroupName, TaxRate, TaxCategory, Applicable_On, Applicable_When, PrimaryAccountId) values
@@ -499,10 +499,10 @@ insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, Par
   ('1002', 'Kiran Stores', 'KIRAN', '1', 'A', 1, 'Station Road 9', 'Nashik', 'Maharashtra', '422001', 'Y', '00000001'),
   ('2001', 'Deccan Supplies', 'DECCAN', '2', 'A', 1, 'MIDC Plot 12', 'Pune', 'Maharashtra', '411019', 'Y', '00000001');
 
-insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, ItemType, StockUom, HsnCode, SalesPrice, StdRate, SalTaxGroupId, PurTaxGroupId, Active, CompanyId) values
-  ('5001', 'Steel Bolt M8', 'BOLT8', 'B-M8', 'Finished', 'Nos', '7318', 12.50, 9.00, 'GST18', 'PGST18', 'Y', '00000001'),
-  ('5002', 'Steel Nut M8', 'NUT8', 'N-M8', 'Finished', 'Nos', '7318', 4.00, 2.75, 'GST18', 'PGST18', 'Y', '00000001'),
-  ('5003', 'Washer 8 mm', 'WASH8', 'W-8', 'Finished', 'Nos', '7318', 1.00, 0.60, 'GST5', 'PGST18', 'Y', '00000001');
+insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, Type, StockUom, HsnCode, SalesPrice, StdRate, SalesTaxGroupId, PurTaxGroupId, Active, CompanyId) values
+  ('5001', 'Steel Bolt M8', 'BOLT8', 'B-M8', '9', 'Nos', '7318', 12.50, 9.00, 'GST18', 'PGST18', 'Y', '00000001'),
+  ('5002', 'Steel Nut M8', 'NUT8', 'N-M8', '9', 'Nos', '7318', 4.00, 2.75, 'GST18', 'PGST18', 'Y', '00000001'),
+  ('5003', 'Washer 8 mm', 'WASH8', 'W-8', '9', 'Nos', '7318', 1.00, 0.60, 'GST5', 'PGST18', 'Y', '00000001');
 
 -- Process type of the customer order and sales invoice menus is in seed.sql; the Sales group
 -- rows of the menu (2_1_1, 2_1_2) too.

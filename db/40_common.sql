@@ -142,8 +142,8 @@ CREATE TABLE IF NOT EXISTS t_TestPlan (
 ALTER TABLE t_tax_group_header ADD COLUMN IF NOT EXISTS TaxGroupName varchar(100) NULL;
 ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, ADD COLUMN IF NOT EXISTS Source varchar(20) NULL, ADD COLUMN IF NOT EXISTS Purpose varchar(20) NULL, ADD COLUMN IF NOT EXISTS Status varchar(20) NULL, ADD COLUMN IF NOT EXISTS DefaultSupp varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesTaxGroupId varchar(20) NULL, ADD COLUMN IF NOT EXISTS PurAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS StkAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS VarrienceAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS ConsAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS TestPlan varchar(20) NULL;
 -- The documents' seed items (30_documents.sql) as the price list and BOM read them: sold, bought, stocked, open ('O'),
--- finished (item_type 9, which the BOM offers as a component), with their sales tax group where the item screen keeps it.
-UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O', Type = '9', SalesTaxGroupId = SalTaxGroupId WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
+-- finished (item_type 9, which the BOM offers as a component; 30_documents.sql gives it).
+UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
 -- Their unit (StockUom 'Nos') in the UOM list, as the sales and purchase unit the item screen asks of a sales item
 -- (the screen keeps a unit by its name).
 INSERT IGNORE INTO t_uom_defn (UomId, UomName, ShortName, UomSymbol, Active, CompanyId, CreatedDate) VALUES ('Nos', 'Nos', 'Nos', 'Nos', 'Y', '00000001', now());

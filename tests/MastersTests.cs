@@ -251,12 +251,14 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The item screen (menu 1_7_4): a seeded item (a sales item) picked in the browser, modified and saved.</summary>
+        /// <summary>The item screen (menu 1_7_4): a seeded item (a sales item) picked in the browser, modified and saved,
+        /// keeps every value it had (its type and sales tax group, which the documents read).</summary>
         [Fact]
         public void SeededItemIsModifiedAndSaved()
         {
             using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
             {
+                DataRow Before = Rows("t_item_master", "ItemId = '5003'")[0];
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
                 Grid.LoadGrid("");
                 Grid._position = "5003";
@@ -267,8 +269,10 @@ namespace iReckoner.Tests
                 Messages.Clear();
                 Screen.save();
                 Assert.DoesNotContain("Sales UOM can not be blank.", Messages);
-                Assert.Equal(Catalog, Rows("t_item_master", "ItemId = '5003'")[0]["CatalogNo"]);
-                Assert.Equal("GST5", Rows("t_item_master", "ItemId = '5003'")[0]["SalesTaxGroupId"]);
+                DataRow Saved = Rows("t_item_master", "ItemId = '5003'")[0];
+                Assert.Equal(Catalog, Saved["CatalogNo"]);
+                Assert.Equal(new object[] { "9", "GST5" }, new[] { Saved["Type"], Saved["SalesTaxGroupId"] });
+                Assert.Empty(Before.Table.Columns.Cast<DataColumn>().Where(C => Convert.ToString(Before[C]) != "" && Convert.ToString(Saved[C.ColumnName]) == "").Select(C => C.ColumnName));
             }
         }
 

@@ -123,9 +123,9 @@ namespace iReckoner.Server
         /// (ID and Name first; item ids as numbers, which the entry screens filter on unquoted; other ids as text).</summary>
         static readonly Dictionary<string, string> LocalData = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            ["Item"] = @"select cast(i.ItemId as signed) ID, i.ItemName Name, i.StockUom UOM, cast(i.ItemId as signed) ItemId, i.ItemName, i.ItemRefId, i.ItemType, i.ItemGroupId, i.ItemSalesBarCode, i.Active, i.Status, i.StockUom,
+            ["Item"] = @"select cast(i.ItemId as signed) ID, i.ItemName Name, i.StockUom UOM, cast(i.ItemId as signed) ItemId, i.ItemName, i.ItemRefId, i.ItemGroupId, i.ItemSalesBarCode, i.Active, i.Status, i.StockUom,
                   t.CodeName TypeDesc, i.ProductLine1,
-                  i.SalesPrice, i.StdRate, coalesce(i.SalesTaxGroupId, i.SalTaxGroupId) SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
+                  i.SalesPrice, i.StdRate, i.SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
                   i.Gender, i.ModelNo, i.ManufactureCode, i.PackDesc, i.PackQty, i.Piece, i.PackWeight, i.PackGrossWeight, i.PackQtyVar, i.PackDimHeight, i.PackDimWidth,
                   i.PackDimLength, i.PackVol, i.PartNo, coalesce(i.EntitiyAttr1, '') EntitiyAttr1, coalesce(i.EntitiyAttr2, '') EntitiyAttr2
                 from t_item_master i left join t_code_master t on t.CodeId = 'item_type' and t.CodeValue = i.Type where coalesce(i.Active, 'Y') = 'Y' order by i.ItemName",

@@ -94,7 +94,7 @@ namespace DocEntry
             {
                 case PartyType.Item:
                     if (RefDocClicked) return ServerData();
-                    DataTable dtItem = getEntityData("Item", string.IsNullOrEmpty(ItemType) ? "" : "Convert(ItemType, System.String) = '" + ItemType.Replace("'", "''") + "'");
+                    DataTable dtItem = getEntityData("Item", string.IsNullOrEmpty(ItemType) ? "" : "Convert(Type, System.String) = '" + ItemType.Replace("'", "''") + "'");
                     if (StockItem != null && StockItem.Columns.Contains("ItemId") && !dtItem.Columns.Contains("Stock"))
                     {
                         dtItem.Columns.Add("Stock", typeof(decimal));
@@ -117,7 +117,7 @@ namespace DocEntry
         DataTable ServerData()
         {
             DataSet ds = Reckoner.References.Current.NodeService.GetEntityData(ProfileId, EntityType.ToString(), UnitId, DocId, DocType,
-                RefDocClicked ? "RefDoc" : "", "", Reckoner.References.Current.GetModuleOfDocId(DocId) == "SALES" ? "SalTaxGroupId" : "PurTaxGroupId", PartyId, JobNo);
+                RefDocClicked ? "RefDoc" : "", "", Reckoner.References.Current.GetModuleOfDocId(DocId) == "SALES" ? "SalesTaxGroupId" : "PurTaxGroupId", PartyId, JobNo);
             return (ds == null || ds.Tables.Count == 0) ? new DataTable() : ds.Tables[0];
         }
 
