@@ -597,14 +597,42 @@ namespace iReckoner.Tests
                 GridControl Entry = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { EventArgs.Empty });
                 Assert.Equal("Ravi", ((DataTable)Entry.DataSource).Rows[0]["RelationName"]);
-                // Modify read the employee's row without a message (its Grade column was missing), the family grid shows rows
-                // and a click on the documents grid fills its file list.
+                // Modify read the employee's row without a message (its Grade column was missing) and the family grid shows rows.
                 Assert.DoesNotContain(MessageBoxWatch.Closed, T => T.Contains("does not belong"));
                 Assert.True(Entry.Height > 100);
-                GridControl Docs = (GridControl)Editor(Screen, "gridControl_Document");
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Docs, new object[] { EventArgs.Empty });
-                Assert.NotNull(((DataTable)Docs.DataSource).Columns["FileAdd"]);
             }
+        }
+
+        /// <summary>The employee entry (menu 1_8_4, Modify): opening the Documents tab sets up the file list; two files attached
+        /// stay through clicks in the grid, Remove Row removes the focused one and Save uploads the other to Docs.</summary>
+        [Fact]
+        public void EmployeeDocumentsAttachedInTheirTabAreSaved()
+        {
+            SignIn();
+            string Doc = Path.GetTempFileName(), Name = "Employee_1002" + Path.GetFileName(Doc), Copy = Doc + ".copy";
+            File.WriteAllText(Doc, Name);
+            using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "1002";
+                Screen.modify_del();
+                object Panel = Field<object>(Screen, "iReckUscEmployeeMaster1");
+                Field<DevExpress.XtraLayout.TabbedControlGroup>(Panel, "tabbedControlGroup1").SelectedTabPageIndex = 1;
+                GridControl Docs = (GridControl)Editor(Screen, "gridControl_Document");
+                DataTable Files = (DataTable)Docs.DataSource;
+                Files.Rows.Add(null, "x" + Path.GetFileName(Doc), ".tmp", "0 KB ", Doc);
+                Files.Rows.Add(null, Path.GetFileName(Doc), ".tmp", "0 KB ", Doc);
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Docs, new object[] { EventArgs.Empty });
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView_Document").FocusedRowHandle = 0;
+                Docs.ContextMenuStrip.Items["removeRowToolStripMenuItem1"].PerformClick();
+                Assert.Same(Files, Docs.DataSource);
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+            }
+            Assert.Equal(new object[] { Name }, Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'").Select(R => R["Value"]));
+            for (int i = 0; i < 40 && !File.Exists(Copy); i++)
+                try { Current.NodeService.DownloadExactFile(true, "Docs", Name, Copy); } catch (Exception) { System.Threading.Thread.Sleep(250); }
+            Assert.Equal(Name, File.ReadAllText(Copy));
         }
 
         /// <summary>The employee entry's family grid (menu 1_8_4, Modify): two members added through the grid's menu and saved

@@ -414,6 +414,8 @@ namespace DevExpress.XtraLayout
         public LayoutControl()
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            // a click on a caption or tab header leaves the focus where it is (taking it would scroll the focused editor into view)
+            SetStyle(ControlStyles.Selectable, false);
             AutoScroll = true;
             Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
         }

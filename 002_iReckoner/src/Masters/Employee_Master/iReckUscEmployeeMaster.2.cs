@@ -392,8 +392,8 @@ namespace iReckoner.Masters.Employee_Master
         }
 
         /// <summary>
-        /// Each click rebuilds the document table empty, so documents attached earlier in the
-        /// session are dropped. Every click also attaches another CustomDrawRowIndicator handler.
+        /// Each opening of the Documents tab rebuilds the document table empty, so documents attached
+        /// before the tab was left are dropped. Every opening also attaches another CustomDrawRowIndicator handler.
         /// The column setup after binding assumes the grid creates columns from the DataTable.
         /// </summary>
         private void layoutControlGroup3_Click(object sender, EventArgs e)

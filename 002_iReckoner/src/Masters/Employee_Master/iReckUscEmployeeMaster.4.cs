@@ -16,6 +16,9 @@ namespace iReckoner.Masters.Employee_Master
         private DevExpress.XtraLayout.LayoutControl layoutControl4;
         private DevExpress.XtraLayout.LayoutControl layoutControl5;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
         private DevExpress.XtraEditors.TextEdit EmployeeId;
         private DevExpress.XtraEditors.TextEdit EmployeeRefId;
         private DevExpress.XtraEditors.TextEdit EmployeeFirstName;

@@ -19,6 +19,9 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControl4 = new DevExpress.XtraLayout.LayoutControl();
             this.layoutControl5 = new DevExpress.XtraLayout.LayoutControl();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.tabbedControlGroup1 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.EmployeeId = new DevExpress.XtraEditors.TextEdit();
             this.EmployeeRefId = new DevExpress.XtraEditors.TextEdit();
             this.EmployeeFirstName = new DevExpress.XtraEditors.TextEdit();
@@ -803,13 +806,19 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControlItem53.Name = "layoutControlItem53";
             this.layoutControlItem53.MinSize = new System.Drawing.Size(0, 160);
             this.layoutControlItem53.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlGroup1.AddItem(this.layoutControlItem53);
+            this.layoutControlGroup2.Text = "Family Detail";
+            this.layoutControlGroup2.AddItem(this.layoutControlItem53);
             this.layoutControlItem54.Control = this.gridControl_Document;
             this.layoutControlItem54.Text = "gridControl_Document";
             this.layoutControlItem54.Name = "layoutControlItem54";
             this.layoutControlItem54.MinSize = new System.Drawing.Size(0, 160);
             this.layoutControlItem54.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlGroup1.AddItem(this.layoutControlItem54);
+            this.layoutControlGroup3.Text = "Documents";
+            this.layoutControlGroup3.AddItem(this.layoutControlItem54);
+            this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlGroup2, this.layoutControlGroup3 });
+            // wider than the layout, so the tabs take the layout's width; high enough for the grids' 160
+            this.tabbedControlGroup1.Size = new System.Drawing.Size(2000, 220);
+            this.layoutControlGroup1.AddItem(this.tabbedControlGroup1);
             this.layoutControlItem55.Control = this.gridControl_Components;
             this.layoutControlItem55.Text = "gridControl_Components";
             this.layoutControlItem55.Name = "layoutControlItem55";
@@ -818,7 +827,7 @@ namespace iReckoner.Masters.Employee_Master
             this.gridControl_FamilyDetails.Load += this.gridControl_FamilyDetails_Load;
             this.gridControl_FamilyDetails.Click += this.layoutControlGroup2_Click;
             this.gridControl_Document.Load += this.gridControl_Document_Load;
-            this.gridControl_Document.Click += this.layoutControlGroup3_Click;
+            this.layoutControlGroup3.Shown += this.layoutControlGroup3_Click;
             this.gridControl_Components.Load += this.gridControl_Components_Load;
             this.addRowToolStripMenuItem.Click += this.addRowToolStripMenuItem_Click;
             this.removeRowToolStripMenuItem.Click += this.removeRowToolStripMenuItem_Click;
