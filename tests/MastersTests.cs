@@ -287,7 +287,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The employee screen (menu 1_8_4) saves an employee.</summary>
+        /// <summary>The employee screen (menu 1_8_4) refuses an empty employee (his first name is NOT NULL) and saves one with a name.</summary>
         [Fact]
         public void EmployeeIsSaved()
         {
@@ -296,7 +296,11 @@ namespace iReckoner.Tests
             {
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                int Before = Rows("t_employee_master", "1 = 1").Length;
                 Bar.AddNew();
+                Bar.Save();
+                Assert.Equal("EmployeeFirstName", Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "dxValidationProvider1").GetInvalidControls().Single().Name);
+                Assert.Equal(Before, Rows("t_employee_master", "1 = 1").Length);
                 Editor(Screen, "EmployeeFirstName").Text = Name;
                 Editor(Screen, "PerCity").Text = Name;
                 Bar.Save();
@@ -570,12 +574,12 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The employee card (menu 1_8_4, a row opened from the grid) shows the employee and the family rows.</summary>
+        /// <summary>The employee card (menu 1_8_4, a row opened from the grid) shows the employee and the family rows, with their gender's name.</summary>
         [Fact]
         public void EmployeeCardShowsTheEmployeeAndFamily()
         {
             SignIn();
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_employee_family_detail (EmployeeId, SeqNo, RelationName) values ('1001', 1, 'Ravi')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_employee_family_detail (EmployeeId, SeqNo, RelationName, Gender) values ('1001', 1, 'Ravi', 'M')");
             using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
             {
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
@@ -586,8 +590,9 @@ namespace iReckoner.Tests
                 Application.DoEvents();
                 Assert.Empty(Messages);
                 Assert.Contains(Screen.Controls.Find("EmployeeFirstName", true).OfType<LabelControl>(), L => L.Text == "Asha");
+                Assert.Contains(Screen.Controls.Find("Gender", true).OfType<LabelControl>(), L => L.Text == "Female");
                 DataTable Family = (DataTable)Screen.Controls.Find("gridControl1", true).OfType<GridControl>().Single().DataSource;
-                Assert.Equal("Ravi", Family.Rows[0]["RelationName"]);
+                Assert.Equal(new object[] { "Ravi", "Male" }, new[] { Family.Rows[0]["RelationName"], Family.Rows[0]["Gender"] });
                 // Modify: a click on the entry's family grid fills it.
                 Screen.modify_del();
                 // Modify shows the seeded employee's lookups: their lists hold the values the employee keeps.
@@ -935,6 +940,33 @@ namespace iReckoner.Tests
                 }
             Assert.Equal(new[] { "Records saved successfully." }, Messages);
             Assert.Single(Rows("t_Routing", "RoutingName = '" + Name + "' and ActivityId = 'A1'"));
+        }
+
+        /// <summary>Routing (menu 1_9_15): a new routing of two steps, saved right after the second step is typed, stores both.</summary>
+        [Fact]
+        public void RoutingSavesTheStepStillBeingTyped()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding'), ('A2', 'Painting')");
+            string Name = "Line " + DateTime.Now.Ticks;
+            using (iReckoner.Masters.Routing.RoutingFrm Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "RoutingName").Text = Name;
+                iReckoner.Masters.Routing.iReckUscRouting Routing = Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1");
+                DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Routing, "gridView1");
+                foreach (string Activity in new[] { "A1", "A2" })
+                {
+                    Field<ToolStripMenuItem>(Routing, "addRowToolStripMenuItem").PerformClick();
+                    View.SetFocusedRowCellValue("SeqNo", Activity.Substring(1));
+                    View.SetFocusedRowCellValue("ActivityId", Activity);
+                }
+                Messages.Clear();
+                Bar.Save();
+            }
+            Assert.Equal(new[] { "Records saved successfully." }, Messages);
+            Assert.Equal(2, Rows("t_Routing", "RoutingName = '" + Name + "'").Length);
         }
 
         /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
