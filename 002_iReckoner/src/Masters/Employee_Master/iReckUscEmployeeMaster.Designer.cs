@@ -836,7 +836,6 @@ namespace iReckoner.Masters.Employee_Master
             this.pictureEdit1.MouseClick += this.pictureEdit1_MouseClick;
             this.pictureEdit2.MouseClick += this.pictureEdit2_MouseClick;
             this.checkEdit_corradd_change.EditValueChanged += this.checkEdit_corradd_change_EditValueChanged;
-            this.pictureEdit1.DoubleClick += this.pictureEdit1_DoubleClick_1;
             this.gridControl_Components.Click += this.gridControl_Components_Click;
             this.AccountIdExpense.Click += this.AccountIdExpense_Click;
             this.AccountId.Click += this.AccountIdControl_Click;
