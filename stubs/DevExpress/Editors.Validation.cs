@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (no registry serves it): DevExpress.XtraEditors.DXErrorProvider.
-// Error icons through a WinForms ErrorProvider; validation rules checked for real. Only the members the
+// Error icons inside the editors (BaseEdit.ErrorText), a WinForms ErrorProvider for other controls; validation rules checked for real. Only the members the
 // program calls; not the real library.
 using System;
 using System.Collections.Generic;
@@ -30,13 +30,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void SetError(Control control, string errorText, ErrorType errorType)
         {
             if (control == null) return;
-            if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None) { errors.Remove(control); types.Remove(control); base.SetError(control, ""); return; }
+            if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None) { errors.Remove(control); types.Remove(control); DXValidationProvider.ShowError(this, control, ""); return; }
             errors[control] = errorText; types[control] = errorType;
-            base.SetError(control, errorText);
+            DXValidationProvider.ShowError(this, control, errorText);
         }
         public new string GetError(Control control) { string s; return control != null && errors.TryGetValue(control, out s) ? s : ""; }
         public ErrorType GetErrorType(Control control) { ErrorType t; return control != null && types.TryGetValue(control, out t) ? t : ErrorType.None; }
-        public void ClearErrors() { foreach (var c in new List<Control>(errors.Keys)) base.SetError(c, ""); errors.Clear(); types.Clear(); }
+        public void ClearErrors() { foreach (var c in new List<Control>(errors.Keys)) DXValidationProvider.ShowError(this, c, ""); errors.Clear(); types.Clear(); }
         public new void Clear() { ClearErrors(); }
         public Control[] GetControlsWithError() { var l = new List<Control>(); foreach (var kv in errors) if (!string.IsNullOrEmpty(kv.Value)) l.Add(kv.Key); return l.ToArray(); }
         public Control[] GetControlsWithError(ErrorType type) { var l = new List<Control>(); foreach (var kv in errors) if (!string.IsNullOrEmpty(kv.Value) && GetErrorType(kv.Key) == type) l.Add(kv.Key); return l.ToArray(); }
@@ -198,7 +198,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             bool valid = rule.Validate(control, ValueOf(control));
             if (valid)
             {
-                invalid.Remove(control); icons.SetError(control, "");
+                invalid.Remove(control); ShowError(icons, control, "");
                 ValidationSucceeded?.Invoke(this, new ValidationSucceededEventArgs(control));
             }
             else
@@ -206,12 +206,14 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 var e = new ValidationFailedEventArgs(control, rule.ErrorText, rule.ErrorType);
                 ValidationFailed?.Invoke(this, e);
                 if (!invalid.Contains(control)) invalid.Add(control);
-                icons.SetError(control, e.ErrorText ?? "");
+                ShowError(icons, control, e.ErrorText ?? "");
             }
             return valid;
         }
+        /// <summary>An editor shows the icon inside itself, as in DevExpress; other controls get the ErrorProvider's icon beside them.</summary>
+        internal static void ShowError(ErrorProvider icons, Control control, string text) { var edit = control as BaseEdit; if (edit != null) edit.ErrorText = text; else icons.SetError(control, text); }
         public IList<Control> GetInvalidControls() { return invalid.ToArray(); }
-        public void RemoveControlError(Control control) { if (control == null) return; invalid.Remove(control); icons.SetError(control, ""); }
+        public void RemoveControlError(Control control) { if (control == null) return; invalid.Remove(control); ShowError(icons, control, ""); }
         public void RemoveControlError(string controlName) { foreach (var c in new List<Control>(invalid)) if (c.Name == controlName) RemoveControlError(c); }
         public void Reset() { foreach (var c in new List<Control>(invalid)) RemoveControlError(c); }
         public void BeginInit() { }

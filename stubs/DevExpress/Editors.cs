@@ -51,7 +51,8 @@ namespace DevExpress.XtraEditors
     [DefaultEvent("EditValueChanged"), DefaultBindingProperty("EditValue")]
     public class BaseEdit : BaseControl
     {
-        static ErrorProvider errorIcons;
+        static readonly Image errorImage = new ErrorProvider().Icon.ToBitmap();
+        PictureBox errorIcon;
         RepositoryItem properties;
         object editValue;
         Control inner;
@@ -184,8 +185,11 @@ namespace DevExpress.XtraEditors
             set
             {
                 errorText = value ?? "";
-                if (errorIcons == null) errorIcons = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-                errorIcons.SetError(this, errorText);
+                // the icon is shown inside the editor, on its right, as DevExpress draws it: Mono's ErrorProvider window beside the
+                // editor is a child of the (scrolled) layout, and Mono's scrolling moves it once more after realigning it with the editor
+                if (errorIcon == null) { errorIcon = new PictureBox { Dock = DockStyle.Right, Width = 18, SizeMode = PictureBoxSizeMode.CenterImage, Image = errorImage }; Controls.Add(errorIcon); BringFillToFront(); }
+                errorIcon.Visible = errorText.Length > 0;
+                SharedToolTip.SetToolTip(errorIcon, errorText);
             }
         }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
