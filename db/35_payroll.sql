@@ -110,9 +110,10 @@ ALTER TABLE t_employee_sal_compnt_link_defn
   ADD COLUMN IF NOT EXISTS ModifyBy varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS ModifyDate datetime NULL;
 
--- Financial years as Form 16 reads them: those saved on Financial Year (t_year_master).
+-- Financial years as Form 16 reads them: those saved on Financial Year (t_year_master), by YearId as
+-- the payroll screens keep a year (Investment Detail's t_investment_detail.FinancialYear, t_period_master).
 CREATE VIEW t_fa_fin_yr_defn AS
-  select YearName fyd_fin_yr_id, YearFrom fyd_cur_fin_yr_from, YearTo fyd_cur_fin_yr_to from t_year_master;
+  select YearId fyd_fin_yr_id, YearFrom fyd_cur_fin_yr_from, YearTo fyd_cur_fin_yr_to from t_year_master;
 
 -- Investment declarations (RefSeqNo 3 = section 80C, other values = other chapter VI-A).
 CREATE TABLE IF NOT EXISTS t_investment_detail (
@@ -287,10 +288,7 @@ insert ignore into t_period_master (CompanyId, YearId, PeriodId, SeqNo, PeriodNa
         union select 9 union select 10 union select 11 union select 12) m;
 
 insert ignore into t_investment_detail (CompanyId, EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount, investmentType, ProofYN)
-  select '00000001', 1001, YearName, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master
-  union all select '00000001', 1001, YearName, '6', 2, 'Medical Insurance (80D)', 15000, 0, '6', 'N' from t_year_master
-  -- The Investment Detail screen picks the year by its YearId.
-  union all select '00000001', 1001, YearId, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master
+  select '00000001', 1001, YearId, '3', 1, 'Life Insurance Premium', 40000, 0, '3', 'N' from t_year_master
   union all select '00000001', 1001, YearId, '6', 2, 'Medical Insurance (80D)', 15000, 0, '6', 'N' from t_year_master;
 
 -- Leave validation rules (common/getGenericFile "Leave_Validation"): most days of one leave at a time.

@@ -115,7 +115,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations, for a year saved as
-        /// Financial Year saves it (J002-79).</summary>
+        /// Financial Year saves it (J002-79); its 80C lines are the declarations Investment Detail keeps under the YearId.</summary>
         [Fact]
         public void Form16ShowsTheEmployeeAndHisSalaryMonths()
         {
@@ -133,7 +133,8 @@ namespace iReckoner.Tests
                     "delete from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = 900001; delete from t_doc_header where DocId = '30000083' and DocNo = 900001;"
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000083', '0000', 900001, '900001', '" + From.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '1');"
                     + "insert into t_doc_sal_amount_trans (UnitId, DocId, DocType, DocNo, SeqNo, EmployeeId, SalaryPeriod, SalaryDays, CompntId001, CompntId002, CompntId052) values "
-                    + "('00000001', '30000083', '0000', 900001, 1, 1001, '" + From.ToString("yyyy-MM-dd") + "', 30, 30000, 12000, -2500);"));
+                    + "('00000001', '30000083', '0000', 900001, 1, 1001, '" + From.ToString("yyyy-MM-dd") + "', 30, 30000, 12000, -2500);"
+                    + "replace into t_investment_detail (CompanyId, EmployeeId, FinancialYear, RefSeqNo, SeqNo, InvestmentName, InvestmentAmount, QualifyAmount) values ('00000001', 1001, '2019', '3', 1, 'PPF Deposit', 25000, 0);"));
                 DataTable Tax = new DataTable();
                 foreach (string C in new[] { "EmployeeId", "Gross", "80-CCC", "80-CCD", "HRAExempted", "RentDeducted", "Balance(Gross-Allowance)", "IncomeUnderHeadSalaries", "GrossTotalIncome",
                     "AggregateAmtOtherVIA", "TotalIncome", "TaxOnTotalIncome", "EducationCess@3% onTax", "TaxPayable" })
@@ -150,6 +151,9 @@ namespace iReckoner.Tests
                 DataTable PartA = (DataTable)Field<DevExpress.XtraReports.UI.XRSubreport>(Report, "xrSubreportFrm16").ReportSource.DataSource;
                 Assert.Equal(1, PartA.Rows.Count);
                 Assert.Equal(2500m, Convert.ToDecimal(PartA.Rows[0]["TaxDeducted"]));
+                object Lines = Field<System.Windows.Forms.BindingSource>(Report, "bindingSource1").DataSource;
+                object Line = ((System.Collections.IList)Lines.GetType().GetProperty("FieldAllowanceToDeduct").GetValue(Lines))[0];
+                Assert.Equal("(i) PPF Deposit", Line.GetType().GetProperty("InvestmentName").GetValue(Line));
             }
             finally { XtraMessageBox.Answering = null; }
         }
