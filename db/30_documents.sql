@@ -95,6 +95,17 @@ CREATE TABLE IF NOT EXISTS t_Supp_Item_Attach (
   PartyId varchar(20) NOT NULL,
   ItemId varchar(20) NOT NULL,
   ItemRate decimal(18,4) NULL,
+  CompanyId varchar(20) NULL,
+  DeliveryDays int NULL,
+  PmtTerms varchar(20) NULL,
+  MinOrderSize decimal(18,4) NULL,
+  Status varchar(5) NULL,
+  Remarks varchar(500) NULL,
+  TaxGroupId varchar(20) NULL,
+  CreatedBy varchar(20) NULL,
+  CreatedDate datetime NULL,
+  ModifyBy varchar(20) NULL,
+  ModifyDate datetime NULL,
   PRIMARY KEY (PartyId, ItemId)
 );
 
@@ -495,9 +506,9 @@ insert ignore into t_attribute_defn (AttributeId, AttributeName, ShortName, Attr
   ('EntitiyAttr2', 'Size', 'Size', '2', '1', 'N', 'Y', '00000001');
 
 insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, PartyCategory, CurrencyId, PerAdd1, PerCity, PerState, PerZip, Active, CompanyId) values
-  ('1001', 'Asha Traders', 'ASHA', '1', 'A', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),
-  ('1002', 'Kiran Stores', 'KIRAN', '1', 'A', 1, 'Station Road 9', 'Nashik', 'Maharashtra', '422001', 'Y', '00000001'),
-  ('2001', 'Deccan Supplies', 'DECCAN', '2', 'A', 1, 'MIDC Plot 12', 'Pune', 'Maharashtra', '411019', 'Y', '00000001');
+  ('1001', 'Asha Traders', 'ASHA', '1', 'W', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),
+  ('1002', 'Kiran Stores', 'KIRAN', '1', 'W', 1, 'Station Road 9', 'Nashik', 'Maharashtra', '422001', 'Y', '00000001'),
+  ('2001', 'Deccan Supplies', 'DECCAN', '2', 'W', 1, 'MIDC Plot 12', 'Pune', 'Maharashtra', '411019', 'Y', '00000001');
 
 insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, ItemType, StockUom, HsnCode, SalesPrice, StdRate, SalTaxGroupId, PurTaxGroupId, Active, CompanyId) values
   ('5001', 'Steel Bolt M8', 'BOLT8', 'B-M8', 'Finished', 'Nos', '7318', 12.50, 9.00, 'GST18', 'PGST18', 'Y', '00000001'),

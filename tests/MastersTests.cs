@@ -227,6 +227,11 @@ namespace iReckoner.Tests
                 DataRow[] Saved = Rows("t_party_master", "PartyName = '" + Name + "'");
                 Assert.Single(Saved);
                 Assert.Equal("2", Convert.ToString(Saved[0]["PartyType"]));
+                // Its Items tab lists the purchasable items, none ticked yet.
+                DevExpress.XtraLayout.TabbedControlGroup Tabs = Field<DevExpress.XtraLayout.TabbedControlGroup>(Field<iReckUSC_SupplierMaster>(Screen, "iReckUSC_SupplierMaster1"), "tabbedControlGroup1");
+                Tabs.SelectedTabPageIndex = 2;
+                DataTable Items = (DataTable)((GridControl)Editor(Screen, "gridControl1")).DataSource;
+                Assert.Equal(Rows("t_item_master", "PurItem = 'Y'").Length, Items.Select("SelectItem = 'N'").Length);
             }
         }
 

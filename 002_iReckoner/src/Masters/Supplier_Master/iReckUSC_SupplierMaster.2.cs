@@ -23,6 +23,7 @@ namespace iReckoner.Masters.Supplier_Master
         private LayoutControlGroup layoutControlGroup2;
         private LayoutControlGroup layoutControlGroup4;
         private LayoutControlGroup layoutControlGroupItemAttach;
+        private TabbedControlGroup tabbedControlGroup1;
         private TextEdit PartyId;
         private TextEdit PartyName;
         private TextEdit ShortName;
