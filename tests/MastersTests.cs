@@ -926,7 +926,8 @@ namespace iReckoner.Tests
             Assert.Equal("30", Rows("t_ItemTest", "ItemId = '5001' and TestId = 'T2'")[0]["StdValue"]);
         }
 
-        /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it.</summary>
+        /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it
+        /// right after the step is typed (Save posts the row still being edited).</summary>
         [Fact]
         public void RoutingOpenedAgainAddsAStepAndSaves()
         {
@@ -944,38 +945,10 @@ namespace iReckoner.Tests
                     DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1"), "gridView1");
                     View.SetFocusedRowCellValue("SeqNo", 1);
                     View.SetFocusedRowCellValue("ActivityId", "A1");
-                    View.UpdateCurrentRow();
                     if (Time == 1) Bar.Save();
                 }
             Assert.Equal(new[] { "Records saved successfully." }, Messages);
             Assert.Single(Rows("t_Routing", "RoutingName = '" + Name + "' and ActivityId = 'A1'"));
-        }
-
-        /// <summary>Routing (menu 1_9_15): a new routing of two steps, saved right after the second step is typed, stores both.</summary>
-        [Fact]
-        public void RoutingSavesTheStepStillBeingTyped()
-        {
-            SignIn();
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding'), ('A2', 'Painting')");
-            string Name = "Line " + DateTime.Now.Ticks;
-            using (iReckoner.Masters.Routing.RoutingFrm Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
-            {
-                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
-                Bar.AddNew();
-                Editor(Screen, "RoutingName").Text = Name;
-                iReckoner.Masters.Routing.iReckUscRouting Routing = Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1");
-                DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Routing, "gridView1");
-                foreach (string Activity in new[] { "A1", "A2" })
-                {
-                    Field<ToolStripMenuItem>(Routing, "addRowToolStripMenuItem").PerformClick();
-                    View.SetFocusedRowCellValue("SeqNo", Activity.Substring(1));
-                    View.SetFocusedRowCellValue("ActivityId", Activity);
-                }
-                Messages.Clear();
-                Bar.Save();
-            }
-            Assert.Equal(new[] { "Records saved successfully." }, Messages);
-            Assert.Equal(2, Rows("t_Routing", "RoutingName = '" + Name + "'").Length);
         }
 
         /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
