@@ -268,9 +268,14 @@ namespace iReckoner.Server
             bool Date(string Name) => DateColumns.Contains(Regex.Replace(Name, @"^.*\.|`", ""));
             for (int i = 0; i < T.Count; i++)
                 if (Date(T[i]))
-                    for (int k = Skip(T, i > 1 && T[i - 1] == "(" && Regex.IsMatch(T[i - 2], "^(min|max)$", RegexOptions.IgnoreCase) && Skip(T, i + 1) < T.Count && T[Skip(T, i + 1)] == ")" ? Skip(T, i + 1) + 1 : i + 1), m, E; k < T.Count && (T[k] == "+" || T[k] == "-") && (E = Operand(T, m = Skip(T, k + 1))) > 0
+                {
+                    // of min(d)/max(d), the days follow its ")"
+                    int After = Skip(T, i + 1);
+                    bool Aggregate = i > 1 && T[i - 1] == "(" && Regex.IsMatch(T[i - 2], "^(min|max)$", RegexOptions.IgnoreCase) && After < T.Count && T[After] == ")";
+                    for (int k = Skip(T, Aggregate ? After + 1 : i + 1), m, E; k < T.Count && (T[k] == "+" || T[k] == "-") && (E = Operand(T, m = Skip(T, k + 1))) > 0
                         && T[m][0] != '\'' && !T[m].Equals("interval", System.StringComparison.OrdinalIgnoreCase) && !Date(T[m]); k = Skip(T, E))
                     { T[m] = "interval (" + T[m]; T[E - 1] += ") * 86400 second"; }
+                }
             return string.Concat(T);
         }
 
