@@ -506,8 +506,8 @@ insert ignore into t_attribute_defn (AttributeId, AttributeName, ShortName, Attr
   ('EntitiyAttr2', 'Size', 'Size', '2', '1', 'N', 'Y', '00000001');
 
 insert ignore into t_party_master (PartyId, PartyName, ShortName, PartyType, PartyCategory, CurrencyId, PerAdd1, PerCity, PerState, PerZip, Active, CompanyId) values
-  ('1001', 'Asha Traders', 'ASHA', '1', 'W', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),
-  ('1002', 'Kiran Stores', 'KIRAN', '1', 'W', 1, 'Station Road 9', 'Nashik', 'Maharashtra', '422001', 'Y', '00000001'),
+  ('3001', 'Asha Traders', 'ASHA', '1', 'W', 1, 'Market Road 4', 'Pune', 'Maharashtra', '411001', 'Y', '00000001'),
+  ('3002', 'Kiran Stores', 'KIRAN', '1', 'W', 1, 'Station Road 9', 'Nashik', 'Maharashtra', '422001', 'Y', '00000001'),
   ('2001', 'Deccan Supplies', 'DECCAN', '2', 'W', 1, 'MIDC Plot 12', 'Pune', 'Maharashtra', '411019', 'Y', '00000001');
 
 insert ignore into t_item_master (ItemId, ItemName, ShortName, ItemRefId, Type, StockUom, HsnCode, SalesPrice, StdRate, SalesTaxGroupId, PurTaxGroupId, Active, CompanyId) values

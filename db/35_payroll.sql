@@ -258,10 +258,13 @@ insert ignore into t_code_master (CodeId, CodeValue, CodeName) values ('employee
 insert ignore into t_employee_master (EmployeeId, EmployeeFirstName) values (1001, 'Asha'), (1002, 'Vikram');
 update t_employee_master set EmployeeRefId = '1001', EmployeeFirstName = 'Asha', EmployeeMidName = '', EmployeeLastName = 'Rao', Designation = 'Accountant',
   Department = 'Accounts', Division = 'Finance', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2020-06-01', PanNo = 'ABCPR1234F',
-  Gender = 'F', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1001;
+  Gender = 'F', Active = 'Y', Status = 1, CompanyId = '00000001', PartyId = '1001' where EmployeeId = 1001;
 update t_employee_master set EmployeeRefId = '1002', EmployeeFirstName = 'Vikram', EmployeeMidName = '', EmployeeLastName = 'Shah', Designation = 'Storekeeper',
   Department = 'Stores', Division = 'Operations', Location = 'Pune', Shift = 'General', LeaveGroup = '', SalaryTemplate = 'SalaryProcessing1', JoiningDate = '2021-01-15', PanNo = 'ABCPS5678K',
-  Gender = 'M', Active = 'Y', Status = 1, CompanyId = '00000001' where EmployeeId = 1002;
+  Gender = 'M', Active = 'Y', Status = 1, CompanyId = '00000001', PartyId = '1002' where EmployeeId = 1002;
+-- An employee's addresses are in the party row under his id (the entry reads it through PartyId, the view by EmployeeId).
+insert ignore into t_party_master (PartyId, PerAdd1, PerCity, PerState, PerZip) values
+  ('1001', '14 Shivaji Nagar', 'Pune', 'Maharashtra', '411005'), ('1002', '7 Karve Road', 'Pune', 'Maharashtra', '411004');
 
 insert ignore into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, CompntValue, Formula) values
   (1001, 'CompntId001', 30000, null), (1001, 'CompntId002', 12000, null), (1001, 'CompntId051', 3600, null), (1001, 'CompntId052', 2500, null),

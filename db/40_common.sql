@@ -240,9 +240,9 @@ INSERT IGNORE INTO t_api_party_master (PartyId, PartyRefId, PartyName, PartyType
   ('APIC0001', 'KC-01', 'Kiran Stores', '1', 'Market Yard', 'Gate 2', 'Pune', 'Maharashtra', '00000001', '020-2400100', 'kiran@localhost', '9800000001', '27AAAPK0001A1Z1', 'Kiran', '1', '', '', 'A', 'Y', '00000001', '1', NOW()),
   ('APIS0001', 'KS-01', 'Deccan Fasteners', '2', 'MIDC Bhosari', 'Plot 7', 'Pune', 'Maharashtra', '00000001', '020-2700200', 'deccan@localhost', '9800000002', '27AAAPD0002B1Z2', 'Mehta', '1', '', '', 'A', 'Y', '00000001', '1', NOW());
 INSERT IGNORE INTO t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, CustRefDate, BillDate, DocRemarks, Status, PartyId, WarehouseId, CurrencyId, CurrencyRate, HeadAttr1, HeadAttr40, CreatedBy, CreatedDate) VALUES
-  ('Sales Invoice', 9100001, 'KSI-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '1001', '1', '1', 1, 'Cash', '118', '1', NOW()),
-  ('Sales Return', 9200001, 'KSR-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '1001', '1', '1', 1, 'Cash', '59', '1', NOW()),
-  ('Purchase Invoice', 9300001, 'KPI-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '1001', '1', '1', 1, 'Credit', '236', '1', NOW());
+  ('Sales Invoice', 9100001, 'KSI-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '3001', '1', '1', 1, 'Cash', '118', '1', NOW()),
+  ('Sales Return', 9200001, 'KSR-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '3001', '1', '1', 1, 'Cash', '59', '1', NOW()),
+  ('Purchase Invoice', 9300001, 'KPI-0001', '00000001', '30000027', '0000', CURDATE(), CURDATE(), CURDATE(), 'From API', '1', '3001', '1', '1', 1, 'Credit', '236', '1', NOW());
 INSERT IGNORE INTO t_api_doc_detail (Entity, DocNo, ItemSeqNo, DocSlNo, UnitId, DocId, DocType, ItemId, ItemName, ItemUOM, ItemQty, ItemRejectedQty, UnitPrice, DiscountPercent, TaxCd, TaxValue, NetRate, TaxAmount, CalculatedAmount, VoucherAmount, VoucherTaxAmount, CreatedBy) VALUES
   ('Sales Invoice', 'KSI-0001', 1, 'KSI-0001', '00000001', '30000027', '0000', '5001', 'Steel Bolt M8', 'NOS', 10, 0, 10, 0, 'GST18', 18, 10, 18, 118, 100, 18, '1');
 INSERT IGNORE INTO t_client (ClientId, AuthClientId, ClientName, ProfileId, DbName, Active) VALUES

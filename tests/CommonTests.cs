@@ -181,10 +181,10 @@ namespace iReckoner.Tests
         [Fact]
         public void EntityViewsShowTheRecord()
         {
-            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set Status = 'A' where PartyId = '1001'");
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set Status = 'A' where PartyId = '3001'");
             using (Form Host = new Form())
             {
-                EntityView.PartyView Party = new EntityView.PartyView("1001", "1");
+                EntityView.PartyView Party = new EntityView.PartyView("3001", "1");
                 EntityView.ItemView Item = new EntityView.ItemView("5001");
                 Host.Controls.Add(Party);
                 Host.Controls.Add(Item);

@@ -299,8 +299,8 @@ namespace iReckoner.Tests
         {
             Current.NodeService.ExecuteDmlStatement(Session.Profile,
                 "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990101; delete from t_doc_header where DocId = '30000002' and DocNo = 990101;" +
-                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status, DocRemarks) values ('" + Current.UnitId + "', '30000002', '0000', 990101, 'RCT-1', now(), '1001', 1, 1, '0', 'Cash received');" +
-                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration) values ('" + Current.UnitId + "', '30000002', '0000', 990101, 1, '1001', null, 500, 'Cash'), ('" + Current.UnitId + "', '30000002', '0000', 990101, 2, '2001', '1001', -500, 'Asha Traders')");
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status, DocRemarks) values ('" + Current.UnitId + "', '30000002', '0000', 990101, 'RCT-1', now(), '3001', 1, 1, '0', 'Cash received');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration) values ('" + Current.UnitId + "', '30000002', '0000', 990101, 1, '1001', null, 500, 'Cash'), ('" + Current.UnitId + "', '30000002', '0000', 990101, 2, '2001', '3001', -500, 'Asha Traders')");
             DocEntry.Voucher.VoucherView Viewer = new DocEntry.Voucher.VoucherView(Current.UnitId, "30000002", "0000", "990101") { MdiParent = Mdi };
             Viewer.Show();
             Application.DoEvents();
@@ -363,7 +363,7 @@ namespace iReckoner.Tests
             typeof(DocEntry.uscVoucherEntry).GetMethod("addRowsToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { Entry, EventArgs.Empty });
             var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)Own("gvVoucher");
             int Line = Rows.FocusedRowHandle;
-            Rows.SetRowCellValue(Line, "AccountId", "2001"); Rows.SetRowCellValue(Line, "PartyId", "1001");
+            Rows.SetRowCellValue(Line, "AccountId", "2001"); Rows.SetRowCellValue(Line, "PartyId", "3001");
             Rows.SetRowCellValue(Line, "Amount", 750m);
             Rows.SetRowCellValue(0, "DrCr", "C");
             Voucher.SaveDocument();
@@ -379,7 +379,7 @@ namespace iReckoner.Tests
         [Fact]
         public void JournalVoucherOfAPartyLineAndATdsLineIsSaved() => Run(() =>
         {
-            string Where = SaveVoucher("30000004", null, new[] { "2001", "1001", "150", "C" }, new[] { "2101", "", "150", "D" });
+            string Where = SaveVoucher("30000004", null, new[] { "2001", "3001", "150", "C" }, new[] { "2101", "", "150", "D" });
             Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header" + Where));
             Assert.Equal("-150.0000 150.0000", Scalar("select concat(min(Amount), ' ', max(Amount)) from t_doc_voucher" + Where));
         });
@@ -388,7 +388,7 @@ namespace iReckoner.Tests
         [Fact]
         public void ReceiptOfAPartyLineAndATdsLineKeepsItsRate() => Run(() =>
         {
-            Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header" + SaveVoucher("30000002", "1002", new[] { "2001", "1001", "60", "C" }, new[] { "2101", "", "40", "C" })));
+            Assert.Equal("1.000000", Scalar("select CurrencyRate from t_doc_header" + SaveVoucher("30000002", "1002", new[] { "2001", "3001", "60", "C" }, new[] { "2101", "", "40", "C" })));
         });
 
         /// <summary>An invoice opened again, its first line's quantity raised and saved, keeps its old total in the history.</summary>
@@ -478,8 +478,8 @@ namespace iReckoner.Tests
             string Bills = "DocId = '30000027' and DocNo in (990301, 990302)";
             Current.NodeService.ExecuteDmlStatement(Session.Profile,
                 "delete from t_rec_pay_transaction where " + Bills + "; delete from t_doc_voucher where " + Bills + "; delete from t_doc_header where " + Bills + ";" +
-                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status) values ('" + Current.UnitId + "', '30000027', '0000', 990301, 'BILL-1', now(), '1002', 1, 1, '1'), ('" + Current.UnitId + "', '30000027', '0000', 990302, 'BILL-2', now(), '1002', 1, 1, '1');" +
-                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('" + Current.UnitId + "', '30000027', '0000', 990301, 1, '2001', '1002', 400), ('" + Current.UnitId + "', '30000027', '0000', 990302, 1, '2001', '1002', 600)");
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, CurrencyId, CurrencyRate, Status) values ('" + Current.UnitId + "', '30000027', '0000', 990301, 'BILL-1', now(), '3002', 1, 1, '1'), ('" + Current.UnitId + "', '30000027', '0000', 990302, 'BILL-2', now(), '3002', 1, 1, '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('" + Current.UnitId + "', '30000027', '0000', 990301, 1, '2001', '3002', 400), ('" + Current.UnitId + "', '30000027', '0000', 990302, 1, '2001', '3002', 600)");
             new DocEntry.FrmEntity().ReadJsonFile("entity_Party.json");
             DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000002", "") { MdiParent = Mdi };
             Voucher.Show();
@@ -488,7 +488,7 @@ namespace iReckoner.Tests
             object Entry = Field(Voucher, "objBillWise");
             Drop(Entry, "ctrl_MainAccount_ButtonClick");
             Drop(Entry, "ctrl_PartyAccount_ButtonClick");
-            ((LookUpEdit)Field(Entry, "ctrl_Party")).EditValue = "1002";
+            ((LookUpEdit)Field(Entry, "ctrl_Party")).EditValue = "3002";
             var Pending = (DevExpress.XtraGrid.Views.Grid.GridView)Field(Entry, "gvVoucher");
             Assert.True(Pending.RowCount == 2, string.Join(" | ", Messages));
             for (int i = 0; i < 2; i++)
@@ -516,7 +516,7 @@ namespace iReckoner.Tests
             ((CheckEdit)Field(Voucher, "chkDocWiseEntry")).Checked = true;
             object Entry = Field(Voucher, "objBillWise");
             Drop(Entry, "ctrl_PartyAccount_ButtonClick");
-            Assert.Equal(new[] { "1001", "1002" }, ((DataTable)((LookUpEdit)Field(Entry, "ctrl_Party")).Properties.DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["PartyId"])));
+            Assert.Equal(new[] { "3001", "3002" }, ((DataTable)((LookUpEdit)Field(Entry, "ctrl_Party")).Properties.DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["PartyId"])));
         });
 
         /// <summary>J001-43: the payment browser works out the TDS of the focused voucher's party line.</summary>
@@ -670,7 +670,7 @@ namespace iReckoner.Tests
         public void DocumentUploadSavesOneInvoiceADocumentNumberOfAnExcelSheet() => Run(() =>
         {
             string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            DocEntry.CommonDoc.DocumentUpload Upload = UploadSheet(new[] { SlNo, "1001", "5001", "2", "12.5" }, new[] { SlNo, "1001", "5002", "3", "4" });
+            DocEntry.CommonDoc.DocumentUpload Upload = UploadSheet(new[] { SlNo, "3001", "5001", "2", "12.5" }, new[] { SlNo, "3001", "5002", "3", "4" });
             ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
             Upload.save();
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
@@ -692,7 +692,7 @@ namespace iReckoner.Tests
             ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
             Upload.save();
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
-            Assert.Equal("1001", Scalar("select PartyId from t_doc_header where DocId = '" + SalesInvoice + "' and DocSlNo = '" + SlNo + "'"));
+            Assert.Equal("3001", Scalar("select PartyId from t_doc_header where DocId = '" + SalesInvoice + "' and DocSlNo = '" + SlNo + "'"));
         });
 
         /// <summary>An upload without a document type chosen is refused.</summary>

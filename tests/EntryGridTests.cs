@@ -202,7 +202,7 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile,
                     "delete from t_doc_detail where DocId = '30000024' and DocNo = 990003; delete from t_doc_header where DocId = '30000024' and DocNo = 990003;" +
-                    "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000024', '0000', 990003, 'CO-UP-1', '2026-12-01', '1001', '1');" +
+                    "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000024', '0000', 990003, 'CO-UP-1', '2026-12-01', '3001', '1');" +
                     "insert into t_doc_detail (UnitId, DocId, DocType, DocNo, ItemSeqNo, ItemId, ItemUOM, ItemQty, UnitPrice, NetRate) values ('00000001', '30000024', '0000', 990003, 1, '5001', 'Nos', 4, 12.5, 12.5)");
                 Field<LookUpEdit>(Screen, "DocIdLook").EditValue = "T30000024";
                 Settle();

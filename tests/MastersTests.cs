@@ -310,14 +310,25 @@ namespace iReckoner.Tests
                 Bar.Save();
                 Assert.Equal("EmployeeFirstName", Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "dxValidationProvider1").GetInvalidControls().Single().Name);
                 Assert.Equal(Before, Rows("t_employee_master", "1 = 1").Length);
+                Control Panel = Field<Control>(Screen, "iReckUscEmployeeMaster1");
                 Editor(Screen, "EmployeeFirstName").Text = Name;
-                Editor(Screen, "PerCity").Text = Name;
+                Editor(Panel, "PerAdd1").Text = Editor(Panel, "PerCity").Text = Name;
                 Bar.Save();
                 DataRow Employee = Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'").Single();
-                // The address is kept in the party row the employee names (not in a party of no employee).
+                // The address is kept in the party row the employee names, under his id (where the employee view reads it).
+                Assert.Single(Rows("t_party_master", "PartyId = '" + Employee["PartyId"] + "' and PartyId = '" + Employee["EmployeeId"] + "' and PerCity = '" + Name + "'"));
+                // After a New Entry, picked in the browser: the view shows the address; Modify shows it, and Save keeps it.
+                Bar.AddNew();
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = Convert.ToString(Employee["EmployeeId"]);
+                Grid.SetPosition();
+                Assert.Contains(Screen.Controls.Find("PerAdd1", true).OfType<LabelControl>(), L => L.Text == Name);
+                Screen.modify_del();
+                Assert.Equal(Name, Editor(Panel, "PerCity").Text);
+                Bar.Save();
                 Assert.Single(Rows("t_party_master", "PartyId = '" + Employee["PartyId"] + "' and PerCity = '" + Name + "'"));
                 // The family grid's Relation Type and Gender lists offer their codes.
-                object Panel = Field<object>(Screen, "iReckUscEmployeeMaster1");
                 Panel.GetType().GetMethod("layoutControlGroup2_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Panel, new object[] { null, null });
                 foreach (string Column in new[] { "RelationType", "Gender" })
                     Assert.NotEmpty(((DataTable)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView_FamilyDetails").Columns[Column].ColumnEdit).DataSource).Rows);
@@ -600,14 +611,16 @@ namespace iReckoner.Tests
                 Assert.Empty(Messages);
                 Assert.Contains(Screen.Controls.Find("EmployeeFirstName", true).OfType<LabelControl>(), L => L.Text == "Asha");
                 Assert.Contains(Screen.Controls.Find("Gender", true).OfType<LabelControl>(), L => L.Text == "Female");
+                // The address is her own (the party row under her id), not the customer Asha Traders'.
+                Assert.Contains(Screen.Controls.Find("PerAdd1", true).OfType<LabelControl>(), L => L.Text == "14 Shivaji Nagar");
                 DataTable Family = (DataTable)Screen.Controls.Find("gridControl1", true).OfType<GridControl>().Single().DataSource;
                 Assert.Equal(new object[] { "Ravi", "Male" }, new[] { Family.Rows[0]["RelationName"], Family.Rows[0]["Gender"] });
                 // Modify: a click on the entry's family grid fills it.
                 Screen.modify_del();
                 // Modify shows the seeded employee's lookups: their lists hold the values the employee keeps.
                 Control Panel = Field<Control>(Screen, "iReckUscEmployeeMaster1");
-                Assert.Equal(new[] { "Accounts", "Accountant", "Female", "General", "Finance", "Pune", "Active" },
-                    new[] { "Department", "Designation", "Gender", "Shift", "Division", "Location", "Status" }.Select(L => Panel.Controls.Find(L, true)[0].Text));
+                Assert.Equal(new[] { "Accounts", "Accountant", "Female", "General", "Finance", "Pune", "Active", "14 Shivaji Nagar" },
+                    new[] { "Department", "Designation", "Gender", "Shift", "Division", "Location", "Status", "PerAdd1" }.Select(L => Panel.Controls.Find(L, true)[0].Text));
                 GridControl Entry = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { EventArgs.Empty });
                 Assert.Equal("Ravi", ((DataTable)Entry.DataSource).Rows[0]["RelationName"]);

@@ -166,7 +166,7 @@ namespace iReckoner.Tests
         public void InvoiceRegisterShowsTheEntrysTotal()
         {
             Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_doc_header where DocId = '30000027' and DocNo = 990005;" +
-                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status, HeadAttr40) values ('00000001', '30000027', '0000', 990005, 'INV-RG-5', '2026-03-16', '1001', '0', '1234.50')");
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status, HeadAttr40) values ('00000001', '30000027', '0000', 990005, 'INV-RG-5', '2026-03-16', '3001', '0', '1234.50')");
             CommonReportForm Form = Open<CommonReportForm>("3_2_4", "Sales Invoice Register");
             Form.usc_fin_year_dropdwnlst1.From_dateP = new DateTime(2026, 3, 1);
             Form.usc_fin_year_dropdwnlst1.To_dateP = new DateTime(2026, 3, 31);
@@ -409,9 +409,9 @@ namespace iReckoner.Tests
         public void TreeDrillDownOpensTheVoucher()
         {
             Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_doc_header where DocId = '30000002' and DocNo = 990003;" +
-                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990003, 'RV-TR-3', '2026-12-03', '1001', '1');" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990003, 'RV-TR-3', '2026-12-03', '3001', '1');" +
                 "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990003;" +
-                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990003, 1, '1001', null, 700), ('00000001', '30000002', '0000', 990003, 2, '2001', '1001', -700)");
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990003, 1, '1001', null, 700), ('00000001', '30000002', '0000', 990003, 2, '2001', '3001', -700)");
             CommonReportForm Form = Open<CommonReportForm>("2_2_10", "Voucher Register");
             Filter(Form, 0).SetSelectedItems(new[] { "30000002", "30000003" }, false);
             Run(Form);

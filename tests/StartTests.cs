@@ -125,7 +125,7 @@ namespace iReckoner.Tests
             try
             {
                 var Parties = (System.Data.DataTable)typeof(DocEntry.UscDocWiseVoucherEntry).GetMethod("ReadJsonFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new DocEntry.UscDocWiseVoucherEntry(), new object[] { "entity_Party.json" });
-                Assert.Contains(Parties.Rows.Cast<System.Data.DataRow>(), R => Convert.ToString(R["PartyId"]) == "1001");
+                Assert.Contains(Parties.Rows.Cast<System.Data.DataRow>(), R => Convert.ToString(R["PartyId"]) == "3001");
             }
             finally
             {

@@ -362,7 +362,8 @@ namespace iReckoner.Server
         /// <summary>Writes every table of the DataSet in order (insert, or update of an existing key; an
         /// empty key gets a new value; rows of later tables get the keys of earlier ones they point at; rows
         /// whose Parent column is empty share the value the table's first row got; a later table keyed by the
-        /// Parent column holds all the rows of the first table's record: the stored ones it leaves out are deleted).</summary>
+        /// Parent column holds all the rows of the first table's record: the stored ones it leaves out are deleted; a later
+        /// table's empty one-column key takes the first record's Parent value).</summary>
         static async Task<List<Db.Saved>> SaveTables(MySqlConnection Conn, MySqlTransaction Tx, JToken DataSet, string Parent = "")
         {
             List<Db.Saved> Done = new List<Db.Saved>();
@@ -379,6 +380,10 @@ namespace iReckoner.Server
                     // A new parent's key is new in the whole table, not only among rows sharing the first row's other key values.
                     else if (S.Rows.Count == 0 && S.Table.Keys.Count > 1 && S.Table.Keys.Contains(S.Table.Column(Parent)) && Values.TryGetValue(Parent, out P) && Db.Text(P) == "")
                         Values[Parent] = await Db.NextKey(Conn, Tx, S.Table, S.Table.Column(Parent), new Dictionary<string, object>());
+                    // A later table keyed by one column, posted empty, keeps its row under the first record's Parent value (an
+                    // employee's party row of addresses is under the EmployeeId, where the employee view looks for it).
+                    else if (Done.Count > 0 && Done[0].Rows.Count > 0 && S.Table.Keys.Count == 1 && (!Values.TryGetValue(S.Table.Keys[0].Name, out P) || Db.Text(P) == "")
+                        && Done[0].Rows[0].TryGetValue(Parent, out object Own)) Values[S.Table.Keys[0].Name] = Own;
                     S.Rows.Add(await Db.Upsert(Conn, Tx, S.Table, Values));
                 }
                 Done.Add(S);

@@ -39,7 +39,7 @@ namespace iReckoner.Masters.Employee_Master
                 
                 // The PartyId is looked up through the employee row in a subquery. Single quotes
                 // in the id are doubled so the literal stays intact. An unknown id gives an empty
-                // party table, and the party layouts are then left as they were.
+                // party table, and the party layouts are then left empty (see below).
                 tempTable = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select * from t_party_master where PartyId=(select PartyId from t_employee_master where EmployeeId='" + (_id ?? "").Replace("'", "''") + "')").Tables[0].Copy();
                 tempTable.TableName = "t_party_master";
                 ds_ShowBrowserData.Tables.Add(tempTable);
@@ -141,6 +141,8 @@ namespace iReckoner.Masters.Employee_Master
                 // Party details go into two layouts from the same table. This runs after the
                 // employee fields, so a party column whose name matches an employee control inside
                 // these layouts overwrites it.
+                // They are emptied first (the reset of the employee's layout doesn't reach into them).
+                Current.ResetBindComboBoxValues(layoutControl5, ""); Current.ResetBindComboBoxValues(layoutControl4, "");
                 LoadLayoutCtrlValues(layoutControl5, ds_ShowBrowserData.Tables["t_party_master"]);
                 LoadLayoutCtrlValues(layoutControl4, ds_ShowBrowserData.Tables["t_party_master"]);
                 BindLookUPEditorValues();

@@ -189,8 +189,8 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControl_Employee.Controls.Add(this.AccountId);
             this.layoutControl_Employee.Controls.Add(this.AccountIdExpense);
             this.layoutControl_Employee.Controls.Add(this.Category);
-            this.layoutControl_Employee.Controls.Add(this.CorrCountryId);
-            this.layoutControl_Employee.Controls.Add(this.PerCountryId);
+            this.layoutControl4.Controls.Add(this.CorrCountryId);
+            this.layoutControl5.Controls.Add(this.PerCountryId);
             this.layoutControl_Employee.Controls.Add(this.CostCentre);
             this.layoutControl_Employee.Controls.Add(this.CurrencyId);
             this.layoutControl_Employee.Controls.Add(this.Department);
@@ -213,24 +213,26 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControl_Employee.Controls.Add(this.CreatedDate);
             this.layoutControl_Employee.Controls.Add(this.ModifyBy);
             this.layoutControl_Employee.Controls.Add(this.ModifyDate);
-            this.layoutControl_Employee.Controls.Add(this.PerAdd1);
-            this.layoutControl_Employee.Controls.Add(this.PerAdd2);
-            this.layoutControl_Employee.Controls.Add(this.PerCity);
-            this.layoutControl_Employee.Controls.Add(this.PerState);
-            this.layoutControl_Employee.Controls.Add(this.PerZip);
-            this.layoutControl_Employee.Controls.Add(this.PerTelephone);
-            this.layoutControl_Employee.Controls.Add(this.PerFax);
-            this.layoutControl_Employee.Controls.Add(this.PerEmail);
-            this.layoutControl_Employee.Controls.Add(this.PerTelex);
-            this.layoutControl_Employee.Controls.Add(this.CorrAdd1);
-            this.layoutControl_Employee.Controls.Add(this.CorrAdd2);
-            this.layoutControl_Employee.Controls.Add(this.CorrCity);
-            this.layoutControl_Employee.Controls.Add(this.CorrState);
-            this.layoutControl_Employee.Controls.Add(this.CorrZip);
-            this.layoutControl_Employee.Controls.Add(this.CorrTelephone);
-            this.layoutControl_Employee.Controls.Add(this.CorrFax);
-            this.layoutControl_Employee.Controls.Add(this.CorrEmail);
-            this.layoutControl_Employee.Controls.Add(this.CorrTelex);
+            this.layoutControl5.Controls.Add(this.PerAdd1);
+            this.layoutControl5.Controls.Add(this.PerAdd2);
+            this.layoutControl5.Controls.Add(this.PerCity);
+            this.layoutControl5.Controls.Add(this.PerState);
+            this.layoutControl5.Controls.Add(this.PerZip);
+            this.layoutControl5.Controls.Add(this.PerTelephone);
+            this.layoutControl5.Controls.Add(this.PerFax);
+            this.layoutControl5.Controls.Add(this.PerEmail);
+            this.layoutControl5.Controls.Add(this.PerTelex);
+            this.layoutControl4.Controls.Add(this.CorrAdd1);
+            this.layoutControl4.Controls.Add(this.CorrAdd2);
+            this.layoutControl4.Controls.Add(this.CorrCity);
+            this.layoutControl4.Controls.Add(this.CorrState);
+            this.layoutControl4.Controls.Add(this.CorrZip);
+            this.layoutControl4.Controls.Add(this.CorrTelephone);
+            this.layoutControl4.Controls.Add(this.CorrFax);
+            this.layoutControl4.Controls.Add(this.CorrEmail);
+            this.layoutControl4.Controls.Add(this.CorrTelex);
+            this.layoutControl_Employee.Controls.Add(this.layoutControl5);
+            this.layoutControl_Employee.Controls.Add(this.layoutControl4);
             this.layoutControl_Employee.Controls.Add(this.ReasonForLeaving);
             this.layoutControl_Employee.Controls.Add(this.MarriageDate);
             this.layoutControl_Employee.Controls.Add(this.checkEdit_corradd_change);
@@ -304,12 +306,12 @@ namespace iReckoner.Masters.Employee_Master
             // CorrCountryId
             // 
             this.CorrCountryId.Name = "CorrCountryId";
-            this.CorrCountryId.StyleController = this.layoutControl_Employee;
+            this.CorrCountryId.StyleController = this.layoutControl4;
             // 
             // PerCountryId
             // 
             this.PerCountryId.Name = "PerCountryId";
-            this.PerCountryId.StyleController = this.layoutControl_Employee;
+            this.PerCountryId.StyleController = this.layoutControl5;
             // 
             // CostCentre
             // 
@@ -424,92 +426,92 @@ namespace iReckoner.Masters.Employee_Master
             // PerAdd1
             // 
             this.PerAdd1.Name = "PerAdd1";
-            this.PerAdd1.StyleController = this.layoutControl_Employee;
+            this.PerAdd1.StyleController = this.layoutControl5;
             // 
             // PerAdd2
             // 
             this.PerAdd2.Name = "PerAdd2";
-            this.PerAdd2.StyleController = this.layoutControl_Employee;
+            this.PerAdd2.StyleController = this.layoutControl5;
             // 
             // PerCity
             // 
             this.PerCity.Name = "PerCity";
-            this.PerCity.StyleController = this.layoutControl_Employee;
+            this.PerCity.StyleController = this.layoutControl5;
             // 
             // PerState
             // 
             this.PerState.Name = "PerState";
-            this.PerState.StyleController = this.layoutControl_Employee;
+            this.PerState.StyleController = this.layoutControl5;
             // 
             // PerZip
             // 
             this.PerZip.Name = "PerZip";
-            this.PerZip.StyleController = this.layoutControl_Employee;
+            this.PerZip.StyleController = this.layoutControl5;
             // 
             // PerTelephone
             // 
             this.PerTelephone.Name = "PerTelephone";
-            this.PerTelephone.StyleController = this.layoutControl_Employee;
+            this.PerTelephone.StyleController = this.layoutControl5;
             // 
             // PerFax
             // 
             this.PerFax.Name = "PerFax";
-            this.PerFax.StyleController = this.layoutControl_Employee;
+            this.PerFax.StyleController = this.layoutControl5;
             // 
             // PerEmail
             // 
             this.PerEmail.Name = "PerEmail";
-            this.PerEmail.StyleController = this.layoutControl_Employee;
+            this.PerEmail.StyleController = this.layoutControl5;
             // 
             // PerTelex
             // 
             this.PerTelex.Name = "PerTelex";
-            this.PerTelex.StyleController = this.layoutControl_Employee;
+            this.PerTelex.StyleController = this.layoutControl5;
             // 
             // CorrAdd1
             // 
             this.CorrAdd1.Name = "CorrAdd1";
-            this.CorrAdd1.StyleController = this.layoutControl_Employee;
+            this.CorrAdd1.StyleController = this.layoutControl4;
             // 
             // CorrAdd2
             // 
             this.CorrAdd2.Name = "CorrAdd2";
-            this.CorrAdd2.StyleController = this.layoutControl_Employee;
+            this.CorrAdd2.StyleController = this.layoutControl4;
             // 
             // CorrCity
             // 
             this.CorrCity.Name = "CorrCity";
-            this.CorrCity.StyleController = this.layoutControl_Employee;
+            this.CorrCity.StyleController = this.layoutControl4;
             // 
             // CorrState
             // 
             this.CorrState.Name = "CorrState";
-            this.CorrState.StyleController = this.layoutControl_Employee;
+            this.CorrState.StyleController = this.layoutControl4;
             // 
             // CorrZip
             // 
             this.CorrZip.Name = "CorrZip";
-            this.CorrZip.StyleController = this.layoutControl_Employee;
+            this.CorrZip.StyleController = this.layoutControl4;
             // 
             // CorrTelephone
             // 
             this.CorrTelephone.Name = "CorrTelephone";
-            this.CorrTelephone.StyleController = this.layoutControl_Employee;
+            this.CorrTelephone.StyleController = this.layoutControl4;
             // 
             // CorrFax
             // 
             this.CorrFax.Name = "CorrFax";
-            this.CorrFax.StyleController = this.layoutControl_Employee;
+            this.CorrFax.StyleController = this.layoutControl4;
             // 
             // CorrEmail
             // 
             this.CorrEmail.Name = "CorrEmail";
-            this.CorrEmail.StyleController = this.layoutControl_Employee;
+            this.CorrEmail.StyleController = this.layoutControl4;
             // 
             // CorrTelex
             // 
             this.CorrTelex.Name = "CorrTelex";
-            this.CorrTelex.StyleController = this.layoutControl_Employee;
+            this.CorrTelex.StyleController = this.layoutControl4;
             // 
             // ReasonForLeaving
             // 
@@ -616,11 +618,11 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControlItem6.Control = this.CorrCountryId;
             this.layoutControlItem6.Text = "CorrCountryId";
             this.layoutControlItem6.Name = "layoutControlItem6";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem6);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem6);
             this.layoutControlItem7.Control = this.PerCountryId;
             this.layoutControlItem7.Text = "PerCountryId";
             this.layoutControlItem7.Name = "layoutControlItem7";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem7);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem7);
             this.layoutControlItem8.Control = this.CostCentre;
             this.layoutControlItem8.Text = "CostCentre";
             this.layoutControlItem8.Name = "layoutControlItem8";
@@ -709,78 +711,96 @@ namespace iReckoner.Masters.Employee_Master
             this.layoutControlItem29.Text = "ModifyDate";
             this.layoutControlItem29.Name = "layoutControlItem29";
             this.layoutControlGroup1.AddItem(this.layoutControlItem29);
+            // The addresses stand in the two layouts that SetPosition fills from the employee's party row (Per* in
+            // layoutControl5, Corr* in layoutControl4), shown where they were, in the employee's layout.
+            this.layoutControl5.Name = "layoutControl5";
+            this.layoutControl5.Size = new System.Drawing.Size(400, 264);
+            this.layoutControlItem56.Control = this.layoutControl5;
+            this.layoutControlItem56.Text = "Permanent Address";
+            this.layoutControlItem56.Name = "layoutControlItem56";
+            this.layoutControlItem56.MinSize = new System.Drawing.Size(0, 268);
+            this.layoutControlItem56.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlGroup1.AddItem(this.layoutControlItem56);
+            this.layoutControl4.Name = "layoutControl4";
+            this.layoutControl4.Size = new System.Drawing.Size(400, 264);
+            this.layoutControlItem57.Control = this.layoutControl4;
+            this.layoutControlItem57.Text = "Correspondence Address";
+            this.layoutControlItem57.Name = "layoutControlItem57";
+            this.layoutControlItem57.MinSize = new System.Drawing.Size(0, 268);
+            this.layoutControlItem57.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlGroup1.AddItem(this.layoutControlItem57);
             this.layoutControlItem30.Control = this.PerAdd1;
             this.layoutControlItem30.Text = "PerAdd1";
             this.layoutControlItem30.Name = "layoutControlItem30";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem30);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem30);
             this.layoutControlItem31.Control = this.PerAdd2;
             this.layoutControlItem31.Text = "PerAdd2";
             this.layoutControlItem31.Name = "layoutControlItem31";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem31);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem31);
             this.layoutControlItem32.Control = this.PerCity;
             this.layoutControlItem32.Text = "PerCity";
             this.layoutControlItem32.Name = "layoutControlItem32";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem32);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem32);
             this.layoutControlItem33.Control = this.PerState;
             this.layoutControlItem33.Text = "PerState";
             this.layoutControlItem33.Name = "layoutControlItem33";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem33);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem33);
             this.layoutControlItem34.Control = this.PerZip;
             this.layoutControlItem34.Text = "PerZip";
             this.layoutControlItem34.Name = "layoutControlItem34";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem34);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem34);
             this.layoutControlItem35.Control = this.PerTelephone;
             this.layoutControlItem35.Text = "PerTelephone";
             this.layoutControlItem35.Name = "layoutControlItem35";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem35);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem35);
             this.layoutControlItem36.Control = this.PerFax;
             this.layoutControlItem36.Text = "PerFax";
             this.layoutControlItem36.Name = "layoutControlItem36";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem36);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem36);
             this.layoutControlItem37.Control = this.PerEmail;
             this.layoutControlItem37.Text = "PerEmail";
             this.layoutControlItem37.Name = "layoutControlItem37";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem37);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem37);
             this.layoutControlItem38.Control = this.PerTelex;
             this.layoutControlItem38.Text = "PerTelex";
             this.layoutControlItem38.Name = "layoutControlItem38";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem38);
+            this.layoutControl5.Root.AddItem(this.layoutControlItem38);
             this.layoutControlItem39.Control = this.CorrAdd1;
             this.layoutControlItem39.Text = "CorrAdd1";
             this.layoutControlItem39.Name = "layoutControlItem39";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem39);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem39);
             this.layoutControlItem40.Control = this.CorrAdd2;
             this.layoutControlItem40.Text = "CorrAdd2";
             this.layoutControlItem40.Name = "layoutControlItem40";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem40);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem40);
             this.layoutControlItem41.Control = this.CorrCity;
             this.layoutControlItem41.Text = "CorrCity";
             this.layoutControlItem41.Name = "layoutControlItem41";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem41);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem41);
             this.layoutControlItem42.Control = this.CorrState;
             this.layoutControlItem42.Text = "CorrState";
             this.layoutControlItem42.Name = "layoutControlItem42";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem42);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem42);
             this.layoutControlItem43.Control = this.CorrZip;
             this.layoutControlItem43.Text = "CorrZip";
             this.layoutControlItem43.Name = "layoutControlItem43";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem43);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem43);
             this.layoutControlItem44.Control = this.CorrTelephone;
             this.layoutControlItem44.Text = "CorrTelephone";
             this.layoutControlItem44.Name = "layoutControlItem44";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem44);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem44);
             this.layoutControlItem45.Control = this.CorrFax;
             this.layoutControlItem45.Text = "CorrFax";
             this.layoutControlItem45.Name = "layoutControlItem45";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem45);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem45);
             this.layoutControlItem46.Control = this.CorrEmail;
             this.layoutControlItem46.Text = "CorrEmail";
             this.layoutControlItem46.Name = "layoutControlItem46";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem46);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem46);
             this.layoutControlItem47.Control = this.CorrTelex;
             this.layoutControlItem47.Text = "CorrTelex";
             this.layoutControlItem47.Name = "layoutControlItem47";
-            this.layoutControlGroup1.AddItem(this.layoutControlItem47);
+            this.layoutControl4.Root.AddItem(this.layoutControlItem47);
             this.layoutControlItem48.Control = this.ReasonForLeaving;
             this.layoutControlItem48.Text = "ReasonForLeaving";
             this.layoutControlItem48.Name = "layoutControlItem48";
