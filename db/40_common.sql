@@ -145,8 +145,10 @@ ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, AD
 -- finished (item_type 9, which the BOM offers as a component; 30_documents.sql gives it).
 UPDATE t_item_master SET SalesItem = 'Y', PurItem = 'Y', Stockable = 'Y', Status = 'O' WHERE ItemId IN ('5001', '5002', '5003') AND Status IS NULL;
 -- Their unit (StockUom 'Nos') in the UOM list, as the sales and purchase unit the item screen asks of a sales item
--- (the screen keeps a unit by its name).
-INSERT IGNORE INTO t_uom_defn (UomId, UomName, ShortName, UomSymbol, Active, CompanyId, CreatedDate) VALUES ('Nos', 'Nos', 'Nos', 'Nos', 'Y', '00000001', now());
+-- (the screen keeps a unit by its name), and a box of 10 of them, whose secondary unit and factor the item screen
+-- fills in when the box is picked as the stock unit.
+INSERT IGNORE INTO t_uom_defn (UomId, UomName, ShortName, UomSymbol, SecondaryUOM, ConvFactor, Active, CompanyId, CreatedDate) VALUES
+  ('Nos', 'Nos', 'Nos', 'Nos', null, null, 'Y', '00000001', now()), ('Box', 'Box', 'Box', 'Box', 'Nos', 10, 'Y', '00000001', now());
 UPDATE t_item_master SET SalesUom = 'Nos', PurUom = 'Nos' WHERE ItemId IN ('5001', '5002', '5003') AND SalesUom IS NULL;
 -- Generic files the client copies into its template folder (Current.GetGenericFilePath, common/getGenericFile):
 -- the validation and condition rules (empty until a rule is saved from the dialogs) and the tax list of the

@@ -177,7 +177,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The party and item cards fill their labels from the record, the party's status by its name.</summary>
+        /// <summary>The party and item cards fill their labels from the record, the party's and the item's status by its name.</summary>
         [Fact]
         public void EntityViewsShowTheRecord()
         {
@@ -193,6 +193,7 @@ namespace iReckoner.Tests
                 Assert.Contains(Party.Controls.Find("PartyName", true).OfType<LabelControl>(), L => L.Text == "Asha Traders");
                 Assert.Contains(Party.Controls.Find("StatusName", true).OfType<LabelControl>(), L => L.Text == "Active");
                 Assert.Contains(Item.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
+                Assert.Contains(Item.Controls.Find("StatusName", true).OfType<LabelControl>(), L => L.Text == "Open");
             }
         }
 

@@ -235,7 +235,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time.</summary>
+        /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time;
+        /// its Status list offers Open, and a stock unit with a secondary one fills that unit and the factor.</summary>
         [Fact]
         public void ItemIsSaved()
         {
@@ -246,6 +247,11 @@ namespace iReckoner.Tests
                 Screen.newEntry();
                 Editor(Screen, "ItemName").Text = Name;
                 Editor(Screen, "ItemRefId").Text = "I" + DateTime.Now.Ticks % 1000000;
+                // Its status offered as the BOM reads it (Open, 'O'); the box picked as the stock unit fills its secondary unit.
+                ((LookUpEdit)Editor(Screen, "Status")).EditValue = "O";
+                Assert.Equal("Open", Editor(Screen, "Status").Text);
+                ((LookUpEdit)Editor(Screen, "StockUom")).EditValue = "Box";
+                Assert.Equal(new[] { "Nos", "10" }, new[] { Convert.ToString(((LookUpEdit)Editor(Screen, "SecondaryUOM")).EditValue), Convert.ToDecimal(Editor(Screen, "ConvFactor").Text).ToString("0") });
                 Screen.save();
                 Assert.Single(Rows("t_item_master", "ItemName = '" + Name + "'"));
                 Editor(Screen, "CatalogNo").Text = "CAT2";
