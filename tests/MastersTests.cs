@@ -926,8 +926,8 @@ namespace iReckoner.Tests
             Assert.Equal("30", Rows("t_ItemTest", "ItemId = '5001' and TestId = 'T2'")[0]["StdValue"]);
         }
 
-        /// <summary>Routing (menu 1_9_15), opened a second time: a new routing gets a step through the grid's Add Row and saves it
-        /// right after the step is typed (Save posts the row still being edited).</summary>
+        /// <summary>Routing (menu 1_9_15): an empty Save is refused (Routing Name is required); opened a second time, a new routing
+        /// gets a step through the grid's Add Row and saves it right after the step is typed (Save posts the row being edited).</summary>
         [Fact]
         public void RoutingOpenedAgainAddsAStepAndSaves()
         {
@@ -939,6 +939,12 @@ namespace iReckoner.Tests
                 {
                     iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
                     Bar.AddNew();
+                    if (Time == 0)
+                    {
+                        Messages.Clear();
+                        Bar.Save();
+                        Assert.Equal(new[] { "Enter the valid values." }, Messages);
+                    }
                     Editor(Screen, "RoutingName").Text = Name;
                     Messages.Clear();
                     Field<ToolStripMenuItem>(Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1"), "addRowToolStripMenuItem").PerformClick();

@@ -104,8 +104,8 @@ namespace iReckoner.Masters.Routing
                     DataTable dt = new DataTable();
                     // The 1=2 filter returns no data, only the column's schema row. This is why
                     // Rows[0] holds its data type. The focused control's Name must be a column of
-                    // t_ItemTest, or the query fails.
-                    string strDemo = string.Format("select {0} from t_ItemTest where 1=2", ctrl.Name);
+                    // t_Routing, or the query fails.
+                    string strDemo = string.Format("select {0} from {1} where 1=2", ctrl.Name, dtName);
                     dt = Current.NodeService.TableSchemaReader(Current.Profile, strDemo);
                     string dataTypeName = dt.Rows[0]["DataTypeName"].ToString();
 
@@ -294,7 +294,7 @@ namespace iReckoner.Masters.Routing
             try
             {
 
-                ValiDate = new Validation(this, layoutControl_Routing, dxValidationProvider1, "t_ItemTest");
+                ValiDate = new Validation(this, layoutControl_Routing, dxValidationProvider1, "t_Routing");
                 Validation vali = new Validation(this, "00000001", "00000001", "M" + menuid, "Master", layoutControl_Routing, dxErrorProvider1);
 
                 RegisterEventHandler();
