@@ -642,6 +642,12 @@ namespace iReckoner.Tests
                 Docs.ContextMenuStrip.Items["removeRowToolStripMenuItem1"].PerformClick();
                 Assert.Same(Files, Docs.DataSource);
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                // Another employee modified next in the same screen starts with no file, and his Save uploads none.
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Browser();
+                Grid._position = "1001";
+                Screen.modify_del();
+                Assert.DoesNotContain(((DataTable)Docs.DataSource).Rows.Cast<DataRow>(), R => Convert.ToString(R["FileName"]) != "");
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
             }
             Assert.Equal(new object[] { Name }, Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'").Select(R => R["Value"]));
             for (int i = 0; i < 40 && !File.Exists(Copy); i++)
@@ -650,12 +656,14 @@ namespace iReckoner.Tests
         }
 
         /// <summary>The employee entry's family grid (menu 1_8_4, Modify): two members added through the grid's menu and saved
-        /// are there on reopen; one removed through it and saved is gone.</summary>
+        /// (the last cell still being typed) are there on reopen; one removed through it and saved is gone. Another employee
+        /// modified next in the same screen shows and saves his own family, and a New Entry an empty one.</summary>
         [Fact]
         public void EmployeeFamilyRowsAreAddedAndRemovedThroughTheGridMenu()
         {
             SignIn();
             Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_employee_family_detail where EmployeeId = '1002'");
+            object[] Own = Rows("t_employee_family_detail", "EmployeeId = '1001'").Select(R => R["RelationName"]).ToArray();
             foreach (string Item in new[] { "addRowToolStripMenuItem", "removeRowToolStripMenuItem" })
                 using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
                 {
@@ -667,21 +675,41 @@ namespace iReckoner.Tests
                     GridControl Family = (GridControl)Editor(Screen, "gridControl_FamilyDetails");
                     typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Family, new object[] { EventArgs.Empty });
                     DataTable Members = (DataTable)Family.DataSource;
+                    DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "gridView_FamilyDetails");
                     if (Item == "addRowToolStripMenuItem")
+                    {
                         foreach (string Name in new[] { "Kiran", "Meera" })
                         {
                             Family.ContextMenuStrip.Items[Item].PerformClick();
                             Members.Rows[Members.Rows.Count - 1].ItemArray = new object[] { null, null, "C", Name, null, "F" };
                         }
+                        Application.DoEvents();
+                        View.FocusedRowHandle = 1;
+                        View.FocusedColumn = View.Columns["Occupation"];
+                        View.ShowEditor();
+                        View.ActiveEditor.EditValue = "Student";
+                    }
                     else
                     {
                         Assert.Equal(new object[] { "Kiran", "Meera" }, Members.Rows.Cast<DataRow>().Select(R => R["RelationName"]));
-                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<object>(Screen, "iReckUscEmployeeMaster1"), "gridView_FamilyDetails").FocusedRowHandle = 0;
+                        View.FocusedRowHandle = 0;
                         Family.ContextMenuStrip.Items[Item].PerformClick();
                     }
                     Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                    if (Item == "removeRowToolStripMenuItem")
+                    {
+                        Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Browser();
+                        Grid._position = "1001";
+                        Screen.modify_del();
+                        Assert.Equal(Own, ((DataTable)Family.DataSource).Rows.Cast<DataRow>().Select(R => R["RelationName"]));
+                        Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                        Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                        Family.ContextMenuStrip.Items["addRowToolStripMenuItem"].PerformClick();
+                        Assert.Single(((DataTable)Family.DataSource).Rows);
+                    }
                 }
-            Assert.Equal(new object[] { "Meera" }, Rows("t_employee_family_detail", "EmployeeId = '1002'").Select(R => R["RelationName"]));
+            Assert.Equal(new object[] { "Meera Student" }, Rows("t_employee_family_detail", "EmployeeId = '1002'").Select(R => R["RelationName"] + " " + R["Occupation"]));
+            Assert.Equal(Own, Rows("t_employee_family_detail", "EmployeeId = '1001'").Select(R => R["RelationName"]));
         }
 
         /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder, the first one too (no Images folder yet).</summary>

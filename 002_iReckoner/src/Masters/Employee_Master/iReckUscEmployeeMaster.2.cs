@@ -26,8 +26,8 @@ namespace iReckoner.Masters.Employee_Master
             {
                 eid = _id;
                 // A new DataSet is built on every call, so the party and family tables from the
-                // previous employee are not reused. The family grid reloads only while
-                // StrsqlFamilyDetails is empty.
+                // previous employee are not reused. The family and documents grids are rebuilt at
+                // the end.
                 ds_ShowBrowserData = new DataSet();
                 // On the first load the shared grid table is not added. Adding one DataTable to a
                 // second DataSet throws if it already belongs to another set.
@@ -170,7 +170,11 @@ namespace iReckoner.Masters.Employee_Master
                         pictureEdit2.Image = Image.FromFile(Current.FIleLinkPath("Images", "Employee_Sign_" + EmployeeId.Text).Count > 1 ? Current.FIleLinkPath("Images", "Employee_Sign_" + EmployeeId.Text)[1] : Current.FIleLinkPath("Images", "Employee_Sign_" + EmployeeId.Text)[0]);
                 }
                 pictureEdit2.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch;
-
+                // The family and documents lists are built again for the employee just loaded (empty
+                // for a new one), so the previous employee's rows and files are neither shown nor saved under him.
+                StrsqlFamilyDetails = "";
+                layoutControlGroup2_Click(null, null);
+                layoutControlGroup3_Click(null, null);
 
             }
             catch (Exception ff)
@@ -392,7 +396,7 @@ namespace iReckoner.Masters.Employee_Master
         }
 
         /// <summary>
-        /// Each opening of the Documents tab rebuilds the document table empty, so documents attached
+        /// Each opening of the Documents tab, and each employee loaded, rebuilds the document table empty, so documents attached
         /// before the tab was left are dropped. Every opening also attaches another CustomDrawRowIndicator handler.
         /// The column setup after binding assumes the grid creates columns from the DataTable.
         /// </summary>
@@ -597,8 +601,8 @@ namespace iReckoner.Masters.Employee_Master
         {
             try
             {
-                // The family details load only once, because StrsqlFamilyDetails is never reset
-                // here. The table is added only if it is missing.
+                // The family details load once per employee: SetPosition resets StrsqlFamilyDetails
+                // and calls this. The table is added only if it is missing.
                 if (StrsqlFamilyDetails == "")
                 {
                     StrsqlFamilyDetails = "select SeqNo as 'SeqNo',EmployeeId,RelationType as 'RelationType',RelationName as 'RelationName',BirthDate ,Gender,Education,Occupation,MarriageDate ,Nationality,Remarks from t_employee_family_detail where EmployeeId='" + (eid ?? "").Replace("'", "''") + "'";

@@ -204,6 +204,9 @@ namespace iReckoner.Masters.Employee_Master {
                     DataTable dt = Current.GetHeaderInfo(layoutControl_Employee, "t_employee_master",EmployeeId.Text);
                     dt.TableName = "t_employee_master";
                     ds.Tables.Add(dt);
+                    // Moving focus off the family row makes the view post the cell still being typed
+                    // into its table, so the copy below sees it.
+                    gridView_FamilyDetails.FocusedRowHandle = -1;
 
                     if (gridView_FamilyDetails.RowCount > 0) {
                         // A copy is checked and sent, so the grid's own table is untouched.
