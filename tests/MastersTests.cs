@@ -398,6 +398,28 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Stage User Link (1_3_14): a user saved under a stage is listed when that stage is picked again after another.</summary>
+        [Fact]
+        public void StageUserLinkShowsTheSavedUsersWhenTheStageIsPickedAgain()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_stage_defn (StageId, StageName) values ('ST000091', 'Stage 91')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_stage_auth_defn where StageId = 'ST000091'");
+            using (Form Screen = Open<Form>("Stage User Link", "1_3_14"))
+            {
+                object Link = Field<object>(Screen, "iReckonerStageUserLinkUsc1");
+                LookUpEdit Stage = Field<LookUpEdit>(Link, "StageId");
+                Stage.EditValue = "ST000091";
+                Field<ToolStripMenuItem>(Link, "addRowToolStripMenuItem").PerformClick();
+                GridControl Grid = Field<GridControl>(Link, "gridControl_StageUserLink");
+                ((DataTable)Grid.DataSource).Rows[0]["UserId"] = "901";
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Stage.EditValue = "ST000001";
+                Stage.EditValue = "ST000091";
+                Assert.Equal("901", Convert.ToString(((DataTable)Grid.DataSource).Rows[0]["UserId"]));
+            }
+        }
+
         /// <summary>From the menu: BOM 1_9_8, item tests 1_9_14, price list 1_5_6 and tax group 1_4_15 start a
         /// new record, and the screens whose queries are T-SQL (1_3_14, 1_3_16, 1_8_8, 1_8_6) load, all without an error.</summary>
         [Fact]

@@ -282,6 +282,9 @@ namespace iReckoner.Masters.StageUserLinkDefn
                     return;
                 }
                 DevExpress.XtraEditors.XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // The cache is read again, as Document Stage Link and Activity Link do, so a stage picked
+                // again after another one shows its saved users rather than those it had at load.
+                DsCompleteData = Current.NodeService.ExecuteSelectStatement(Current.Profile, StrSql);
             }
             catch (Exception Ex)
             {
