@@ -1050,6 +1050,10 @@ namespace iReckoner.Tests
                 Assert.Equal(new[] { "Records saved successfully." }, Messages);
                 DataRow[] Docs = Rows("t_doc_defn", "1 = 1");
                 Assert.Equal(Docs[0]["DocId"] + ", " + Docs[1]["DocId"], Rows("t_attribute_defn", "AttributeId = 'EntitiyAttr1'")[0]["DocId"]);
+                // Picked again after another parameter, it lists the value just saved.
+                ((LookUpEdit)Editor(Screen, "AttributeId")).EditValue = "EntitiyAttr2";
+                ((LookUpEdit)Editor(Screen, "AttributeId")).EditValue = "EntitiyAttr1";
+                Assert.Contains("Red", Values.Properties.Items.Cast<object>().Select(Convert.ToString));
             }
             // A list value turns on the document entry's attribute matrix: the other tests enter documents without it.
             Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'");
