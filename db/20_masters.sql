@@ -345,6 +345,8 @@ CREATE TABLE IF NOT EXISTS t_user_group_master (
   ModifyDate datetime NULL,
   PRIMARY KEY (UserGroupId)
 );
+-- The user master's User Group list reads this table (seed.sql, "User_all"): the admin's group 1.
+INSERT INTO t_user_group_master (UserGroupId, UserGroupName, ShortName, CompanyId) VALUES ('1', 'Head Office', 'HO', '00000001');
 
 CREATE TABLE IF NOT EXISTS t_account_link_defn (
   LinkId varchar(20) NOT NULL,

@@ -65,7 +65,6 @@ insert into t_code_master (CodeId, CodeValue, CodeName) values
   ('user_type', 'I', 'Internal'),
   ('user_type', 'E', 'External'),
   ('user_type', 'M', 'Mobile'),
-  ('user_group', '1', 'Head Office'),
   ('secret_question', '1', 'Name of your first school'),
   ('doc_status', '0', 'Saved'),
   ('doc_status', '1', 'Posted'),
@@ -281,7 +280,7 @@ insert into t_srv_doc_table (Alias, TableName) values
 -- Pre-queries of the user master (GetMultiPreQueryData "User_all" of entity "User": 7 tables).
 insert into t_pre_query (QueryType, DocId, ControlName, Query) values
   (1, 'User', 'User_all', concat(
-    'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_group'';',
+    'select UserGroupId ID, UserGroupName Name from t_user_group_master;',
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'';',
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_type'';',
     'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_type'';',
@@ -290,7 +289,7 @@ insert into t_pre_query (QueryType, DocId, ControlName, Query) values
     'select UnitId ID, UnitName Name from t_unit_master where Active = ''Y'' order by UnitId;')),
   (1, '*', 'UnitId', 'select UnitId ID, UnitName Name from t_unit_master where CompanyId=P_COMPID order by UnitId'),
   (1, '*', 'RoleId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_role_id'''),
-  (1, 'User', 'UserGroupId', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''user_group'''),
+  (1, 'User', 'UserGroupId', 'select UserGroupId ID, UserGroupName Name from t_user_group_master'),
   (1, 'User', 'EmployeeId', 'select cast(EmployeeId as char) ID, concat_ws('' '', EmployeeFirstName, EmployeeLastName) Name from t_employee_master');
 
 -- Reports: the user list (menu 1_4_73) by role, and the unit list (menu 2_2_1).

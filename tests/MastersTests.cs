@@ -889,6 +889,8 @@ namespace iReckoner.Tests
         public void UserIsEditedAndSavedNew()
         {
             string Login = "u" + DateTime.Now.Ticks % 100000000;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_user_group_master (UserGroupId, UserGroupName) values ('92', 'Field Staff')");
             using (iReckoner.Masters.Users.UserMaster Screen = Open<iReckoner.Masters.Users.UserMaster>("User", "1_3_5"))
             {
                 iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
@@ -904,6 +906,9 @@ namespace iReckoner.Tests
                 Assert.Equal(new[] { "Mobile", "Sales Officer", "Sales Officer" }, new[] { "Type", "RoleType", "RoleId" }.Select(N => Editor(Screen, N).Text));
                 Editor(Screen, "EmailId").Text = Login + "@localhost";
                 Editor(Screen, "Remarks").Text = "Visits Pune";
+                // The User Group list offers the groups of the User Group master (1_3_15).
+                ((LookUpEdit)Editor(Screen, "UserGroupId")).EditValue = "92";
+                Assert.Equal("Field Staff", Editor(Screen, "UserGroupId").Text);
                 ((CheckEdit)Editor(Screen, "ChangeQty")).Checked = true;
                 Editor(Screen, "Password").Text = Editor(Screen, "ConfirmPassword").Text = "Sales@901";
                 Bar.Save();
