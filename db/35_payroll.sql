@@ -70,10 +70,11 @@ ALTER TABLE t_shift_master
 ALTER TABLE t_optentities_value_defn
   ADD COLUMN IF NOT EXISTS OptEntityName varchar(100) NULL,
   ADD COLUMN IF NOT EXISTS Value varchar(50) NULL;
--- The investment sections (07) are listed by OptEntityName: a value saved on Entity Values (which writes
--- EntityValue) is named as the seeded ones are.
-create trigger t_optentities_value_defn_name before insert on t_optentities_value_defn for each row set new.OptEntityName = new.EntityValue;
-create trigger t_optentities_value_defn_rename before update on t_optentities_value_defn for each row set new.OptEntityName = new.EntityValue;
+-- The investment sections (07) are listed by OptEntityName, and the employee's Department, Division and
+-- Location lists (Employee_all) and LeaveEntry take Value as the id: a value saved on Entity Values (which
+-- writes EntityValue, and Value only when typed) is named, and without a Value of its own identified, as the seeded ones are.
+create trigger t_optentities_value_defn_name before insert on t_optentities_value_defn for each row set new.OptEntityName = new.EntityValue, new.Value = coalesce(nullif(new.Value, ''), new.EntityValue);
+create trigger t_optentities_value_defn_rename before update on t_optentities_value_defn for each row set new.OptEntityName = new.EntityValue, new.Value = coalesce(nullif(new.Value, ''), new.EntityValue);
 
 -- LeaveViewFrm names the document by unit and type.
 ALTER TABLE t_doc_master

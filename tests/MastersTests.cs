@@ -1157,6 +1157,8 @@ namespace iReckoner.Tests
                 Editor(Screen, "EntityId").Text = "07";
                 Editor(Screen, "SeqNo").Text = "9";
                 Bar.Save();
+                // Without a Value typed, the value is identified by its name, as the employee's lists read it (Value ID).
+                Assert.Equal(Name, Rows("t_optentities_value_defn", "EntityValue = '" + Name + "'").Single()["Value"]);
             }
             using (iReckoner.Masters.Investment_Detail.EmployeeInvestmentFrm Screen = Open<iReckoner.Masters.Investment_Detail.EmployeeInvestmentFrm>("Investment Detail", "1_8_7"))
             {
