@@ -420,6 +420,22 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Activity (1_3_17): an activity saved from New Entry is listed when the toolbar's Browser shows the grid again.</summary>
+        [Fact]
+        public void ActivityBrowserListsTheSavedActivity()
+        {
+            string Name = "Activity " + DateTime.Now.Ticks;
+            using (Form Screen = Open<Form>("Activity", "1_3_17"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "ActivityName").Text = Name;
+                Bar.Save();
+                Bar.Browser();
+                Assert.Single(Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").ds_ShowBrowserData.Tables[0].Select("ActivityName = '" + Name + "'"));
+            }
+        }
+
         /// <summary>From the menu: BOM 1_9_8, item tests 1_9_14, price list 1_5_6 and tax group 1_4_15 start a
         /// new record, and the screens whose queries are T-SQL (1_3_14, 1_3_16, 1_8_8, 1_8_6) load, all without an error.</summary>
         [Fact]

@@ -121,6 +121,8 @@ namespace iReckoner.Masters.ActivityMaster
             {
                 panelMain.Controls.Clear();
                 panelMain.Controls.Add(objGrid);
+                // The grid is read again, as the other masters' Browser does, so it lists what was saved.
+                objGrid.LoadGrid("");
                 objGrid.Dock = DockStyle.Fill;
                 iReckMasterToolbar1.btn_Cancel.Visible = false;
                 iReckMasterToolbar1.btn_Close.Visible = false;
