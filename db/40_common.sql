@@ -125,7 +125,6 @@ CREATE TABLE IF NOT EXISTS t_account_master (
   Active char(1) NULL DEFAULT 'Y',
   PRIMARY KEY (AccountId)
 );
-ALTER TABLE t_territory_group_defn ADD COLUMN IF NOT EXISTS TerritoryGroupId varchar(20) NULL, ADD COLUMN IF NOT EXISTS TerritoryGroupName varchar(100) NULL;
 ALTER TABLE t_party_master ADD COLUMN IF NOT EXISTS Status varchar(10) NULL, ADD COLUMN IF NOT EXISTS CommisionId varchar(10) NULL,
   ADD COLUMN IF NOT EXISTS AccountId varchar(20) NULL, ADD COLUMN IF NOT EXISTS PerCountryId varchar(20) NULL,
   ADD COLUMN IF NOT EXISTS CurrentCountryId varchar(20) NULL, ADD COLUMN IF NOT EXISTS CorrCountryId varchar(20) NULL,
