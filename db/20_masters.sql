@@ -923,6 +923,8 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('account_group', '1', 'Assets'), ('account_group', '2', 'Liabilities'), ('account_group', '3', 'Income'), ('account_group', '4', 'Expenses'),
   ('dr_cr_type', 'D', 'Debit'), ('dr_cr_type', 'C', 'Credit'),
+  -- Account status: the vouchers offer only accounts with Status 'O' (uscVoucherEntry.cs), as the seed's are.
+  ('account_status', 'O', 'Open'), ('account_status', 'C', 'Closed'),
   -- Account types: the ones the code picks accounts by (BN, CA bank and cash; TD tax deducted; FA, OV, IN
   -- with a second account of type DP; CR, EX the employee's accounts), and general accounts.
   ('account_type', 'GN', 'General'), ('account_type', 'BN', 'Bank'), ('account_type', 'CA', 'Cash'),

@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraNavBar;
 using iReckoner.Masters.Account_Link_Definition;
+using iReckoner.Masters.Account_Master;
 using iReckoner.Masters.Agent_Master;
 using iReckoner.Masters.Currency_Master;
 using iReckoner.Masters.Company_Pref_Master;
@@ -833,6 +834,23 @@ namespace iReckoner.Tests
                 TreeView Tree = Screen.Controls.OfType<TreeView>().Single();
                 Assert.Equal(new[] { "Assets", "Expenses", "Income", "Liabilities" }, Tree.Nodes.Cast<TreeNode>().Select(N => N.Text));
                 Assert.Contains("Petty Cash", Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(N => N.Text));
+            }
+        }
+
+        /// <summary>Account (menu 1_4_3): a seeded account opened for Modify shows its status (Open, the one the vouchers
+        /// offer) and keeps it when saved unchanged.</summary>
+        [Fact]
+        public void AccountKeepsItsStatusOnModify()
+        {
+            using (AccountMasterFrm Screen = Open<AccountMasterFrm>("Account", "1_4_3"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "1002";
+                Screen.modify_del();
+                Assert.Equal("Open", Editor(Screen, "Status").Text);
+                Screen.save();
+                Assert.Equal("O", Rows("t_account_master", "AccountId = '1002'")[0]["Status"]);
             }
         }
 
