@@ -1089,7 +1089,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices; saved again, the same question is changed.</summary>
+        /// <summary>Question (menu 1_4_75): an MCQ is saved with its choices; saved again, the same question is changed;
+        /// opened after another question, it keeps its own Active.</summary>
         [Fact]
         public void QuestionIsSavedWithItsChoices()
         {
@@ -1109,6 +1110,15 @@ namespace iReckoner.Tests
                 Editor(Screen, "Answer2").Text = "Bad";
                 Screen.save();
                 Assert.Equal("Bad", Rows("t_question_master", "QuestionName = '" + Name + "'").Single()["Answer2"]);
+                // Opened after the seeded (active) question, the new one shows and keeps its own Active, unticked.
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid._position = "00000001";
+                Grid.SetPosition();
+                Grid._position = Convert.ToString(Saved["QuestionId"]);
+                Grid.SetPosition();
+                Assert.False(((CheckEdit)Editor(Screen, "Active")).Checked);
+                Screen.save();
+                Assert.Equal("N", Rows("t_question_master", "QuestionName = '" + Name + "'").Single()["Active"]);
             }
         }
 

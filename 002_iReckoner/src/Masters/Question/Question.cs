@@ -90,10 +90,9 @@ namespace iReckoner.Masters.Question
                                     break;
                                 case "DevExpress.XtraEditors.CheckEdit":
                                         CheckEdit ce = (CheckEdit)ctControl;
-                                        // Only "Y" checks the box; any other value leaves the
-                                        // current state untouched rather than clearing it.
-                                        if (Convert.ToString(dr[dc.ColumnName]) == "Y")
-                                            ce.Checked = true;
+                                        // Only "Y" checks the box; any other value clears it, so the
+                                        // question shown before does not leave its tick behind.
+                                        ce.Checked = Convert.ToString(dr[dc.ColumnName]) == "Y";
                                     break;
                             }
                             
