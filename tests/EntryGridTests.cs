@@ -366,6 +366,20 @@ namespace iReckoner.Tests
                 }
             Assert.NotEqual(PlanIds[0], PlanIds[1]);
             Assert.Single(Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanIds[1] + "'").Tables[0].Rows.Cast<DataRow>());
+            // Opened by a double-click on its browser row, after the first plan in the same screen, the second shows itself.
+            using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                Grid.LoadGrid("");
+                foreach (string Id in PlanIds)
+                {
+                    Grid.gridView1.FocusedRowHandle = Grid.gridView1.LocateByValue("PlanId", Id);
+                    typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { Grid, EventArgs.Empty });
+                    Assert.Equal(Id, Field<TextEdit>(Plan, "PlanId").Text);
+                }
+                Assert.StartsWith("Plan 94 ", Field<TextEdit>(Plan, "PlanName").Text);
+            }
         }
 
         /// <summary>Routing (1_9_15): a step typed into the row Add Row made is posted when focus leaves the grid
