@@ -442,6 +442,9 @@ namespace iReckoner.Tests
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                // A new entry after it shows no unit of the bill opened before.
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Assert.Equal("", Field<LabelControl>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ctrl_Unit").Text);
             }
         }
 

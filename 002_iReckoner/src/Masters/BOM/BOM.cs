@@ -614,6 +614,8 @@ namespace iReckoner.Masters.BOM
                 }
                 Current.ResetBindComboBoxValues(layoutControl1_BOM, "", "");
                 GridItem.Clear();
+                // The unit label is only filled from a browser row: a new bill starts without the last one's.
+                ctrl_Unit.Text = "";
                 // The attachment table is rebuilt from scratch by FileAttach.
                 FileList = null;
                 ItemId.EditValue = "";
