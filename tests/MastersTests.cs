@@ -213,16 +213,19 @@ namespace iReckoner.Tests
                 Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
             }
         }
-        /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New.</summary>
+        /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New; Deccan Supplies,
+        /// modified next in the same screen, shows its own stored city, not the one typed before, and keeps it on Save.</summary>
         [Fact]
         public void SupplierIsSaved()
         {
             string Name = "Test Supplier " + DateTime.Now.Ticks;
             using (iReckSupplierMasterFrm Screen = Open<iReckSupplierMasterFrm>("Supplier", "1_6_1"))
             {
-                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
                 Screen.newEntry();
                 Editor(Screen, "PartyName").Text = Name;
+                Editor(Screen, "PerCity").Text = "Nashik";
                 Screen.save();
                 DataRow[] Saved = Rows("t_party_master", "PartyName = '" + Name + "'");
                 Assert.Single(Saved);
@@ -232,6 +235,11 @@ namespace iReckoner.Tests
                 Tabs.SelectedTabPageIndex = 2;
                 DataTable Items = (DataTable)((GridControl)Editor(Screen, "gridControl1")).DataSource;
                 Assert.Equal(Rows("t_item_master", "PurItem = 'Y'").Length, Items.Select("SelectItem = 'N'").Length);
+                Grid._position = "2001";
+                Screen.modify_del();
+                Assert.Equal("Pune", Editor(Screen, "PerCity").Text);
+                Screen.save();
+                Assert.Equal("Pune", Rows("t_party_master", "PartyId = '2001'")[0]["PerCity"]);
             }
         }
 

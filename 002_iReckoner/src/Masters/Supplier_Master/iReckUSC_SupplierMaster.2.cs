@@ -173,13 +173,14 @@ namespace iReckoner.Masters.Supplier_Master
         }
 
         /// <summary>
-        /// Fills the lookup editors from the record on show (DtVal), or clears them.
+        /// Fills the lookup editors and the city combo boxes (which SetPosition leaves unchanged) from the
+        /// record on show (DtVal), or clears them.
         /// </summary>
         private void BindLookUPEditorValues()
         {
             foreach (Control ctl in layoutControl_Supplier.Controls)
             {
-                LookUpEdit Lk = ctl as LookUpEdit;
+                PopupBaseEdit Lk = ctl as PopupBaseEdit;
                 if (Lk == null || Lk.Name == "PartyType") continue;
                 if (PartyId.Text != "" && DtVal != null && DtVal.Rows.Count > 0 && DtVal.Columns.Contains(Lk.Name))
                     Lk.EditValue = Convert.ToString(DtVal.Rows[0][Lk.Name]);
