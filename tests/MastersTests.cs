@@ -214,7 +214,8 @@ namespace iReckoner.Tests
             }
         }
         /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New; Deccan Supplies,
-        /// modified next in the same screen, shows its own stored city, not the one typed before, and keeps it on Save.</summary>
+        /// modified next in the same screen, shows its own stored city, not the one typed before, and keeps it on Save,
+        /// with no file attached before to the other supplier.</summary>
         [Fact]
         public void SupplierIsSaved()
         {
@@ -235,11 +236,17 @@ namespace iReckoner.Tests
                 Tabs.SelectedTabPageIndex = 2;
                 DataTable Items = (DataTable)((GridControl)Editor(Screen, "gridControl1")).DataSource;
                 Assert.Equal(Rows("t_item_master", "PurItem = 'Y'").Length, Items.Select("SelectItem = 'N'").Length);
+                // A file attached to it and not saved is neither listed nor saved under Deccan Supplies, modified next.
+                string Doc = Path.GetTempFileName();
+                Field<DataTable>(Field<object>(Screen, "iReckUSC_SupplierMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
+                Editor(Screen, "txt_Attachments").Text = Path.GetFileName(Doc);
                 Grid._position = "2001";
                 Screen.modify_del();
                 Assert.Equal("Pune", Editor(Screen, "PerCity").Text);
+                Assert.DoesNotContain(Path.GetFileName(Doc), Editor(Screen, "txt_Attachments").Text);
                 Screen.save();
                 Assert.Equal("Pune", Rows("t_party_master", "PartyId = '2001'")[0]["PerCity"]);
+                Assert.Empty(Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'"));
             }
         }
 

@@ -168,6 +168,8 @@ namespace iReckoner.Masters.Supplier_Master
             try
             {
                 DtDetail = new DataTable();
+                // Files attached to the record shown before and not saved are not the new one's.
+                FileList1.Clear();
                 // Setup runs lazily, on the first new or loaded record.
                 if (!flag_First)
                 {
@@ -213,6 +215,9 @@ namespace iReckoner.Masters.Supplier_Master
             {
                 layoutControlGroup1.Enabled = true;
                 DtDetail = new DataTable();
+                // Nor are they (or the names listed) the loaded record's; the cancel reloads it, dropping them too.
+                FileList1.Clear();
+                txt_Attachments.Text = "";
                 gridControl1.DataSource = null;
                 gridView1.Columns.Clear();
                 layoutControlGroupItemAttach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -317,7 +322,7 @@ namespace iReckoner.Masters.Supplier_Master
                     // attachment
                     DataTable attachment = new DataTable();
                     // Each attachment is listed as the last 15 characters of its stored value,
-                    // prefixed with the separator text.
+                    // prefixed with the separator text, in the box SetPosition emptied first.
                     string strWhere = "Select  concat(' &.   ' , RIGHT(Value, 15)) value from t_history_detail where Property='Attachment' and Value like 'Party_" + PartyId.Text.Replace("'", "''") + "%'";
                     attachment = Current.NodeService.ExecuteSelectStatement(Current.Profile, strWhere).Tables[0];
                     if (attachment.Rows.Count > 0)
@@ -325,7 +330,6 @@ namespace iReckoner.Masters.Supplier_Master
                         int a = 0;
                         foreach (DataRow dr in attachment.Rows)
                         {
-                            // Names are appended to whatever text the box already holds.
                             txt_Attachments.Text = txt_Attachments.Text + (attachment.Rows[a]["value"].ToString());
                             a++;
                         }
