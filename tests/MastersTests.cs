@@ -214,16 +214,20 @@ namespace iReckoner.Tests
                 Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
             }
         }
-        /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New.</summary>
+        /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New; Deccan Supplies,
+        /// modified next in the same screen, shows its own stored city, not the one typed before, and keeps it on Save,
+        /// with no file attached before to the other supplier.</summary>
         [Fact]
         public void SupplierIsSaved()
         {
             string Name = "Test Supplier " + DateTime.Now.Ticks;
             using (iReckSupplierMasterFrm Screen = Open<iReckSupplierMasterFrm>("Supplier", "1_6_1"))
             {
-                Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
                 Screen.newEntry();
                 Editor(Screen, "PartyName").Text = Name;
+                Editor(Screen, "PerCity").Text = "Nashik";
                 Screen.save();
                 DataRow[] Saved = Rows("t_party_master", "PartyName = '" + Name + "'");
                 Assert.Single(Saved);
@@ -233,6 +237,17 @@ namespace iReckoner.Tests
                 Tabs.SelectedTabPageIndex = 2;
                 DataTable Items = (DataTable)((GridControl)Editor(Screen, "gridControl1")).DataSource;
                 Assert.Equal(Rows("t_item_master", "PurItem = 'Y'").Length, Items.Select("SelectItem = 'N'").Length);
+                // A file attached to it and not saved is neither listed nor saved under Deccan Supplies, modified next.
+                string Doc = Path.GetTempFileName();
+                Field<DataTable>(Field<object>(Screen, "iReckUSC_SupplierMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
+                Editor(Screen, "txt_Attachments").Text = Path.GetFileName(Doc);
+                Grid._position = "2001";
+                Screen.modify_del();
+                Assert.Equal("Pune", Editor(Screen, "PerCity").Text);
+                Assert.DoesNotContain(Path.GetFileName(Doc), Editor(Screen, "txt_Attachments").Text);
+                Screen.save();
+                Assert.Equal("Pune", Rows("t_party_master", "PartyId = '2001'")[0]["PerCity"]);
+                Assert.Empty(Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'"));
             }
         }
 
@@ -443,6 +458,9 @@ namespace iReckoner.Tests
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                // A new entry after it shows no unit of the bill opened before.
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Assert.Equal("", Field<LabelControl>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ctrl_Unit").Text);
             }
         }
 
