@@ -158,6 +158,15 @@ namespace iReckoner.Tests
                 for (int i = 0; i < 40 && !File.Exists(Copy); i++)
                     try { Current.NodeService.DownloadExactFile(true, "Docs", "Party_" + Id + Path.GetFileName(Doc), Copy); } catch (Exception) { System.Threading.Thread.Sleep(250); }
                 Assert.Equal(Name, File.ReadAllText(Copy));
+                // A file attached next and not saved is neither listed nor saved under the agent entered after New.
+                string Pending = Path.GetFileName(Path.GetTempFileName());
+                Field<DataTable>(Field<object>(Screen, "ireckUSC_AgentMaster1"), "FileList1").Rows.Add(Pending, null, null, Doc);
+                Editor(Screen, "txt_Attachments").Text = Pending;
+                Bar.AddNew();
+                Assert.Equal("", Editor(Screen, "txt_Attachments").Text);
+                Editor(Screen, "PartyName").Text = Name + " 2";
+                Screen.save();
+                Assert.Empty(Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Pending + "'"));
 
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
                 Grid.LoadGrid("");
@@ -191,7 +200,8 @@ namespace iReckoner.Tests
             Assert.Equal(new object[] { "2001", "1", "Y" }, new[] { Saved["AccountId"], Saved["CurrencyId"], Saved["Active"] });
         }
 
-        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer.</summary>
+        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer;
+        /// Asha Traders, modified next, gets no file attached before to the other customer, and its own is saved once.</summary>
         [Fact]
         public void CustomerIsSaved()
         {
@@ -212,6 +222,24 @@ namespace iReckoner.Tests
                 Editor(Screen, "PartyRefId").Text = "D" + DateTime.Now.Ticks % 1000000;
                 Screen.save();
                 Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
+                // A file attached to it and not saved is neither listed nor saved under Asha Traders, modified next.
+                string Doc = Path.GetTempFileName();
+                Field<DataTable>(Field<object>(Screen, "iReckUSC_CustomerMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
+                Editor(Screen, "txt_Attachments").Text = Path.GetFileName(Doc);
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "3001";
+                Screen.modify_del();
+                Assert.Equal("Asha Traders", Editor(Screen, "PartyName").Text);
+                Assert.Equal("", Editor(Screen, "txt_Attachments").Text);
+                Screen.save();
+                Assert.Empty(Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'"));
+                // A file attached to Asha Traders is saved once, not again on each later Save.
+                Field<DataTable>(Field<object>(Screen, "iReckUSC_CustomerMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
+                Editor(Screen, "txt_Attachments").Text = Path.GetFileName(Doc);
+                Screen.save();
+                Screen.save();
+                Assert.Single(Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'"));
             }
         }
         /// <summary>The supplier screen (menu 1_6_1) saves a supplier (PartyType 2) from its grid's New; Deccan Supplies,

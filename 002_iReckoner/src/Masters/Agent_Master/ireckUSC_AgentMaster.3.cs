@@ -18,7 +18,7 @@ namespace iReckoner.Masters.Agent_Master
 
         internal void AddNewValue()
         {
-            PartyEntry.New(layoutControl_Agent, "3", flag_First, GetDataWithSettings);
+            PartyEntry.New(layoutControl_Agent, "3", flag_First, GetDataWithSettings, FileList1);
         }
 
         internal void CancelThis()
@@ -28,7 +28,7 @@ namespace iReckoner.Masters.Agent_Master
 
         internal void SetPosition(string _id)
         {
-            PartyEntry.Show(layoutControl_Agent, _id, ref DtVal, flag_First, GetDataWithSettings, BindLookUPEditorValues);
+            PartyEntry.Show(layoutControl_Agent, _id, ref DtVal, flag_First, GetDataWithSettings, BindLookUPEditorValues, FileList1);
         }
 
         internal void SavePartyMasterUSC()

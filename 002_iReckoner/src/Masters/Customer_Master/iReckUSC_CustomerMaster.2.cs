@@ -557,6 +557,8 @@ namespace iReckoner.Masters.Customer_Master
                         return;
                     }
                     XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // The files are uploaded: a later Save sends them no more (as PartyEntry's save).
+                    FileList1.Clear();
                     // After a successful save the key fields and the first group are disabled, so
                     // the record's identity cannot be edited further.
                     PartyId.Text = result;

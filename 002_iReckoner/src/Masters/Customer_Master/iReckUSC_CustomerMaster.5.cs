@@ -17,7 +17,7 @@ namespace iReckoner.Masters.Customer_Master
 
         internal void AddNewValue()
         {
-            PartyEntry.New(layoutControl_Customer, "1", flag_First, GetDataWithSettings);
+            PartyEntry.New(layoutControl_Customer, "1", flag_First, GetDataWithSettings, FileList1);
         }
 
         internal void CancelThis()
@@ -27,7 +27,7 @@ namespace iReckoner.Masters.Customer_Master
 
         internal void SetPosition(string _id)
         {
-            PartyEntry.Show(layoutControl_Customer, _id, ref DtVal, flag_First, GetDataWithSettings, BindLookUPEditorValues);
+            PartyEntry.Show(layoutControl_Customer, _id, ref DtVal, flag_First, GetDataWithSettings, BindLookUPEditorValues, FileList1);
         }
     }
 }

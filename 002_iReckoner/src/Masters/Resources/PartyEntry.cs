@@ -163,14 +163,16 @@ namespace iReckoner.Masters.Resources
         }
 
         /// <summary>
-        /// An entry control's AddNewValue: clears the entry for a new party of the given type (none: the type is left as it is).
+        /// An entry control's AddNewValue: clears the entry, and its pending Files, for a new party of the given type (none: the type is left as it is).
         /// </summary>
-        internal static void New(LayoutControl LayoutCtrl, string PartyType, bool flag_First, Action Settings)
+        internal static void New(LayoutControl LayoutCtrl, string PartyType, bool flag_First, Action Settings, DataTable Files = null)
         {
             try
             {
                 if (!flag_First)
                     Settings();
+                // Files attached to the party shown before and not saved are not the new one's.
+                if (Files != null) Files.Clear();
                 Current.ResetBindComboBoxValues(LayoutCtrl, "", "CurrentToPerm" + "CurrentToCorres" + "CorresToPerm");
                 if (PartyType != null)
                     Editor(LayoutCtrl, "PartyType").EditValue = PartyType;
@@ -196,14 +198,17 @@ namespace iReckoner.Masters.Resources
         }
 
         /// <summary>
-        /// An entry control's SetPosition: shows the party Id (Fill); Bind, if any, then sets the lookup editors.
+        /// An entry control's SetPosition: drops the pending Files and listed attachments, shows the party Id (Fill); Bind, if any, then sets the lookup editors.
         /// </summary>
-        internal static void Show(LayoutControl LayoutCtrl, string Id, ref DataTable DtVal, bool flag_First, Action Settings, Action Bind)
+        internal static void Show(LayoutControl LayoutCtrl, string Id, ref DataTable DtVal, bool flag_First, Action Settings, Action Bind, DataTable Files = null)
         {
             try
             {
                 if (!flag_First)
                     Settings();
+                // Nor are they (or the names listed) the loaded party's; the cancel reloads it, dropping them too.
+                if (Files != null) Files.Clear();
+                foreach (Control Found in LayoutCtrl.Controls.Find("txt_Attachments", true)) Found.Text = "";
                 DtVal = Fill(LayoutCtrl, Id);
                 if (DtVal != null && Bind != null)
                     Bind();
