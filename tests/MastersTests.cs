@@ -180,6 +180,30 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Transporter (menu 1_5_5): its territory list offers the territories (t_territory_group_defn); the one picked is
+        /// stored as the transporter's TerritoryId and shown again on Modify.</summary>
+        [Fact]
+        public void TransporterKeepsItsTerritory()
+        {
+            string Name = "Test Transporter " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_territory_group_defn (TerritoryGroupId, TerritoryGroupName, Active) values ('T9001', 'Coast Zone', 'Y')");
+            using (Form Screen = Open<Form>("Transporter", "1_5_5"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Editor(Screen, "PartyName").Text = Name;
+                Editor(Screen, "TerritoryId").Text = "Coast Zone";
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).save();
+                string Id = Editor(Screen, "PartyId").Text;
+                Assert.Equal("T9001", Rows("t_party_master", "PartyId = '" + Id + "'")[0]["TerritoryId"]);
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = Id;
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).modify_del();
+                Assert.Equal("Coast Zone", Editor(Screen, "TerritoryId").Text);
+            }
+        }
+
         /// <summary>The generic party screen (menu 1_4_2): an edited customer keeps the fields this screen does not show.</summary>
         [Fact]
         public void PartyEditKeepsTheFieldsItDoesNotShow()
@@ -280,11 +304,14 @@ namespace iReckoner.Tests
         }
 
         /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time;
-        /// its Status list offers Open, and a stock unit with a secondary one fills that unit and the factor.</summary>
+        /// its Status list offers Open, a stock unit with a secondary one fills that unit and the factor, and its Category and
+        /// Routing lists offer their code and the saved routings.</summary>
         [Fact]
         public void ItemIsSaved()
         {
             string Name = "Test Item " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_Routing (CompID, RoutingName, SeqNo) values ('00000001', 'Weld Line', 1)");
             using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
             {
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
@@ -296,8 +323,12 @@ namespace iReckoner.Tests
                 Assert.Equal("Open", Editor(Screen, "Status").Text);
                 ((LookUpEdit)Editor(Screen, "StockUom")).EditValue = "Box";
                 Assert.Equal(new[] { "Nos", "10" }, new[] { Convert.ToString(((LookUpEdit)Editor(Screen, "SecondaryUOM")).EditValue), Convert.ToDecimal(Editor(Screen, "ConvFactor").Text).ToString("0") });
+                // Its category is picked by name, and its routing from those the Routing screen saved (t_Routing).
+                Editor(Screen, "Category").Text = "Spares";
+                Editor(Screen, "RoutingName").Text = "Weld Line";
                 Screen.save();
-                Assert.Single(Rows("t_item_master", "ItemName = '" + Name + "'"));
+                DataRow Saved = Rows("t_item_master", "ItemName = '" + Name + "'").Single();
+                Assert.Equal(new object[] { "S", "Weld Line" }, new[] { Saved["Category"], Saved["RoutingName"] });
                 Editor(Screen, "CatalogNo").Text = "CAT2";
                 Messages.Clear();
                 Screen.save();
@@ -346,7 +377,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The employee screen (menu 1_8_4) refuses an empty employee (his first name is NOT NULL) and saves one with a name.</summary>
+        /// <summary>The employee screen (menu 1_8_4) refuses an empty employee (his first name is NOT NULL) and saves one with a name,
+        /// type and referred type picked from their lists.</summary>
         [Fact]
         public void EmployeeIsSaved()
         {
@@ -363,8 +395,11 @@ namespace iReckoner.Tests
                 Control Panel = Field<Control>(Screen, "iReckUscEmployeeMaster1");
                 Editor(Screen, "EmployeeFirstName").Text = Name;
                 Editor(Panel, "PerAdd1").Text = Editor(Panel, "PerCity").Text = Name;
+                Editor(Panel, "EmployeeType").Text = "Contract";
+                Editor(Panel, "ReferredType").Text = "Agency";
                 Bar.Save();
                 DataRow Employee = Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'").Single();
+                Assert.Equal(new object[] { "C", "A" }, new[] { Employee["EmployeeType"], Employee["ReferredType"] });
                 // The address is kept in the party row the employee names, under his id (where the employee view reads it).
                 Assert.Single(Rows("t_party_master", "PartyId = '" + Employee["PartyId"] + "' and PartyId = '" + Employee["EmployeeId"] + "' and PerCity = '" + Name + "'"));
                 // After a New Entry, picked in the browser: the view shows the address; Modify shows it, and Save keeps it.
@@ -605,8 +640,8 @@ namespace iReckoner.Tests
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
         }
 
-        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type
-        /// and remarks are saved and come back.</summary>
+        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type,
+        /// off days (picked from their lists) and remarks are saved and come back.</summary>
         [Fact]
         public void FinancialYearOpensAndKeepsItsTypeAndRemarks()
         {
@@ -621,10 +656,12 @@ namespace iReckoner.Tests
                 Assert.Empty(Messages);
                 ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
                 Editor(Screen, "Remarks").Text = Remarks;
+                Editor(Screen, "OffDaysPerWeek").Text = "One";
+                Editor(Screen, "FirstOffDay").Text = "Sunday";
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 DataRow Saved = Rows("t_year_master", "YearId = " + Id)[0];
                 Assert.Equal(Remarks, Saved["Remarks"]);
-                Assert.Equal("Financial", Saved["YearType"]);
+                Assert.Equal(new object[] { "Financial", "One", "Sunday" }, new[] { Saved["YearType"], Saved["OffDaysPerWeek"], Saved["FirstOffDay"] });
             }
         }
 
@@ -922,7 +959,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>Account (menu 1_4_3): a seeded account opened for Modify shows its status (Open, the one the vouchers
-        /// offer) and keeps it when saved unchanged.</summary>
+        /// offer) and keeps it when saved with a nature picked from its list.</summary>
         [Fact]
         public void AccountKeepsItsStatusOnModify()
         {
@@ -933,8 +970,10 @@ namespace iReckoner.Tests
                 Grid._position = "1002";
                 Screen.modify_del();
                 Assert.Equal("Open", Editor(Screen, "Status").Text);
+                Editor(Screen, "AccountNature").Text = "Balance Sheet";
                 Screen.save();
-                Assert.Equal("O", Rows("t_account_master", "AccountId = '1002'")[0]["Status"]);
+                DataRow Saved = Rows("t_account_master", "AccountId = '1002'")[0];
+                Assert.Equal(new object[] { "O", "B" }, new[] { Saved["Status"], Saved["AccountNature"] });
             }
         }
 

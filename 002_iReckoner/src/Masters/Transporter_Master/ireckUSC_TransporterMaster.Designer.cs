@@ -593,7 +593,7 @@ namespace iReckoner.Masters.Transporter_Master
             // 
             // TerritoryName
             // 
-            this.TerritoryName.Name = "TerritoryName";
+            this.TerritoryName.Name = "TerritoryId";
             this.TerritoryName.StyleController = this.layoutControl_Transporter;
             // 
             // CurrencyId
