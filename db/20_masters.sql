@@ -694,10 +694,11 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Year', 'YearType', 'select ''Calender'' ID, ''Calender'' Name union all select ''Financial'', ''Financial'''),
   (1, 'Year', 'Status', 'select ''O'' ID, ''Open'' Name union all select ''C'', ''Close'''),
-  -- Its off days (OffDaysPerWeek_SelectedIndexChanged locks the second one for "One").
-  (1, 'Year', 'OffDaysPerWeek', 'select ''One'' ID, ''One'' Name union all select ''Two'', ''Two'''),
-  (1, 'Year', 'FirstOffDay', 'select ''Sunday'' ID, ''Sunday'' Name union all select ''Saturday'', ''Saturday'' union all select ''Friday'', ''Friday'''),
-  (1, 'Year', 'SecondOffDay', 'select ''Saturday'' ID, ''Saturday'' Name union all select ''Sunday'', ''Sunday'' union all select ''Friday'', ''Friday''');
+  -- Its off days (OffDaysPerWeek_SelectedIndexChanged locks the second one for "One"; YearType_TextChanged sets all
+  -- three to 4 for a year that is not "Calender").
+  (1, 'Year', 'OffDaysPerWeek', 'select ''One'' ID, ''One'' Name union all select ''Two'', ''Two'' union all select ''4'', ''None'''),
+  (1, 'Year', 'FirstOffDay', 'select ''Sunday'' ID, ''Sunday'' Name union all select ''Saturday'', ''Saturday'' union all select ''Friday'', ''Friday'' union all select ''4'', ''None'''),
+  (1, 'Year', 'SecondOffDay', 'select ''Saturday'' ID, ''Saturday'' Name union all select ''Sunday'', ''Sunday'' union all select ''Friday'', ''Friday'' union all select ''4'', ''None''');
 
 -- The "..." pick-lists of the party entries' lookups (their EntityButtonClick: DocId the entry, ControlName the editor).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query)

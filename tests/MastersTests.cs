@@ -641,7 +641,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type,
-        /// off days (picked from their lists) and remarks are saved and come back.</summary>
+        /// off days (listed, None for a year that is not a calendar year) and remarks are saved and come back.</summary>
         [Fact]
         public void FinancialYearOpensAndKeepsItsTypeAndRemarks()
         {
@@ -654,14 +654,17 @@ namespace iReckoner.Tests
                 Messages.Clear();
                 Grid.SetPosition();
                 Assert.Empty(Messages);
-                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
-                Editor(Screen, "Remarks").Text = Remarks;
-                Editor(Screen, "OffDaysPerWeek").Text = "One";
+                // A calendar year's off days are picked from their lists; any other year's are set to None (4).
+                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Calender";
                 Editor(Screen, "FirstOffDay").Text = "Sunday";
+                Assert.Equal("Sunday", ((LookUpEdit)Editor(Screen, "FirstOffDay")).EditValue);
+                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
+                Assert.Equal("None", Editor(Screen, "OffDaysPerWeek").Text);
+                Editor(Screen, "Remarks").Text = Remarks;
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 DataRow Saved = Rows("t_year_master", "YearId = " + Id)[0];
                 Assert.Equal(Remarks, Saved["Remarks"]);
-                Assert.Equal(new object[] { "Financial", "One", "Sunday" }, new[] { Saved["YearType"], Saved["OffDaysPerWeek"], Saved["FirstOffDay"] });
+                Assert.Equal(new object[] { "Financial", "4" }, new[] { Saved["YearType"], Saved["OffDaysPerWeek"] });
             }
         }
 
