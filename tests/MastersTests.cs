@@ -533,15 +533,16 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product,
-        /// and saves again with its Base Qty empty.</summary>
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product
+        /// and its line's activity, and saves again with its Base Qty empty.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
         {
             using (iReckoner.Masters.BOM.BOmFrm Screen = Open<iReckoner.Masters.BOM.BOmFrm>("Bill of Material", "1_9_8"))
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_activity_master (ActivityId, ActivityName, Active) values ('A901', 'Cutting', 'Y')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, 1, '5003', 2, 'A901')");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
@@ -556,6 +557,9 @@ namespace iReckoner.Tests
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
                 Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
+                // Its line's activity is shown by name, from the activities of the Activity screen.
+                DevExpress.XtraGrid.Views.Grid.GridView Lines = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "gridView1");
+                Assert.Equal("Cutting", Lines.GetRowCellDisplayText(0, "Activity"));
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
