@@ -240,19 +240,6 @@ CREATE TABLE IF NOT EXISTS t_term_defn (
   PRIMARY KEY (TermId)
 );
 
-CREATE TABLE IF NOT EXISTS t_promo_code_master (
-  PromoCodeId varchar(20) NOT NULL,
-  PromoCodeName varchar(100) NOT NULL,
-  ShortName varchar(50) NULL,
-  Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL,
-  CreatedBy varchar(20) NULL,
-  CreatedDate datetime NULL,
-  ModifyBy varchar(20) NULL,
-  ModifyDate datetime NULL,
-  PRIMARY KEY (PromoCodeId)
-);
-
 CREATE TABLE IF NOT EXISTS t_sal_compnt_master (
   CompntId varchar(20) NOT NULL,
   CompntName varchar(100) NOT NULL,
@@ -641,7 +628,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Machine', 'GridData', 'select * from t_machine_master'),
   (1, 'Notification', 'GridData', 'select * from t_notification_master'),
   (1, 'Term', 'GridData', 'select * from t_term_defn'),
-  (1, 'Promocode', 'GridData', 'select * from t_promo_code_master'),
+  (1, 'Promocode', 'GridData', 'select * from t_promo_code'),
   (1, 'Compnt', 'GridData', 'select * from t_sal_compnt_master'),
   (1, 'Shift', 'GridData', 'select * from t_shift_master'),
   (1, 'Stage', 'GridData', 'select * from t_stage_defn'),
@@ -667,7 +654,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Executive', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''4'''),
   (1, 'Transporter', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''5'''),
   (1, 'Party', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy'),
-  (1, 'Customer', 'Customer_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
+  (1, 'Customer', 'Customer_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';select PromoCodeId ID, PromoName Name from t_promo_code;'),
   (1, 'Supplier', 'Supplier_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
   (1, 'Agent', 'Agent_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
   (1, 'Executive', 'Executive_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),

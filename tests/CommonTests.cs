@@ -177,12 +177,13 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The party and item cards fill their labels from the record, the party's and the item's status by its name, the party's territory by its name.</summary>
+        /// <summary>The party and item cards fill their labels from the record, the party's and the item's status by its name, the party's territory and promo code by their names.</summary>
         [Fact]
         public void EntityViewsShowTheRecord()
         {
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_territory_group_defn (TerritoryGroupId, TerritoryGroupName) values ('T01', 'North Zone')");
-            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set Status = 'A', TerritoryId = 'T01' where PartyId = '3001'");
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_promo_code (PromoCodeId, PromoName, Active) values ('TVIEW', 'View Promo', 'N')");
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set Status = 'A', TerritoryId = 'T01', PromoCode = 'TVIEW' where PartyId = '3001'");
             using (Form Host = new Form())
             {
                 EntityView.PartyView Party = new EntityView.PartyView("3001", "1");
@@ -191,9 +192,12 @@ namespace iReckoner.Tests
                 Host.Controls.Add(Item);
                 Host.Show();
                 Application.DoEvents();
+                // Read: Asha Traders is left with no promo code for the documents' tests.
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set PromoCode = null where PartyId = '3001'");
                 Assert.Contains(Party.Controls.Find("PartyName", true).OfType<LabelControl>(), L => L.Text == "Asha Traders");
                 Assert.Contains(Party.Controls.Find("StatusName", true).OfType<LabelControl>(), L => L.Text == "Active");
                 Assert.Contains(Party.Controls.Find("TerritoryName", true).OfType<LabelControl>(), L => L.Text == "North Zone");
+                Assert.Contains(Party.Controls.Find("PromoName", true).OfType<LabelControl>(), L => L.Text == "View Promo");
                 Assert.Contains(Item.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
                 Assert.Contains(Item.Controls.Find("StatusName", true).OfType<LabelControl>(), L => L.Text == "Open");
             }

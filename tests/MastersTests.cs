@@ -200,12 +200,14 @@ namespace iReckoner.Tests
             Assert.Equal(new object[] { "2001", "1", "Y" }, new[] { Saved["AccountId"], Saved["CurrencyId"], Saved["Active"] });
         }
 
-        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer;
+        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer, with a promo code picked;
         /// Asha Traders, modified next, gets no file attached before to the other customer, and its own is saved once.</summary>
         [Fact]
         public void CustomerIsSaved()
         {
             string Name = "Test Customer " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_promo_code (PromoCodeId, PromoName, Active) values ('TPROMO', 'Test Promo', 'N')");
             using (iReckCustomerMasterFrm Screen = Open<iReckCustomerMasterFrm>("Customer", "1_5_2"))
             {
                 Screen.newEntry();
@@ -220,8 +222,11 @@ namespace iReckoner.Tests
                 Assert.True(Editor(Screen, "PartyName").Enabled && Editor(Screen, "PartyRefId").Enabled);
                 Editor(Screen, "PartyName").Text = Name + " 2";
                 Editor(Screen, "PartyRefId").Text = "D" + DateTime.Now.Ticks % 1000000;
+                // Its Promo Code list offers the promotions (the test's own, inactive) and the pick is stored.
+                ((LookUpEdit)Editor(Screen, "PromoCode")).EditValue = "TPROMO";
+                Assert.Equal("Test Promo", Editor(Screen, "PromoCode").Text);
                 Screen.save();
-                Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
+                Assert.Equal("TPROMO", Rows("t_party_master", "PartyName = '" + Name + " 2'").Single()["PromoCode"]);
                 // A file attached to it and not saved is neither listed nor saved under Asha Traders, modified next.
                 string Doc = Path.GetTempFileName();
                 Field<DataTable>(Field<object>(Screen, "iReckUSC_CustomerMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
@@ -592,6 +597,29 @@ namespace iReckoner.Tests
             DataRow Saved = Rows(Table, IdColumn + " = '" + Id + "'")[0];
             Assert.Equal("TG2", Saved["ShortName"]);
             Assert.Equal(Current.UserId, Convert.ToString(Saved["CreatedBy"]));
+        }
+
+        /// <summary>Promo Code (1_5_8) keeps its codes in t_promo_code, the table the documents and the party view read; its browser lists them.</summary>
+        [Fact]
+        public void PromoCodeIsSavedWhereThePromotionsAreRead()
+        {
+            string Name = "Test Promo " + DateTime.Now.Ticks;
+            using (Form Screen = Open<Form>("Promo Code", "1_5_8"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "PromoName").Text = Name;
+                Editor(Screen, "PromotionType").Text = "D";
+                Editor(Screen, "Value").Text = "10";
+                // Not active: the other tests' documents get no promotion from it.
+                ((CheckEdit)Editor(Screen, "Active")).Checked = false;
+                Bar.Save();
+                DataRow Saved = Rows("t_promo_code", "PromoCodeId = '" + Editor(Screen, "PromoCodeId").Text + "'").Single();
+                Assert.Equal(new object[] { Name, "D", 10m, "N" }, new[] { Saved["PromoName"], Saved["PromotionType"], Convert.ToDecimal(Saved["Value"]), Saved["Active"] });
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Assert.Single(Grid.ds_ShowBrowserData.Tables[0].Select("PromoName = '" + Name + "'"));
+            }
         }
 
         /// <summary>Party groups (1_3_4), item groups (1_7_3) and cost centres (1_4_12) from their menu entries.</summary>

@@ -1070,7 +1070,7 @@ namespace iReckoner.EntityView
             this.PromoCodeName.Appearance.Font = new System.Drawing.Font("Tahoma", 7.5F);
             this.PromoCodeName.Appearance.Options.UseFont = true;
             this.PromoCodeName.Location = new System.Drawing.Point(139, 55);
-            this.PromoCodeName.Name = "PromoCodeName";
+            this.PromoCodeName.Name = "PromoName";
             this.PromoCodeName.Size = new System.Drawing.Size(23, 15);
             this.PromoCodeName.StyleController = this.layoutControl2;
             this.PromoCodeName.TabIndex = 4;

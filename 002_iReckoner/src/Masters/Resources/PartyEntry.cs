@@ -20,7 +20,7 @@ namespace iReckoner.Masters.Resources
         /// The tables of the "&lt;Entity&gt;_all" pre-query, in order; a LookUpEdit finds its list by
         /// its own name (all *CountryId share CountryId, all *State share State).
         /// </summary>
-        static readonly string[] Lists = { "PartyType", "PartyGroupId", "Status", "CurrencyId", "AccountId", "PartyCategory", "CountryId", "PmtTermsId", "TerritoryId", "TransporterId", "AgentId", "ExecutiveId" };
+        static readonly string[] Lists = { "PartyType", "PartyGroupId", "Status", "CurrencyId", "AccountId", "PartyCategory", "CountryId", "PmtTermsId", "TerritoryId", "TransporterId", "AgentId", "ExecutiveId", "PromoCode" };
 
         internal static DataSet BindLookups(LayoutControl LayoutCtrl, string Entity)
         {
