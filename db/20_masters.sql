@@ -1091,10 +1091,10 @@ CREATE TABLE IF NOT EXISTS t_TestDef (
 );
 
 -- The lists of the test plan, bill of material and price list entries (GetMultiPreQueryData wants at
--- least two tables: the server answers a single table as one object).
+-- least two tables: the server answers a single table as one object); the bill's second is its lines' Activity list.
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Plan', 'Plan_all', 'select TestId ID, TestName Name from t_test_defn;select TestId ID, TestName Name from t_test_defn where 1 = 2;'),
-  (1, 'BOM', 'BOM_all', 'select ItemId ID, ItemName Name from t_item_master;select ItemId ID, ItemName Name from t_item_master where 1 = 2;'),
+  (1, 'BOM', 'BOM_all', 'select ItemId ID, ItemName Name from t_item_master;select ActivityId ID, ActivityName Name from t_activity_master;'),
   (1, 'PriceList', 'PriceList_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''price_list_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CurrencyId ID, CurrencyName Name from t_currency_master;');
 
 -- Price lists (PriceList): the documents' header table (30_documents.sql) with the further columns of the

@@ -498,7 +498,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product,
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product and its line's activity,
         /// and saves again with its Base Qty empty.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
@@ -506,7 +506,8 @@ namespace iReckoner.Tests
             using (iReckoner.Masters.BOM.BOmFrm Screen = Open<iReckoner.Masters.BOM.BOmFrm>("Bill of Material", "1_9_8"))
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, 1, '5003', 2, 'A1')");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
@@ -521,6 +522,9 @@ namespace iReckoner.Tests
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
                 Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
+                // Its line's activity is named from the Activity master (the Activity list offers its activities).
+                DevExpress.XtraGrid.Views.Grid.GridView Lines = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "gridView1");
+                Assert.Equal("Welding", Lines.Columns["Activity"].ColumnEdit.GetDisplayText(Lines.GetRowCellValue(0, "Activity")));
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
