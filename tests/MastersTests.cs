@@ -224,12 +224,14 @@ namespace iReckoner.Tests
             Assert.Equal(new object[] { "2001", "1", "Y" }, new[] { Saved["AccountId"], Saved["CurrencyId"], Saved["Active"] });
         }
 
-        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer;
+        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer, with a promo code picked;
         /// Asha Traders, modified next, gets no file attached before to the other customer, and its own is saved once.</summary>
         [Fact]
         public void CustomerIsSaved()
         {
             string Name = "Test Customer " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_promo_code (PromoCodeId, PromoName, Active) values ('TPROMO', 'Test Promo', 'N')");
             using (iReckCustomerMasterFrm Screen = Open<iReckCustomerMasterFrm>("Customer", "1_5_2"))
             {
                 Screen.newEntry();
@@ -244,8 +246,11 @@ namespace iReckoner.Tests
                 Assert.True(Editor(Screen, "PartyName").Enabled && Editor(Screen, "PartyRefId").Enabled);
                 Editor(Screen, "PartyName").Text = Name + " 2";
                 Editor(Screen, "PartyRefId").Text = "D" + DateTime.Now.Ticks % 1000000;
+                // Its Promo Code list offers the promotions (the test's own, inactive) and the pick is stored.
+                ((LookUpEdit)Editor(Screen, "PromoCode")).EditValue = "TPROMO";
+                Assert.Equal("Test Promo", Editor(Screen, "PromoCode").Text);
                 Screen.save();
-                Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
+                Assert.Equal("TPROMO", Rows("t_party_master", "PartyName = '" + Name + " 2'").Single()["PromoCode"]);
                 // A file attached to it and not saved is neither listed nor saved under Asha Traders, modified next.
                 string Doc = Path.GetTempFileName();
                 Field<DataTable>(Field<object>(Screen, "iReckUSC_CustomerMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
@@ -533,16 +538,16 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product
-        /// and its line's activity, and saves again with its Base Qty empty.</summary>
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product and its line's activity,
+        /// and saves again with its Base Qty empty.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
         {
             using (iReckoner.Masters.BOM.BOmFrm Screen = Open<iReckoner.Masters.BOM.BOmFrm>("Bill of Material", "1_9_8"))
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_activity_master (ActivityId, ActivityName, Active) values ('A901', 'Cutting', 'Y')");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, 1, '5003', 2, 'A901')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, 1, '5003', 2, 'A1')");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
@@ -557,9 +562,9 @@ namespace iReckoner.Tests
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
                 Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
-                // Its line's activity is shown by name, from the activities of the Activity screen.
+                // Its line's activity is named from the Activity master (the Activity list offers its activities).
                 DevExpress.XtraGrid.Views.Grid.GridView Lines = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "gridView1");
-                Assert.Equal("Cutting", Lines.GetRowCellDisplayText(0, "Activity"));
+                Assert.Equal("Welding", Lines.Columns["Activity"].ColumnEdit.GetDisplayText(Lines.GetRowCellValue(0, "Activity")));
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
@@ -631,6 +636,29 @@ namespace iReckoner.Tests
             DataRow Saved = Rows(Table, IdColumn + " = '" + Id + "'")[0];
             Assert.Equal("TG2", Saved["ShortName"]);
             Assert.Equal(Current.UserId, Convert.ToString(Saved["CreatedBy"]));
+        }
+
+        /// <summary>Promo Code (1_5_8) keeps its codes in t_promo_code, the table the documents and the party view read; its browser lists them.</summary>
+        [Fact]
+        public void PromoCodeIsSavedWhereThePromotionsAreRead()
+        {
+            string Name = "Test Promo " + DateTime.Now.Ticks;
+            using (Form Screen = Open<Form>("Promo Code", "1_5_8"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "PromoName").Text = Name;
+                Editor(Screen, "PromotionType").Text = "D";
+                Editor(Screen, "Value").Text = "10";
+                // Not active: the other tests' documents get no promotion from it.
+                ((CheckEdit)Editor(Screen, "Active")).Checked = false;
+                Bar.Save();
+                DataRow Saved = Rows("t_promo_code", "PromoCodeId = '" + Editor(Screen, "PromoCodeId").Text + "'").Single();
+                Assert.Equal(new object[] { Name, "D", 10m, "N" }, new[] { Saved["PromoName"], Saved["PromotionType"], Convert.ToDecimal(Saved["Value"]), Saved["Active"] });
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Assert.Single(Grid.ds_ShowBrowserData.Tables[0].Select("PromoName = '" + Name + "'"));
+            }
         }
 
         /// <summary>Party groups (1_3_4), item groups (1_7_3) and cost centres (1_4_12) from their menu entries.</summary>
