@@ -536,6 +536,29 @@ namespace iReckoner.Tests
             Assert.Contains("TDS on Contracts 1% on Deccan Supplies : 5.00", Messages);
         });
 
+        /// <summary>Issue 44: the promotion of the customer's promo code discounts the picked lines of the items its
+        /// Applicable On names (the nut), not the others.</summary>
+        [Fact]
+        public void CustomersPromoCodeDiscountsOnlyTheItemsItAppliesTo() => Run(() =>
+        {
+            string Party = Scalar("select PartyId from t_party_master where PartyType = '1' and coalesce(Active, 'Y') = 'Y' order by PartyName limit 1");
+            string Undo = "delete from t_promo_code where PromoCodeId = '00009901'; update t_party_master set PromoCode = null where PartyId = '" + Party + "'";
+            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Party.json");
+            Action Forget = () => { if (File.Exists(Local)) File.Delete(Local); };
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo + "; insert into t_promo_code (PromoCodeId, PromoName, PromotionType, Value, Applicable_On) values ('00009901', 'Nut Ten', 'D', 10, 'ItemId = 5002'); update t_party_master set PromoCode = '00009901' where PartyId = '" + Party + "'");
+            Forget();
+            try
+            {
+                object Entry = Field(OpenEntry(), "uscDocEntry1");
+                Drop(Entry, "PartyId_ButtonClick");
+                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(new[] { "5001 0", "5002 10" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["DiscountPercent"]).ToString("0")).ToArray());
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); Forget(); }
+        });
+
         /// <summary>J001-38: with the items' two list attributes defined, picked items go through the
         /// quantity-per-attribute matrix and come back as one line per attribute pair entered.</summary>
         [Fact]

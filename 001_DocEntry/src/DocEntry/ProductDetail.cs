@@ -1306,9 +1306,8 @@ namespace DocEntry
                     if (DvPromoCode.Count == 1)
                     {
                         if (DvPromoCode[0]["Applicable_On"].ToString() != "")
-                            dvPItem.RowFilter = DvPromoCode[0]["Applicable_On"].ToString();
-                        if (DvPromoCode.Count == 1)
-                            dtPromCode = DvPromoCode.ToTable();
+                            dvPItem.RowFilter = DvPromoCode[0]["Applicable_On"].ToString().Replace("[Qty]", Qty.ToString());
+                        dtPromCode = dvPItem.Count == 1 ? DvPromoCode.ToTable() : DvPromoCode.ToTable().Clone();
                         DvPromoCode.RowFilter = dvPItem.RowFilter = "";
                     }
                 }
