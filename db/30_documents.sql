@@ -537,7 +537,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('GetEntryData', '*', 7, 'CurrencyId', 'select CurrencyId ID, ShortName Name from t_currency_master where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 8, 'RoutStatus', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''route_status'''),
   ('GetEntryData', '*', 9, 't_currency_rate_defn', 'select * from t_currency_rate_defn'),
-  ('GetEntryData', '*', 10, 't_promo_code', 'select * from t_promo_code where coalesce(Active, ''Y'') = ''Y'''),
+  ('GetEntryData', '*', 10, 't_promo_code', 'select PromoCodeId, PromoName, PromotionType, coalesce(Value, 0) Value, PromoItemCode, PromoItemQty, PromoRate, Applicable_When, Applicable_On, EffectiveStDate, EffectiveEndDate, Active from t_promo_code where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 11, 't_tax_group_header', 'select TaxGroupId, ShortName, TaxRate, TaxCategory, MinAmount, MaxAmount, '''' Applicable_When, '''' Applicable_On from t_tax_group_header where coalesce(Active, ''Y'') = ''Y'''),
   ('GetEntryData', '*', 12, 'DocMaster', 'select DocId, DocType, DocDesc, DocSlNoId, ShowTabTransporter from t_doc_defn where DocId = @DocId'),
   ('GetEntryData', '*', 13, 't_attribute_defn', 'select AttributeId, AttributeName, ShortName, AttributeType, ListValue, coalesce(Active, ''Y'') Active, ''1'' DataType, coalesce(DocId, '''') DocId, '''' DefaultValue, '''' DecimalAllowed from t_attribute_defn'),
