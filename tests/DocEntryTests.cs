@@ -292,6 +292,10 @@ namespace iReckoner.Tests
             Call(Stage, "ApproveDocument", "A", "", "", "Approved");
             Assert.Equal("1", Scalar("select StageStatus from t_doc_auths_trans" + Where));
             Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
+            // Posted again from its view, it stays posted with its stage approved, and the view says so.
+            Call(Field(Viewer, "docView1"), "PostDocument");
+            Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', min(a.StageStatus)) from t_doc_header h join t_doc_auths_trans a using (DocId, DocType, DocNo)" + Where));
+            Assert.Contains("Document Already Posted", Messages);
         });
 
         [Fact]

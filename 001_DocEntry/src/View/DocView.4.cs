@@ -69,10 +69,9 @@ namespace View
             {
                 DocEntry.Commfunc.ObjParent = this.ParentForm;
                 // HeadAttr40 and PartyId are read with Convert.ToString, so DBNull becomes an
-                // empty string instead of throwing.
-                DocEntry.Commfunc.NewPostDocument(UnitId, Convert.ToString(dsModify.Tables[0].Rows[0]["PartyId"]), Convert.ToString(dsModify.Tables[0].Rows[0]["HeadAttr40"]), DocId, DocType, DocNo, Convert.ToDateTime(dsModify.Tables[0].Rows[0]["DocDate"]), false);
+                // empty string instead of throwing. Commfunc shows the server's answer.
+                DocEntry.Commfunc.NewPostDocument(UnitId, Convert.ToString(dsModify.Tables[0].Rows[0]["PartyId"]), Convert.ToString(dsModify.Tables[0].Rows[0]["HeadAttr40"]), DocId, DocType, DocNo, Convert.ToDateTime(dsModify.Tables[0].Rows[0]["DocDate"]), true);
 
-                XtraMessageBox.Show("Document Posted Successfully");
                 // The view and grid are reloaded after posting so the screen shows the posted
                 // state.
                 LoadView();

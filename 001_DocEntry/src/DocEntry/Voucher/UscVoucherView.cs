@@ -535,10 +535,8 @@ namespace DocEntry.Voucher
             try
             {
                 Commfunc.ObjParent=this.ParentForm;
-                // Posting uses the date from the first loaded row and passes false as the final
-                // flag.
-                Commfunc.PostDocument(UnitId, this.DocId, this.DocType, DocNo, Convert.ToDateTime(DtHeader.Rows[0]["DocDate"]), false);
-                XtraMessageBox.Show("Document Posted Successfully");
+                // Posting uses the date from the first loaded row; Commfunc shows the server's answer.
+                Commfunc.PostDocument(UnitId, this.DocId, this.DocType, DocNo, Convert.ToDateTime(DtHeader.Rows[0]["DocDate"]), true);
                 // Reloads everything so the status colour, status name and stage panels reflect
                 // the posted state.
                 InitDetGrid();
