@@ -184,6 +184,7 @@ namespace iReckoner.Tests
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_territory_group_defn (TerritoryGroupId, TerritoryGroupName) values ('T01', 'North Zone')");
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_promo_code (PromoCodeId, PromoName, Active) values ('TVIEW', 'View Promo', 'N')");
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_party_master set Status = 'A', TerritoryId = 'T01', PromoCode = 'TVIEW' where PartyId = '3001'");
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set Specification2 = 'Zinc plated' where ItemId = '5001'");
             using (Form Host = new Form())
             {
                 EntityView.PartyView Party = new EntityView.PartyView("3001", "1");
@@ -200,6 +201,7 @@ namespace iReckoner.Tests
                 Assert.Contains(Party.Controls.Find("PromoName", true).OfType<LabelControl>(), L => L.Text == "View Promo");
                 Assert.Contains(Item.Controls.Find("ItemName", true).OfType<LabelControl>(), L => L.Text == "Steel Bolt M8");
                 Assert.Contains(Item.Controls.Find("StatusName", true).OfType<LabelControl>(), L => L.Text == "Open");
+                Assert.Contains(Item.Controls.Find("Specification2", true).OfType<LabelControl>(), L => L.Text == "Zinc plated");
             }
         }
 

@@ -50,6 +50,10 @@ namespace iReckoner.EntityView
                     this.layoutControlGroup1.AddItem(new LayoutControlItem { Control = Ctl, Text = Field.Name, TextVisible = Ctl is LabelControl });
                 }
             }
+            // The second to fourth specification labels show the item's columns Specification2 to 4.
+            this.Specifications1.Name = "Specification2";
+            this.Specifications2.Name = "Specification3";
+            this.Specifications3.Name = "Specification4";
             this.loadmore.Text = "Load more";
             this.loadmore.Dock = DockStyle.Bottom;
             this.loadmore.DoubleClick += new EventHandler(this.loadmore_DoubleClick);
