@@ -219,6 +219,7 @@ namespace iReckoner.Tests
             Viewer.Show();
             Application.DoEvents();
             LabelControl Address = (LabelControl)Field(Field(Viewer, "docView1"), "Address");
+            Assert.Equal("Saved Rs", ((LabelControl)Field(Field(Viewer, "docView1"), "StatusName")).Text + " " + ((LabelControl)Field(Field(Viewer, "docView1"), "CurrencySymbol1")).Text);
             Assert.Equal(Scalar("select concat(coalesce(p.PerAdd1, ''), coalesce(p.PerAdd2, '')) from t_doc_header h join t_party_master p on p.PartyId = h.PartyId where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)), Address.Text.Split('\n')[0]);
             using (var Shot = new System.Drawing.Bitmap(Address.Width, Address.Height))
             {
