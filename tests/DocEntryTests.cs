@@ -290,6 +290,9 @@ namespace iReckoner.Tests
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             global::Common.DocStageAuth Stage = Viewer.Controls.Find("flowLayoutPanel1", true).Single().Controls.OfType<global::Common.DocStageAuth>().Single();
             Call(Stage, "ApproveDocument", "A", "", "", "Approved");
+            // Rejected then from its tile as it was (a view opened before the approval), the approved order is refused, and stays approved.
+            Call(Stage, "ApproveDocument", "R", "", "", "Rejected");
+            Assert.Contains(Messages, M => M.Contains("is not waiting for approval"));
             Assert.Equal("1", Scalar("select StageStatus from t_doc_auths_trans" + Where));
             Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
         });

@@ -54,7 +54,7 @@ namespace iReckoner.Server
             Routes["document/savehrm"] = Q => SaveDocument(Q, new Dictionary<string, string> { ["CreatedBy"] = Q.Get("loginId") }, true);
             Routes["document/submitdocument"] = SubmitDocument;
             Routes["document/sumbitvoucher"] = Q => DocumentDml(Q, "sumbitvoucher", "Voucher Posted Successfully");
-            Routes["document/authorizedocument"] = async Q => { await DocumentDml(Q, "authorizeDocument", ""); return Reply.Bool(true); };
+            Routes["document/authorizedocument"] = AuthorizeDocument;
             Routes["document/getdocumentinfo"] = Q => DocumentTables(Q, "getDocumentInfo", true);
             Routes["document/getdocumentdetail"] = Q => DocumentTables(Q, "getDocumentDetail", true);
             Routes["document/getentrydata"] = Q => DocumentTables(Q, "GetEntryData", false);
@@ -542,6 +542,18 @@ namespace iReckoner.Server
                 if (Queries.Count == 0) throw new ClientError(404, "getStock is not defined on the server");
                 return Reply.Json(await Db.QueryTable(Conn, Db.Text(Queries[0]["Query"]), null, Parameters(Q)));
             }
+        }
+
+        /// <summary>Approves or rejects a stage (the statements configured for authorizeDocument): only a pending stage (0) of a
+        /// document waiting for approval (3), the one the view offers it on; else an error, which the view shows.</summary>
+        async Task<Reply> AuthorizeDocument(Req Q)
+        {
+            using (MySqlConnection Conn = await Db.Open(Profile(Q)))
+                if (await Db.Scalar(Conn, @"select 1 from t_doc_header h join t_doc_auths_trans a on a.DocId = h.DocId and a.DocType = h.DocType and a.DocNo = h.DocNo
+                    where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = '3' and a.StageId = @StageId and (@StageSeqNo = '' or a.SeqNo = @StageSeqNo) and a.StageStatus = '0'", null, Parameters(Q)) == null)
+                    throw new ClientError(409, "This stage of document " + Q.Get("DocNo") + " is not waiting for approval");
+            await DocumentDml(Q, "authorizeDocument", "");
+            return Reply.Bool(true);
         }
 
         /// <summary>Runs the statements configured for the endpoint and document in one transaction.</summary>
