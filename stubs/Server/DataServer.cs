@@ -551,7 +551,7 @@ namespace iReckoner.Server
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
                 if (await Db.Scalar(Conn, @"select 1 from t_doc_header h join t_doc_auths_trans a on a.DocId = h.DocId and a.DocType = h.DocType and a.DocNo = h.DocNo
                     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = '3' and a.StageId = @StageId and (@StageSeqNo = '' or a.SeqNo = @StageSeqNo) and a.StageStatus = '0'", null, Parameters(Q)) == null)
-                    throw new ClientError(409, "This stage of document " + Q.Get("DocNo") + " is not waiting for approval");
+                    throw new ClientError(409, "This stage of the document is not waiting for approval");
             await DocumentDml(Q, "authorizeDocument", "");
             return Reply.Bool(true);
         }
