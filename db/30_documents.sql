@@ -616,7 +616,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
 
 -- document/authorizeDocument: a stage approved (A) or rejected (R) by a user (kept in the document's
 -- history as its 'Authorisation', which the approver list reads); the document is
--- posted (1) when no stage is left open, rejected (2) with its stage.
+-- posted (1) when no stage is left open, rejected (2) with its stage; an invoice posted so gets its bill, as a Post without stages gives it.
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('authorizeDocument', '*', 1, null, 'update t_doc_auths_trans set StageStatus = case when @Action = ''R'' then ''2'' else ''1'' end, StageApproval = @Action,
       ApprovedNos = coalesce(ApprovedNos, 0) + 1, UserId = @UserId, Remarks = @Message, FileName = @FileName, AuthDate = now(), ModifyBy = @UserId, ModifyDate = now()
@@ -626,7 +626,13 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo'),
   ('authorizeDocument', '*', 3, null, 'insert into t_history (JournalType, JournalId, JournalNo, UserId, PrivateNotes, CreatedDate) values (''Document'', @DocId, @DocNo, @UserId, @Message, now())'),
   ('authorizeDocument', '*', 4, null, 'insert into t_history_detail (HistoryId, Property, PropKey, Value)
-      select last_insert_id(), ''Authorisation'', s.StageName, case when @Action = ''R'' then ''Rejected'' else ''Authorised'' end from t_stage_defn s where s.StageId = @StageId');
+      select last_insert_id(), ''Authorisation'', s.StageName, case when @Action = ''R'' then ''Rejected'' else ''Authorised'' end from t_stage_defn s where s.StageId = @StageId'),
+  ('authorizeDocument', '*', 5, null, 'insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration)
+    select h.UnitId, h.DocId, h.DocType, h.DocNo, 1, p.AccountId, h.PartyId,
+      case when h.DocId = ''30000027'' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))), h.DocSlNo
+    from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
+    where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''1''
+      and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
 
 -- One approval stage for the customer order: the administrator approves.
 insert ignore into t_stage_defn (StageId, StageName, ShortName, Active, CompanyId) values

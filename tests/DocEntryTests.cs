@@ -297,6 +297,24 @@ namespace iReckoner.Tests
             Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
         });
 
+        /// <summary>An invoice with an approval stage, posted from its entry, gets its bill when its stage is approved.</summary>
+        [Fact]
+        public void InvoiceWithAStageGetsItsBillWhenApproved() => Run(() =>
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "insert into t_doc_stage_defn (DocId, DocType, StageId, SeqNo, AuthsNo) values ('" + SalesInvoice + "', '0000', 'ST000001', 1, 1)");
+            try
+            {
+                string DocNo = EnterAndSave();
+                DocEntry.Commfunc.PostDocument(Current.UnitId, SalesInvoice, "0000", DocNo, DateTime.Now, false);
+                View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+                Viewer.Show();
+                Application.DoEvents();
+                Call(Viewer.Controls.Find("flowLayoutPanel1", true).Single().Controls.OfType<global::Common.DocStageAuth>().Single(), "ApproveDocument", "A", "", "", "");
+                Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', count(v.VchSeqNo)) from t_doc_header h left join t_doc_voucher v using (DocId, DocType, DocNo) where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)));
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_doc_stage_defn where DocId = '" + SalesInvoice + "'"); }
+        });
+
         [Fact]
         public void VoucherViewShowsTheVouchersAccountLines() => Run(() =>
         {
