@@ -1136,7 +1136,6 @@ CREATE TABLE IF NOT EXISTS t_item_bom_defn (
   CompanyID varchar(20) NULL,
   ItemId varchar(20) NOT NULL,
   ItemSeqNo int NOT NULL DEFAULT 0,
-  SeqNo int NULL,
   CompItemId varchar(20) NULL,
   BomItemId varchar(20) NULL,
   Qty decimal(18,4) NULL,

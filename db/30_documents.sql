@@ -119,9 +119,9 @@ CREATE TABLE IF NOT EXISTS t_attribute_list_value_defn (
 
 CREATE TABLE IF NOT EXISTS t_item_bom_defn (
   ItemId varchar(20) NOT NULL,
-  SeqNo int NOT NULL,
+  ItemSeqNo int NOT NULL,
   BomItemId varchar(20) NULL,
-  PRIMARY KEY (ItemId, SeqNo)
+  PRIMARY KEY (ItemId, ItemSeqNo)
 );
 -- The subcontract return joins it with t_doc_detail and reads ItemQty, ItemUOM unqualified: they are the lines' only.
 ALTER TABLE t_item_bom_defn DROP COLUMN IF EXISTS ItemQty, DROP COLUMN IF EXISTS ItemUOM;
@@ -544,7 +544,8 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('GetEntryData', '*', 14, 't_attribute_list_value_defn', 'select AttributeId, SeqNo, AttributeValue from t_attribute_list_value_defn order by AttributeId, SeqNo');
 
 -- document/getDocumentInfo: the view of one document (DocView): header and lines in one table
--- (its first table), then the transporter lines, vouchers, history, approval stages and their
+-- (its first table), then the transporter lines, vouchers (the lines posting writes to t_doc_voucher,
+-- read through vIrVoucher of 36_vouchers.sql), history, approval stages and their
 -- users, and the attribute definitions (Type 0/1/2 by document) the view lays out.
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('getDocumentInfo', '*', 1, 'Document', 'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocSlNo, h.DocDate, h.PartyId, h.CurrencyId, h.CurrencyRate, h.Status, h.DocRemarks, h.HeadAttr1, h.HeadAttr2, h.HeadAttr3, h.HeadAttr4, h.HeadAttr5, h.HeadAttr40, h.TermId, h.DueDate, h.CustomerRefNo, h.CustRefDate, h.WarehouseId, h.AgentId, h.ExecutiveId, h.ConsigneeId, h.GeneralTerm, h.OtherDiscount, h.RoundingCharge, h.ShipCharges,
@@ -566,7 +567,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo
     order by d.ItemSeqNo'),
   ('getDocumentInfo', '*', 2, 'Transporter', 'select s.*, p.PartyName, s.ChargeableTo ChargeableToName from t_shipping_cost_detail s left join t_party_master p on p.PartyId = s.PartyId where s.DocId = @DocId and s.DocType = @DocType and s.DocNo = @DocNo order by s.SeqNo'),
-  ('getDocumentInfo', '*', 3, 'Voucher', 'select 1 SeqNo, '''' AccountName, 0.0 Amount, 0.0 ForeignAmount from dual where 1 = 2'),
+  ('getDocumentInfo', '*', 3, 'Voucher', 'select VchSeqNo, AccountName, PartyName, Amount, ForeignAmount, DetNarration from vIrVoucher where DocId = @DocId and DocType = @DocType and DocNo = @DocNo order by VchSeqNo'),
   ('getDocumentInfo', '*', 4, 'History', 'select h.Id HistoryId, d.Property, d.PropKey, d.OldValue, d.Value, case when d.Property = ''Attachment'' then ''attach'' else '''' end Icon, case when d.Property = ''Attachment'' then d.Value else '''' end Attachment, h.UserId, u.UserName, h.CreatedDate from t_history h join t_history_detail d on d.HistoryId = h.Id left join t_user_master u on u.UserId = h.UserId where h.JournalType = ''Document'' and h.JournalId = @DocId and h.JournalNo = @DocNo order by h.Id, d.Id'),
   ('getDocumentInfo', '*', 5, 't_doc_auths_trans', 'select a.DocId, a.DocType, a.DocNo, a.SeqNo, a.StageId, s.StageName, a.StageApproval, a.StageStatus,
       case a.StageStatus when ''1'' then ''Complete'' when ''2'' then ''Rejected'' when ''-1'' then ''InValid'' else ''Pending'' end StageStatusName,
@@ -662,9 +663,9 @@ insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values
   ('7_1_94', '7_1', 'Subcontracting GRIN', '30000094', null, 2),
   ('7_1_95', '7_1', 'Subcontracting Return', '30000095', null, 3);
 insert ignore into t_menu_role (MenuId, RoleId, Access) select MenuId, 'SA', 'Y' from t_menu where MenuId = '7_1' or MenuId like '7\_1\_%';
-insert ignore into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, Uom) values
-  ('00000001', '5001', 1, 1, '5002', 1, 'Nos'),
-  ('00000001', '5001', 2, 2, '5003', 2, 'Nos');
+insert ignore into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, CompItemId, Qty, Uom) values
+  ('00000001', '5001', 1, '5002', 1, 'Nos'),
+  ('00000001', '5001', 2, '5003', 2, 'Nos');
 
 -- Upload of documents from a CSV or Excel file (DocEntry.CommonDoc.DocumentUpload; templates in Document.xml beside the program).
 insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values

@@ -273,6 +273,9 @@ namespace iReckoner.Tests
             Application.DoEvents();
             Call(Field(Viewer, "docView1"), "PostDocument");
             Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', count(v.VchSeqNo)) from t_doc_header h left join t_doc_voucher v using (DocId, DocType, DocNo) where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)));
+            // The reloaded view's Voucher grid lists that line, under its account's name.
+            DataTable Voucher = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Viewer, "docView1"), "gc_voucher")).DataSource;
+            Assert.Equal(Scalar("select AccountName from t_account_master where AccountId = '2001'"), Convert.ToString(Voucher.Rows.Cast<DataRow>().Single()["AccountName"]));
         });
 
         [Fact]

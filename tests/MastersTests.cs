@@ -547,7 +547,7 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, 1, '5003', 2, 'A1')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, '5003', 2, 'A1')");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
@@ -568,6 +568,9 @@ namespace iReckoner.Tests
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                // Its line is stored under ItemSeqNo, the line number the screen writes; no other sequence column is left empty.
+                DataTable Stored = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select * from t_item_bom_defn where ItemId = '5001'").Tables[0];
+                Assert.DoesNotContain(Stored.Columns.Cast<DataColumn>(), C => C.ColumnName.EndsWith("SeqNo") && Stored.Rows[0][C] is DBNull);
                 // A new entry after it shows no unit of the bill opened before.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
                 Assert.Equal("", Field<LabelControl>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ctrl_Unit").Text);
