@@ -295,6 +295,10 @@ namespace iReckoner.Tests
             Call(Stage, "ApproveDocument", "A", "", "", "Approved");
             Assert.Equal("1", Scalar("select StageStatus from t_doc_auths_trans" + Where));
             Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
+            // Posted again from its view, it stays posted with its stage approved, and the view says so.
+            Call(Field(Viewer, "docView1"), "PostDocument");
+            Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', min(a.StageStatus)) from t_doc_header h join t_doc_auths_trans a using (DocId, DocType, DocNo)" + Where));
+            Assert.Contains("Document Already Posted", Messages);
         });
 
         [Fact]
@@ -537,6 +541,29 @@ namespace iReckoner.Tests
             ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gridView1")).FocusedRowHandle = Listed.Rows.IndexOf(Listed.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["DocNo"]) == "990201"));
             Call(Browser, "DeductTDS");
             Assert.Contains("TDS on Contracts 1% on Deccan Supplies : 5.00", Messages);
+        });
+
+        /// <summary>Issue 44: the promotion of the customer's promo code discounts the picked lines of the items its
+        /// Applicable On names (the nut), not the others.</summary>
+        [Fact]
+        public void CustomersPromoCodeDiscountsOnlyTheItemsItAppliesTo() => Run(() =>
+        {
+            string Party = Scalar("select PartyId from t_party_master where PartyType = '1' and coalesce(Active, 'Y') = 'Y' order by PartyName limit 1");
+            string Undo = "delete from t_promo_code where PromoCodeId = '00009901'; update t_party_master set PromoCode = null where PartyId = '" + Party + "'";
+            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Party.json");
+            Action Forget = () => { if (File.Exists(Local)) File.Delete(Local); };
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo + "; insert into t_promo_code (PromoCodeId, PromoName, PromotionType, Value, Applicable_On) values ('00009901', 'Nut Ten', 'D', 10, 'ItemId = 5002'); update t_party_master set PromoCode = '00009901' where PartyId = '" + Party + "'");
+            Forget();
+            try
+            {
+                object Entry = Field(OpenEntry(), "uscDocEntry1");
+                Drop(Entry, "PartyId_ButtonClick");
+                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(new[] { "5001 0", "5002 10" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["DiscountPercent"]).ToString("0")).ToArray());
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); Forget(); }
         });
 
         /// <summary>J001-38: with the items' two list attributes defined, picked items go through the
