@@ -240,19 +240,6 @@ CREATE TABLE IF NOT EXISTS t_term_defn (
   PRIMARY KEY (TermId)
 );
 
-CREATE TABLE IF NOT EXISTS t_promo_code_master (
-  PromoCodeId varchar(20) NOT NULL,
-  PromoCodeName varchar(100) NOT NULL,
-  ShortName varchar(50) NULL,
-  Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL,
-  CreatedBy varchar(20) NULL,
-  CreatedDate datetime NULL,
-  ModifyBy varchar(20) NULL,
-  ModifyDate datetime NULL,
-  PRIMARY KEY (PromoCodeId)
-);
-
 CREATE TABLE IF NOT EXISTS t_sal_compnt_master (
   CompntId varchar(20) NOT NULL,
   CompntName varchar(100) NOT NULL,
@@ -641,7 +628,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Machine', 'GridData', 'select * from t_machine_master'),
   (1, 'Notification', 'GridData', 'select * from t_notification_master'),
   (1, 'Term', 'GridData', 'select * from t_term_defn'),
-  (1, 'Promocode', 'GridData', 'select * from t_promo_code_master'),
+  (1, 'Promocode', 'GridData', 'select * from t_promo_code'),
   (1, 'Compnt', 'GridData', 'select * from t_sal_compnt_master'),
   (1, 'Shift', 'GridData', 'select * from t_shift_master'),
   (1, 'Stage', 'GridData', 'select * from t_stage_defn'),
@@ -667,7 +654,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Executive', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''4'''),
   (1, 'Transporter', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy where p.PartyType = ''5'''),
   (1, 'Party', 'GridData', 'select p.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_master p left join t_user_master cu on cast(cu.UserId as char) = p.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = p.ModifyBy'),
-  (1, 'Customer', 'Customer_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
+  (1, 'Customer', 'Customer_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';select PromoCodeId ID, PromoName Name from t_promo_code;'),
   (1, 'Supplier', 'Supplier_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
   (1, 'Agent', 'Agent_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
   (1, 'Executive', 'Executive_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select PartyGroupId ID, PartyGroupName Name from t_party_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''A'', ''B'');select CurrencyId ID, CurrencyName Name from t_currency_master;select AccountId ID, AccountName Name from t_account_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CountryId ID, CountryName Name from t_country_master;select TermId ID, TermName Name from t_term_defn;select TerritoryGroupId ID, TerritoryGroupName Name from t_territory_group_defn;select PartyId ID, PartyName Name from t_party_master where PartyType = ''5'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''3'';select PartyId ID, PartyName Name from t_party_master where PartyType = ''4'';'),
@@ -693,7 +680,12 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
 -- The Financial Year screen's year types (its YearType_TextChanged unlocks the off days for "Calender") and statuses.
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Year', 'YearType', 'select ''Calender'' ID, ''Calender'' Name union all select ''Financial'', ''Financial'''),
-  (1, 'Year', 'Status', 'select ''O'' ID, ''Open'' Name union all select ''C'', ''Close''');
+  (1, 'Year', 'Status', 'select ''O'' ID, ''Open'' Name union all select ''C'', ''Close'''),
+  -- Its off days (OffDaysPerWeek_SelectedIndexChanged locks the second one for "One"; YearType_TextChanged sets all
+  -- three to 4 for a year that is not "Calender").
+  (1, 'Year', 'OffDaysPerWeek', 'select ''One'' ID, ''One'' Name union all select ''Two'', ''Two'' union all select ''4'', ''None'''),
+  (1, 'Year', 'FirstOffDay', 'select ''Sunday'' ID, ''Sunday'' Name union all select ''Saturday'', ''Saturday'' union all select ''Friday'', ''Friday'' union all select ''4'', ''None'''),
+  (1, 'Year', 'SecondOffDay', 'select ''Saturday'' ID, ''Saturday'' Name union all select ''Sunday'', ''Sunday'' union all select ''Friday'', ''Friday'' union all select ''4'', ''None''');
 
 -- The "..." pick-lists of the party entries' lookups (their EntityButtonClick: DocId the entry, ControlName the editor).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query)
@@ -721,13 +713,22 @@ INSERT IGNORE INTO t_srv_xml_file (Type, FileName, Content) VALUES
 -- employee's department, division and location are the entity values (03, 02, 04) that leave and attendance
 -- filter employees by, his designation and shift are kept by name: attendance finds the shift by its name).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
-  (1, 'Item', 'Item_all', 'select ItemGroupId ID, ItemGroupName Name from t_item_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_source'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_purpose'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''O'', ''C'');select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_fsn'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_abc'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_ved'';select UomId ID, UomName Name from t_uom_defn;select AccountId ID, AccountName Name from t_account_master;select PartyId ID, PartyName Name from t_party_master where PartyType = ''2'';select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_issue_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_stock_value_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_other'';select TestId ID, PlanName Name from t_TestPlan;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_routing'';'),
-  (1, 'Employee', 'Employee_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_referred_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_status'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''marital_status'';select DesignationName ID, DesignationName Name from t_designation_master;select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''03'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''grade'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''project'';select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''02'';select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''04'';select CostCentreId ID, CostCentreName Name from t_cost_centre_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''salary_template'';select ShiftName ID, ShiftName Name from t_shift_master;select UnitId ID, UnitName Name from t_unit_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other1'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other2'';select PartyId ID, PartyName Name from t_party_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_name'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_doc_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_authority'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_location'';select LeaveId ID, LeaveName Name from t_leave_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''nationality'';');
+  (1, 'Item', 'Item_all', 'select ItemGroupId ID, ItemGroupName Name from t_item_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_source'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_purpose'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''O'', ''C'');select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_fsn'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_abc'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_ved'';select UomId ID, UomName Name from t_uom_defn;select AccountId ID, AccountName Name from t_account_master;select PartyId ID, PartyName Name from t_party_master where PartyType = ''2'';select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_issue_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_stock_value_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_other'';select TestId ID, PlanName Name from t_TestPlan;select distinct RoutingName ID, RoutingName Name from t_Routing;'),
+  (1, 'Employee', 'Employee_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''referred_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_status'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''marital_status'';select DesignationName ID, DesignationName Name from t_designation_master;select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''03'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''grade'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''project'';select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''02'';select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''04'';select CostCentreId ID, CostCentreName Name from t_cost_centre_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''salary_template'';select ShiftName ID, ShiftName Name from t_shift_master;select UnitId ID, UnitName Name from t_unit_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other1'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other2'';select PartyId ID, PartyName Name from t_party_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_name'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_doc_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_authority'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_location'';select LeaveId ID, LeaveName Name from t_leave_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''nationality'';');
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('gender_type', 'M', 'Male'), ('gender_type', 'F', 'Female'),
   ('relation_type', 'F', 'Father'), ('relation_type', 'M', 'Mother'), ('relation_type', 'S', 'Spouse'), ('relation_type', 'C', 'Child'),
   ('marital_status', 'S', 'Single'), ('marital_status', 'M', 'Married'),
-  ('item_type', '9', 'Finished'), ('item_type', '7', 'Raw Material');
+  ('item_type', '9', 'Finished'), ('item_type', '7', 'Raw Material'),
+  -- The other lists of the two entries (no screen makes code values), under the names the item and employee views read.
+  ('item_category', 'G', 'General'), ('item_category', 'S', 'Spares'), ('item_source', 'P', 'Purchased'), ('item_source', 'M', 'Manufactured'),
+  ('item_purpose', 'S', 'Sale'), ('item_purpose', 'C', 'Consumption'), ('item_issue_scheme', 'FIFO', 'First In First Out'), ('item_issue_scheme', 'LIFO', 'Last In First Out'),
+  ('item_stock_value_scheme', 'WA', 'Weighted Average'), ('item_stock_value_scheme', 'FIFO', 'First In First Out'),
+  ('item_fsn', 'F', 'Fast Moving'), ('item_fsn', 'S', 'Slow Moving'), ('item_fsn', 'N', 'Non Moving'), ('item_abc', 'A', 'A'), ('item_abc', 'B', 'B'), ('item_abc', 'C', 'C'),
+  ('item_ved', 'V', 'Vital'), ('item_ved', 'E', 'Essential'), ('item_ved', 'D', 'Desirable'),
+  ('employee_type', 'P', 'Permanent'), ('employee_type', 'C', 'Contract'), ('employee_category', 'S', 'Staff'), ('employee_category', 'W', 'Worker'),
+  ('referred_type', 'E', 'Employee'), ('referred_type', 'A', 'Agency'), ('grade', 'A', 'Grade A'), ('grade', 'B', 'Grade B'),
+  ('project', 'GEN', 'General'), ('nationality', 'IN', 'Indian');
 
 -- Items (Item_Master): the columns of the documents' item table (30_documents.sql) and the further
 -- ones the item entry's editors are named after (this file runs first).
@@ -927,6 +928,8 @@ INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('dr_cr_type', 'D', 'Debit'), ('dr_cr_type', 'C', 'Credit'),
   -- Account status: the vouchers offer only accounts with Status 'O' (uscVoucherEntry.cs), as the seed's are.
   ('account_status', 'O', 'Open'), ('account_status', 'C', 'Closed'),
+  -- Account nature: the entry's Nature list (no screen makes code values).
+  ('account_nature', 'B', 'Balance Sheet'), ('account_nature', 'P', 'Profit and Loss'),
   -- Account types: the ones the code picks accounts by (BN, CA bank and cash; TD tax deducted; FA, OV, IN
   -- with a second account of type DP; CR, EX the employee's accounts), and general accounts.
   ('account_type', 'GN', 'General'), ('account_type', 'BN', 'Bank'), ('account_type', 'CA', 'Cash'),
@@ -1091,10 +1094,10 @@ CREATE TABLE IF NOT EXISTS t_TestDef (
 );
 
 -- The lists of the test plan, bill of material and price list entries (GetMultiPreQueryData wants at
--- least two tables: the server answers a single table as one object).
+-- least two tables: the server answers a single table as one object); the bill's second is its lines' Activity list.
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Plan', 'Plan_all', 'select TestId ID, TestName Name from t_test_defn;select TestId ID, TestName Name from t_test_defn where 1 = 2;'),
-  (1, 'BOM', 'BOM_all', 'select ItemId ID, ItemName Name from t_item_master;select ItemId ID, ItemName Name from t_item_master where 1 = 2;'),
+  (1, 'BOM', 'BOM_all', 'select ItemId ID, ItemName Name from t_item_master;select ActivityId ID, ActivityName Name from t_activity_master;'),
   (1, 'PriceList', 'PriceList_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''price_list_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''Customer_type'';select CurrencyId ID, CurrencyName Name from t_currency_master;');
 
 -- Price lists (PriceList): the documents' header table (30_documents.sql) with the further columns of the
@@ -1133,7 +1136,6 @@ CREATE TABLE IF NOT EXISTS t_item_bom_defn (
   CompanyID varchar(20) NULL,
   ItemId varchar(20) NOT NULL,
   ItemSeqNo int NOT NULL DEFAULT 0,
-  SeqNo int NULL,
   CompItemId varchar(20) NULL,
   BomItemId varchar(20) NULL,
   Qty decimal(18,4) NULL,

@@ -273,6 +273,9 @@ namespace iReckoner.Tests
             Application.DoEvents();
             Call(Field(Viewer, "docView1"), "PostDocument");
             Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', count(v.VchSeqNo)) from t_doc_header h left join t_doc_voucher v using (DocId, DocType, DocNo) where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)));
+            // The reloaded view's Voucher grid lists that line, under its account's name.
+            DataTable Voucher = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Viewer, "docView1"), "gc_voucher")).DataSource;
+            Assert.Equal(Scalar("select AccountName from t_account_master where AccountId = '2001'"), Convert.ToString(Voucher.Rows.Cast<DataRow>().Single()["AccountName"]));
         });
 
         [Fact]
@@ -295,6 +298,10 @@ namespace iReckoner.Tests
             Assert.Contains(Messages, M => M.Contains("is not waiting for approval"));
             Assert.Equal("1", Scalar("select StageStatus from t_doc_auths_trans" + Where));
             Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
+            // Posted again from its view, it stays posted with its stage approved, and the view says so.
+            Call(Field(Viewer, "docView1"), "PostDocument");
+            Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', min(a.StageStatus)) from t_doc_header h join t_doc_auths_trans a using (DocId, DocType, DocNo)" + Where));
+            Assert.Contains("Document Already Posted", Messages);
         });
 
         /// <summary>An invoice with an approval stage, posted from its entry, gets its bill when its stage is approved.</summary>
@@ -555,6 +562,29 @@ namespace iReckoner.Tests
             ((DevExpress.XtraGrid.Views.Grid.GridView)Field(Browser, "gridView1")).FocusedRowHandle = Listed.Rows.IndexOf(Listed.Rows.Cast<DataRow>().Single(R => Convert.ToString(R["DocNo"]) == "990201"));
             Call(Browser, "DeductTDS");
             Assert.Contains("TDS on Contracts 1% on Deccan Supplies : 5.00", Messages);
+        });
+
+        /// <summary>Issue 44: the promotion of the customer's promo code discounts the picked lines of the items its
+        /// Applicable On names (the nut), not the others.</summary>
+        [Fact]
+        public void CustomersPromoCodeDiscountsOnlyTheItemsItAppliesTo() => Run(() =>
+        {
+            string Party = Scalar("select PartyId from t_party_master where PartyType = '1' and coalesce(Active, 'Y') = 'Y' order by PartyName limit 1");
+            string Undo = "delete from t_promo_code where PromoCodeId = '00009901'; update t_party_master set PromoCode = null where PartyId = '" + Party + "'";
+            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Party.json");
+            Action Forget = () => { if (File.Exists(Local)) File.Delete(Local); };
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo + "; insert into t_promo_code (PromoCodeId, PromoName, PromotionType, Value, Applicable_On) values ('00009901', 'Nut Ten', 'D', 10, 'ItemId = 5002'); update t_party_master set PromoCode = '00009901' where PartyId = '" + Party + "'");
+            Forget();
+            try
+            {
+                object Entry = Field(OpenEntry(), "uscDocEntry1");
+                Drop(Entry, "PartyId_ButtonClick");
+                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(new[] { "5001 0", "5002 10" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["DiscountPercent"]).ToString("0")).ToArray());
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); Forget(); }
         });
 
         /// <summary>J001-38: with the items' two list attributes defined, picked items go through the

@@ -180,6 +180,30 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Transporter (menu 1_5_5): its territory list offers the territories (t_territory_group_defn); the one picked is
+        /// stored as the transporter's TerritoryId and shown again on Modify.</summary>
+        [Fact]
+        public void TransporterKeepsItsTerritory()
+        {
+            string Name = "Test Transporter " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_territory_group_defn (TerritoryGroupId, TerritoryGroupName, Active) values ('T9001', 'Coast Zone', 'Y')");
+            using (Form Screen = Open<Form>("Transporter", "1_5_5"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Editor(Screen, "PartyName").Text = Name;
+                Editor(Screen, "TerritoryId").Text = "Coast Zone";
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).save();
+                string Id = Editor(Screen, "PartyId").Text;
+                Assert.Equal("T9001", Rows("t_party_master", "PartyId = '" + Id + "'")[0]["TerritoryId"]);
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = Id;
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).modify_del();
+                Assert.Equal("Coast Zone", Editor(Screen, "TerritoryId").Text);
+            }
+        }
+
         /// <summary>The generic party screen (menu 1_4_2): an edited customer keeps the fields this screen does not show.</summary>
         [Fact]
         public void PartyEditKeepsTheFieldsItDoesNotShow()
@@ -200,12 +224,14 @@ namespace iReckoner.Tests
             Assert.Equal(new object[] { "2001", "1", "Y" }, new[] { Saved["AccountId"], Saved["CurrencyId"], Saved["Active"] });
         }
 
-        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer;
+        /// <summary>The customer screen (menu 1_5_2) saves through its own save (PartyType 1); New then takes a second customer, with a promo code picked;
         /// Asha Traders, modified next, gets no file attached before to the other customer, and its own is saved once.</summary>
         [Fact]
         public void CustomerIsSaved()
         {
             string Name = "Test Customer " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "replace into t_promo_code (PromoCodeId, PromoName, Active) values ('TPROMO', 'Test Promo', 'N')");
             using (iReckCustomerMasterFrm Screen = Open<iReckCustomerMasterFrm>("Customer", "1_5_2"))
             {
                 Screen.newEntry();
@@ -220,8 +246,11 @@ namespace iReckoner.Tests
                 Assert.True(Editor(Screen, "PartyName").Enabled && Editor(Screen, "PartyRefId").Enabled);
                 Editor(Screen, "PartyName").Text = Name + " 2";
                 Editor(Screen, "PartyRefId").Text = "D" + DateTime.Now.Ticks % 1000000;
+                // Its Promo Code list offers the promotions (the test's own, inactive) and the pick is stored.
+                ((LookUpEdit)Editor(Screen, "PromoCode")).EditValue = "TPROMO";
+                Assert.Equal("Test Promo", Editor(Screen, "PromoCode").Text);
                 Screen.save();
-                Assert.Single(Rows("t_party_master", "PartyName = '" + Name + " 2'"));
+                Assert.Equal("TPROMO", Rows("t_party_master", "PartyName = '" + Name + " 2'").Single()["PromoCode"]);
                 // A file attached to it and not saved is neither listed nor saved under Asha Traders, modified next.
                 string Doc = Path.GetTempFileName();
                 Field<DataTable>(Field<object>(Screen, "iReckUSC_CustomerMaster1"), "FileList1").Rows.Add(Path.GetFileName(Doc), null, null, Doc);
@@ -280,11 +309,14 @@ namespace iReckoner.Tests
         }
 
         /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time;
-        /// its Status list offers Open, and a stock unit with a secondary one fills that unit and the factor.</summary>
+        /// its Status list offers Open, a stock unit with a secondary one fills that unit and the factor, and its Category and
+        /// Routing lists offer their code and the saved routings.</summary>
         [Fact]
         public void ItemIsSaved()
         {
             string Name = "Test Item " + DateTime.Now.Ticks;
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_Routing (CompID, RoutingName, SeqNo) values ('00000001', 'Weld Line', 1)");
             using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
             {
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
@@ -296,8 +328,12 @@ namespace iReckoner.Tests
                 Assert.Equal("Open", Editor(Screen, "Status").Text);
                 ((LookUpEdit)Editor(Screen, "StockUom")).EditValue = "Box";
                 Assert.Equal(new[] { "Nos", "10" }, new[] { Convert.ToString(((LookUpEdit)Editor(Screen, "SecondaryUOM")).EditValue), Convert.ToDecimal(Editor(Screen, "ConvFactor").Text).ToString("0") });
+                // Its category is picked by name, and its routing from those the Routing screen saved (t_Routing).
+                Editor(Screen, "Category").Text = "Spares";
+                Editor(Screen, "RoutingName").Text = "Weld Line";
                 Screen.save();
-                Assert.Single(Rows("t_item_master", "ItemName = '" + Name + "'"));
+                DataRow Saved = Rows("t_item_master", "ItemName = '" + Name + "'").Single();
+                Assert.Equal(new object[] { "S", "Weld Line" }, new[] { Saved["Category"], Saved["RoutingName"] });
                 Editor(Screen, "CatalogNo").Text = "CAT2";
                 Messages.Clear();
                 Screen.save();
@@ -346,7 +382,8 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The employee screen (menu 1_8_4) refuses an empty employee (his first name is NOT NULL) and saves one with a name.</summary>
+        /// <summary>The employee screen (menu 1_8_4) refuses an empty employee (his first name is NOT NULL) and saves one with a name,
+        /// type and referred type picked from their lists.</summary>
         [Fact]
         public void EmployeeIsSaved()
         {
@@ -363,8 +400,11 @@ namespace iReckoner.Tests
                 Control Panel = Field<Control>(Screen, "iReckUscEmployeeMaster1");
                 Editor(Screen, "EmployeeFirstName").Text = Name;
                 Editor(Panel, "PerAdd1").Text = Editor(Panel, "PerCity").Text = Name;
+                Editor(Panel, "EmployeeType").Text = "Contract";
+                Editor(Panel, "ReferredType").Text = "Agency";
                 Bar.Save();
                 DataRow Employee = Rows("t_employee_master", "EmployeeFirstName = '" + Name + "'").Single();
+                Assert.Equal(new object[] { "C", "A" }, new[] { Employee["EmployeeType"], Employee["ReferredType"] });
                 // The address is kept in the party row the employee names, under his id (where the employee view reads it).
                 Assert.Single(Rows("t_party_master", "PartyId = '" + Employee["PartyId"] + "' and PartyId = '" + Employee["EmployeeId"] + "' and PerCity = '" + Name + "'"));
                 // After a New Entry, picked in the browser: the view shows the address; Modify shows it, and Save keeps it.
@@ -498,7 +538,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product,
+        /// <summary>Bill of Material (1_9_8): a stored bill opens from a double-click on its browser row in a maximized window, with its product and its line's activity,
         /// and saves again with its Base Qty empty.</summary>
         [Fact]
         public void BillOfMaterialOpensFromItsBrowserRow()
@@ -506,7 +546,8 @@ namespace iReckoner.Tests
             using (iReckoner.Masters.BOM.BOmFrm Screen = Open<iReckoner.Masters.BOM.BOmFrm>("Bill of Material", "1_9_8"))
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty) values ('00000001', '5001', 1, 1, '5003', 2)");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, '5003', 2, 'A1')");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
@@ -521,9 +562,15 @@ namespace iReckoner.Tests
                 typeof(iReckUscCommonBrowserGrid).GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { View, EventArgs.Empty });
                 Assert.True(Messages.Count == 0 && Moves < 20, Moves + " moves " + string.Join(" | ", Messages));
                 Assert.Equal("5001", Convert.ToString(Field<LookUpEdit>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ItemId").EditValue));
+                // Its line's activity is named from the Activity master (the Activity list offers its activities).
+                DevExpress.XtraGrid.Views.Grid.GridView Lines = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "gridView1");
+                Assert.Equal("Welding", Lines.Columns["Activity"].ColumnEdit.GetDisplayText(Lines.GetRowCellValue(0, "Activity")));
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                // Its line is stored under ItemSeqNo, the line number the screen writes; no other sequence column is left empty.
+                DataTable Stored = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select * from t_item_bom_defn where ItemId = '5001'").Tables[0];
+                Assert.DoesNotContain(Stored.Columns.Cast<DataColumn>(), C => C.ColumnName.EndsWith("SeqNo") && Stored.Rows[0][C] is DBNull);
                 // A new entry after it shows no unit of the bill opened before.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
                 Assert.Equal("", Field<LabelControl>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ctrl_Unit").Text);
@@ -594,6 +641,29 @@ namespace iReckoner.Tests
             Assert.Equal(Current.UserId, Convert.ToString(Saved["CreatedBy"]));
         }
 
+        /// <summary>Promo Code (1_5_8) keeps its codes in t_promo_code, the table the documents and the party view read; its browser lists them.</summary>
+        [Fact]
+        public void PromoCodeIsSavedWhereThePromotionsAreRead()
+        {
+            string Name = "Test Promo " + DateTime.Now.Ticks;
+            using (Form Screen = Open<Form>("Promo Code", "1_5_8"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                Editor(Screen, "PromoName").Text = Name;
+                Editor(Screen, "PromotionType").Text = "D";
+                Editor(Screen, "Value").Text = "10";
+                // Not active: the other tests' documents get no promotion from it.
+                ((CheckEdit)Editor(Screen, "Active")).Checked = false;
+                Bar.Save();
+                DataRow Saved = Rows("t_promo_code", "PromoCodeId = '" + Editor(Screen, "PromoCodeId").Text + "'").Single();
+                Assert.Equal(new object[] { Name, "D", 10m, "N" }, new[] { Saved["PromoName"], Saved["PromotionType"], Convert.ToDecimal(Saved["Value"]), Saved["Active"] });
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Assert.Single(Grid.ds_ShowBrowserData.Tables[0].Select("PromoName = '" + Name + "'"));
+            }
+        }
+
         /// <summary>Party groups (1_3_4), item groups (1_7_3) and cost centres (1_4_12) from their menu entries.</summary>
         [Theory]
         [InlineData("1_3_4", "PartyGroupName", "t_party_group_defn", "PartyGroupId")]
@@ -605,8 +675,8 @@ namespace iReckoner.Tests
                 CreatesBrowsesAndEdits(Screen, NameColumn, Table, IdColumn);
         }
 
-        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type
-        /// and remarks are saved and come back.</summary>
+        /// <summary>Financial Year (1_4_7_x): a stored year opens from the browse grid without an error, and its year type,
+        /// off days (listed, None for a year that is not a calendar year) and remarks are saved and come back.</summary>
         [Fact]
         public void FinancialYearOpensAndKeepsItsTypeAndRemarks()
         {
@@ -619,12 +689,17 @@ namespace iReckoner.Tests
                 Messages.Clear();
                 Grid.SetPosition();
                 Assert.Empty(Messages);
+                // A calendar year's off days are picked from their lists; any other year's are set to None (4).
+                ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Calender";
+                Editor(Screen, "FirstOffDay").Text = "Sunday";
+                Assert.Equal("Sunday", ((LookUpEdit)Editor(Screen, "FirstOffDay")).EditValue);
                 ((LookUpEdit)Editor(Screen, "YearType")).EditValue = "Financial";
+                Assert.Equal("None", Editor(Screen, "OffDaysPerWeek").Text);
                 Editor(Screen, "Remarks").Text = Remarks;
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 DataRow Saved = Rows("t_year_master", "YearId = " + Id)[0];
                 Assert.Equal(Remarks, Saved["Remarks"]);
-                Assert.Equal("Financial", Saved["YearType"]);
+                Assert.Equal(new object[] { "Financial", "4" }, new[] { Saved["YearType"], Saved["OffDaysPerWeek"] });
             }
         }
 
@@ -922,7 +997,7 @@ namespace iReckoner.Tests
         }
 
         /// <summary>Account (menu 1_4_3): a seeded account opened for Modify shows its status (Open, the one the vouchers
-        /// offer) and keeps it when saved unchanged.</summary>
+        /// offer) and keeps it when saved with a nature picked from its list.</summary>
         [Fact]
         public void AccountKeepsItsStatusOnModify()
         {
@@ -933,8 +1008,10 @@ namespace iReckoner.Tests
                 Grid._position = "1002";
                 Screen.modify_del();
                 Assert.Equal("Open", Editor(Screen, "Status").Text);
+                Editor(Screen, "AccountNature").Text = "Balance Sheet";
                 Screen.save();
-                Assert.Equal("O", Rows("t_account_master", "AccountId = '1002'")[0]["Status"]);
+                DataRow Saved = Rows("t_account_master", "AccountId = '1002'")[0];
+                Assert.Equal(new object[] { "O", "B" }, new[] { Saved["Status"], Saved["AccountNature"] });
             }
         }
 
