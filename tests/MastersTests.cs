@@ -1218,7 +1218,7 @@ namespace iReckoner.Tests
                 Assert.Contains("Red", Values.Properties.Items.Cast<object>().Select(Convert.ToString));
             }
             // A list value turns on the document entry's attribute matrix: the other tests enter documents without it.
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'; update t_attribute_defn set ListValue = 'N' where AttributeId = 'EntitiyAttr1'");
         }
 
         /// <summary>Tax Group (menu 1_4_15): the TDS group opened from the grid shows its WHT/TDS category.</summary>
