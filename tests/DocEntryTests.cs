@@ -84,7 +84,7 @@ namespace iReckoner.Tests
                                 R["ReturnRM"] = Math.Max(0m, Convert.ToDecimal(R["ToBeReturnRM"]));
                             Call(F, "btnOk_Click", F, EventArgs.Empty);
                         });
-                    else if (F is DocEntry.Browser.TDSDedFrm || F is DocEntry.frmAccountPopup)
+                    else if (F is DocEntry.Browser.TDSDedFrm || F is DocEntry.frmAccountPopup || F is DocEntry.iReckPromotionSelection)
                         Later(F, () => typeof(DocEntry.GridPopup).GetMethod("OnOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F, null));
                     else if (F is DocEntry.FrmAttributewiseEntity)
                         Later(F, () =>
@@ -559,6 +559,15 @@ namespace iReckoner.Tests
                 DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(new[] { "5001 0", "5002 10" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["DiscountPercent"]).ToString("0")).ToArray());
+                // A typed 5 %, then the promotion picked by the cell's own button: the cell keeps the pick.
+                var View = (DevExpress.XtraGrid.Views.Grid.GridView)Field(Entry, "gridView_Product");
+                View.FocusedRowHandle = 1;
+                View.FocusedColumn = View.Columns["DiscountPercent"];
+                View.ShowEditor();
+                View.ActiveEditor.EditValue = 5m;
+                View.ActiveEditor.Controls.OfType<Button>().First().PerformClick();
+                View.CloseEditor();
+                Assert.Equal(10m, Convert.ToDecimal(Lines.Rows[1]["DiscountPercent"]));
             }
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); Forget(); }
         });

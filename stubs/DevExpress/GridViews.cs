@@ -898,6 +898,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (CustomUnboundColumnData != null) CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, ListSourceIndexOfRow(row), value, false, row));
             }
             else SetFieldValue(row, column.FieldName, value);
+            if (activeEditor != null && !postingEditor && rowHandle == editorRow && column == editorColumn) { activeEditor.SetEditValueSilently(GetRowCellValue(rowHandle, column)); activeEditor.RefreshEditValue(); } // the open editor shows (and posts) the value set for its cell
             if (SameValue(old, GetRowCellValue(rowHandle, column)) && SameValue(old, value)) return;
             if (IsVisible) gridControl.InvalidateRows();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
