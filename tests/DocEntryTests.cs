@@ -84,7 +84,7 @@ namespace iReckoner.Tests
                                 R["ReturnRM"] = Math.Max(0m, Convert.ToDecimal(R["ToBeReturnRM"]));
                             Call(F, "btnOk_Click", F, EventArgs.Empty);
                         });
-                    else if (F is DocEntry.Browser.TDSDedFrm || F is DocEntry.frmAccountPopup)
+                    else if (F is DocEntry.Browser.TDSDedFrm || F is DocEntry.frmAccountPopup || F is DocEntry.iReckPromotionSelection)
                         Later(F, () => typeof(DocEntry.GridPopup).GetMethod("OnOk", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F, null));
                     else if (F is DocEntry.FrmAttributewiseEntity)
                         Later(F, () =>
@@ -274,6 +274,9 @@ namespace iReckoner.Tests
             Application.DoEvents();
             Call(Field(Viewer, "docView1"), "PostDocument");
             Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', count(v.VchSeqNo)) from t_doc_header h left join t_doc_voucher v using (DocId, DocType, DocNo) where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)));
+            // The reloaded view's Voucher grid lists that line, under its account's name.
+            DataTable Voucher = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Viewer, "docView1"), "gc_voucher")).DataSource;
+            Assert.Equal(Scalar("select AccountName from t_account_master where AccountId = '2001'"), Convert.ToString(Voucher.Rows.Cast<DataRow>().Single()["AccountName"]));
         });
 
         [Fact]
@@ -291,12 +294,33 @@ namespace iReckoner.Tests
             Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
             global::Common.DocStageAuth Stage = Viewer.Controls.Find("flowLayoutPanel1", true).Single().Controls.OfType<global::Common.DocStageAuth>().Single();
             Call(Stage, "ApproveDocument", "A", "", "", "Approved");
+            // Rejected then from its tile as it was (a view opened before the approval), the approved order is refused, and stays approved.
+            Call(Stage, "ApproveDocument", "R", "", "", "Rejected");
+            Assert.Contains(Messages, M => M.Contains("is not waiting for approval"));
             Assert.Equal("1", Scalar("select StageStatus from t_doc_auths_trans" + Where));
             Assert.Equal("1", Scalar("select Status from t_doc_header" + Where));
             // Posted again from its view, it stays posted with its stage approved, and the view says so.
             Call(Field(Viewer, "docView1"), "PostDocument");
             Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', min(a.StageStatus)) from t_doc_header h join t_doc_auths_trans a using (DocId, DocType, DocNo)" + Where));
             Assert.Contains("Document Already Posted", Messages);
+        });
+
+        /// <summary>An invoice with an approval stage, posted from its entry, gets its bill when its stage is approved.</summary>
+        [Fact]
+        public void InvoiceWithAStageGetsItsBillWhenApproved() => Run(() =>
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "insert into t_doc_stage_defn (DocId, DocType, StageId, SeqNo, AuthsNo) values ('" + SalesInvoice + "', '0000', 'ST000001', 1, 1)");
+            try
+            {
+                string DocNo = EnterAndSave();
+                DocEntry.Commfunc.PostDocument(Current.UnitId, SalesInvoice, "0000", DocNo, DateTime.Now, false);
+                View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+                Viewer.Show();
+                Application.DoEvents();
+                Call(Viewer.Controls.Find("flowLayoutPanel1", true).Single().Controls.OfType<global::Common.DocStageAuth>().Single(), "ApproveDocument", "A", "", "", "");
+                Assert.Equal("1 1", Scalar("select concat(min(h.Status), ' ', count(v.VchSeqNo)) from t_doc_header h left join t_doc_voucher v using (DocId, DocType, DocNo) where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)));
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_doc_stage_defn where DocId = '" + SalesInvoice + "'"); }
         });
 
         [Fact]
@@ -560,6 +584,15 @@ namespace iReckoner.Tests
                 DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(new[] { "5001 0", "5002 10" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["DiscountPercent"]).ToString("0")).ToArray());
+                // A typed 5 %, then the promotion picked by the cell's own button: the cell keeps the pick.
+                var View = (DevExpress.XtraGrid.Views.Grid.GridView)Field(Entry, "gridView_Product");
+                View.FocusedRowHandle = 1;
+                View.FocusedColumn = View.Columns["DiscountPercent"];
+                View.ShowEditor();
+                View.ActiveEditor.EditValue = 5m;
+                View.ActiveEditor.Controls.OfType<Button>().First().PerformClick();
+                View.CloseEditor();
+                Assert.Equal(10m, Convert.ToDecimal(Lines.Rows[1]["DiscountPercent"]));
             }
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); Forget(); }
         });

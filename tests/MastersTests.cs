@@ -547,7 +547,7 @@ namespace iReckoner.Tests
             {
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_item_bom_defn where ItemId = '5001'");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding')");
-                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, SeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, 1, '5003', 2, 'A1')");
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_item_bom_defn (CompanyID, ItemId, ItemSeqNo, CompItemId, Qty, ActivityId) values ('00000001', '5001', 1, '5003', 2, 'A1')");
                 Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_item_master set ProdBaseQty = null where ItemId = '5001'");
                 // Maximized: the docked form was moved between the MDI client's layout and its maximized bounds for ever;
                 // undocked after 20 moves, the loop ends and the test fails.
@@ -568,6 +568,9 @@ namespace iReckoner.Tests
                 // Saved again with its Base Qty left empty: the bill and the empty base quantity are stored without an error.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                // Its line is stored under ItemSeqNo, the line number the screen writes; no other sequence column is left empty.
+                DataTable Stored = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select * from t_item_bom_defn where ItemId = '5001'").Tables[0];
+                Assert.DoesNotContain(Stored.Columns.Cast<DataColumn>(), C => C.ColumnName.EndsWith("SeqNo") && Stored.Rows[0][C] is DBNull);
                 // A new entry after it shows no unit of the bill opened before.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
                 Assert.Equal("", Field<LabelControl>(Field<iReckoner.Masters.BOM.BOM>(Screen, "BOM1"), "ctrl_Unit").Text);
@@ -1215,7 +1218,7 @@ namespace iReckoner.Tests
                 Assert.Contains("Red", Values.Properties.Items.Cast<object>().Select(Convert.ToString));
             }
             // A list value turns on the document entry's attribute matrix: the other tests enter documents without it.
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_attribute_list_value_defn where AttributeId = 'EntitiyAttr1'; update t_attribute_defn set ListValue = 'N' where AttributeId = 'EntitiyAttr1'");
         }
 
         /// <summary>Tax Group (menu 1_4_15): the TDS group opened from the grid shows its WHT/TDS category.</summary>
