@@ -309,14 +309,15 @@ namespace iReckoner.Tests
         }
 
         /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time;
-        /// its Status list offers Open, a stock unit with a secondary one fills that unit and the factor, and its Category and
-        /// Routing lists offer their code and the saved routings.</summary>
+        /// its Status list offers Open, a stock unit with a secondary one fills that unit and the factor, and its Category,
+        /// Routing and Test Plan lists offer their code, the saved routings and the test plans.</summary>
         [Fact]
         public void ItemIsSaved()
         {
             string Name = "Test Item " + DateTime.Now.Ticks;
             SignIn();
             Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_Routing (CompID, RoutingName, SeqNo) values ('00000001', 'Weld Line', 1)");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_TestPlan (CompID, PlanId, PlanName, TestId) values ('00000001', 'P1', 'Thread Check', 'T1')");
             using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
             {
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
@@ -328,12 +329,13 @@ namespace iReckoner.Tests
                 Assert.Equal("Open", Editor(Screen, "Status").Text);
                 ((LookUpEdit)Editor(Screen, "StockUom")).EditValue = "Box";
                 Assert.Equal(new[] { "Nos", "10" }, new[] { Convert.ToString(((LookUpEdit)Editor(Screen, "SecondaryUOM")).EditValue), Convert.ToDecimal(Editor(Screen, "ConvFactor").Text).ToString("0") });
-                // Its category is picked by name, and its routing from those the Routing screen saved (t_Routing).
+                // Its category is picked by name, its routing from those the Routing screen saved (t_Routing), its test plan from t_TestPlan.
                 Editor(Screen, "Category").Text = "Spares";
                 Editor(Screen, "RoutingName").Text = "Weld Line";
+                Editor(Screen, "TestPlan").Text = "Thread Check";
                 Screen.save();
                 DataRow Saved = Rows("t_item_master", "ItemName = '" + Name + "'").Single();
-                Assert.Equal(new object[] { "S", "Weld Line" }, new[] { Saved["Category"], Saved["RoutingName"] });
+                Assert.Equal(new object[] { "S", "Weld Line", "T1" }, new[] { Saved["Category"], Saved["RoutingName"], Saved["TestPlan"] });
                 Editor(Screen, "CatalogNo").Text = "CAT2";
                 Messages.Clear();
                 Screen.save();

@@ -907,7 +907,8 @@ namespace iReckoner.Masters.Item_Master
             // 
             // lookUpEdit2
             // 
-            this.lookUpEdit2.Name = "lookUpEdit2";
+            // The test plan lookup: named after the item's column, whose list (Item_all's "TestPlan") it finds by that name.
+            this.lookUpEdit2.Name = "TestPlan";
             this.lookUpEdit2.StyleController = this.layoutControl_Item;
             // 
             // Specification5
@@ -1395,7 +1396,7 @@ namespace iReckoner.Masters.Item_Master
             this.layoutControlItem79.Name = "layoutControlItem79";
             this.layoutControlGroup1.AddItem(this.layoutControlItem79);
             this.layoutControlItem80.Control = this.lookUpEdit2;
-            this.layoutControlItem80.Text = "lookUpEdit2";
+            this.layoutControlItem80.Text = "TestPlan";
             this.layoutControlItem80.Name = "layoutControlItem80";
             this.layoutControlGroup1.AddItem(this.layoutControlItem80);
             this.layoutControlItem81.Control = this.Specification5;
