@@ -673,7 +673,7 @@ INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'PartyGroup', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_party_group_defn g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
   (1, 'Plan', 'GridData', 'select distinct PlanId, PlanName from t_TestPlan'),
   (1, 'PriceList', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_price_list_header g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
-  (1, 'TaxGroup', 'GridData', 'select * from t_tax_group_header'),
+  (1, 'TaxGroup', 'GridData', 'select t.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_tax_group_header t left join t_user_master cu on cast(cu.UserId as char) = t.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = t.ModifyBy'),
   (1, 'User', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_user_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy'),
   (1, 'Year', 'GridData', 'select g.*, cu.UserName LoginName, mu.UserName ModifyLogin from t_year_master g left join t_user_master cu on cast(cu.UserId as char) = g.CreatedBy left join t_user_master mu on cast(mu.UserId as char) = g.ModifyBy');
 

@@ -138,7 +138,10 @@ CREATE TABLE IF NOT EXISTS t_TestPlan (
   PlanName varchar(100) NULL,
   PRIMARY KEY (TestId)
 );
-ALTER TABLE t_tax_group_header ADD COLUMN IF NOT EXISTS TaxGroupName varchar(100) NULL;
+-- The Tax Group entry's other editors (its save takes the table's columns by the editors' names).
+ALTER TABLE t_tax_group_header ADD COLUMN IF NOT EXISTS TaxGroupName varchar(100) NULL, ADD COLUMN IF NOT EXISTS Remarks varchar(500) NULL, ADD COLUMN IF NOT EXISTS SecondaryAccountId varchar(20) NULL,
+  ADD COLUMN IF NOT EXISTS TaxApplicability varchar(10) NULL, ADD COLUMN IF NOT EXISTS CreatedBy varchar(20) NULL, ADD COLUMN IF NOT EXISTS CreatedDate datetime NULL DEFAULT current_timestamp,
+  ADD COLUMN IF NOT EXISTS ModifyBy varchar(20) NULL, ADD COLUMN IF NOT EXISTS ModifyDate datetime NULL;
 ALTER TABLE t_item_master ADD COLUMN IF NOT EXISTS Category varchar(20) NULL, ADD COLUMN IF NOT EXISTS Source varchar(20) NULL, ADD COLUMN IF NOT EXISTS Purpose varchar(20) NULL, ADD COLUMN IF NOT EXISTS Status varchar(20) NULL, ADD COLUMN IF NOT EXISTS DefaultSupp varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS SalesTaxGroupId varchar(20) NULL, ADD COLUMN IF NOT EXISTS PurAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS StkAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS VarrienceAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS ConsAccount varchar(20) NULL, ADD COLUMN IF NOT EXISTS TestPlan varchar(20) NULL;
 -- The documents' seed items (30_documents.sql) as the price list and BOM read them: sold, bought, stocked, open ('O'),
 -- finished (item_type 9, which the BOM offers as a component; 30_documents.sql gives it).

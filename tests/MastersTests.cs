@@ -1233,6 +1233,14 @@ namespace iReckoner.Tests
                 Grid._position = "TDS1";
                 Grid.SetPosition();
                 Assert.Equal("WHT/TDS", Editor(Screen, "TaxCategory").Text);
+                // Saved with a rate line and remarks, the remarks are stored with the group.
+                object Entry = Field<object>(Screen, "iReckUscTaxGroup1");
+                Field<DataTable>(Entry, "DtDetail").Rows.Add("00000001", "TDS1", "TDS", "TDS", "03", 1);
+                Editor(Screen, "Remarks").Text = "On contracts";
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
+                Assert.Equal("On contracts", Rows("t_tax_group_header", "TaxGroupId = 'TDS1'").Single()["Remarks"]);
             }
         }
 
