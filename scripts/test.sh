@@ -13,8 +13,9 @@ for class in $(grep -ho 'public class [A-Za-z]*Tests\b' tests/*.cs | awk '{print
         out=$(xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/iReckoner.Tests.csproj --no-build \
             --blame-hang --blame-hang-timeout 3m --blame-hang-dump-type none \
             --filter "FullyQualifiedName~iReckoner.Tests.$class." "$@" 2>&1) || true
-        echo "$out" | grep -qE "(Passed|Failed)!  - Failed:" && break
-        echo "$class: the test host hung"
+        # A virtual display that did not come up fails the whole class: it runs once more too.
+        echo "$out" | grep -qE "(Passed|Failed)!  - Failed:" && ! echo "$out" | grep -q "Could not open display" && break
+        echo "$class: the test host hung or had no display"
     done
     echo "$out" | grep -vE "^\s*$" | grep -E "Failed |Error Message|Assert|Exception|Passed!|Failed!|Total tests|aborted|hang" || true
     summary=$(echo "$out" | grep -E "(Passed|Failed)!  - Failed:" | tail -1)
