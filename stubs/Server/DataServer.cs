@@ -575,7 +575,8 @@ namespace iReckoner.Server
 
         /// <summary>Posts (Action P: Status 1) or rejects (Action R: Status 2) a document, or sets the
         /// Status given; statements configured for submitdocument run instead when there are any.
-        /// A Post of a document already posted (1), waiting for approval (3) or closed (4) changes nothing and answers so.</summary>
+        /// A Post of a document already posted (1), waiting for approval (3, with a stage pending) or closed (4) changes nothing and answers so;
+        /// one saved pending with no stage (a salary revision, Status 3) is posted.</summary>
         async Task<Reply> SubmitDocument(Req Q)
         {
             string Action = Q.Get("Action").ToUpperInvariant();
@@ -589,7 +590,8 @@ namespace iReckoner.Server
                 string Now = Post ? Db.Text(await Db.Scalar(Conn, "select Status from t_doc_header where DocId = @d and DocType = @t and DocNo = @n and (@u = '' or UnitId = @u)", null,
                     "@d", Q.Get("DocId"), "@t", Q.Get("DocType"), "@n", Q.Get("DocNo"), "@u", Q.Get("UnitId"))) : "";
                 if (Now == "1" || Now == "4") return Reply.Raw("Document Already Posted");
-                if (Now == "3") return Reply.Raw("Document Already Sent for Approval");
+                if (Now == "3" && await Db.Scalar(Conn, "select 1 from t_doc_auths_trans where DocId = @d and DocType = @t and DocNo = @n and StageStatus = '0'", null,
+                    "@d", Q.Get("DocId"), "@t", Q.Get("DocType"), "@n", Q.Get("DocNo")) != null) return Reply.Raw("Document Already Sent for Approval");
                 if ((await DocQueries(Conn, "submitdocument", Q.Get("DocId"))).Count > 0) return await DocumentDml(Q, "submitdocument", Answer);
                 int N = await Db.Execute(Conn, "update t_doc_header set Status = @s where DocId = @d and DocType = @t and DocNo = @n and (@u = '' or UnitId = @u)", null,
                     "@s", Status, "@d", Q.Get("DocId"), "@t", Q.Get("DocType"), "@n", Q.Get("DocNo"), "@u", Q.Get("UnitId"));
