@@ -362,6 +362,7 @@ insert ignore into t_pre_query (QueryType, DocId, ControlName, Query) values
       from t_investment_detail where RefSeqNo <> ''3'' and EmployeeId = P_PARTYID and FinancialYear = P_DOCSLNO order by SeqNo');
 
 insert ignore into t_code_master (CodeId, CodeValue, CodeName) values
+  ('leave_status', '0', 'Pending'),
   ('leave_status', '1', 'Applied'),
   ('leave_status', '3', 'Sanctioned'),
   ('leave_status', '2', 'Cancelled'),

@@ -574,7 +574,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>The leave view's Modify (the main window's toolbar) opens the leave entry with the document's two lines.</summary>
+        /// <summary>The leave view shows a line's status 0 (Pending) by name, and its Modify (the main window's toolbar) opens the leave entry with the document's two lines.</summary>
         [Fact]
         public void LeaveViewModifyOpensTheEntryWithTheDocumentsLines()
         {
@@ -585,11 +585,13 @@ namespace iReckoner.Tests
                 string Day = Start.ToString("yyyy-MM-dd");
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "delete from t_hrm_detail where DocId = '30000082' and EmpId = 1002; delete from t_doc_header where DocId = '30000082' and DocNo = 900005;"
                     + "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status) values ('00000001', '30000082', '0000', 900005, '900005', '" + Day + "', '1');"
-                    + "insert into t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) values ('00000001', '30000082', '0000', 900005, 1, 1002, '00000001', '" + Day + "', 2, '1', 'Personal'),"
+                    + "insert into t_hrm_detail (UnitId, DocId, DocType, DocNo, SeqNo, EmpId, DocNature, DocStartDate, DocPeriod, SeqStatus, Purpose) values ('00000001', '30000082', '0000', 900005, 1, 1002, '00000001', '" + Day + "', 2, '0', 'Personal'),"
                     + " ('00000001', '30000082', '0000', 900005, 2, 1002, '00000002', '" + Start.AddDays(5).ToString("yyyy-MM-dd") + "', 1, '1', 'Travel');");
                 using (global::Payroll.Leave.View.LeaveViewFrm View = new global::Payroll.Leave.View.LeaveViewFrm("Leave", Current.Profileid, Current.CompId, Current.UserId, "00000001", "0000", "30000082", "900005"))
                 {
                     View.Show();
+                    // The first line's SeqStatus 0 (a leave added from the entry's leave-type list) is named in the view.
+                    Assert.Equal("Pending", Field<GridView>(View, "gridView1").GetRowCellDisplayText(0, "SeqStatus"));
                     View.modify_del();
                 }
                 using (global::Payroll.Leave.LeaveEntry Entry = Application.OpenForms.OfType<global::Payroll.Leave.LeaveEntry>().Single())
