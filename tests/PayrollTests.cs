@@ -395,7 +395,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
-        /// <summary>J001-26: a saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen, with its status.</summary>
+        /// <summary>J001-26: a saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen, with its status and number.</summary>
         [Fact]
         public void SalaryProcessingDocumentOpensFromItsBrowser()
         {
@@ -417,6 +417,8 @@ namespace iReckoner.Tests
                 {
                     Assert.Equal("900003", Field<TextEdit>(Screen, "DocSlNo").Text);
                     Assert.Equal("Posted", Field<LabelControl>(Screen, "Status").Text);
+                    // its Doc No, the number a Modify's Save writes the document back under
+                    Assert.Equal(900003, Convert.ToInt32(Field<LookUpEdit>(Screen, "Txt_DocNo").EditValue));
                 }
                 Assert.Empty(Messages);
             }

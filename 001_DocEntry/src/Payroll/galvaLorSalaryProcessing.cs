@@ -83,8 +83,7 @@ namespace Payroll
                     // or Rows.Add throws.
                     DtTxt_DocNo.Rows.Add(Convert.ToString(ds.Tables[0].Rows[0]["DocNo"]), Convert.ToString(ds.Tables[0].Rows[0]["DocNo"]));
                     Txt_DocNo.Properties.DataSource = DtTxt_DocNo;
-                    // Only one row exists, so index 1 points past it.
-                    Txt_DocNo.ItemIndex = 1;
+                    Txt_DocNo.ItemIndex = 0;
                     Txt_DocNo.Properties.ReadOnly = true;
 
                     DocSlNo.Text = Convert.ToString(ds.Tables[0].Rows[0]["DocSlNo"]);

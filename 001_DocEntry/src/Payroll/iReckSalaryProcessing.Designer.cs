@@ -95,6 +95,8 @@ namespace Payroll
             this.PeriodId.Name = "PeriodId";
             this.TemplateName.Name = "TemplateName";
             this.Txt_DocNo.Name = "Txt_DocNo";
+            this.Txt_DocNo.Properties.ValueMember = "DocNo";
+            this.Txt_DocNo.Properties.DisplayMember = "DocNum";
             this.Txt_DocNo.EditValueChanged += new System.EventHandler(this.Txt_DocNo_EditValueChanged);
             this.EmployeeId.Name = "EmployeeId";
             this.DepartmentId.Name = "DepartmentId";
