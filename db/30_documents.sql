@@ -31,8 +31,8 @@ CREATE TABLE IF NOT EXISTS t_tax_group_header (
   TaxCategory varchar(2) NOT NULL DEFAULT '02',
   MinAmount decimal(18,2) NULL,
   MaxAmount decimal(18,2) NULL,
-  Applicable_On varchar(50) NULL,
-  Applicable_When varchar(50) NULL,
+  Applicable_On text NULL,
+  Applicable_When text NULL,
   PrimaryAccountId varchar(20) NULL,
   EndDate date NULL,
   Active char(1) NULL DEFAULT 'Y',
@@ -550,7 +550,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('getDocumentInfo', '*', 1, 'Document', 'select h.UnitId, h.DocId, h.DocType, h.DocNo, h.DocSlNo, h.DocDate, h.PartyId, h.CurrencyId, h.CurrencyRate, h.Status, h.DocRemarks, h.HeadAttr1, h.HeadAttr2, h.HeadAttr3, h.HeadAttr4, h.HeadAttr5, h.HeadAttr40, h.TermId, h.DueDate, h.CustomerRefNo, h.CustRefDate, h.WarehouseId, h.AgentId, h.ExecutiveId, h.ConsigneeId, h.GeneralTerm, h.OtherDiscount, h.RoundingCharge, h.ShipCharges,
       u.UnitName, concat_ws('' '', u.Address1, u.City, u.State) WarehouseAddress, p.PartyName, p.PerAdd1, p.PerAdd2, p.PerCity, p.PerState, p.PerZip, p.PerTelephone, dd.DocDesc, c.CurrencySymbol, c.ShortName CurrencyName, t.TermName, w.WarehouseName,
-      c.CurrencySymbol CurrencySymbol1, st.CodeName StatusName, h.BillNo, h.BillDate, h.CommisionValue, ag.PartyName AgentName, ex.PartyName ExecutiveName, cn.PartyName ConsigneeName, wi.WarehouseName WarehouseInName,
+      c.CurrencySymbol CurrencySymbol1, st.CodeName StatusName, h.BillNo, h.BillDate, h.CommisionValue, ag.PartyName AgentName, ex.PartyName ExecutiveName, cn.PartyName ConsigneeName, wi.WarehouseName WarehouseInName, cc.CostCentreName,
       d.ItemSeqNo, d.ItemId, i.ItemName, i.ItemRefId, i.ItemRefId ItemRef, d.ItemUOM, d.ItemQty, d.ItemRejectedQty, d.PhysicalQty, 0.0 AvlStockQty, d.UnitPrice,
       d.UnitPrice * (1 - coalesce(d.DiscountPercent, 0) / 100) NetRateExcludeTax, d.DiscountPercent, d.TaxCd, d.TaxValue, d.TaxAmount, d.NetRate, d.ItemReqDate, d.DeliveryDate, d.ItemRemarks, d.JobNumber JobNumber,
       d.RefUnitId, d.RefDocId, d.RefDocType, d.RefDocNo, r.DocSlNo RefDocSlNo, rd.DocDesc RefDocTypeName
@@ -568,6 +568,7 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     left join t_party_master ag on ag.PartyId = h.AgentId
     left join t_party_master ex on ex.PartyId = h.ExecutiveId
     left join t_party_master cn on cn.PartyId = h.ConsigneeId
+    left join t_cost_centre_master cc on cc.CostCentreId = h.Costcenter
     left join t_doc_header r on r.UnitId = d.RefUnitId and r.DocId = d.RefDocId and r.DocType = d.RefDocType and r.DocNo = d.RefDocNo
     left join t_doc_defn rd on rd.DocId = d.RefDocId and rd.DocType = d.RefDocType
     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo

@@ -214,12 +214,15 @@ namespace iReckoner.Tests
         [Fact]
         public void DocumentViewShowsThePartysAddress() => Run(() =>
         {
-            string DocNo = EnterAndSave();
+            // Saved with a cost centre, the view names it.
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "insert ignore into t_cost_centre_master (CostCentreId, CostCentreName) values ('CC01', 'Chennai Branch')");
+            string DocNo = EnterAndSave(SalesInvoice, "", Entry => { ((ButtonEdit)Field(Entry, "Costcenter")).Text = "Chennai Branch"; ((ButtonEdit)Field(Entry, "Costcenter")).Tag = "CC01"; });
             View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
             Viewer.Show();
             Application.DoEvents();
             LabelControl Address = (LabelControl)Field(Field(Viewer, "docView1"), "Address");
             Assert.Equal("Saved Rs", ((LabelControl)Field(Field(Viewer, "docView1"), "StatusName")).Text + " " + ((LabelControl)Field(Field(Viewer, "docView1"), "CurrencySymbol1")).Text);
+            Assert.Equal("Chennai Branch", ((LabelControl)Field(Field(Viewer, "docView1"), "CostCentreName")).Text);
             Assert.Equal(Scalar("select concat(coalesce(p.PerAdd1, ''), coalesce(p.PerAdd2, '')) from t_doc_header h join t_party_master p on p.PartyId = h.PartyId where h.DocId = '" + SalesInvoice + "' and h.DocNo = " + long.Parse(DocNo)), Address.Text.Split('\n')[0]);
             using (var Shot = new System.Drawing.Bitmap(Address.Width, Address.Height))
             {

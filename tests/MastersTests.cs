@@ -1237,10 +1237,13 @@ namespace iReckoner.Tests
                 object Entry = Field<object>(Screen, "iReckUscTaxGroup1");
                 Field<DataTable>(Entry, "DtDetail").Rows.Add("00000001", "TDS1", "TDS", "TDS", "03", 1);
                 Editor(Screen, "Remarks").Text = "On contracts";
+                // A condition of two clauses (over 50 characters) is stored whole.
+                Field<iReckoner.Masters.ConditionApplicable.iReckUscApplicableWhen>(Entry, "Applicable_When1").filterString = "[PartyId] = 'CUST-EXPORT-0001' Or [PartyId] = 'CUST-DOMESTIC-0002'";
                 Messages.Clear();
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
                 Assert.True(Messages.SequenceEqual(new[] { "Records saved successfully." }), string.Join(" | ", Messages));
                 Assert.Equal("On contracts", Rows("t_tax_group_header", "TaxGroupId = 'TDS1'").Single()["Remarks"]);
+                Assert.Equal("([PartyId] = 'CUST-EXPORT-0001') Or ([PartyId] = 'CUST-DOMESTIC-0002')", Rows("t_tax_group_header", "TaxGroupId = 'TDS1'").Single()["Applicable_When"]);
             }
         }
 
