@@ -503,7 +503,7 @@ namespace iReckoner.Tests
         });
 
         /// <summary>J001-24: a bill-wise receipt lists the pending invoices of the party of the account picked (the
-        /// party list by AccountId) and saves a receipt against two of them with an adjustment each.</summary>
+        /// party list by AccountId) and saves a receipt against two of them with an adjustment each, then posts it from the entry.</summary>
         [Fact]
         public void BillWiseReceiptSettlesTwoPendingInvoicesOfTheParty() => Run(() =>
         {
@@ -534,6 +534,9 @@ namespace iReckoner.Tests
             Assert.Equal(new[] { "990301 400 " + Saved.Split('[', '@')[1], "990302 600 " + Saved.Split('[', '@')[1] },
                 Current.NodeService.ExecuteSelectStatement(Session.Profile, "select DocNo, AdjAmt, PredVchNo from t_rec_pay_transaction where PredDocId = '30000002' and " + Bills + " order by DocNo").Tables[0]
                     .Rows.Cast<DataRow>().Select(R => R["DocNo"] + " " + Convert.ToDecimal(R["AdjAmt"]).ToString("0") + " " + R["PredVchNo"]));
+            // Post from the bill-wise entry posts the saved receipt.
+            Voucher.SubmitDocument();
+            Assert.Equal("1", Scalar("select Status from t_doc_header where DocId = '30000002' and DocNo = " + Saved.Split('[', '@')[1]));
         });
 
         /// <summary>The bill-wise receipt lists the parties of the account picked while a party without an account exists.</summary>

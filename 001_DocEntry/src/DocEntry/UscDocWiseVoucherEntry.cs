@@ -1038,6 +1038,11 @@ namespace DocEntry
         /// Only header texts and tags are cleared. The grid, the currency, the rate and the totals
         /// keep their values.
         /// </summary>
+        internal void PostDocument()
+        {
+            if (DocNo != "") Commfunc.PostDocument(UnitId, DocId, DocType, DocNo, ctrl_DocDate.DateTime, true);
+        }
+
         internal void ReSet()
         {
             try

@@ -237,7 +237,10 @@ namespace DocEntry.Voucher
         }
         public void SubmitDocument()
         {
-            uscVchEntry1.PostDocument();
+            if (objBillWise != null)
+                objBillWise.PostDocument();
+            else
+                uscVchEntry1.PostDocument();
         }
         public void RejectDocument()
         {
