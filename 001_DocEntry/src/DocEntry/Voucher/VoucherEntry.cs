@@ -96,7 +96,7 @@ namespace DocEntry.Voucher
                 if (chkDocWiseEntry.Checked)
                 {
                     // Only one entry control is kept on the form. The other field is set to null,
-                    // and reSet and SaveDocument use that null to tell which mode is active.
+                    // and reSet, SaveDocument and SubmitDocument use that null to tell which mode is active.
                     Controls.Remove(uscVchEntry1);
                     uscVchEntry1 = null;
                     objBillWise = new UscDocWiseVoucherEntry();
