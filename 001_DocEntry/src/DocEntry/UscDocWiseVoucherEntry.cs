@@ -1035,14 +1035,17 @@ namespace DocEntry
         }
         
         /// <summary>
-        /// Only header texts and tags are cleared. The grid, the currency, the rate and the totals
-        /// keep their values.
+        /// Posts the saved voucher (the form's Post while Bill Wise is ticked).
         /// </summary>
         internal void PostDocument()
         {
             if (DocNo != "") Commfunc.PostDocument(UnitId, DocId, DocType, DocNo, ctrl_DocDate.DateTime, true);
         }
 
+        /// <summary>
+        /// Only header texts and tags are cleared. The grid, the currency, the rate and the totals
+        /// keep their values.
+        /// </summary>
         internal void ReSet()
         {
             try
