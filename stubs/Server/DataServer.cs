@@ -587,11 +587,13 @@ namespace iReckoner.Server
             string Answer = Action == "R" ? "Document Rejected Successfully" : "Document Posted Successfully";
             using (MySqlConnection Conn = await Db.Open(Profile(Q)))
             {
-                string Now = Post ? Db.Text(await Db.Scalar(Conn, "select Status from t_doc_header where DocId = @d and DocType = @t and DocNo = @n and (@u = '' or UnitId = @u)", null,
+                // The document's Status, 3 only while one of its stages is pending.
+                string Now = Post ? Db.Text(await Db.Scalar(Conn, @"select case when h.Status = '3' and not exists (select 1 from t_doc_auths_trans a
+                    where a.DocId = h.DocId and a.DocType = h.DocType and a.DocNo = h.DocNo and a.StageStatus = '0') then '' else h.Status end
+                    from t_doc_header h where h.DocId = @d and h.DocType = @t and h.DocNo = @n and (@u = '' or h.UnitId = @u)", null,
                     "@d", Q.Get("DocId"), "@t", Q.Get("DocType"), "@n", Q.Get("DocNo"), "@u", Q.Get("UnitId"))) : "";
                 if (Now == "1" || Now == "4") return Reply.Raw("Document Already Posted");
-                if (Now == "3" && await Db.Scalar(Conn, "select 1 from t_doc_auths_trans where DocId = @d and DocType = @t and DocNo = @n and StageStatus = '0'", null,
-                    "@d", Q.Get("DocId"), "@t", Q.Get("DocType"), "@n", Q.Get("DocNo")) != null) return Reply.Raw("Document Already Sent for Approval");
+                if (Now == "3") return Reply.Raw("Document Already Sent for Approval");
                 if ((await DocQueries(Conn, "submitdocument", Q.Get("DocId"))).Count > 0) return await DocumentDml(Q, "submitdocument", Answer);
                 int N = await Db.Execute(Conn, "update t_doc_header set Status = @s where DocId = @d and DocType = @t and DocNo = @n and (@u = '' or UnitId = @u)", null,
                     "@s", Status, "@d", Q.Get("DocId"), "@t", Q.Get("DocType"), "@n", Q.Get("DocNo"), "@u", Q.Get("UnitId"));
