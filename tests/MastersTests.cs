@@ -1229,6 +1229,8 @@ namespace iReckoner.Tests
         {
             using (Form Screen = Open<Form>("Tax Group", "1_4_15"))
             {
+                // TDS1 is seeded without rate lines; the one a run before saved is dropped.
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_tax_group_detail where TaxGroupID = 'TDS1'");
                 iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
                 Grid._position = "TDS1";
                 Grid.SetPosition();
