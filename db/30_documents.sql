@@ -593,6 +593,14 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     where h.Status = ''1'' and h.DocId not in (''30000024'', ''30000044'') and find_in_set(d.ItemId, @ItemIds) > 0 and h.DocDate < date_add(@EndDate, interval 1 day)
     group by d.ItemId, h.WarehouseId');
 
+-- A sales (30000027) or purchase (30000045) invoice's bill: its voucher line (the party's account and the total,
+-- which the entry keeps in HeadAttr40), written once by its Post, its voucher or its approval below.
+create or replace view vIrInvoiceBill as
+  select h.UnitId, h.DocId, h.DocType, h.DocNo, 1 VchSeqNo, p.AccountId, h.PartyId, h.Status,
+    case when h.DocId = '30000027' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '') as decimal(18,4))) Amount, h.DocSlNo DetNarration
+  from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
+  where h.DocId in ('30000027', '30000045');
+
 -- document/submitdocument: posting (Action P) a document with approval stages (t_doc_stage_defn)
 -- makes it pending (Status 3) and opens its stages; without stages it is posted (1); R rejects (2).
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
@@ -604,23 +612,18 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
     select h.UnitId, h.DocId, h.DocType, h.DocNo, s.StageId, s.SeqNo, ''0'', ''0'', 0 from t_doc_header h
     join t_doc_stage_defn s on s.DocId = h.DocId and s.DocType = h.DocType and coalesce(s.Active, ''Y'') = ''Y''
     where h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''3'' and @Action = ''P'''),
-  -- A posted sales or purchase invoice is a bill of its party: its voucher line (the party's account and
-  -- the total, which the entry keeps in HeadAttr40), which bill-wise receipts and payments settle.
+  -- A posted sales or purchase invoice is a bill of its party (vIrInvoiceBill), which bill-wise receipts and payments settle.
   ('submitdocument', '*', 4, null, 'insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration)
-    select h.UnitId, h.DocId, h.DocType, h.DocNo, 1, p.AccountId, h.PartyId,
-      case when h.DocId = ''30000027'' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))), h.DocSlNo
-    from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
-    where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''1'' and @Action = ''P''
-      and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
+    select b.UnitId, b.DocId, b.DocType, b.DocNo, b.VchSeqNo, b.AccountId, b.PartyId, b.Amount, b.DetNarration from vIrInvoiceBill b
+    where b.DocId = @DocId and b.DocType = @DocType and b.DocNo = @DocNo and b.Status = ''1'' and @Action = ''P''
+      and not exists (select 1 from t_doc_voucher v where v.DocId = b.DocId and v.DocType = b.DocType and v.DocNo = b.DocNo)');
 -- document/sumbitvoucher: the document view's Post (Commfunc.NewPostDocument) asks for an invoice's voucher before
 -- its Post; it writes the same line, which the Post then finds (a salary voucher, 30000003, has its own in 40_common.sql).
 insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('sumbitvoucher', '*', 1, null, 'insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration)
-    select h.UnitId, h.DocId, h.DocType, h.DocNo, 1, p.AccountId, h.PartyId,
-      case when h.DocId = ''30000027'' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))), h.DocSlNo
-    from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
-    where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo
-      and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
+    select b.UnitId, b.DocId, b.DocType, b.DocNo, b.VchSeqNo, b.AccountId, b.PartyId, b.Amount, b.DetNarration from vIrInvoiceBill b
+    where b.DocId = @DocId and b.DocType = @DocType and b.DocNo = @DocNo
+      and not exists (select 1 from t_doc_voucher v where v.DocId = b.DocId and v.DocType = b.DocType and v.DocNo = b.DocNo)');
 
 -- document/authorizeDocument: a stage approved (A) or rejected (R) by a user (kept in the document's
 -- history as its 'Authorisation', which the approver list reads); the document is
@@ -636,11 +639,9 @@ insert into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
   ('authorizeDocument', '*', 4, null, 'insert into t_history_detail (HistoryId, Property, PropKey, Value)
       select last_insert_id(), ''Authorisation'', s.StageName, case when @Action = ''R'' then ''Rejected'' else ''Authorised'' end from t_stage_defn s where s.StageId = @StageId'),
   ('authorizeDocument', '*', 5, null, 'insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount, DetNarration)
-    select h.UnitId, h.DocId, h.DocType, h.DocNo, 1, p.AccountId, h.PartyId,
-      case when h.DocId = ''30000027'' then 1 else -1 end * coalesce(h.TotalAmount, cast(nullif(h.HeadAttr40, '''') as decimal(18,4))), h.DocSlNo
-    from t_doc_header h join t_party_master p on p.PartyId = h.PartyId
-    where h.DocId in (''30000027'', ''30000045'') and h.DocId = @DocId and h.DocType = @DocType and h.DocNo = @DocNo and h.Status = ''1''
-      and not exists (select 1 from t_doc_voucher v where v.DocId = h.DocId and v.DocType = h.DocType and v.DocNo = h.DocNo)');
+    select b.UnitId, b.DocId, b.DocType, b.DocNo, b.VchSeqNo, b.AccountId, b.PartyId, b.Amount, b.DetNarration from vIrInvoiceBill b
+    where b.DocId = @DocId and b.DocType = @DocType and b.DocNo = @DocNo and b.Status = ''1''
+      and not exists (select 1 from t_doc_voucher v where v.DocId = b.DocId and v.DocType = b.DocType and v.DocNo = b.DocNo)');
 
 -- One approval stage for the customer order: the administrator approves.
 insert ignore into t_stage_defn (StageId, StageName, ShortName, Active, CompanyId) values
