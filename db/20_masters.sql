@@ -297,7 +297,7 @@ CREATE TABLE IF NOT EXISTS t_territory_group_defn (
 );
 
 CREATE TABLE IF NOT EXISTS t_test_defn (
-  TestId varchar(20) NOT NULL,
+  TestId varchar(20) NOT NULL COMMENT 'number',
   TestName varchar(100) NOT NULL,
   ShortName varchar(50) NULL,
   Active char(1) NULL DEFAULT 'Y',
@@ -364,7 +364,7 @@ CREATE TABLE IF NOT EXISTS t_company_master (
 );
 
 CREATE TABLE IF NOT EXISTS t_warehouse_master (
-  WarehouseId varchar(20) NOT NULL,
+  WarehouseId varchar(20) NOT NULL COMMENT 'number',
   WarehouseName varchar(100) NOT NULL,
   ShortName varchar(50) NULL,
   ItemType varchar(20) NULL,
@@ -731,9 +731,10 @@ INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('project', 'GEN', 'General'), ('nationality', 'IN', 'Indian');
 
 -- Items (Item_Master): the columns of the documents' item table (30_documents.sql) and the further
--- ones the item entry's editors are named after (this file runs first).
+-- ones the item entry's editors are named after (this file runs first). Ids that the client reads as numbers
+-- (items, tests, warehouses) are COMMENT 'number': the server makes their new keys unpadded (5004).
 CREATE TABLE IF NOT EXISTS t_item_master (
-  ItemId varchar(20) NOT NULL,
+  ItemId varchar(20) NOT NULL COMMENT 'number',
   ItemName varchar(150) NOT NULL,
   ShortName varchar(50) NULL,
   ItemRefId varchar(50) NULL,

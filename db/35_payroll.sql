@@ -377,6 +377,22 @@ insert ignore into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) va
   ('getDocumentDetail', '30000081', 1, 't_doc_header', 'select * from t_doc_header where DocId = @DocId and DocType = @DocType and DocNo = @DocNo'),
   ('getDocumentDetail', '30000081', 2, 't_hrm_detail', 'select * from t_hrm_detail where DocId = @DocId and DocType = @DocType and DocNo = @DocNo');
 
+-- A posted salary revision (Status 1, by its Post or its last approval) becomes the employees' salary: its revised
+-- components are written into t_employee_sal_compnt_link_defn, which the next revision and salary processing read.
+create or replace view vIrSalaryRevision as
+  select h.DocId, h.DocType, h.DocNo, h.Status, i.EmployeeId, i.CompntId, i.CompntValue
+  from t_hrm_increment_detail i join t_doc_header h on h.UnitId = i.UnitId and h.DocType = i.DocType and h.DocNo = i.DocNo
+  where h.DocId = '30000085';
+insert ignore into t_srv_doc_query (Endpoint, DocId, SeqNo, TableName, Query) values
+  ('submitdocument', '*', 5, null, 'insert into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, CompntValue, ModifyBy, ModifyDate)
+    select r.EmployeeId, r.CompntId, r.CompntValue, @UserId, now() from vIrSalaryRevision r
+    where r.DocId = @DocId and r.DocType = @DocType and r.DocNo = @DocNo and r.Status = ''1'' and @Action = ''P''
+    on duplicate key update CompntValue = values(CompntValue), ModifyBy = values(ModifyBy), ModifyDate = values(ModifyDate)'),
+  ('authorizeDocument', '*', 6, null, 'insert into t_employee_sal_compnt_link_defn (EmployeeId, CompntId, CompntValue, ModifyBy, ModifyDate)
+    select r.EmployeeId, r.CompntId, r.CompntValue, @UserId, now() from vIrSalaryRevision r
+    where r.DocId = @DocId and r.DocType = @DocType and r.DocNo = @DocNo and r.Status = ''1''
+    on duplicate key update CompntValue = values(CompntValue), ModifyBy = values(ModifyBy), ModifyDate = values(ModifyDate)');
+
 -- ---------------------------------------------------------------- menu
 
 insert ignore into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values

@@ -192,6 +192,27 @@ namespace iReckoner.Tests
             Assert.Equal("0", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));
         });
 
+        /// <summary>An item saved without a price (5002 here) goes on a sales line at price 0, for the user to type over.</summary>
+        [Fact]
+        public void ItemWithoutAPriceGoesOnASalesLineAtZero() => Run(() =>
+        {
+            string Price = Scalar("select SalesPrice from t_item_master where ItemId = '5002'");
+            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Item.json");
+            Action Forget = () => { if (File.Exists(Local)) File.Delete(Local); };
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set SalesPrice = null where ItemId = '5002'");
+            Forget();
+            try
+            {
+                object Entry = Field(OpenEntry(), "uscDocEntry1");
+                Drop(Entry, "PartyId_ButtonClick");
+                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(0m, Convert.ToDecimal(Lines.Select("ItemId = '5002'").Single()["UnitPrice"]));
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set SalesPrice = " + Price + " where ItemId = '5002'"); Forget(); }
+        });
+
         [Fact]
         public void BrowserListsTheSavedInvoiceAndOpensItsView() => Run(() =>
         {

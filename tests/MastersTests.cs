@@ -336,6 +336,8 @@ namespace iReckoner.Tests
                 Screen.save();
                 DataRow Saved = Rows("t_item_master", "ItemName = '" + Name + "'").Single();
                 Assert.Equal(new object[] { "S", "Weld Line", "T1" }, new[] { Saved["Category"], Saved["RoutingName"], Saved["TestPlan"] });
+                // Its new id is the number that the documents' item file gives and their lines and BOM lines store (5004, not 00005004).
+                Assert.Equal(Convert.ToInt64(Saved["ItemId"]).ToString(), Saved["ItemId"]);
                 Editor(Screen, "CatalogNo").Text = "CAT2";
                 Messages.Clear();
                 Screen.save();

@@ -427,7 +427,7 @@ namespace iReckoner.Tests
 
         /// <summary>J001-28: a salary revision, started from its browser (menu 6_1_4), saves employee 1001's revised basic
         /// as a pending revision (SaveSalDocument); a second save is refused while that one is pending, the revision
-        /// opened again shows the revised basic, and its Post (it has no approval stage) posts it.</summary>
+        /// opened again shows the revised basic, and its Post (it has no approval stage) posts it and makes the revised basic his salary.</summary>
         [Fact]
         public void SalaryRevisionSavesTheChangedComponentAndRefusesASecondPendingOne()
         {
@@ -476,12 +476,19 @@ namespace iReckoner.Tests
                     Field<ComboBoxEdit>(Again, "TemplateName").SelectedIndex = 0;
                     Assert.Equal(33000m, Convert.ToDecimal(((DataTable)Field<GridControl>(Again, "gridControl5").DataSource).Select("EmployeeId = 1001")[0]["CompntId001"]));
                 }
-                // The pending revision has no approval stage: the browser's Post posts it.
+                // The pending revision has no approval stage: the browser's Post posts it, and only then is it his salary.
+                const string Basic = "select CompntValue from t_employee_sal_compnt_link_defn where EmployeeId = 1001 and CompntId = 'CompntId001'";
+                Assert.Equal(30000m, Convert.ToDecimal(Sql(Basic).Rows[0][0]));
                 string No = Convert.ToString(Sql("select DocNo from t_doc_header where DocId = '30000085'").Rows[0][0]);
                 Assert.Equal("Document Posted Successfully", Current.NodeService.SubmitDocument(Current.Profileid, Current.UnitId, "30000085", "0000", No, "", Current.UserId, "P"));
                 Assert.Equal("1", Convert.ToString(Sql("select Status from t_doc_header where DocId = '30000085'").Rows[0][0]));
+                Assert.Equal(33000m, Convert.ToDecimal(Sql(Basic).Rows[0][0]));
             }
-            finally { XtraMessageBox.Answering = null; }
+            finally
+            {
+                XtraMessageBox.Answering = null;
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "update t_employee_sal_compnt_link_defn set CompntValue = 30000 where EmployeeId = 1001 and CompntId = 'CompntId001'");
+            }
         }
 
         /// <summary>J001-35: projected tax, opened from its menu entry (6_3_5), lists the employees from their processed

@@ -22,6 +22,7 @@ namespace iReckoner.Server
         public bool AutoIncrement;
         public long MaxLength;
         public bool HasDefault;
+        public bool Number;         // COMMENT 'number': an id the client reads as a number, whose new keys are not zero-padded
         public bool IsNumeric => new[] { "int", "bigint", "smallint", "tinyint", "mediumint", "decimal", "double", "float", "bit", "year" }.Contains(DataType);
         public bool IsInteger => new[] { "int", "bigint", "smallint", "tinyint", "mediumint", "bit", "year" }.Contains(DataType);
         public bool IsDate => DataType == "date" || DataType == "datetime" || DataType == "timestamp";
@@ -261,7 +262,7 @@ namespace iReckoner.Server
             object Real = await Scalar(Conn, "select TABLE_NAME from information_schema.TABLES where TABLE_SCHEMA = database() and lower(TABLE_NAME) = lower(@n) order by TABLE_NAME = @n desc limit 1", Tx, "@n", Name);
             if (Real == null) return null;
             TableInfo T = new TableInfo { Name = (string)Real };
-            foreach (var R in await Rows(Conn, @"select COLUMN_NAME, DATA_TYPE, COLUMN_KEY, EXTRA, CHARACTER_MAXIMUM_LENGTH, COLUMN_DEFAULT
+            foreach (var R in await Rows(Conn, @"select COLUMN_NAME, DATA_TYPE, COLUMN_KEY, EXTRA, CHARACTER_MAXIMUM_LENGTH, COLUMN_DEFAULT, COLUMN_COMMENT
                     from information_schema.COLUMNS where TABLE_SCHEMA = database() and TABLE_NAME = @n order by ORDINAL_POSITION", Tx, "@n", T.Name))
             {
                 T.Columns.Add(new ColumnInfo
@@ -270,7 +271,8 @@ namespace iReckoner.Server
                     DataType = Text(R["DATA_TYPE"]).ToLowerInvariant(),
                     AutoIncrement = Text(R["EXTRA"]).ToLowerInvariant().Contains("auto_increment"),
                     MaxLength = R["CHARACTER_MAXIMUM_LENGTH"] == null ? 0 : Convert.ToInt64(R["CHARACTER_MAXIMUM_LENGTH"]),
-                    HasDefault = R["COLUMN_DEFAULT"] != null
+                    HasDefault = R["COLUMN_DEFAULT"] != null,
+                    Number = Text(R["COLUMN_COMMENT"]) == "number"
                 });
             }
             foreach (var R in await Rows(Conn, @"select COLUMN_NAME from information_schema.STATISTICS
@@ -331,7 +333,8 @@ namespace iReckoner.Server
         static bool IsEmpty(object V) => V == null || V is DBNull || (V is string S && S.Trim() == "");
 
         /// <summary>The next value of a key column: max + 1 among the rows that share the other key
-        /// columns' values; text keys count in digits and keep the width of the codes ("00000002").</summary>
+        /// columns' values; text keys count in digits and keep the width of the codes ("00000002"), but for
+        /// ids that the client reads as numbers (Number: "5004").</summary>
         internal static async Task<object> NextKey(MySqlConnection Conn, MySqlTransaction Tx, TableInfo T, ColumnInfo Key, Dictionary<string, object> Row)
         {
             List<string> Where = new List<string>();
@@ -351,7 +354,7 @@ namespace iReckoner.Server
             object M = await Scalar(Conn, "select coalesce(max(cast(" + Quote(Key.Name) + " as unsigned)), 0) + 1 from " + Quote(T.Name) + " where " + Quote(Key.Name) + " regexp '^[0-9]+$'" + Filter + " for update", Tx, Parms.ToArray());
             string Next = Convert.ToString(M, CultureInfo.InvariantCulture);
             int Width = Key.MaxLength > 0 ? (int)Math.Min(Key.MaxLength, 8) : 8;
-            return Next.PadLeft(Width, '0');
+            return Key.Number ? Next : Next.PadLeft(Width, '0');
         }
 
         /// <summary>The posted row restricted to the table's columns, as database values.</summary>

@@ -107,7 +107,7 @@ namespace iReckoner.Server
                     // Lines of the party's posted documents of other document ids, to refer to.
                     Sql = @"select d.ItemId ID, i.ItemName Name, d.ItemUOM UOM, d.ItemQty Qty, i.ItemRefId, d.UnitId, d.DocId, d.DocType, d.DocNo, d.ItemSeqNo,
                           h.DocSlNo, d.ItemRemarks, coalesce(d.DetailEntity1, '') DetailEntity1, coalesce(d.DetailEntity2, '') DetailEntity2, d.UnitPrice, d.DiscountPercent,
-                          d.TaxCd SalesTaxGroupId, d.TaxCd PurTaxGroupId, d.TaxValue, d.TaxAmount, i.SalesPrice, i.StdRate
+                          d.TaxCd SalesTaxGroupId, d.TaxCd PurTaxGroupId, d.TaxValue, d.TaxAmount, coalesce(i.SalesPrice, 0) SalesPrice, coalesce(i.StdRate, 0) StdRate
                         from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo
                         join t_item_master i on i.ItemId = d.ItemId
                         where h.Status = '1' and h.DocId <> @DocId and (@PartyId = '' or h.PartyId = @PartyId) order by h.DocDate, h.DocNo, d.ItemSeqNo"; break;
@@ -120,12 +120,13 @@ namespace iReckoner.Server
         }
 
         /// <summary>The queries of the local entity files: the columns the entry screen and the masters read
-        /// (ID and Name first; item ids as numbers, which the entry screens filter on unquoted; other ids as text).</summary>
+        /// (ID and Name first; item ids as numbers, which the entry screens filter on unquoted; other ids as text;
+        /// an item saved without a price has 0, which the user types over).</summary>
         static readonly Dictionary<string, string> LocalData = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
             ["Item"] = @"select cast(i.ItemId as signed) ID, i.ItemName Name, i.StockUom UOM, cast(i.ItemId as signed) ItemId, i.ItemName, i.ItemRefId, i.ItemGroupId, i.ItemSalesBarCode, i.Active, i.Status, i.StockUom,
                   t.CodeName TypeDesc, i.ProductLine1,
-                  i.SalesPrice, i.StdRate, i.SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
+                  coalesce(i.SalesPrice, 0) SalesPrice, coalesce(i.StdRate, 0) StdRate, i.SalesTaxGroupId, i.PurTaxGroupId, i.HsnCode, i.Brand, i.SecondaryUOM, i.ConvFactor, i.CatalogNo, i.Type, i.Size, i.Design, i.Colour,
                   i.Gender, i.ModelNo, i.ManufactureCode, i.PackDesc, i.PackQty, i.Piece, i.PackWeight, i.PackGrossWeight, i.PackQtyVar, i.PackDimHeight, i.PackDimWidth,
                   i.PackDimLength, i.PackVol, i.PartNo, coalesce(i.EntitiyAttr1, '') EntitiyAttr1, coalesce(i.EntitiyAttr2, '') EntitiyAttr2
                 from t_item_master i left join t_code_master t on t.CodeId = 'item_type' and t.CodeValue = i.Type where coalesce(i.Active, 'Y') = 'Y' order by i.ItemName",
