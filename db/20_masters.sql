@@ -732,7 +732,7 @@ INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
 
 -- Items (Item_Master): the columns of the documents' item table (30_documents.sql) and the further
 -- ones the item entry's editors are named after (this file runs first). Ids that the client reads as numbers
--- (items, tests, warehouses) are COMMENT 'number': the server makes their new keys unpadded (5004).
+-- (items, tests, warehouses, accounts) are COMMENT 'number': the server makes their new keys unpadded (5004).
 CREATE TABLE IF NOT EXISTS t_item_master (
   ItemId varchar(20) NOT NULL COMMENT 'number',
   ItemName varchar(150) NOT NULL,
@@ -880,7 +880,7 @@ insert ignore into t_term_defn (TermId, TermName, ShortName, CreditDays, Active,
 -- Accounts (Account_Master): the columns of the account entry's editors (40_common.sql makes a smaller
 -- table only when none exists), its cost allocation and its lists ("Account_all": 8 tables in order).
 CREATE TABLE IF NOT EXISTS t_account_master (
-  AccountId varchar(20) NOT NULL,
+  AccountId varchar(20) NOT NULL COMMENT 'number',
   AccountName varchar(150) NOT NULL,
   AccountRefId varchar(50) NULL,
   ShortName varchar(50) NULL,
