@@ -182,6 +182,22 @@ namespace iReckoner.Tests
             return Saved.Substring("Document Saved Successfully:".Length).Split('@')[0];
         }
 
+        /// <summary>Deletes the local entity file (entity_Item.json, entity_Party.json), so that the entry reads the server's list again.</summary>
+        static void ForgetLocal(string Entity)
+        {
+            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_" + Entity + ".json");
+            if (File.Exists(Local)) File.Delete(Local);
+        }
+
+        /// <summary>A new sales invoice's entry with its party and two items picked through its pick lists; its lines.</summary>
+        DataTable PickLines(out object Entry)
+        {
+            Entry = Field(OpenEntry(), "uscDocEntry1");
+            Drop(Entry, "PartyId_ButtonClick");
+            Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
+            return (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+        }
+
         [Fact]
         public void SalesInvoiceWithTwoLinesIsSaved() => Run(() =>
         {
@@ -197,20 +213,15 @@ namespace iReckoner.Tests
         public void ItemWithoutAPriceGoesOnASalesLineAtZero() => Run(() =>
         {
             string Price = Scalar("select SalesPrice from t_item_master where ItemId = '5002'");
-            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Item.json");
-            Action Forget = () => { if (File.Exists(Local)) File.Delete(Local); };
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set SalesPrice = null where ItemId = '5002'");
-            Forget();
+            ForgetLocal("Item");
             try
             {
-                object Entry = Field(OpenEntry(), "uscDocEntry1");
-                Drop(Entry, "PartyId_ButtonClick");
-                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
-                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                DataTable Lines = PickLines(out _);
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(0m, Convert.ToDecimal(Lines.Select("ItemId = '5002'").Single()["UnitPrice"]));
             }
-            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set SalesPrice = " + Price + " where ItemId = '5002'"); Forget(); }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set SalesPrice = " + Price + " where ItemId = '5002'"); ForgetLocal("Item"); }
         });
 
         [Fact]
@@ -599,16 +610,11 @@ namespace iReckoner.Tests
         {
             string Party = Scalar("select PartyId from t_party_master where PartyType = '1' and coalesce(Active, 'Y') = 'Y' order by PartyName limit 1");
             string Undo = "delete from t_promo_code where PromoCodeId = '00009901'; update t_party_master set PromoCode = null where PartyId = '" + Party + "'";
-            string Local = Path.Combine(Current.Template_path, "Templates", "Client", Current.ClientId, "Data", "entity_Party.json");
-            Action Forget = () => { if (File.Exists(Local)) File.Delete(Local); };
             Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo + "; insert into t_promo_code (PromoCodeId, PromoName, PromotionType, Value, Applicable_On) values ('00009901', 'Nut Ten', 'D', 10, 'ItemId = 5002'); update t_party_master set PromoCode = '00009901' where PartyId = '" + Party + "'");
-            Forget();
+            ForgetLocal("Party");
             try
             {
-                object Entry = Field(OpenEntry(), "uscDocEntry1");
-                Drop(Entry, "PartyId_ButtonClick");
-                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
-                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                DataTable Lines = PickLines(out object Entry);
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(new[] { "5001 0", "5002 10" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["DiscountPercent"]).ToString("0")).ToArray());
                 // A typed 5 %, then the promotion picked by the cell's own button: the cell keeps the pick.
@@ -621,7 +627,7 @@ namespace iReckoner.Tests
                 View.CloseEditor();
                 Assert.Equal(10m, Convert.ToDecimal(Lines.Rows[1]["DiscountPercent"]));
             }
-            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); Forget(); }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); ForgetLocal("Party"); }
         });
 
         /// <summary>J001-38: with the items' two list attributes defined, picked items go through the
@@ -635,11 +641,7 @@ namespace iReckoner.Tests
             Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine + ";" + Define);
             try
             {
-                DocEntry.FrmDocEntry Frm = OpenEntry();
-                object Entry = Field(Frm, "uscDocEntry1");
-                Drop(Entry, "PartyId_ButtonClick");
-                Call(Entry, "addItemsToolStripMenuItem_Click", Entry, EventArgs.Empty);
-                DataTable Lines = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Entry, "gridControl_Product")).DataSource;
+                DataTable Lines = PickLines(out _);
                 Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
                 Assert.Equal(new[] { "Red S 2", "Red M 3" }, Lines.Rows.Cast<DataRow>().Select(R => R["DetailEntity1"] + " " + R["DetailEntity2"] + " " + Convert.ToDecimal(R["ItemQty"]).ToString("0")).ToArray());
             }
