@@ -39,7 +39,7 @@ CREATE TABLE IF NOT EXISTS t_cost_centre_master (
   CostCentreName varchar(100) NOT NULL,
   ShortName varchar(50) NULL,
   Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL,
+  CompanyId varchar(20) NULL DEFAULT '00000001',
   CreatedBy varchar(20) NULL,
   CreatedDate datetime NULL,
   ModifyBy varchar(20) NULL,
@@ -369,7 +369,7 @@ CREATE TABLE IF NOT EXISTS t_warehouse_master (
   ShortName varchar(50) NULL,
   ItemType varchar(20) NULL,
   Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL,
+  CompanyId varchar(20) NULL DEFAULT '00000001',
   CreatedBy varchar(20) NULL,
   CreatedDate datetime NULL,
   ModifyBy varchar(20) NULL,
@@ -576,13 +576,18 @@ CREATE TABLE IF NOT EXISTS t_party_master (
   GSTNo varchar(30) NULL,
   PortalPassword varchar(100) NULL,
   Active char(1) NULL DEFAULT 'Y',
-  CompanyId varchar(20) NULL,
+  CompanyId varchar(20) NULL DEFAULT '00000001',
   CreatedBy varchar(20) NULL,
   CreatedDate datetime NULL,
   ModifyBy varchar(20) NULL,
   ModifyDate datetime NULL,
   PRIMARY KEY (PartyId)
 );
+-- The documents read these masters where CompanyId = '00000001': a new record takes it by default, and a re-save
+-- from a screen that sends no CompanyId (or its empty box) keeps the stored one.
+create trigger t_party_master_company before update on t_party_master for each row set new.CompanyId = coalesce(new.CompanyId, old.CompanyId);
+create trigger t_warehouse_master_company before update on t_warehouse_master for each row set new.CompanyId = coalesce(new.CompanyId, old.CompanyId);
+create trigger t_cost_centre_master_company before update on t_cost_centre_master for each row set new.CompanyId = coalesce(new.CompanyId, old.CompanyId);
 
 -- Salary components of each employee (Employee_SalaryCompnt_Defn, 001 Payroll).
 CREATE TABLE IF NOT EXISTS t_employee_sal_compnt_link_defn (
@@ -713,7 +718,7 @@ INSERT IGNORE INTO t_srv_xml_file (Type, FileName, Content) VALUES
 -- employee's department, division and location are the entity values (03, 02, 04) that leave and attendance
 -- filter employees by, his designation and shift are kept by name: attendance finds the shift by its name).
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
-  (1, 'Item', 'Item_all', 'select ItemGroupId ID, ItemGroupName Name from t_item_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_source'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_purpose'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''O'', ''C'');select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_fsn'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_abc'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_ved'';select UomId ID, UomName Name from t_uom_defn;select AccountId ID, AccountName Name from t_account_master;select PartyId ID, PartyName Name from t_party_master where PartyType = ''2'';select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_issue_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_stock_value_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_other'';select TestId ID, PlanName Name from t_TestPlan;select distinct RoutingName ID, RoutingName Name from t_Routing;'),
+  (1, 'Item', 'Item_all', 'select ItemGroupId ID, ItemGroupName Name from t_item_group_defn;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_source'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_purpose'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''status'' and CodeValue in (''O'', ''C'');select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_fsn'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_abc'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_ved'';select UomId ID, UomName Name from t_uom_defn;select AccountId ID, AccountName Name from t_account_master;select PartyId ID, PartyName Name from t_party_master where PartyType = ''2'';select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select TaxGroupId ID, TaxGroupName Name from t_tax_group_header;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_issue_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_stock_value_scheme'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''item_other'';select min(TestId) ID, PlanName Name from t_TestPlan group by PlanId, PlanName;select distinct RoutingName ID, RoutingName Name from t_Routing;'),
   (1, 'Employee', 'Employee_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''referred_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_category'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_status'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''marital_status'';select DesignationName ID, DesignationName Name from t_designation_master;select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''03'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''grade'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''project'';select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''02'';select Value ID, OptEntityName Name from t_optentities_value_defn where EntityId = ''04'';select CostCentreId ID, CostCentreName Name from t_cost_centre_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''salary_template'';select ShiftName ID, ShiftName Name from t_shift_master;select UnitId ID, UnitName Name from t_unit_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other1'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_other2'';select PartyId ID, PartyName Name from t_party_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''gender_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''relation_name'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''employee_doc_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_authority'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''issue_location'';select LeaveId ID, LeaveName Name from t_leave_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''nationality'';');
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES
   ('gender_type', 'M', 'Male'), ('gender_type', 'F', 'Female'),

@@ -64,13 +64,13 @@ insert into t_srv_report_query (ReportId, QrySeq, Name, Query) values
   ('2_2_4', 1, 'Prices', 'select i.ItemName, i.StockUom, i.SalesPrice, i.StdRate from t_item_master i where i.ItemId in (:entity1) order by i.ItemId'),
   ('2_2_5', 1, 'Menu', 'select MenuId, ParentId, Name, SeqNo from t_menu order by MenuId'),
   ('2_2_6', 1, 'Items', 'select ItemId, ItemName, StockUom, SalesPrice, StdRate from t_item_master order by ItemId; select PartyId, PartyName, PerCity, PerState from t_party_master order by PartyId'),
-  ('2_2_7', 1, 'Customers', 'select p.PerState, p.PerCity, p.PartyId, p.PartyName, p.CreditLimit, p.EmailId from t_party_master p where p.PerCity in (:entity1) order by p.PerState, p.PerCity, p.PartyId'),
+  ('2_2_7', 1, 'Customers', 'select p.PerState, p.PerCity, p.PartyId, p.PartyName, p.CreditLimit, p.EmailId from t_party_master p where p.PartyType = ''1'' and p.PerCity in (:entity1) order by p.PerState, p.PerCity, p.PartyId'),
   ('2_2_8', 1, 'Activity', 'select l.LogDate, l.UserId, l.LogType, l.ModuleName, l.MenuName from t_user_log l where l.LogDate between :start_date and :end_date order by l.LogDate desc'),
   ('2_2_9', 1, 'Items', 'select i.ItemId, i.ItemName, i.StockUom, i.SalesPrice from t_item_master i where i.ItemId in (:entity1) order by i.ItemId');
 
 insert into t_srv_filter (FilterId, Name, IsMultiSelect, IsTreeList, Dependent, DependUponSeqNo, PreQry, Qry) values
   ('ITEM', 'Item', 'Y', 'N', 'N', 0, '', 'select ItemId val, ItemName name, ''00000000'' p_val from t_item_master order by ItemName'),
-  ('CITY', 'City', 'Y', 'N', 'N', 0, '', 'select distinct PerCity val, PerCity name, ''00000000'' p_val from t_party_master where PerCity is not null order by PerCity');
+  ('CITY', 'City', 'Y', 'N', 'N', 0, '', 'select distinct PerCity val, PerCity name, ''00000000'' p_val from t_party_master where PartyType = ''1'' and PerCity is not null order by PerCity');
 
 insert into t_srv_report_filter (ReportId, SeqNo, FilterId) values
   ('2_2_3', 1, 'ITEM'),

@@ -14,7 +14,7 @@ for class in $(grep -ho 'public class [A-Za-z]*Tests\b' tests/*.cs | awk '{print
             --blame-hang --blame-hang-timeout 3m --blame-hang-dump-type none \
             --filter "FullyQualifiedName~iReckoner.Tests.$class." "$@" 2>&1) || true
         # A virtual display that did not come up fails the whole class: it runs once more too.
-        echo "$out" | grep -qE "(Passed|Failed)!  - Failed:" && ! echo "$out" | grep -q "Could not open display" && break
+        grep -qE "(Passed|Failed)!  - Failed:" <<<"$out" && ! grep -q "Could not open display" <<<"$out" && break
         echo "$class: the test host hung or had no display"
     done
     echo "$out" | grep -vE "^\s*$" | grep -E "Failed |Error Message|Assert|Exception|Passed!|Failed!|Total tests|aborted|hang" || true

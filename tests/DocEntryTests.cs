@@ -284,14 +284,31 @@ namespace iReckoner.Tests
         [Fact]
         public void SavedInvoiceOpensAgainWithItsLinesAndIsSubmitted() => Run(() =>
         {
-            string DocNo = EnterAndSave();
+            // From a warehouse and a cost centre saved as their master screens save them (no CompanyId sent).
+            string Yard = "Yard " + DateTime.Now.Ticks % 100000;
+            Func<string, string, string, string> NewMaster = (Entity, Table, NameColumn) =>
+            {
+                DataTable Row = Current.NodeService.GetTableSchema(Session.Profile, Table).Tables[0].Clone();
+                Row.Rows.Add(Row.NewRow());
+                Row.Rows[0][NameColumn] = Row.Rows[0]["ShortName"] = Yard;
+                DataSet Data = new DataSet();
+                Data.Tables.Add(Row);
+                return Current.NodeService.SaveMasterDefinitions(Session.Profile, Entity, Data);
+            };
+            string WarehouseId = NewMaster("Warehouse", "t_warehouse_master", "WarehouseName"), CostCentreId = NewMaster("CostCentre", "t_cost_centre_master", "CostCentreName");
+            string DocNo = EnterAndSave(SalesInvoice, "", Entry =>
+            {
+                ((ButtonEdit)Field(Entry, "WarehouseId")).Tag = WarehouseId; ((ButtonEdit)Field(Entry, "WarehouseId")).Text = Yard;
+                ((ButtonEdit)Field(Entry, "Costcenter")).Tag = CostCentreId; ((ButtonEdit)Field(Entry, "Costcenter")).Text = Yard;
+            });
             DocEntry.FrmDocEntry Frm = new DocEntry.FrmDocEntry(Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
             Frm.Show();
             Application.DoEvents();
             DataTable Grid = (DataTable)((DevExpress.XtraGrid.GridControl)Field(Field(Frm, "uscDocEntry1"), "gridControl_Product")).DataSource;
             Assert.Equal(2, Grid.Rows.Count);
-            // Net Amount (a text whose display format is the literal "n2") shows the amount, as Total Amount does.
             Func<string, TextEdit> Box = Name => (TextEdit)Field(Field(Frm, "uscDocEntry1"), Name);
+            Assert.Equal(new[] { Yard, Yard }, new[] { Box("WarehouseId").Text, Box("Costcenter").Text });
+            // Net Amount (a text whose display format is the literal "n2") shows the amount, as Total Amount does.
             Assert.Equal(Box("HeadAttr40").DisplayText, Box("TotaAmount").DisplayText);
             Frm.SubmitDocument();
             Assert.Equal("1", Scalar("select Status from t_doc_header where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo)));

@@ -317,7 +317,7 @@ namespace iReckoner.Tests
             string Name = "Test Item " + DateTime.Now.Ticks;
             SignIn();
             Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_Routing (CompID, RoutingName, SeqNo) values ('00000001', 'Weld Line', 1)");
-            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_TestPlan (CompID, PlanId, PlanName, TestId) values ('00000001', 'P1', 'Thread Check', 'T1')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_TestPlan (CompID, PlanId, PlanName, TestId) values ('00000001', 'P1', 'Thread Check', 'T1'), ('00000001', 'P1', 'Thread Check', 'T2')");
             using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
             {
                 Field<iReckUscCommonBrowserGrid>(Screen, "objGrid").LoadGrid("");
@@ -332,6 +332,8 @@ namespace iReckoner.Tests
                 // Its category is picked by name, its routing from those the Routing screen saved (t_Routing), its test plan from t_TestPlan.
                 Editor(Screen, "Category").Text = "Spares";
                 Editor(Screen, "RoutingName").Text = "Weld Line";
+                // A plan of two tests is offered once.
+                Assert.Single(((DataTable)((LookUpEdit)Editor(Screen, "TestPlan")).Properties.DataSource).Select("Name = 'Thread Check'"));
                 Editor(Screen, "TestPlan").Text = "Thread Check";
                 Screen.save();
                 DataRow Saved = Rows("t_item_master", "ItemName = '" + Name + "'").Single();

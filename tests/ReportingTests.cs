@@ -295,6 +295,25 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Customer List lists customers only (not the supplier or the employees' party rows), and its City filter
+        /// offers their cities only.</summary>
+        [Fact]
+        public void CustomerListListsCustomersOnly()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "replace into t_party_master (PartyId, PartyName, PartyType, PerCity) values ('RPT-S1', 'Report Supplier', '2', 'Solapur')");
+            try
+            {
+                CommonReportForm Form = Open<CommonReportForm>("2_2_7", "Customer List");
+                Filter(Form, 0).CheckAll(CheckState.Checked);
+                Assert.DoesNotContain("Solapur", Filter(Form, 0).GetSelectedItem());
+                string[] Parties = Run(Form).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["PartyId"])).ToArray();
+                Assert.Contains("3001", Parties);
+                Assert.Empty(Parties.Intersect(new[] { "2001", "1001", "1002" }));
+                Form.Close();
+            }
+            finally { Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_party_master where PartyId = 'RPT-S1'"); }
+        }
+
         /// <summary>Filter shows a box over each column; text typed over Item Name keeps the items whose names start with it.</summary>
         [Fact]
         public void FilterRowKeepsTheRowsStartingWithTheText()
