@@ -641,8 +641,8 @@ namespace Common
 
         /// <summary>
         /// Sends the stage action ("A" or "R") for the current user and the stage and sequence in
-        /// dr, then closes the source screen chosen by DocId. The success message appears whatever
-        /// AuthorizeDocument returns.
+        /// dr, then closes the source screen chosen by DocId. The success message and the close
+        /// happen only when AuthorizeDocument returns true.
         /// </summary>
         void ApproveDocument(string Action, string FilePath, string FileName, string Remarks)
         {
@@ -665,6 +665,11 @@ namespace Common
                    Remarks,
                    FileName
                    );
+                if (!result)
+                {
+                    MessageBox.Show("Document could not be " + (Action == "R" ? "Rejected" : "Approved") + ".");
+                    return;
+                }
                 MessageBox.Show("Document " + (Action == "R" ? "Rejected" : "Approved") + " Successfully.");
 
 
