@@ -466,7 +466,7 @@ namespace DocEntry
                             result = MessageBox.Show(ObjParent, "you are about to Rejected document and this all have implication on your existing Report , Print and Transaction \\n Do you want to Reject Document", "iReckoner", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                             if (result == DialogResult.Yes)
                             {
-                                Current.NodeService.ExecuteDmlStatement(Current.Profileid, @" delete   from t_doc_auths_trans where DocNo=' " + SqlEscape(DocNo) + @"'; Update t_doc_header set Status = '2' where DocId = '" + SqlEscape(DocId) +
+                                Current.NodeService.ExecuteDmlStatement(Current.Profileid, @" delete   from t_doc_auths_trans where DocNo='" + SqlEscape(DocNo) + @"'; Update t_doc_header set Status = '2' where DocId = '" + SqlEscape(DocId) +
                             "' and DocType = '0000' and DocNo = '" + SqlEscape(DocNo) + "';");
                                 DevExpress.XtraEditors.XtraMessageBox.Show("Document Rejected Successfully...");
                             }
