@@ -802,6 +802,20 @@ namespace iReckoner.Tests
             Assert.Equal("3001", Scalar("select PartyId from t_doc_header where DocId = '" + SalesInvoice + "' and DocSlNo = '" + SlNo + "'"));
         });
 
+        /// <summary>J001-40: an uploaded line with a discount is saved at its amount less the discount (2 x 12.50 less 10 % = 22.50).</summary>
+        [Fact]
+        public void DocumentUploadSavesALineLessItsDiscount() => Run(() =>
+        {
+            string SlNo = "UP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            DocEntry.CommonDoc.DocumentUpload Upload = UploadSheet(new[] { SlNo, "3001", "5001", "2", "12.5" });
+            ((DataView)((DevExpress.XtraGrid.Views.Grid.GridView)Field(Upload, "gv_grid")).DataSource).Table.Rows[0]["DiscountPercent"] = 10m;
+            Upload.validateDocument();
+            ((DocEntry.GridChekMarkSelection)Field(Upload, "selection")).SelectAll();
+            Upload.save();
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal(22.50m, Convert.ToDecimal(Scalar("select d.NetRate from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo where h.DocId = '" + SalesInvoice + "' and h.DocSlNo = '" + SlNo + "'")));
+        });
+
         /// <summary>An upload without a document type chosen is refused.</summary>
         [Fact]
         public void DocumentUploadWithoutADocumentTypeIsRefused() => Run(() =>

@@ -54,6 +54,8 @@ namespace DocEntry.CommonDoc
                 // nothing.
                 if (selection != null)
                 {
+                    if (!Valid)
+                        throw new Exception("Correct the uploaded data and validate again");
 
                     // The grid's view is copied into a table so that rows can be imported by row
                     // handle without touching the bound data.
@@ -284,6 +286,8 @@ namespace DocEntry.CommonDoc
                     var fileExtension = fileInfo.Extension;
                     if (fileName.Length > 0)
                     {
+                        try
+                        {
                         // The order of these steps matters. ReadExcel builds the grid and
                         // TableStr; LoadLoclData must fill GridLookUpData before AddRepositoryItem
                         // binds lookup editors to it; and CodeNameMachWithName needs those lookup
@@ -294,6 +298,11 @@ namespace DocEntry.CommonDoc
                         // field.
                         AddRepositoryItem(TableStr);
                         CodeNameMachWithName();
+                        }
+                        catch (Exception m)
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show(m.Message);
+                        }
                     }
                 }
             }
@@ -555,8 +564,8 @@ namespace DocEntry.CommonDoc
 
         /// <summary>
         /// This replaces each lookup column's file value with a master Id. An exact Id match wins;
-        /// otherwise the first row whose Name contains the value is used; with no match the cell
-        /// becomes DBNull.
+        /// otherwise the first row whose Name equals the value is used; with no match, or a blank
+        /// cell, the cell becomes DBNull.
         /// </summary>
         public void CodeNameMachWithName()
         {
@@ -593,15 +602,14 @@ namespace DocEntry.CommonDoc
                                             #region Single Rows Data Geting
                                             object DataGet = Dri[Gridcol.FieldName];
                                             string Likeq = "Id = '" + Convert.ToString(DataGet).Replace("'", "''") + "'";
-                                            // Name matching is a LIKE '%value%' search. For
-                                            // example, "steel" matches a Name of "Mild Steel Rod",
-                                            // and when several names contain the value, the first
-                                            // row in the table wins.
-                                            string LikeqNname = "Name like '%" + Convert.ToString(DataGet).Replace("'", "''") + "%'";
-                                            // An empty cell gives Id = '' and then Name like '%%'.
-                                            // Unless some Id is empty, this matches every row with
-                                            // a Name, so a blank cell takes the first row's Id.
-                                            if (dtColumns_LookUpEdit_data.Select(Likeq).Length > 0)
+                                            // Name matching is an exact comparison, and when
+                                            // several rows have that Name, the first row in the
+                                            // table wins.
+                                            string LikeqNname = "Name = '" + Convert.ToString(DataGet).Replace("'", "''") + "'";
+                                            // An empty cell becomes DBNull.
+                                            if (string.IsNullOrEmpty(Convert.ToString(DataGet)))
+                                                DataGet = DBNull.Value;
+                                            else if (dtColumns_LookUpEdit_data.Select(Likeq).Length > 0)
                                                 DataGet = (DataTableExtensions.CopyToDataTable(dtColumns_LookUpEdit_data.Select(Likeq))).Rows[0]["Id"];
 
                                             else if (dtColumns_LookUpEdit_data.Select(LikeqNname).Length > 0)
@@ -1047,9 +1055,12 @@ namespace DocEntry.CommonDoc
                 // The redraw picks up the new required list through CustomDrawCell. A second
                 // Validate click adds another subscription.
                 gv_grid.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(gridView1_CustomDrawCell);
+                Valid = true;
             }
-            catch (Exception)
+            catch (Exception m)
             {
+                Valid = false;
+                DevExpress.XtraEditors.XtraMessageBox.Show(m.Message);
             }
         }
 
@@ -1112,10 +1123,9 @@ namespace DocEntry.CommonDoc
                     // with TaxValue 5 gives 200 × 5 / 100 = 10.
                     Dr["TaxAmount"] = Convert.ToDecimal(Dr["UnitPrice"]) * Convert.ToDecimal(Dr["TaxValue"]) / 100;
                     // For UnitPrice 200, ItemQty 3 and DiscountPercent 10, the result is 600 − 60
-                    // + 60 = 600. In effect it is always UnitPrice × ItemQty.
+                    // = 540.
                     Dr["NetRate"] = Convert.ToDecimal(Dr["UnitPrice"]) * Convert.ToDecimal(Dr["ItemQty"])
-                                   - Convert.ToDecimal(Dr["UnitPrice"]) * Convert.ToDecimal(Dr["DiscountPercent"]) * Convert.ToDecimal(Dr["ItemQty"]) / 100
-                                   + Convert.ToDecimal(Dr["UnitPrice"]) * Convert.ToDecimal(Dr["DiscountPercent"]) * Convert.ToDecimal(Dr["ItemQty"]) / 100;
+                                   - Convert.ToDecimal(Dr["UnitPrice"]) * Convert.ToDecimal(Dr["DiscountPercent"]) * Convert.ToDecimal(Dr["ItemQty"]) / 100;
 
 
                 }
