@@ -135,13 +135,12 @@ namespace DocEntry
 
                         foreach (DataRow row in dtTemp.Rows)
                         {
-                            // Every iteration picks the same source row of this item and
+                            // Every iteration picks the copy of this selected row and
                             // overwrites its EntitiyAttr1 before importing a copy, so the copy
-                            // keeps the value that was set just before the import. The item must
-                            // be present in DtSelectedItems, or dvSel[0] throws.
-                            dvSel.RowFilter = @"ItemId=" + Convert.ToInt64(Selectedrow["ItemId"]);
-                            dvSel[0]["EntitiyAttr1"] = row["Attrib"];
-                            DtItemWithRowWiseAttrib.ImportRow(dvSel[0].Row);
+                            // keeps the value that was set just before the import.
+                            DataRow srcRow = dvSel.Table.Rows[DtSelectedItems.Rows.IndexOf(Selectedrow)];
+                            srcRow["EntitiyAttr1"] = row["Attrib"];
+                            DtItemWithRowWiseAttrib.ImportRow(srcRow);
                         }
 
                         //Cloumn wise
@@ -297,21 +296,19 @@ namespace DocEntry
                             // written per filled cell, and a typed zero counts as filled.
                             if (Convert.ToString(DtItemWithRowWiseAttribRow[_dr[0].ToString()]) != "")
                             {
-                                dvItemAttrib.RowFilter = "ItemId=" + Convert.ToInt64(DtItemWithRowWiseAttribRow["ItemId"]);
-
-                                // The same DtSelectedItems row is modified and imported again for
-                                // each cell, so every import copies the values that were just set.
-                                // An item listed more than once is skipped entirely.
-                                if (dvItemAttrib.Count == 1)
+                                // Each cell imports its own grid row, which carries the data of
+                                // the selected row it came from, and then sets the cell's values.
                                 {
-                                    dvItemAttrib[0]["Qty"] = DtItemWithRowWiseAttribRow[_dr[0].ToString()];
+                                    RetDtEntity.ImportRow(DtItemWithRowWiseAttribRow);
+                                    DataRow retRow = RetDtEntity.Rows[RetDtEntity.Rows.Count - 1];
 
-                                    dvItemAttrib[0]["EntitiyAttr1"] =
+                                    retRow["Qty"] = DtItemWithRowWiseAttribRow[_dr[0].ToString()];
+
+                                    retRow["EntitiyAttr1"] =
                                         Convert.ToString(DtItemWithRowWiseAttribRow["EntitiyAttr1"]) == "." ? ""
                                         : Convert.ToString(DtItemWithRowWiseAttribRow["EntitiyAttr1"]).Trim();
 
-                                    dvItemAttrib[0]["EntitiyAttr2"] = Convert.ToString(_dr[0].ToString()) == "." ? "" : _dr[0].ToString();
-                                    RetDtEntity.ImportRow(dvItemAttrib[0].Row);
+                                    retRow["EntitiyAttr2"] = Convert.ToString(_dr[0].ToString()) == "." ? "" : _dr[0].ToString();
                                 }
                             }
                         }
