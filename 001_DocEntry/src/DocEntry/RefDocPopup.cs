@@ -70,6 +70,8 @@ namespace DocEntry
         {
             try
             {
+                if (ctrl_RefDoc.EditValue == null)
+                    return;
                 if (PartyId.Trim() != "")
                 {
                     StrSql = @" Select DocNo,DocDate,DocSlNo,(Select PartyName from t_party_master where t_party_master.PartyId=t_doc_header.PartyId)As Party,UnitId,DocId,DocType from t_doc_header where UnitId='{0}' and DocId='{1}' and DocType='{2}' and Status = 1 and PartyId='{3}' and CurrencyId='{4}'";
