@@ -154,7 +154,7 @@ namespace DocEntry
 		                                t_doc_header.UnitId = '{0}'
 		                                and t_doc_header.DocId = '30000093'
 		                                and t_doc_header.DocType = '0000'
-		                                and JobNumber = '{1}'      
+		                                and ifnull(JobNumber,'') = '{1}'      
                                         and t_doc_header.PartyId = '{2}'
                                         and t_doc_header.Status !=2
 	                                group by
