@@ -34,6 +34,13 @@ namespace DocEntry
                 lbl_VchAmount.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 lbl_drcr1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
+            else
+            {
+                lbl_HeaderAccount.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lbl_Currecny.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lbl_VchAmount.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lbl_drcr1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            }
 
 
             InitDetGrid();
@@ -119,13 +126,17 @@ namespace DocEntry
             ctrl_Costcenter.Text = dtHeaderDetails.Rows.Count > 0 ? Convert.ToString(dtHeaderDetails.Rows[0]["CostCentreName"]) : "";
             StatusName.Text = dtHeaderDetails.Rows.Count > 0 ? Convert.ToString(dtHeaderDetails.Rows[0]["StatusName"]) : "";
 
-            lbl_Currecny.Text = Convert.ToString(dtHeaderDetails.Rows[0]["CurrencySymbol"]);
-            lbl_Currecny.Tag = Convert.ToString(dtHeaderDetails.Rows[0]["CurrencyId"]);
-            Ctrl_Currency.Text = Convert.ToString(dtHeaderDetails.Rows[0]["CurrencyRate"]);
+            lbl_Currecny.Text = dtHeaderDetails.Rows.Count > 0 ? Convert.ToString(dtHeaderDetails.Rows[0]["CurrencySymbol"]) : "";
+            lbl_Currecny.Tag = dtHeaderDetails.Rows.Count > 0 ? Convert.ToString(dtHeaderDetails.Rows[0]["CurrencyId"]) : "";
+            Ctrl_Currency.Text = dtHeaderDetails.Rows.Count > 0 ? Convert.ToString(dtHeaderDetails.Rows[0]["CurrencyRate"]) : "";
 
             DataView dv = dtHeaderDetails.DefaultView;
+            ctrl_MainAccount.Tag = null;
+            ctrl_MainAccount.Text = "";
+            ctrl_Party.Text = "";
+            ctrl_VoucherAmt.Text = "";
 
-            if (Convert.ToString(dtHeaderDetails.Rows[0]["HeadAcc"]).Trim() != "")
+            if (dtHeaderDetails.Rows.Count > 0 && Convert.ToString(dtHeaderDetails.Rows[0]["HeadAcc"]).Trim() != "")
             {
                 // DataView filter strings also escape an apostrophe by doubling it, so the same
                 // helper is reused here.
@@ -138,7 +149,7 @@ namespace DocEntry
                     ctrl_MainAccount.Tag = dv[0]["AccountId"];
                     ctrl_MainAccount.Text = dv[0]["AccountName"].ToString();
                     ctrl_Party.Text = dv[0]["PartyName"].ToString();
-                    ctrl_VoucherAmt.Text = string.Format("{0:#,##0.00}", Convert.ToDecimal(dv[0]["Amount"])) + "  " + (Convert.ToDecimal(dv[0]["Amount"]) > 0 ? "Dr" : "Cr");
+                    ctrl_VoucherAmt.Text = string.Format("{0:#,##0.00}", Convert.ToDecimal(dv[0]["Amount"])) + "  " + Convert.ToString(dv[0]["DrCr"]);
                     lblDrCr.Text = "";
                     // Removes the header account's line so the grid lists only the other side of
                     // the voucher.
