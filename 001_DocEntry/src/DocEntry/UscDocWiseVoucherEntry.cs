@@ -898,9 +898,9 @@ namespace DocEntry
                         dr["PartyId"] = r["PartyId"];
                     }
                     // Each settled invoice line carries the opposite side from the header. It is
-                    // positive for PartyType "2" and negative otherwise, and it is scaled by the
+                    // positive when the header side is Credit and negative otherwise, and it is scaled by the
                     // same rate, so the voucher balances when the lines sum to the voucher amount.
-                    dr["Amount"] = decimal.Parse(Ctrl_Currency.Text) * decimal.Parse(r["AdjustAmount"].ToString()) * (decimal)(PartyType == "2" ? 1 : -1);
+                    dr["Amount"] = decimal.Parse(Ctrl_Currency.Text) * decimal.Parse(r["AdjustAmount"].ToString()) * (decimal)(HeaderAccountDrCr == "C" ? 1 : -1);
                     dr["CostCenter"] = Convert.ToString(ctrl_Costcenter.EditValue);
                     
                     DsDetail.Tables[1].Rows.Add(dr);
@@ -1220,9 +1220,11 @@ namespace DocEntry
             gvVoucher.PopulateColumns(DtGridSrc);
             gvVoucher.Columns["DocNo"].VisibleIndex = -1;
             gvVoucher.Columns["AccountId"].VisibleIndex = -1;
-            gvVoucher.Columns["PartyId"].VisibleIndex = -1;
+            if (gvVoucher.Columns["PartyId"] != null)
+                gvVoucher.Columns["PartyId"].VisibleIndex = -1;
             gvVoucher.Columns["DocId"].VisibleIndex = -1;
-            gvVoucher.Columns["CurrencyId"].VisibleIndex = -1;
+            if (gvVoucher.Columns["CurrencyId"] != null)
+                gvVoucher.Columns["CurrencyId"].VisibleIndex = -1;
             foreach (GridColumn dr in gvVoucher.Columns)
             {
                 if (dr.ColumnType.Name == "Decimal")
