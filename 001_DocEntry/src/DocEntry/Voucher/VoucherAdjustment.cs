@@ -172,13 +172,13 @@ namespace DocEntry.Voucher
                                 left join
 	                                (
 	                                select 
-		                                DocNo , DocEntNo , PredVchNo , PredEntNo , 
+		                                DocNo , DocEntNo , max(PredVchNo) PredVchNo , max(PredEntNo) PredEntNo , 
                                         sum(case when PredVchNo != '" + EscapeSqlValue(DocNo) + @"' then AdjAmt else 0.00 end)AdjAmt,
                                         sum(case when PredVchNo = '" + EscapeSqlValue(DocNo) + @"' then AdjAmt else 0.00 end) CurrAdjAmt
 	                                from
 		                                t_rec_pay_transaction                            
 	                                group by
-		                                DocNo , DocEntNo , PredVchNo , PredEntNo
+		                                DocNo , DocEntNo
 	                                )vAdj
                                 on
 	                                H.DocNo = vAdj.DocNo
@@ -235,13 +235,13 @@ namespace DocEntry.Voucher
                                 left join
 	                                (
 	                                select 
-		                                DocNo , DocEntNo , PredVchNo , PredEntNo , 
+		                                DocNo , DocEntNo , max(PredVchNo) PredVchNo , max(PredEntNo) PredEntNo , 
                                         sum(case when PredVchNo != '" + EscapeSqlValue(DocNo) + @"' then AdjAmt else 0.00 end)AdjAmt,
                                         sum(case when PredVchNo = '" + EscapeSqlValue(DocNo) + @"' then AdjAmt else 0.00 end) CurrAdjAmt
 	                                from
 		                                t_rec_pay_transaction                            
 	                                group by
-		                                DocNo , DocEntNo , PredVchNo , PredEntNo
+		                                DocNo , DocEntNo
 	                                )vAdj
                                 on
 	                                H.DocNo = vAdj.DocNo
@@ -406,11 +406,12 @@ namespace DocEntry.Voucher
         void chkEdit_CheckedChanged(object sender, EventArgs e)
         {
             double pTobeAdjusted = Convert.ToDouble(ctrl_AmountTobeAdjusted.Text);
-            // This counts only rows whose Adjust cell already holds "Y", as set by the check
-            // editor.
+            // This counts only rows other than the focused one whose Adjust cell already holds
+            // "Y", as set by the check editor.
+            DataRow focusedRow = gvAdjustment.GetDataRow(gvAdjustment.FocusedRowHandle);
             double pAdjustAmount = dsRecPay.Tables[0]
                                 .AsEnumerable()
-                                  .Where(row => row.Field<string>("Adjust") == "Y")
+                                  .Where(row => row != focusedRow && row.Field<string>("Adjust") == "Y")
                                   .Sum(row => Convert.ToDouble(row["AdjustAmount"]));
 
             double pSumLeft = (pTobeAdjusted - pAdjustAmount);
