@@ -60,7 +60,8 @@ namespace DocEntry.Voucher
        
         void _PrintPriview()
         {
-            uscVchEntry1.PrintPreView();
+            if (uscVchEntry1 != null)
+                uscVchEntry1.PrintPreView();
         }
         private void VoucherEntry_Load(object sender, EventArgs e)
         {
@@ -244,11 +245,13 @@ namespace DocEntry.Voucher
         }
         public void RejectDocument()
         {
-            uscVchEntry1.RejectDocument();
+            if (uscVchEntry1 != null)
+                uscVchEntry1.RejectDocument();
         }
         public void PrintDocument()
         {
-            uscVchEntry1.Print();
+            if (uscVchEntry1 != null)
+                uscVchEntry1.Print();
         }
         public void CloseForm()
         {
@@ -261,7 +264,8 @@ namespace DocEntry.Voucher
         }
         public void SaveLayout()
         {
-            uscVchEntry1.SaveLayout();
+            if (uscVchEntry1 != null)
+                uscVchEntry1.SaveLayout();
 
         }
 
