@@ -137,15 +137,15 @@ namespace DocEntry
 	                        t_doc_detail.DetailSegment1,t_doc_detail.DetailSegment2,t_doc_detail.UnitPrice,t_doc_detail.DiscountPercent,
                             t_doc_detail.TaxCd,t_doc_detail.TaxValue,t_doc_detail.TaxCd2,t_doc_detail.TaxValue2,t_doc_detail.NetRate,
                             t_doc_detail.ItemCost,t_doc_detail.CreatedBy,t_doc_detail.CreatedDate,t_doc_detail.ModifyBy,t_doc_detail.ModifyDate,
-	                        DetAttr1,DetAttr2,DetAttr3,DetAttr4,DetAttr5,DetAttr6,DetAttr7,DetAttr8,DetAttr9
-	                        DetAttr10,LotNo,ManufacturingLotNo,ManufacturingDate,ExpiryDate,StrBin
+	                        DetAttr1,DetAttr2,DetAttr3,DetAttr4,DetAttr5,DetAttr6,DetAttr7,DetAttr8,DetAttr9,
+	                        DetAttr10,LotNo,ManufacturingLotNo,ManufacturingDate,ExpiryDate,StrBin,
 	                        Barcode,TaxAmount,PhysicalQty,rtrim(t_item_master.ItemName)ItemName,
 	                        CostCentreName , 0 as ChangeColor,
 	                        t_item_master.ItemRefId,t_item_master.Brand,t_item_master.HsnCode,t_item_master.SecondaryUOM,t_item_master.ConvFactor,
                            t_item_master.CatalogNo,t_item_master.Type,t_item_master.Size,t_item_master.Design,t_item_master.Colour,t_item_master.Gender,
                                t_item_master.ModelNo,t_item_master.ManufactureCode,t_item_master.PackDesc,
                           t_item_master.PackQty,t_item_master.Piece,t_item_master.PackWeight,t_item_master.PackGrossWeight,
-                            t_item_master.PackQtyVar,t_item_master.PackDimHeight,t_item_master.PackDimWidth,t_item_master.PackDimLength,t_item_master.PackVol,t_item_master.PartNo,ifnull(t_item_master.convFactor,1.00)/t_doc_detail.ItemQty SecondaryQty
+                            t_item_master.PackQtyVar,t_item_master.PackDimHeight,t_item_master.PackDimWidth,t_item_master.PackDimLength,t_item_master.PackVol,t_item_master.PartNo,t_doc_detail.ItemQty*ifnull(t_item_master.convFactor,1.00) SecondaryQty
                         from 
 	                        t_doc_header
                         join
@@ -195,7 +195,8 @@ namespace DocEntry
                             and t_doc_detail.ItemSeqNo = RefDoc.RefDocSeqNo
                         where
 	                        t_doc_detail.UnitId = '{0}' and t_doc_detail.DocId='{1}' 
-                            and t_doc_detail.DocType = '{2}' and t_doc_detail.DocNo = '{3}';"
+                            and t_doc_detail.DocType = '{2}' and t_doc_detail.DocNo = '{3}'
+                            and (t_doc_detail.ItemQty - ifnull(UsedQty,0.00)) > 0;"
                                             , SqlValue(_UnitId), SqlValue(_DocId), SqlValue(_DocType), SqlValue(_DocNo));
             }
             else
@@ -211,7 +212,7 @@ namespace DocEntry
                            t_item_master.CatalogNo,t_item_master.Type,t_item_master.Size,t_item_master.Design,t_item_master.Colour,t_item_master.Gender,
                                t_item_master.ModelNo,t_item_master.ManufactureCode,t_item_master.PackDesc,
                           t_item_master.PackQty,t_item_master.Piece,t_item_master.PackWeight,t_item_master.PackGrossWeight,
-                            t_item_master.PackQtyVar,t_item_master.PackDimHeight,t_item_master.PackDimWidth,t_item_master.PackDimLength,t_item_master.PackVol,t_item_master.PartNo,ifnull(t_item_master.convFactor,1.00)/t_doc_detail.ItemQty SecondaryQty
+                            t_item_master.PackQtyVar,t_item_master.PackDimHeight,t_item_master.PackDimWidth,t_item_master.PackDimLength,t_item_master.PackVol,t_item_master.PartNo,t_doc_detail.ItemQty*ifnull(t_item_master.convFactor,1.00) SecondaryQty
                             from 
 	                            t_doc_detail 
                             join
@@ -359,12 +360,15 @@ namespace DocEntry
                 }
                 Info1.EditValue = Convert.ToString(dr["Info1"]);
                 Info2.Text = Convert.ToString(dr["Info2"]);
-                // Batch, job and cost centre are taken from the first detail line only, so at
-                // least one detail row is expected here.
-                ctrl_BatchNo.Text = Convert.ToString(DsSave.Tables[1].Rows[0]["ManufacturingLotNo"]);
-                ctrl_JobNo.Text = Convert.ToString(DsSave.Tables[1].Rows[0]["JobNumber"]);
-                Costcenter.Text = Convert.ToString(DsSave.Tables[1].Rows[0]["CostCentreName"]);
-                Costcenter.Tag = Convert.ToString(DsSave.Tables[1].Rows[0]["Costcenter"]);
+                // Batch, job and cost centre are taken from the first detail line only, when
+                // there is one.
+                if (DsSave.Tables[1].Rows.Count > 0)
+                {
+                    ctrl_BatchNo.Text = Convert.ToString(DsSave.Tables[1].Rows[0]["ManufacturingLotNo"]);
+                    ctrl_JobNo.Text = Convert.ToString(DsSave.Tables[1].Rows[0]["JobNumber"]);
+                    Costcenter.Text = Convert.ToString(DsSave.Tables[1].Rows[0]["CostCentreName"]);
+                    Costcenter.Tag = Convert.ToString(DsSave.Tables[1].Rows[0]["Costcenter"]);
+                }
 
                 sPartyCategory = Convert.ToString(dr["PartyCategory"]);
                 // The address is built only while its layout item is visible. Otherwise the editor
@@ -433,7 +437,7 @@ namespace DocEntry
                 ctrl_JobNo.Properties.ReadOnly = true;
                 DocAction = 3;
             }
-            if (gridControl_Product.ContextMenuStrip == null) gridControl_Product.ContextMenuStrip = contextMenuStripProduct;
+            else if (gridControl_Product.ContextMenuStrip == null) gridControl_Product.ContextMenuStrip = contextMenuStripProduct;
 
             // SecondaryQty is placed just before ItemQty. When ItemQty is hidden it gets -1 and
             // stays hidden too.
