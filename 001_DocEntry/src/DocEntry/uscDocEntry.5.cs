@@ -552,10 +552,11 @@ namespace DocEntry
                     ConsigneeId.Text = "";
                     HeadAttr40.Text = "0.00";
 
-                    // In this branch the row count handler is detached and never reattached.
+                    // The row count handler is detached while the item rows are cleared.
                     gridView_Product.RowCountChanged -= gridView_Product_RowCountChanged;
                     ObjProduct.DtGridScr.Rows.Clear();
                     ObjProduct.DtGridScr.AcceptChanges();
+                    gridView_Product.RowCountChanged += gridView_Product_RowCountChanged;
 
                     ctrl_JobNo.EditValue = "";
                     ctrl_JobNo.Text = "";
