@@ -167,7 +167,7 @@ namespace DocEntry
                 dr["CreatedDate"]= string.IsNullOrEmpty(Convert.ToString(dr["CreatedDate"])) ? DateTime.UtcNow : dr["CreatedDate"];
                 dr["Modified_By"] = Reckoner.References.Current.UserId;
                 dr["Modified_Date"] = DateTime.UtcNow;
-                dr["HeadAttr1"] = Convert.ToString(ctrl_HeadAttr1.SelectedText);
+                dr["HeadAttr1"] = Convert.ToString(ctrl_HeadAttr1.Text);
 
                 Control[] txtArray;
                 // Each header column is matched by name to a direct child of lbl_MainControl only
