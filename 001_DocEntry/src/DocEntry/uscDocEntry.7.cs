@@ -378,7 +378,7 @@ namespace DocEntry
             {
                 // A row is added only when the transporter table has no rows; once it holds rows
                 // this item adds nothing.
-                if (ObjProduct.DtGridTrans == null ||
+                if (ObjProduct.DtGridTrans != null &&
                     ObjProduct.DtGridTrans.Rows.Count == 0)
                 {
                     var dr = ObjProduct.DtGridTrans.NewRow();
@@ -597,8 +597,18 @@ namespace DocEntry
                 TextEdit uLTxHeadAttr40 = (TextEdit)sender;
                 // The net total is total minus other discount plus shipping minus rounding; for
                 // example 1000 - 50 + 20 - 0.5 gives 969.5. KeyPress fires before the typed key
-                // reaches the box, so the sum uses the text from before this key.
-                HeadAttr40.Text = (Convert.ToDouble(TotaAmount.Text) - Convert.ToDouble(OtherDiscount.Text) + Convert.ToDouble(ShipCharges.Text) - Convert.ToDouble(RoundingCharge.Text)).ToString();
+                // reaches the box, so the sum is taken once the key has been applied.
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        HeadAttr40.Text = (Convert.ToDouble(TotaAmount.Text) - Convert.ToDouble(OtherDiscount.Text) + Convert.ToDouble(ShipCharges.Text) - Convert.ToDouble(RoundingCharge.Text)).ToString();
+                    }
+                    catch (Exception _ex)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(_ex.Message);
+                    }
+                });
             }
             catch (Exception _ex)
             {
