@@ -137,7 +137,7 @@ namespace DocEntry
                 // be a mobile number, a customer reference or a name, with prefix matching.
                 Dt =  frmEntity1.DtEntity.Copy();
                 Dt.TableName = "SecondaryCustomer";
-                DataView dv = Dt.DefaultView;
+                DataView dv = frmEntity1.DtEntity.DefaultView;
                 dv.RowFilter = "Mobile like '" + SqlText(HeadEntityId1.Text) + "%' or CustomerRefNo like '" + SqlText(HeadEntityId1.Text) + "%' or Name like '" + SqlText(HeadEntityId1.Text) + "%'";
                 frmEntity1.StartPosition = FormStartPosition.CenterParent;
                 DialogResult dr = frmEntity1.ShowDialog(this);
@@ -568,10 +568,9 @@ namespace DocEntry
             try
             {
                 string DocIdPath = DocId;
-                // Only 30000027 gets the "_POS" suffix here, while SaveLayout also suffixes
-                // 30000024. For 30000024, restore and save therefore work on different layout
-                // keys.
-                if ((Reckoner.References.Current.ModuleName == "POS") && (DocId == "30000027"))
+                // The same DocIds as in SaveLayout get the "_POS" suffix, so restore and save
+                // work on the same layout keys.
+                if ((Reckoner.References.Current.ModuleName == "POS") && (DocId == "30000027" || DocId == "30000024"))
                     DocIdPath += "_POS";
 
                 // Removes the user's saved header layout both on the server and locally before the
@@ -593,10 +592,9 @@ namespace DocEntry
                 }
 
                 // The last argument false here appears to select the default template rather than
-                // the user copy. The item-grid path below passes true, the same value used for the
-                // user file that was just deleted.
+                // the user copy. The item-grid path below passes false as well.
                 string srcHeaderLayoutFilePath = Current.GetRestoreLayoutFilePath(CompId, UnitId, DocIdPath, DocType, "Header", "Doc", Current.LayoutType.Main, false);
-                string srcProductGridLayoutFilePath = Current.GetRestoreLayoutFilePath(CompId, UnitId, DocIdPath, DocType, "Item", "Doc", Current.LayoutType.Main, true);
+                string srcProductGridLayoutFilePath = Current.GetRestoreLayoutFilePath(CompId, UnitId, DocIdPath, DocType, "Item", "Doc", Current.LayoutType.Main, false);
                
         
                 
