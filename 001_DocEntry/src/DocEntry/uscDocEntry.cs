@@ -297,13 +297,16 @@ namespace DocEntry
             {
                 DataView dv = ObjProduct.DsGridData.Tables["DocMaster"].DefaultView;
                 dv.RowFilter = "DocId = '" + DocId + "' and DocType = '" + DocType + "'";
-                // The filter is applied before the count check, so with no DocMaster row matching
-                // DocId and DocType this index throws; the count test below guards only the
-                // transporter tab.
-                DocSlNoType = Convert.ToString(dv[0]["DocSlNoId"]);
+                // The filter is applied before the count checks, so the numbering type and header
+                // are read only when a DocMaster row matches DocId and DocType; the count test
+                // below guards the transporter tab.
+                if (dv.Count > 0)
+                {
+                    DocSlNoType = Convert.ToString(dv[0]["DocSlNoId"]);
 
-                ctrl_Header.Text = (Reckoner.References.Current.ModuleName == "POS" ? " POS " : "") + Convert.ToString(dv[0]["DocDesc"]) 
-                    + (dr_t_process_type != null ? " - " + dr_t_process_type["ProcessDesc"].ToString() : "");
+                    ctrl_Header.Text = (Reckoner.References.Current.ModuleName == "POS" ? " POS " : "") + Convert.ToString(dv[0]["DocDesc"]) 
+                        + (dr_t_process_type != null ? " - " + dr_t_process_type["ProcessDesc"].ToString() : "");
+                }
 
                 if (dv.Count == 1)
                 {
@@ -394,12 +397,10 @@ namespace DocEntry
                     DateTime fdate = Reckoner.References.Current.FinYearStart;
                     DateTime sysdate = (DateTime)DocDate.EditValue;
                     DateTime edate = Reckoner.References.Current.FinYearEnd;
-                    // The window runs from the month and year of the chosen date up to the
-                    // financial year end. Month and year are tested separately, so a chosen date
-                    // in March 2024 also matches a January 2025 document, since 1 >= 3 fails while
-                    // the year test passes.
-                    string sql = "Select 1 Id, max(DocDate) DocumentDate from t_doc_header where DocId ='{0}' and UnitId ='{1}' and month(DocDate)>=Month('{2}') and year(DocDate)>=Year('{2}') and (DocDate)<=('{3}')";
-                    sql = String.Format(sql, DocId, UnitId, sysdate.ToString("yyyy-MM-dd"), edate.ToString("yyyy-MM-dd"));
+                    // The window runs from the first day of the chosen date's month up to the
+                    // financial year end, compared as whole dates.
+                    string sql = "Select 1 Id, max(DocDate) DocumentDate from t_doc_header where DocId ='{0}' and UnitId ='{1}' and (DocDate)>=('{2}') and (DocDate)<=('{3}')";
+                    sql = String.Format(sql, DocId, UnitId, new DateTime(sysdate.Year, sysdate.Month, 1).ToString("yyyy-MM-dd"), edate.ToString("yyyy-MM-dd"));
                     DataTable loadno = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Reckoner.References.Current.Profileid, sql).Tables[0];
 
                     // MAX over no rows still returns one row whose DocumentDate is null;
