@@ -290,9 +290,11 @@ namespace iReckoner.Tests
                     Screen.DocDate.DateTime = new DateTime(2026, 12, 1);
                     Screen.Grid.FillGridData(null, true, false);
                     Screen.Grid.Selection1.SelectAll();
+                    Screen.Grid.gridView1.SetRowCellValue(0, "DocPeriod", 2);
                     DocNo = Screen.SaveAttendance();
                 }
                 Assert.Equal(2, Sql("select * from t_hrm_detail where DocId = '30000081' and DocNo = " + Convert.ToInt64(DocNo)).Rows.Count);
+                Assert.Equal(3m, Convert.ToDecimal(Sql("select sum(DocPeriod) from t_hrm_detail where DocId = '30000081' and DocNo = " + Convert.ToInt64(DocNo)).Rows[0][0]));
                 using (global::Payroll.Attendance.View.AttendanceView View = (global::Payroll.Attendance.View.AttendanceView)Application.OpenForms["AttendanceView"])
                 {
                     Assert.Equal(2, Field<global::Payroll.Attendance.reckattendancegrid>(View, "reckattendancegrid1").gridView1.RowCount);

@@ -499,9 +499,8 @@ namespace Payroll.Attendance
 					// Saved rows are renumbered 1, 2, 3... in ticked order, independent of the
 					// SeqNo shown in the grid.
 					Dr["SeqNo"] = SeqSl;
-					// DocPeriod is always saved as 1, whatever was typed into the editable period
-					// column.
-					Dr["DocPeriod"] = 1;
+					// DocPeriod is saved from the editable period column (15).
+					Dr["DocPeriod"] = view.Row[15];
 					SeqSl = SeqSl + 1;
 					DtGrid.Rows.Add(Dr);
 				}
