@@ -224,7 +224,7 @@ namespace Payroll.Leave
             // A .5 period allows exactly one half day, so the end flag is set to the opposite of
             // the start flag. A whole period has either both flags or neither, so the end flag
             // copies the start flag.
-            if (e.Column.FieldName == "Starting Half Day" && Convert.ToDecimal(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")) > 0 )
+            if (e.Column.FieldName == "Starting Half Day" && Convert.ToString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")) != "" && Convert.ToDecimal(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")) > 0 )
             {
                 string[] a;
                 if (!Convert.ToString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")).Contains('.'))
@@ -268,7 +268,7 @@ namespace Payroll.Leave
 
             // The mirror of the starting half-day rule. For a .5 period only one flag may be "Y";
             // for a whole period both flags match. The end date is not recomputed here.
-            if (e.Column.FieldName == "End Half Day" && Convert.ToDecimal(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")) > 0)
+            if (e.Column.FieldName == "End Half Day" && Convert.ToString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")) != "" && Convert.ToDecimal(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")) > 0)
             {
                 string[] a;
                 if (!Convert.ToString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "DocPeriod")).Contains('.'))
@@ -367,6 +367,11 @@ namespace Payroll.Leave
                             string ErrorMessage = "Maximum allowed leaves for this nature is: " + Convert.ToString(dv.ToTable().Rows[0]["AllowedLeave"]);                            
                             gridView1.SetColumnError(col, ErrorMessage);
                             e.Valid = false;
+                        }
+                        else
+                        {
+                            gridView1.ClearColumnErrors();
+                            e.Valid = true;
                         }
                     }
                     else
@@ -1115,8 +1120,8 @@ namespace Payroll.Leave
             {
                 if (dt.Select("DocNature='" + dr["LeaveId"].ToString().Trim() + "'").Length > 0)
                 {
-                    // Both periods are converted to whole numbers before adding.
-                    dt.Select("DocNature='" + dr["LeaveId"].ToString().Trim() + "'")[0]["DocPeriod"] = Convert.ToInt64(dt.Select("DocNature='" + dr["LeaveId"].ToString().Trim() + "'")[0]["DocPeriod"]) + Convert.ToInt64(Convert.ToString(dr["DocPeriod"]).Trim());
+                    // Both periods are converted to decimal numbers before adding.
+                    dt.Select("DocNature='" + dr["LeaveId"].ToString().Trim() + "'")[0]["DocPeriod"] = Convert.ToDecimal(dt.Select("DocNature='" + dr["LeaveId"].ToString().Trim() + "'")[0]["DocPeriod"]) + Convert.ToDecimal(Convert.ToString(dr["DocPeriod"]).Trim());
                     continue;
                 }
                 DataRow drNew = dt.NewRow();
@@ -1739,7 +1744,7 @@ join
                 CurrentYrLedgerQuery = CurrentYrLedgerQuery.Replace("DD,", "").Replace("isnull", "ifnull");
             
             // {0} unit, {1} employee, {2} form date, {3} financial year start.
-            CurrentYrLedgerQuery = string.Format(CurrentYrLedgerQuery, SqlText(Unit_Id), SqlText(lkupEdit_EmpName.EditValue), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), Current.FinYearStart);
+            CurrentYrLedgerQuery = string.Format(CurrentYrLedgerQuery, SqlText(Unit_Id), SqlText(lkupEdit_EmpName.EditValue), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), Current.FinYearStart.ToString("yyyy-MM-dd"));
 
 
             DataTable dt = Current.NodeService.ExecuteSelectStatement(Profile, CurrentYrLedgerQuery).Tables[0];
@@ -1918,7 +1923,7 @@ join
                 string newdata = Query_AllowedLeave;
                 // {3} is the row's start date, so each row is checked against the balance on its
                 // own date.
-                string Query_AllowedLeave2 = string.Format(newdata, SqlText(Unit_Id), SqlText(lkupEdit_EmpName.EditValue), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), Convert.ToDateTime(dr["DocStartDate"]).ToString("yyyy-MM-dd"), SqlText(dr["DocNature"]), Current.FinYearStart.ToString("yyyy/MM/dd"));
+                string Query_AllowedLeave2 = string.Format(newdata, SqlText(Unit_Id), SqlText(dr["EmpId"]), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), Convert.ToDateTime(dr["DocStartDate"]).ToString("yyyy-MM-dd"), SqlText(dr["DocNature"]), Current.FinYearStart.ToString("yyyy/MM/dd"));
                 DataTable dtemp = Current.NodeService.ExecuteSelectStatement(Profile, Query_AllowedLeave2).Tables[0];
 
                 double AllowedLeave = Convert.ToDouble(dtemp.Rows[0]["AllowedLeave"]);
@@ -1933,17 +1938,17 @@ join
 	                                                    t_hrm_detail b 
                                                     on 
 	                                                    a.docid = b.docid and a.unitid = b.unitid and a.doctype = b.doctype	and a.docno = b.docno and a.docid = '30000082' and a.unitid = '{0}'
-                                                    and docstartdate <= '{4}'       					
+                                                    and docstartdate >= '{4}'       					
                                                     and status not in ('2') and seqstatus not in ('2','5')	and empid = '{1}' 
                                                     and docnature = '{3}'";
-                LastLeaveDate = string.Format(LastLeaveDate, SqlText(Unit_Id), SqlText(lkupEdit_EmpName.EditValue), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), SqlText(dr["DocNature"]), Current.FinYearStart.ToString("yyyy/MM/dd"));
+                LastLeaveDate = string.Format(LastLeaveDate, SqlText(Unit_Id), SqlText(dr["EmpId"]), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), SqlText(dr["DocNature"]), Current.FinYearStart.ToString("yyyy/MM/dd"));
                 DataTable dtLeave = Current.NodeService.ExecuteSelectStatement(Profile, LastLeaveDate).Tables[0];
                 // The second check runs only when the latest leave of this nature found by the
                 // query is after this row's start date.
                 if (dtLeave.Rows.Count > 0 && Convert.ToString(dtLeave.Rows[0][0]) != "" && dtLeave.Rows[0][0] != null && Convert.ToDateTime(dtLeave.Rows[0][0]) > Convert.ToDateTime(dr["DocStartDate"]))
                 {
                     string newdata1 = LeaveValidation;
-                    string Query_AllowedLeave1 = string.Format(newdata1, SqlText(Unit_Id), SqlText(lkupEdit_EmpName.EditValue), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), Convert.ToDateTime(dtLeave.Rows[0][0]).ToString("yyyy-MM-dd"), SqlText(dr["DocNature"]), Current.FinYearStart.ToString("yyyy/MM/dd"));
+                    string Query_AllowedLeave1 = string.Format(newdata1, SqlText(Unit_Id), SqlText(dr["EmpId"]), dateEdit_date.DateTime.ToString("yyyy-MM-dd"), Convert.ToDateTime(dtLeave.Rows[0][0]).ToString("yyyy-MM-dd"), SqlText(dr["DocNature"]), Current.FinYearStart.ToString("yyyy/MM/dd"));
                     dtemp = Current.NodeService.ExecuteSelectStatement(Profile, Query_AllowedLeave1).Tables[0];
                     double AllowedLeave1 = Convert.ToDouble(dtemp.Rows[0]["AllowedLeave"]);
                     if (Convert.ToDouble(dr["DocPeriod"]) > AllowedLeave1)
