@@ -345,7 +345,7 @@ namespace Payroll.Leave
             string[] exclude = { "StartDate", "DocPeriod", "Select", "Starting Half Day", "End Half Day" };
             foreach (GridColumn col in gridView1.Columns)
             {
-                if (col.ColumnType == typeof(decimal))
+                if (col.ColumnType == typeof(decimal) && col.FieldName != "DocPeriod")
                 {
                     RepositoryItemTextEdit txt = new RepositoryItemTextEdit();
                     col.ColumnEdit = txt;
@@ -430,7 +430,7 @@ namespace Payroll.Leave
                     for (int j = i + 1; j < dt.Rows.Count; j++)
                     {
                         DateTime frmdate = Convert.ToDateTime(dt.Rows[j][FirstColName]);
-                        DateTime ToDate = Convert.ToDateTime(dt.Rows[j][FirstColName]);
+                        DateTime ToDate = Convert.ToDateTime(dt.Rows[j][SecondColName]);
                         DateTime ToDate1 = Convert.ToDateTime(dt.Rows[j][SecondColName]);
                         var chkdStartHalfValue = Convert.ToString(dt.Rows[j]["Starting Half Day"]);
                         var chkdEndhalfday = Convert.ToString(dt.Rows[j]["End Half Day"]);
@@ -453,7 +453,8 @@ namespace Payroll.Leave
 
                         }
                         else if ((frmdate >= chkFromDate && frmdate <= chkTodate)
-                            || (ToDate >= chkFromDate && ToDate <= chkTodate))
+                            || (ToDate >= chkFromDate && ToDate <= chkTodate)
+                            || (frmdate <= chkFromDate && ToDate >= chkTodate))
                         {
                             XtraMessageBox.Show("Leave dates are overlapping.Please check", "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             resflg = true;
