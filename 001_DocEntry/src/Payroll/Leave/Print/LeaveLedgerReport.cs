@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.ComponentModel;
+using System.Globalization;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using System.Windows.Forms;
@@ -103,7 +104,7 @@ select [Name/LeaveDate],abs(finaldata.[00000001]) as [_1],abs(finaldata.[0000000
 			abs(finaldata.[00000003]) as [_3],abs(finaldata.[00000004]) as [_4],
 			abs(finaldata.[00000005]) as [_5],abs(finaldata.[00000006]) as [_6],
 			abs(finaldata.[00000007]) as [_7],abs(finaldata.[00000008]) as [_8],
-			abs(finaldata.[00000009]) as [_9],abs(finaldata.[00000010]) as [_10] into #finaltemp
+			abs(finaldata.[00000009]) as [_9],abs(finaldata.[00000010]) as [_10],Number into #finaltemp
 from 
 (
 select '1' as Number,'Opening' as [Name/LeaveDate],
@@ -451,7 +452,7 @@ print @maxID
 while @loopid <= @maxID
 	begin
 		select @columnName = shortname from t_leave_master where convert(int,LeaveId)=@loopid
-		select @TableColumnNAme = '#FinalTemp._' + Convert(char(1),@loopid)
+		select @TableColumnNAme = '#FinalTemp._' + Convert(varchar(10),@loopid)
 		if(@columnName != '')
 			begin
 			    EXEC tempdb..sp_rename @TableColumnNAme, @columnName, 'COLUMN'
@@ -460,7 +461,7 @@ while @loopid <= @maxID
 		set @loopid = @loopid + 1 
 	end
 
-select * from #FinalTemp
+select * from #FinalTemp order by Number, substring([Name/LeaveDate],7,4), substring([Name/LeaveDate],4,2), left([Name/LeaveDate],2)
 
 ";
             #endregion
@@ -472,7 +473,7 @@ select * from #FinalTemp
             // added to it must be doubled, or the call throws FormatException. The dd/MMM/yyyy
             // format writes the month as a name, so the server's DATEFORMAT setting cannot swap
             // day and month.
-            string strSql1 = string.Format(strForAllSql, EscapeSql(EmpId), EscapeSql(UnitId), EscapeSql(DocID), EscapeSql(DocNo), startDate.ToString("dd/MMM/yyyy"), endDate.ToString("dd/MMM/yyyy"));
+            string strSql1 = string.Format(strForAllSql, EscapeSql(EmpId), EscapeSql(UnitId), EscapeSql(DocID), EscapeSql(DocNo), startDate.ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture), endDate.ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture));
             // SELECT INTO, PRINT and sp_rename return no rows. The first table is therefore the
             // final select from #FinalTemp.
             DataTable dtdocT = References.Current.NodeService.ExecuteSelectStatement(References.Current.Profileid, strSql1).Tables[0];
