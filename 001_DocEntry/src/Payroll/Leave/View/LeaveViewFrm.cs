@@ -194,7 +194,7 @@ namespace Payroll.Leave.View
                 // With more than one row, the label shows "All" as soon as any later row has a
                 // different EmpId; otherwise it keeps the first row's name. With zero rows neither
                 // branch assigns the label.
-                for (int i = 0; i < list.ToTable().Rows.Count; i++)
+                for (int i = 0; i < list.ToTable().Rows.Count && this.lbl_EmpName.Text != "All"; i++)
                 {
                     for (int j = i + 1; j < list.ToTable().Rows.Count; j++)
                     {
@@ -328,13 +328,13 @@ namespace Payroll.Leave.View
             try
             {
                 // The server computes the first day of DocDate's month, for example 17 Mar gives 1
-                // Mar. DocDate is formatted with the client's culture, so the server must be able
-                // to parse that text.
-                string commandText = string.Format("SELECT DATEADD(month, DATEDIFF(month, 0, '{0}'), 0)", DocDate);
+                // Mar. DocDate is sent as yyyyMMdd, which the server reads the same under any
+                // date format.
+                string commandText = string.Format("SELECT DATEADD(month, DATEDIFF(month, 0, '{0:yyyyMMdd}'), 0)", DocDate);
                 DataTable table = Reckoner.References.Current.NodeService.ExecuteSelectStatement(ProfileId, commandText).Tables[0];
                 // Adds one month to the month start and steps back a day to get the month's last
                 // day, for example 17 Feb 2024 gives 29 Feb 2024.
-                string queryText = string.Format("SELECT DATEADD(d, -1, DATEADD(m, DATEDIFF(m, 0, '{0}') + 1, 0))", this.DocDate);
+                string queryText = string.Format("SELECT DATEADD(d, -1, DATEADD(m, DATEDIFF(m, 0, '{0:yyyyMMdd}') + 1, 0))", this.DocDate);
                 DataTable table2 = Reckoner.References.Current.NodeService.ExecuteSelectStatement(this.ProfileId, queryText).Tables[0];
                 DateTime from = Convert.ToDateTime(table.Rows[0][0]);
                 DateTime to = Convert.ToDateTime(table2.Rows[0][0]);
