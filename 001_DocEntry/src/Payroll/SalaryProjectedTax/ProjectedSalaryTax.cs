@@ -142,7 +142,7 @@ namespace Payroll.SalaryProjectedTax
 
             // The batch returns two result sets. The first is read as the remaining-month count
             // and the second as per-employee totals, so their order must not change. Both filter
-            // on the same status and the same fixed start date, which keeps the month count and
+            // on the same status and the same current fiscal-year start date, which keeps the month count and
             // the totals over one period.
             sSqlStatement = @"Select 
 	                    12- count(distinct month(SalaryPeriod))x
@@ -156,7 +156,7 @@ namespace Payroll.SalaryProjectedTax
 	                    and t_doc_header.DocType = t_doc_sal_amount_trans.DocType 
 	                    and t_doc_header.DocNo  = t_doc_sal_amount_trans.DocNo
                     where
-	                    t_doc_header.Status !=2 and SalaryPeriod >= '2013-04-01 00:00:00.000'
+	                    t_doc_header.Status !=2 and SalaryPeriod >= dateadd(month, 3, dateadd(year, datediff(year, 0, dateadd(month, -3, getdate())), 0))
 	
 
                     Select
@@ -377,7 +377,7 @@ namespace Payroll.SalaryProjectedTax
                     on
 	                     componentcode = CompntId	 
                     where
-	                    t_doc_header.Status !=2 and SalaryPeriod >= '2013-04-01 00:00:00.000'	
+	                    t_doc_header.Status !=2 and SalaryPeriod >= dateadd(month, 3, dateadd(year, datediff(year, 0, dateadd(month, -3, getdate())), 0))	
                     group by
 	                    t_doc_sal_amount_trans.EmployeeId";
 
@@ -386,8 +386,8 @@ namespace Payroll.SalaryProjectedTax
            
             
             // RemainingMonth is filled only here, from the first result set: twelve minus the
-            // number of distinct calendar months that have a salary period on or after the fixed
-            // start date in non-status-2 documents. Example: if salaries exist for April through
+            // number of distinct calendar months that have a salary period on or after the start
+            // of the current fiscal year in non-status-2 documents. Example: if salaries exist for April through
             // September, six distinct months give 12 - 6 = 6. Month numbers are counted without
             // the year, so the same month in two different years counts once. If no rows match,
             // the count is zero and RemainingMonth is 12.
