@@ -177,12 +177,12 @@ namespace Payroll
                         gridView1.IndicatorWidth = 50;
                     foreach (DataRow Dr in DtGrid1.Rows)
                     {
-                        Dr["SalaryDays"] = 31;
-                        Dr["MonthDays"] = 31;
+                        Dr["SalaryDays"] = LastDateOfSelectedMonth.Day;
+                        Dr["MonthDays"] = LastDateOfSelectedMonth.Day;
                         Dr["HoliDays"] = 0;
                         Dr["AbsentDays"] = 0;
                         Dr["OffDays"] = 0;
-                        Dr["PresentDays"] = 31;
+                        Dr["PresentDays"] = LastDateOfSelectedMonth.Day;
                     }
                     gridControl1.DataSource = DtGrid1;
                     gridView1.BestFitColumns();
