@@ -233,10 +233,14 @@ namespace Payroll
                 // handler again.
                 gridView1.CellValueChanged -= new CellValueChangedEventHandler(gridViewCellValueChanged);
                 SetComponentValuesForPreProcessingGrid(gridView1.FocusedRowHandle, gridView1);
-                gridView1.CellValueChanged += new CellValueChangedEventHandler(gridViewCellValueChanged);
             }
-            catch (Exception)
+            catch (Exception Exc)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(Exc.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                gridView1.CellValueChanged += new CellValueChangedEventHandler(gridViewCellValueChanged);
             }
         }
 
@@ -250,6 +254,7 @@ namespace Payroll
                 {
                     for (int r = 0; r < gridView1.RowCount; r++)
                     {
+                        RunningEmpId = Convert.ToInt32(gridView1.GetRowCellValue(r, "EmployeeId"));
                         gridView1.SetRowCellValue(r, gridView1.FocusedColumn, gridView1.GetRowCellValue(0, gridView1.FocusedColumn.FieldName));
                         SetComponentValuesForPreProcessingGrid(r, gridView1);
                     }
@@ -426,7 +431,10 @@ namespace Payroll
                     RowHandle++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception Exc)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(Exc.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
         /// <summary>
         /// Builds one rate row for each checked employee. Non-editable components are copied from
@@ -521,8 +529,9 @@ namespace Payroll
                     RowHandle++;
                 }
             }
-            catch (Exception)
+            catch (Exception Exc)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(Exc.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
