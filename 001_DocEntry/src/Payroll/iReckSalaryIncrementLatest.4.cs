@@ -25,19 +25,19 @@ namespace Payroll
     {
         private void TemplateName_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Cursor temp = Cursor;
             try
             {
                 // Events stay unregistered while the filters and grids are rebuilt, so the resets
-                // below do not fire change handlers. An early return or an exception before
-                // RegisterEvents leaves them unregistered and, past this point, the wait cursor in
-                // place.
+                // below do not fire change handlers. The early return and the exception handler
+                // re-register them and restore the cursor.
                 UnRegisterEvents();
                 if (TemplateName.Text.Contains("*"))
                 {
                     XtraMessageBox.Show("Template does not exists.", "Reckoner3",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                    RegisterEvents();
                     return;
                 }
-                Cursor temp = Cursor;
                 Cursor = Cursors.WaitCursor;
                 if (TemplateName.SelectedIndex != -1)
                 {
@@ -141,7 +141,9 @@ namespace Payroll
             }
             catch (Exception ex)
             {
-
+                RegisterEvents();
+                Cursor = temp;
+                XtraMessageBox.Show(ex.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -186,8 +188,8 @@ namespace Payroll
                 DsModify = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Profile, pubQry);
                 DataRow NewRow = null;
                 DataView dv = DsModify.Tables[0].DefaultView;
-                // The attendance grid row index i is used to index DtGrid1.Rows directly, so this
-                // assumes the view's row order matches the table's row order.
+                // The attendance grid row index i is mapped to its data source row before
+                // DtGrid1.Rows is indexed.
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
                     dv.RowFilter = "EmployeeId='" + Convert.ToString(gridView1.GetRowCellValue(i, "EmployeeId")) + "'";
@@ -197,7 +199,7 @@ namespace Payroll
                         {
                             if (DtGrid1.Columns.Contains(dcGridValues.ColumnName))
                             {
-                                DtGrid1.Rows[i][dcGridValues.ColumnName] = dv[0][dcGridValues.ColumnName];
+                                DtGrid1.Rows[gridView1.GetDataSourceRowIndex(i)][dcGridValues.ColumnName] = dv[0][dcGridValues.ColumnName];
                             }
                         }
                         // Each row that matches a saved day record is marked as selected, both in
@@ -215,7 +217,7 @@ namespace Payroll
                     NewRow = this.DtGrid2.NewRow();
                     foreach (DataColumn dc in DsModify.Tables[1].Columns)
                     {
-                        if (DtGrid3.Columns.Contains(dc.ColumnName))
+                        if (DtGrid2.Columns.Contains(dc.ColumnName))
                         {
                             if (Decimal.TryParse(Convert.ToString(dr[dc.ColumnName]), out Num) && dc.ColumnName != "UnitId" && dc.ColumnName != "DocType")
                             {
