@@ -130,8 +130,8 @@ namespace Payroll
                 SetDataForAmountGrid(gridView3, ref DtGrid3);
                 foreach (DataRow dr in ((DataTable)gridControl5.DataSource).Rows)
                 {
-                    // IndexOf is used as the row handle, so this assumes gridView5 is neither
-                    // sorted nor filtered.
+                    // Values are written to the data row itself, so sorting or filtering gridView5
+                    // does not change which row receives them.
                     int rInd = ((DataTable)gridControl5.DataSource).Rows.IndexOf(dr);
                     decimal TotAdd = 0;
                     decimal TotDed = 0;
@@ -143,7 +143,7 @@ namespace Payroll
                         {
                             // Every employee in the grid must have a row in DtGrid3, otherwise
                             // indexing [0] throws and the remaining rows are left unprocessed.
-                            gridView5.SetRowCellValue(rInd, dc.ColumnName, DtGrid3.Select("EmployeeId='" + dr["EmployeeId"] + "'")[0][dc.ColumnName]);
+                            dr[dc.ColumnName] = DtGrid3.Select("EmployeeId='" + dr["EmployeeId"] + "'")[0][dc.ColumnName];
                         }
 
                         // Only columns whose name is a component id in t_sal_compnt_master count
@@ -164,8 +164,8 @@ namespace Payroll
                                     break;
                             }
 
-                            // The taxable total is accumulated but this method never writes it
-                            // back to the row.
+                            // The taxable total is accumulated and written back to the row when
+                            // the taxable-salary column is enabled.
                             switch (DsComponentDet.Tables[0].Select("CompntId='" + dc.ColumnName + "'")[0]["Taxable"].ToString())
                             {
                                 case "Y":
@@ -182,16 +182,22 @@ namespace Payroll
                     // Net is additions minus deductions, e.g. 50000 added and 8000 deducted gives
                     // 42000.
                     dr["Net"] = TotAdd - TotDed;
+                    if (ColTaxableSalary)
+                        dr["TotalTaxableSal"] = TotTaxblSal;
 
                 }
 
-                // Not reached if an exception is thrown above, which leaves ApplyBtnClick true and
-                // suppresses later edit tracking.
+                // ApplyBtnClick is also cleared in the finally block, so an exception above does
+                // not suppress later edit tracking.
                 ApplyBtnClick = false;
             }
             catch (Exception ex)
             {
                 Reckoner.References.Current.ShowError(ex.Message, "Error in Restoring values from definition.", ex.Source, "", "", "");
+            }
+            finally
+            {
+                ApplyBtnClick = false;
             }
         }
 
@@ -264,8 +270,8 @@ namespace Payroll
                     SetDataForAmountGrid(gridView3, ref DtGrid3);
                     for (int i = 0; i < objPopup.arrList.Count; i++)
                     {
-                        gridView5.SetRowCellValue(((DataTable)gridControl5.DataSource).Rows.IndexOf(
-                            ((DataTable)gridControl5.DataSource).Select("EmployeeId='" + ((DataRow)objPopup.arrList[i])["EmployeeId"].ToString() + "'")[0]), e.Column.FieldName,
+                        gridView5.SetRowCellValue(gridView5.GetRowHandle(((DataTable)gridControl5.DataSource).Rows.IndexOf(
+                            ((DataTable)gridControl5.DataSource).Select("EmployeeId='" + ((DataRow)objPopup.arrList[i])["EmployeeId"].ToString() + "'")[0])), e.Column.FieldName,
                             DtGrid3.Select("EmployeeId='" + ((DataRow)objPopup.arrList[i])["EmployeeId"].ToString() + "'")[0][e.Column.FieldName]);
                     }
                 }
