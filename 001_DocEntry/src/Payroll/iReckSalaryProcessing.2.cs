@@ -273,7 +273,7 @@ namespace Payroll
                                      t_employee_sal_compnt_link_defn.CompntUnit,
                                      /*isnull(t_employee_sal_compnt_link_defn.CompntValue,0)CompntValue,*/
                                      case 
-                                        when isnull(CompntEndDate,'') <> '' and  month('" + Convert.ToDateTime(Lbl_Docdate.Text.Trim()).ToString("dd/MMM/yyyy") + @"') > month(CompntEndDate)  then 0.00
+                                        when isnull(CompntEndDate,'') <> '' and  (year('" + Convert.ToDateTime(Lbl_Docdate.Text.Trim()).ToString("dd/MMM/yyyy") + @"') * 12 + month('" + Convert.ToDateTime(Lbl_Docdate.Text.Trim()).ToString("dd/MMM/yyyy") + @"')) > (year(CompntEndDate) * 12 + month(CompntEndDate))  then 0.00
 									 else
                                         case
 		                                     when (isnull(t_employee_sal_compnt_link_defn.MaxLimit,0) <> 0 and (isnull(t_employee_sal_compnt_link_defn.CompntValue,0) > isnull(t_employee_sal_compnt_link_defn.MaxLimit,0)))
