@@ -398,6 +398,7 @@ namespace Payroll
                         GrdCol.VisibleIndex = cnt - 1 - Remove;
                         _ObjGridView.Columns.Remove(GrdCol);
                         Remove++;
+                        i--;
                     }
                 }
                 else
@@ -408,6 +409,7 @@ namespace Payroll
                         GrdCol.VisibleIndex = cnt - 1 - Remove;
                         _ObjGridView.Columns.Remove(GrdCol);
                         Remove++;
+                        i--;
                     }
                 }
             }

@@ -56,6 +56,7 @@ namespace Payroll
                     _objGridCol.VisibleIndex = (_intNoOfColumns - 1) - _intCount;
                     _ObjGridView.Columns.Remove(_objGridCol);
                     _intCount++;
+                    _intIndex--;
                 }
                 else
                 {
@@ -68,6 +69,7 @@ namespace Payroll
                     _objGridCol.VisibleIndex = (_intNoOfColumns - 1) - _intCount;
                     _ObjGridView.Columns.Remove(_objGridCol);
                     _intCount++;
+                    _intIndex--;
                 }
             }
 
@@ -452,6 +454,7 @@ namespace Payroll
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             finally
             {
@@ -586,6 +589,9 @@ namespace Payroll
             }
             catch (Exception ex)
             {
+                HideShowWaitingPanel("Processing Data.....", false);
+                Application.UseWaitCursor = false;
+                XtraMessageBox.Show(ex.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 
             }
         }
@@ -679,6 +685,8 @@ namespace Payroll
             }
             catch (Exception ex)
             {
+                Current.SetTextForUpdateInfo(" ");
+                XtraMessageBox.Show(ex.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
     }
