@@ -531,8 +531,8 @@ namespace Payroll
         /// <summary>
         /// Reloads the employee and filter lookups for the chosen template and resets the year and
         /// period. Events are unregistered while this runs so that the editor changes do not fire
-        /// the year and period handlers. An exception is swallowed before RegisterEvents runs,
-        /// which leaves the events unregistered.
+        /// the year and period handlers. An exception is swallowed, and RegisterEvents still runs
+        /// afterwards.
         /// </summary>
         private void TemplateName_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -625,10 +625,13 @@ namespace Payroll
                     PeriodId.EditValue = "";
                     FinancialYear.EditValue = "";
                 }
-                RegisterEvents();
             }
             catch (Exception ex)
             {
+            }
+            finally
+            {
+                RegisterEvents();
             }
         }
 
