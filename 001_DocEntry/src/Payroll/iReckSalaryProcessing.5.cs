@@ -99,7 +99,7 @@ namespace Payroll
                     dr = DtGrid2.NewRow();
                     foreach (DataColumn dc in DsModify.Tables[1].Columns)
                     {
-                        if (DtGrid3.Columns.Contains(dc.ColumnName))
+                        if (DtGrid2.Columns.Contains(dc.ColumnName))
                         {
                             // Numeric values are loaded as magnitudes, so saved negatives appear
                             // positive in the grid. UnitId and DocType are excluded because they
@@ -164,6 +164,7 @@ namespace Payroll
             }
             catch (Exception ex)
             {
+                gridView1.CellValueChanged += gridViewCellValueChanged;
                 XtraMessageBox.Show(ex.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -334,22 +335,22 @@ namespace Payroll
                                     DtGrid3.AcceptChanges();
                                     if (Modify)
                                     {
-                                        // Row j uses gridView1's selection and row mapping, even
-                                        // though it indexes DtGrid2.
-                                        for (int j = 0; j < DtGrid2.Rows.Count; j++)
+                                        // Row j is a gridView1 row. The rows of its selected
+                                        // employee are found in DtGrid2 and DtGrid3 by EmployeeId.
+                                        for (int j = 0; j < gridView1.RowCount; j++)
                                         {
                                             if (Selection1.IsRowSelected(j))
                                             {
-                                                DataRow drDtGrd2 = DtGrid2.Rows[gridView1.GetDataSourceRowIndex(j)];
-                                                drDtGrd2["SalaryPeriod"] = Lbl_Docdate.Text.ToString();
+                                                foreach (DataRow drDtGrd2 in DtGrid2.Select("EmployeeId='" + Convert.ToString(gridView1.GetRowCellValue(j, "EmployeeId")) + "'"))
+                                                    drDtGrd2["SalaryPeriod"] = Lbl_Docdate.Text.ToString();
                                              }
                                         }
-                                        for (int j = 0; j < DtGrid3.Rows.Count; j++)
+                                        for (int j = 0; j < gridView1.RowCount; j++)
                                         {
                                             if (Selection1.IsRowSelected(j))
                                             {
-                                                DataRow drDtGrd3 = DtGrid3.Rows[gridView1.GetDataSourceRowIndex(j)];
-                                                drDtGrd3["SalaryPeriod"] = Lbl_Docdate.Text.Substring(0, 10);
+                                                foreach (DataRow drDtGrd3 in DtGrid3.Select("EmployeeId='" + Convert.ToString(gridView1.GetRowCellValue(j, "EmployeeId")) + "'"))
+                                                    drDtGrd3["SalaryPeriod"] = Lbl_Docdate.Text.Substring(0, 10);
                                             }
                                         }
                                     }
@@ -394,6 +395,7 @@ namespace Payroll
                             {
                                 XtraMessageBox.Show("Please select employees to proceed further.", "Reckoner3",
                                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                HideShowWaitingPanel("", false, false);
                                 return;
                             }
                         }
@@ -545,8 +547,8 @@ namespace Payroll
                             DataTable dt = Current.NodeService.ExecuteSelectStatement(Profile, "Select * from t_doc_header where 1=2").Tables[0].Copy();
 
                             dt.TableName = "Header";
-                            // CreatedBy is added as a column here.
-                            dt.Columns.Add("CreatedBy");
+                            // CreatedBy is added as a column here when the schema lacks it.
+                            if (!dt.Columns.Contains("CreatedBy")) dt.Columns.Add("CreatedBy");
                             DataRow drRow = dt.NewRow();
 
                             drRow["UnitId"] = this.UnitId;
