@@ -156,16 +156,16 @@ namespace Payroll
 
             info = gridView1.CalcHitInfo(pt);
             // A click on the check-mark column header toggles between selecting all rows and
-            // clearing all rows. The tracked lists are emptied first, and refilled only if the
-            // user confirms select all.
+            // clearing all rows. The tracked lists are emptied only when the user confirms, and
+            // refilled if the user confirms select all.
             if (info.InColumn && info.Column.FieldName == "CheckMarkSelection")
             {
-                ArrList.Clear();
-                objEmployeeRowHandle.Clear();
                 if (selection1.SelectedCount != gridView1.RowCount)
                 {
                     if (XtraMessageBox.Show("Do you want to select all ?", "Reckoner3", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
+                        ArrList.Clear();
+                        objEmployeeRowHandle.Clear();
                         selection1.SelectAll();
                         for (int i = 0; i < gridView1.RowCount; i++)
                         {
@@ -181,6 +181,8 @@ namespace Payroll
                 {
                     if (XtraMessageBox.Show("Do you want to clear all ?", "Reckoner3", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
+                        ArrList.Clear();
+                        objEmployeeRowHandle.Clear();
                         selection1.ClearSelection();
                         DtGrid2.Rows.Clear();
                         DtGrid3.Rows.Clear();
