@@ -341,12 +341,11 @@ namespace Payroll
             for (int i = 0; i < gridView1.RowCount; i++)
             {
 
-                // Convert.ToInt16 overflows for employee ids above 32767, and a null cell converts
-                // to 0.
-                int EmployeeId = Convert.ToInt16(gridView1.GetRowCellValue(i, "EmployeeId"));
+                // A null cell converts to 0.
+                int EmployeeId = Convert.ToInt32(gridView1.GetRowCellValue(i, "EmployeeId"));
                 string EmplName = Convert.ToString(gridView1.GetRowCellValue(i, "Employee"));
 
-                if( objEmployeeRowHandle.ContainsKey(Convert.ToInt16(gridView1.GetRowCellValue(i, "EmployeeId"))))
+                if( objEmployeeRowHandle.ContainsKey(Convert.ToInt32(gridView1.GetRowCellValue(i, "EmployeeId"))))
                 {
                     gridView1.SetRowCellValue(i,"CheckMarkSelection",true);
                     continue;
