@@ -35,7 +35,7 @@ namespace View
             this.lbl_warehouse.AppearanceItemCaption.Options.UseFont = true;
             this.lbl_warehouse.Control = this.WarehouseName;
             this.lbl_warehouse.Location = new System.Drawing.Point(0, 86);
-            this.lbl_warehouse.Name = "layoutControlItem2";
+            this.lbl_warehouse.Name = "lbl_warehouse";
             this.lbl_warehouse.Size = new System.Drawing.Size(110, 17);
             this.lbl_warehouse.Text = "Warehouse Name";
             this.lbl_warehouse.TextSize = new System.Drawing.Size(99, 13);
@@ -314,7 +314,7 @@ namespace View
             this.layoutControlItem26.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem26.Text = "Remarks";
             this.layoutControlItem26.TextSize = new System.Drawing.Size(99, 13);
-            this.layoutControlItem2.Control = this.WarehouseName;
+            this.layoutControlItem2.Control = null;
             this.layoutControlItem2.Location = new System.Drawing.Point(366, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(375, 17);
