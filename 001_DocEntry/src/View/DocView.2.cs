@@ -175,10 +175,10 @@ namespace View
                     string _PrevColText2 = "";
                     for (int i = 0; i < _Col.Length; i++)
                     {
-                        if (Convert.ToInt32(_Col[i]) - 1 <= e.Column.AbsoluteIndex)
+                        if (char.IsDigit(_Col[i]) && Convert.ToInt32(_Col[i].ToString()) - 1 <= e.Column.AbsoluteIndex)
                         {
-                            _PrevColText += Convert.ToString(senderView.GetRowCellValue(e.RowHandle1, senderView.Columns[Convert.ToInt32(_Col[i]) - 1]));
-                            _PrevColText2 += Convert.ToString(senderView.GetRowCellValue(e.RowHandle2, senderView.Columns[Convert.ToInt32(_Col[i]) - 1]));
+                            _PrevColText += Convert.ToString(senderView.GetRowCellValue(e.RowHandle1, senderView.Columns[Convert.ToInt32(_Col[i].ToString()) - 1]));
+                            _PrevColText2 += Convert.ToString(senderView.GetRowCellValue(e.RowHandle2, senderView.Columns[Convert.ToInt32(_Col[i].ToString()) - 1]));
                         }
                     }
 
