@@ -186,10 +186,10 @@ namespace View
         {
             try
             {
-                // Setting the row handle to -1 moves focus off the row, which ends the edit and
-                // posts the chosen value to the DataRow before it is read. Without it, dr would
-                // still hold the old AuthStatus.
-                gridView1.FocusedRowHandle = -1;
+                // Posting the editor and updating the row writes the chosen value to the DataRow
+                // before it is read. Without it, dr would still hold the old AuthStatus.
+                gridView1.PostEditor();
+                gridView1.UpdateCurrentRow();
                 DataRow dr = gridView1.GetFocusedDataRow();
                 // A value of 1 records an approval ("A") and 2 a rejection ("R"). Any other value
                 // does nothing.
@@ -218,9 +218,11 @@ namespace View
                                       MessageBoxIcon.Asterisk);
                if (result == DialogResult.OK)
                {
-                   // The local flag hides this.flag and is never read. Only this.flag, set after
-                   // the call returns, tells the caller a decision was recorded.
+                   // The local flag hides this.flag and only reports whether the call succeeded.
+                   // Only this.flag, set after the call returns, tells the caller a decision was recorded.
                    bool flag = References.Current.NodeService.AuthorizeDocument(References.Current.UnitId, DocId, DocType, DocNo, References.Current.UserId, Action, StageId, SeqNo, Remarks,"");
+                   if (!flag)
+                       throw new Exception("Document could not be " + ((Action == "R") ? "Rejected" : "Approved") + ".");
                    MessageBox.Show("Document " + ((Action == "R") ? "Rejected" : "Approved" ) + " Successfully.");
                    this.flag = true;
                    Close();

@@ -264,9 +264,13 @@ namespace iReckoner.Sales
                 DialogResult Result = MessageBox.Show("Are you sure you want to Save", "Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 if (Result == System.Windows.Forms.DialogResult.OK)
                 {
-                    // The returned flag is not examined. The success message depends only on
-                    // Action, and only an exception from the service prevents it.
+                    // A false flag or an exception from the service prevents the success message.
                     bool IsApproved = Current.NodeService.AuthorizeDocument(_UnitId, _DocId, _DocType, _DocNo, Current.UserId, Action, "", "", "", "");
+                    if (!IsApproved)
+                    {
+                        MessageBox.Show("Document could not be " + (Action == "R" ? "Rejected" : "Approved") + ".");
+                        return;
+                    }
                     MessageBox.Show("Document " + (Action == "R" ? "Rejected" : "Approved") + " Successfully.");
                     Btn_Approve.Visible = false;
                     Btn_Reject.Visible = false;
