@@ -360,7 +360,7 @@ namespace iReckoner.Payroll.Attendance.Upload_Attendance
 
             LoadPreferenceFromXML("Preference_PunchMachine.xml");
 
-            if (TextEdit_FilePath.Text.Trim() != "")
+            if (TextEdit_FilePath.Text.Trim() != "" && System.IO.File.Exists(TextEdit_FilePath.Text))
             {
                 DataSet ds = (ImportExcelXLS(TextEdit_FilePath.Text, true));
                 DtDataToUpload = ds.Tables[0].Copy();
