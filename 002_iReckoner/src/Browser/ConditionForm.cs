@@ -105,7 +105,7 @@ namespace iReckoner.Browser
             if ((LayOut != null) && (text1 == ""))
             {
                 XtraMessageBox.Show("Table name not defined");
-                base.Close();
+                this.Load += (s, e) => this.Close();
             }
             else
             {
