@@ -121,6 +121,7 @@ namespace iReckoner.Browser
                     // selection. Setting SelectedIndex raises SelectedIndexChanged, and
                     // load_fields then reads GfilterRow and current_type.
                     GxmlTable = CreateDataTable();
+                    GfilterRow = "";
                     if (Defaultds.Tables.Count > 0)
                         Insert_into_table(GxmlTable, Defaultds.Tables[0], Gfilter);
                 }
