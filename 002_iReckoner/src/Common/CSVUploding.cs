@@ -1488,7 +1488,8 @@ namespace iReckoner.Common
                                           {
                                               string Val1 = Convert.ToString(dr[Val]).Replace("'", "''");
 
-                                              TableCount = 1 + LocalData.Select(Val + " = ' @" + Val1 + "'").Length > 0 ? 1 : 0;
+                                              if (!string.IsNullOrEmpty(Val1) && (LocalData.Select(Val + " = '" + Val1 + "'").Length > 0 || data.Select(Val + " = '" + Val1 + "'").Length > 1))
+                                                  TableCount = 2;
                                           }
                                       }
                                   }
@@ -1679,7 +1680,7 @@ namespace iReckoner.Common
 
           /// <summary>
           /// Opens the column chooser with ItemId, PartyId and AccountId plus every visible column.
-          /// A key column that is also visible is listed twice.
+          /// A key column that is also visible is listed once.
           /// </summary>
           public void uplodecolumn()
           {
@@ -1702,7 +1703,7 @@ namespace iReckoner.Common
                           dtSummary.Rows.Add(dr);
                       }
 
-                      if (dGColumn.Visible == true)
+                      else if (dGColumn.Visible == true)
                       {
                           dr["FildName"] = Convert.ToString(dGColumn.FieldName);
                           dr["ColumnName"] = Convert.ToString(dGColumn.Caption);
