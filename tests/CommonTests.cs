@@ -491,6 +491,27 @@ namespace iReckoner.Tests
             Assert.Equal(new[] { "Please Select Voucher Type to Generate." }, Messages);
         }
 
+        /// <summary>The salary payment voucher credits the bank with what it debits the employee: 7123 less an adjustment of -1000.</summary>
+        [Fact]
+        public void SalaryPaymentCreditsWhatItDebits()
+        {
+            string Count = "select count(*) N from t_doc_header where DocId = '30000003' and DocType = '0000' and DocRemarks = 'Payment made for Salary' and TotalAmount = 6123";
+            DataTable Dues = new DataTable();
+            foreach (string Column in new[] { "acc_acc_no", "ctrl_subledger_cd", "Employee", "GenVch", "Ref Doc No", "Date" }) Dues.Columns.Add(Column);
+            Dues.Columns.Add("AdjustAmount", typeof(double));
+            Dues.Rows.Add("4001", "1001", "Asha", "Y", "D1", "01-11", 7123d);
+            Dues.Rows.Add("4001", "1001", "Asha", "Y", "D2", "15-11", -1000d);
+            Common.DocHelperSalaryPaymentProcess Helper = new Common.DocHelperSalaryPaymentProcess();
+            DevExpress.XtraGrid.Views.Grid.GridView View = null;
+            Helper.Init(ref View, new Reporting.R3.ReportViewer.ReportData(Reporting.R3.ReportViewer.GridType.Grid, "30003028", "Salary Payment") { GenerationDocId = "30000003" });
+            try
+            {
+                Assert.Equal("", Helper.GenerateDocument(new Reporting.R3.ReportViewer.ProcessReport.DocumentValue { GenDocValue1 = "0000", GenDocValue2 = "1001" }, Dues));
+                Assert.Equal(1, Convert.ToInt32(Current.NodeService.ExecuteSelectStatement(Session.Profile, Count).Tables[0].Rows[0][0]));
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_doc_header where DocId = '30000003' and DocType = '0000' and DocRemarks = 'Payment made for Salary' and TotalAmount in (6123, 7123)"); }
+        }
+
         /// <summary>From the start: Payroll Reports' Attendance Sheet for November 2026 marks the approved leave on its days
         /// and counts it.</summary>
         [Fact]

@@ -108,9 +108,8 @@ namespace iReckoner.Common
 
             DocHelperCollectionProcess DocHelperEntity = new DocHelperCollectionProcess();
 
-            // The credit total counts only positive adjustments, so it can differ from the debit
-            // lines if an AdjustAmount is negative.
-            double dblAmount = double.Parse(DtSource.Compute("Sum(AdjustAmount)", "AdjustAmount > 0").ToString());
+            // The credit total is the sum of the debit line amounts added below.
+            double dblAmount = 0;
 
             // Distinct account, subledger, employee and GenVch combinations, so each employee
             // account is debited once even when several documents are selected.
@@ -127,6 +126,7 @@ namespace iReckoner.Common
                 decimal amt = Convert.ToDecimal(DtSource.Compute("sum(AdjustAmount)", string.Format("acc_acc_no='{0}' and ctrl_subledger_cd='{1}'",r1["acc_acc_no"].ToString(),r1["ctrl_subledger_cd"].ToString())));
                 if (amt > 0)
                 {
+                    dblAmount += Convert.ToDouble(amt);
                     string docs = "";
                     foreach (DataRow s in DtSource.Select(string.Format("acc_acc_no='{0}' and ctrl_subledger_cd='{1}'", r1["acc_acc_no"].ToString(), r1["ctrl_subledger_cd"].ToString())))
                     {
@@ -142,6 +142,12 @@ namespace iReckoner.Common
 
                     rwcnt = rwcnt + 1;
                 }
+            }
+            // Ticked rows that all adjust nothing leave no debit line and no voucher to make.
+            if (DocAdjustments.Count == 0)
+            {
+                XtraMessageBox.Show("Please Select the Vouchers.", Current.AppName);
+                return "error";
             }
 
 
