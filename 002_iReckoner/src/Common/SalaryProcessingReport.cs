@@ -106,7 +106,7 @@ namespace iReckoner.Common
                                 {
                                     // A leave running past month end is cut off there, and days of
                                     // the next month are not written.
-                                    if (TempTimes.Day > Convert.ToInt32(TotalDays.Tables[0].Rows[0][0]))
+                                    if (TempTimes.Month != DocStartTime.Month || TempTimes.Day > Convert.ToInt32(TotalDays.Tables[0].Rows[0][0]))
                                     {
                                         break;
                                     }
