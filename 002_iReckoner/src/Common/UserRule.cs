@@ -92,9 +92,9 @@ namespace iReckoner.Common {
                                 break;
                             case "DevExpress.XtraEditors.TextEdit":
                                 TextEdit te = (TextEdit)fControl;
-                                // Both names are checked against ChangeCurrRate, so OtherDiscount
-                                // is locked or left editable together with CurrencyRate.
-                                if(te.Name == "CurrencyRate" & ChangeCurrRate == false || te.Name == "OtherDiscount" & ChangeCurrRate == false)
+                                // CurrencyRate is checked against ChangeCurrRate and OtherDiscount
+                                // against ChangeDisDoc.
+                                if(te.Name == "CurrencyRate" & ChangeCurrRate == false || te.Name == "OtherDiscount" & ChangeDisDoc == false)
                                     te.Properties.ReadOnly = true;
                                 break;
                         }
