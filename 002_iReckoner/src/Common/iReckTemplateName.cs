@@ -19,8 +19,8 @@ namespace iReckoner.Common
         private SimpleButton Bttn_Cancel;
 
         /// <summary>
-        /// Written on every Save click before validation, so after Cancel it can still hold the
-        /// last text tried.
+        /// Written on every Save click before validation and cleared again when the name is
+        /// rejected, so after Cancel it is empty.
         /// </summary>
         internal string FileName = "";
 
@@ -46,9 +46,15 @@ namespace iReckoner.Common
                 // The trimmed name must be non-empty and free of invalid file-name characters
                 // before the dialog closes. Otherwise it stays open with a message.
                 if (this.FileName.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) == -1)
+                {
+                    this.DialogResult = DialogResult.OK;
                     this.Close();
+                }
                 else
+                {
+                    this.FileName = "";
                     XtraMessageBox.Show("Invalid file Name.", "iReckoner");
+                }
             }
             else
                 XtraMessageBox.Show("Please enter file Name.", "iReckoner");
