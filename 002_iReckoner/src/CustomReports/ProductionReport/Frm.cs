@@ -66,6 +66,7 @@ namespace iReckoner.CustomReports.ProductionReport
         {
             LoadForm();
             BtnSave.Click += BtnSave_Click;
+            BtnRefresh.Click += (s, e) => BtnRefresh_Click();
         }
         #endregion
 
