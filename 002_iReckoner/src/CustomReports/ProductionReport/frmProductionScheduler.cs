@@ -61,6 +61,14 @@ namespace iReckoner.CustomReports.ProductionReport
                 // the source may be null.
                 System.Data.DataTable dtSource = (System.Data.DataTable) gcFrmUp.DataSource;
 
+                for (int i = tbGanttChart.Controls.Count - 1; i >= 0; i--)
+                {
+                    if (tbGanttChart.Controls[i] is uscGanttChart)
+                    {
+                        tbGanttChart.Controls[i].Dispose();
+                    }
+                }
+
                 frm = new uscGanttChart(dtSource);
 
 
