@@ -341,6 +341,7 @@ where  EmployeeId ='{0}';", safeEmployeeId);
             // concatenation changes which table each index reads.
             var DS = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Current.Profile, Employee + FamilyDetails+History);
             EmployeeData = DS.Tables[0];
+            if (EmployeeData.Rows.Count > 0)
             foreach (DataColumn column in EmployeeData.Columns)
             {
 
