@@ -537,10 +537,10 @@ namespace iReckoner.EntityView
 
                 history1.LoadGrid(dsData.Tables[1], "Grid");
                 List<string> filestr = new List<string>();
-                filestr = Current.FIleLinkPath("Docs", "Party_" + ItemId.Text);
+                filestr = Current.FIleLinkPath("Docs", "Item_" + ItemId.Text);
                 if (filestr.Count > 0)
                 {
-                    attachment.Text = filestr.ToString();
+                    attachment.Text = string.Join(", ", filestr);
 
                 }
 
