@@ -205,8 +205,8 @@ namespace iReckoner.EntityView
                                                         t_account_master.AccountName ,
                                                         PPC.CountryName PerCountryName ,PCC.CountryName CurrentCountryName ,PCOC.CountryName CorrCountryName,t_promo_code.PromoName PromoName
                                                         ,concat_ws(' \n ' ,PerAdd1,PerAdd2,concat_ws( ' ',PerCity,PerZip),concat_ws( '  ',PerState,PPC.CountryName) ) Address3 ,
-                                                        concat_ws(' \n ' ,CorrAdd1,CorrAdd2,concat_ws( ' ',CorrCity,PerZip),concat_ws( '  ',CorrState,PCOC.CountryName) ) Address2 ,
-                                                        concat_ws(' \n ' ,CurrentAdd1,CurrentAdd2,concat_ws( ' ',CurrentCity,PerZip),concat_ws( '  ',CurrentState,PCC.CountryName) ) Address1 
+                                                        concat_ws(' \n ' ,CorrAdd1,CorrAdd2,concat_ws( ' ',CorrCity,CorrZip),concat_ws( '  ',CorrState,PCOC.CountryName) ) Address2 ,
+                                                        concat_ws(' \n ' ,CurrentAdd1,CurrentAdd2,concat_ws( ' ',CurrentCity,CurrentZip),concat_ws( '  ',CurrentState,PCC.CountryName) ) Address1 
                                                        ,ModBy.UserName ModifyByName,CreBy.UserName CreatedByName
                                                        from 
                                                          t_party_master P
