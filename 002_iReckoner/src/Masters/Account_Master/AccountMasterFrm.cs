@@ -209,6 +209,7 @@ namespace iReckoner.Masters.Account_Master
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm();
                 XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
