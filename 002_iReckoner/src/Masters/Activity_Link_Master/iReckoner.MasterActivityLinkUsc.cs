@@ -328,7 +328,7 @@ namespace iReckoner.Masters.Activity_Link_Master
                 NewRow["ActivityId"] = -1;
                 NewRow["Active"] = "XXXXXXXX";
                 int SeqNo = 0;
-                if (((DataTable)gridControl_ActivityLink.DataSource).Rows.Count > 0)
+                if (((DataTable)gridControl_ActivityLink.DataSource).Select().Length > 0)
                 {
                     // Compute skips deleted rows, so for remaining SeqNo values 1, 2 and 5 the
                     // next row gets 6. If every SeqNo is DBNull, Convert.ToInt32 throws and the
