@@ -250,6 +250,8 @@ namespace iReckoner.Masters.Agent_Master
 
                 this.iReckMasterToolbar1.btn_Close.Visible = false;
 
+                this.iReckMasterToolbar1.btn_AddNew.Visible = true;
+
                 this.Formflag = false;  // Indicates uscmaster frm is not opened in edit mode from browser grid
 
                 this.iReckMasterToolbar1.panelControl_RecordMoving.Visible = true;
