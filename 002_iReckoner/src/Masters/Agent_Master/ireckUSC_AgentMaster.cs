@@ -454,9 +454,9 @@ namespace iReckoner.Masters.Agent_Master
             {
                 string strCountries = "";
                 LookUpEdit StateCombo = (LookUpEdit)sender;
-                // This runs only when the state editor is on index 0, has non-blank text and is
-                // editable. Other focus changes leave the value untouched.
-                if (((LookUpEdit)sender).ItemIndex == 0 && ((LookUpEdit)sender).Text.Trim() != "" && !(((LookUpEdit)sender).Properties.ReadOnly))
+                // This runs only when the state editor's text matches no list entry (index -1), is
+                // non-blank and is editable. Other focus changes leave the value untouched.
+                if (((LookUpEdit)sender).ItemIndex == -1 && ((LookUpEdit)sender).Text.Trim() != "" && !(((LookUpEdit)sender).Properties.ReadOnly))
                 {
                     if (StateCombo.Name == "PerState") strCountries = PerCountryId.Text;
                     else if (StateCombo.Name == "CurrentState") strCountries = CurrentCountryId.Text;

@@ -31,10 +31,10 @@ namespace iReckoner.Masters.Customer_Master
             {
                 string EntityName = "";
                 LookUpEdit LkEdit = (LookUpEdit)sender;
-                // Runs only when the lookup is editable, has text, and sits on its first item.
+                // Runs only when the lookup is editable, has text, and matches no list item.
                 // LastEditedValue is taken before the text is cleared, so the state popup still
                 // receives what was typed.
-                if (((LookUpEdit)sender).ItemIndex == 0 && ((LookUpEdit)sender).Text.Trim() != "" && ((LookUpEdit)sender).Properties.ReadOnly == false)
+                if (((LookUpEdit)sender).ItemIndex == -1 && ((LookUpEdit)sender).Text.Trim() != "" && ((LookUpEdit)sender).Properties.ReadOnly == false)
                 {
                     if (LkEdit.Name == "PerState")
                         EntityName = PerCountryId.Text;
