@@ -384,6 +384,9 @@ namespace iReckoner.Masters.Attribute_Master
                 // comes from its first row. The empty check above guarantees at least one row
                 // exists.
                 msg = Current.NodeService.SaveGridMaster(Current.Profile, ds, ds.Tables[0].Rows[0]["AttributeId"].ToString(), "Attribute_List", false);
+                // The grid save answers "" when it succeeds, and otherwise its error message.
+                if (msg != "")
+                    throw new Exception(msg);
                 // The list values loaded at open are swapped for the saved ones, so the parameter picked
                 // again (after another) shows and saves them rather than the lists it had at open.
                 foreach (DataRow Old in DsEntity.Tables["t_attribute_list_value_defn"].Select("AttributeId = '" + Convert.ToString(AttributeId.EditValue).Replace("'", "''") + "'")) DsEntity.Tables["t_attribute_list_value_defn"].Rows.Remove(Old);
