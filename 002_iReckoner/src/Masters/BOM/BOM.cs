@@ -207,8 +207,8 @@ namespace iReckoner.Masters.BOM
                     ds.Tables[1].Rows.InsertAt(drOption, 0);
                 }
 
-                ItemAttrib1.Properties.DataSource = ds.Tables[0];
-                ItemAttrib2.Properties.DataSource = ds.Tables[1];
+                ItemAttrib1.Properties.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
+                ItemAttrib2.Properties.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[1] : null;
                 ItemAttrib1.Properties.DisplayMember = ItemAttrib1.Properties.ValueMember = ItemAttrib2.Properties.DisplayMember = ItemAttrib2.Properties.ValueMember = "Attrib";
                 DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit rep = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
                 rep.DataSource = ItemAttrib1.Properties.DataSource;
@@ -323,6 +323,8 @@ namespace iReckoner.Masters.BOM
                 // 3 existing files, the next ".pdf" becomes "Bom_<id>_4.pdf". The row's FileName
                 // is overwritten so the grid shows the stored name after upload.
                 int IncCount = NoOfFile + 1;
+                string prefix = "Bom_" + Convert.ToString(ItemId.EditValue) + "_";
+                List<string> existing = FileListName("Docs", prefix);
                 foreach (DataRow drow in FileList.Rows)
                 {
                     // Only rows that have both a name and a local path are new local files to
@@ -330,14 +332,16 @@ namespace iReckoner.Masters.BOM
                     // skipped.
                     if (!string.IsNullOrEmpty(Convert.ToString(drow["FileName"])) && !string.IsNullOrEmpty(Convert.ToString(drow["FilePath"])))
                     {
-                        drow["FileName"] = "Bom_" + Convert.ToString(ItemId.EditValue) + "_" + (IncCount++) + Convert.ToString(drow["FileType"]);
+                        while (existing.Contains(prefix + IncCount + Convert.ToString(drow["FileType"])))
+                            IncCount++;
+                        drow["FileName"] = prefix + (IncCount++) + Convert.ToString(drow["FileType"]);
                         Reckoner.References.Current.NodeService.SaveEntityFile("Docs", Convert.ToString(drow["FileName"]), Convert.ToString(drow["FilePath"]));
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void BindLookUPEditorValues()
@@ -523,6 +527,10 @@ namespace iReckoner.Masters.BOM
                         Current.NodeService.ExecuteScalar(Current.Profile, "update t_item_master set ProdBaseQty = " + QuoteSql(ctrl_BaseQty.Text) + " where ItemId = " + QuoteSql(ItemId.EditValue.ToString()));
                         FileUplode();
                         return;
+                    }
+                    else
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -827,8 +835,8 @@ namespace iReckoner.Masters.BOM
         }
         private void removeRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (gridView1.RowCount > 0)
-                GridItem.Rows.RemoveAt(gridView1.FocusedRowHandle);
+            if (gridView1.RowCount > 0 && gridView1.GetFocusedDataRow() != null)
+                GridItem.Rows.Remove(gridView1.GetFocusedDataRow());
         }
 
         private void removeAllNewToolStripMenuItem_Click(object sender, EventArgs e)
