@@ -270,6 +270,7 @@ namespace iReckoner.Masters.Common
                 // The ":entity1" placeholder is replaced by whatever GetNonAccessibleEntity
                 // returns for the current user and "View".
                 LoadGridPreQuery = LoadGridPreQuery.Replace(":entity1", var_entity1);
+                onendexc(Current.NodeService.ExecuteSelectStatement(this._profileid, LoadGridPreQuery).Tables[0]);
               
                 // Only one search UI is shown at a time: the top find bar when the status panel is
                 // visible, otherwise the grid's built-in find panel.
