@@ -185,13 +185,14 @@ namespace iReckoner.Masters.Common
                         sqlStmt = string.Format(@"select t_inv_gdw_cd as 'ID', *  from  t_inv_gdw
                                                  where t_inv_gdw_cd='{0}'",EscapeSqlValue(ID));
                         break;
-                    // The ID argument is passed to string.Format, but the text has no {0} slot, so
-                    // every currency row is returned whatever ID is given. cou_cou_nam here holds
+                    // The escaped ID fills the {0} slot in the WHERE on cur_cur_cd, so only the
+                    // requested currency row is returned. cou_cou_nam here holds
                     // the country code, not the name.
                     case "Currency":
                         sqlStmt = string.Format(@"select cur_cur_cd as 'ID',cou_cou_cd as cou_cou_nam, * 
                                                 from t_fa_currency_master left join t_fa_country on 
-                                                t_fa_currency_master.cur_cou_cd=t_fa_country.cou_cou_cd", EscapeSqlValue(ID));
+                                                t_fa_currency_master.cur_cou_cd=t_fa_country.cou_cou_cd
+                                                where cur_cur_cd='{0}'", EscapeSqlValue(ID));
                         break;
 	            }
                 // An unknown EntityID leaves sqlStmt empty, so nothing is run and null is
