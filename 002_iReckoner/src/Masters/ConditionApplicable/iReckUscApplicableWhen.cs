@@ -177,7 +177,7 @@ public class iReckUscApplicableWhen : System.Windows.Forms.UserControl
         /// </summary>
         private void filterControl1_PopupMenuShowing_1(object sender, DevExpress.XtraEditors.Filtering.PopupMenuShowingEventArgs e)
         {
-            if (e.MenuType == DevExpress.XtraEditors.Filtering.FilterControlMenuType.Column)
+            if (e.MenuType == DevExpress.XtraEditors.Filtering.FilterControlMenuType.Clause)
             {
                 // The loop runs from the end so that RemoveAt does not shift items that have not
                 // been checked yet.
