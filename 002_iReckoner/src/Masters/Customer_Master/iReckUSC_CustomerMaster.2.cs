@@ -48,7 +48,7 @@ namespace iReckoner.Masters.Customer_Master
                         XtraMessageBox.Show("Select Country first.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    ((ComboBoxEdit)sender).Text = "";
+                    ((LookUpEdit)sender).Text = "";
                     string filter = "Countries='" + EntityName + "'";
                     string[] RelationNames = { "States" };
                     Current.OpenStatePopUPLookUpEdit((LookUpEdit)sender, LastEditedValue, "State", filter, RelationNames);
@@ -395,8 +395,13 @@ namespace iReckoner.Masters.Customer_Master
                     }
                     string strres = System.DateTime.Now.ToFileTimeUtc().ToString();
                     // On insert, result holds the new PartyId. An empty result means the save
-                    // failed, but that is checked only at 495, after the history has been written.
+                    // failed, and it is checked before the history is written.
                     string result = Current.NodeService.SaveMasterDefinitions(Current.Profile, "Party", MasterSchemaDs);
+                    if (result == "")
+                    {
+                        XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     // An edit logs only the columns whose value changed, plus one detail row per
                     // attachment, under one t_history header.
@@ -550,11 +555,6 @@ namespace iReckoner.Masters.Customer_Master
                         HistoryDs.Tables.Add(Htable);
                         HistoryDs.Tables.Add(HDetTable);
                         string HresStr = Current.NodeService.SaveIndependentMasters(Current.Profile, "History", HistoryDs);
-                    }
-                    if (result == "")
-                    {
-                        XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
                     }
                     XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // The files are uploaded: a later Save sends them no more (as PartyEntry's save).
