@@ -81,8 +81,8 @@ namespace iReckoner.Masters.Customer_Master
                         this.PerEmail.Text = this.CurrentEmail.Text;
                         this.PerFax.Text = this.CurrentFax.Text;
                         this.PerZip.Text = this.CurrentZip.Text;
-                        this.PerTelephone.Text = this.MobileNo.Text;
-                        this.PerTelex.Text = this.CurrentTelephone.Text;
+                        this.PerTelephone.Text = this.CurrentTelephone.Text;
+                        this.PerTelex.Text = this.MobileNo.Text;
                         PerAdd1.Properties.ReadOnly = true;
                         PerAdd2.Properties.ReadOnly = true;
                         PerCountryId.Properties.ReadOnly = true;

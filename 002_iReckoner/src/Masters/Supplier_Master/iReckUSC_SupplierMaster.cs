@@ -427,10 +427,10 @@ namespace iReckoner.Masters.Supplier_Master
                         PerEmail.Text = CurrentEmail.Text;
                         PerFax.Text = CurrentFax.Text;
                         PerZip.Text = CurrentZip.Text;
-                        // The permanent telephone takes the mobile number, and the permanent telex
-                        // takes the current telephone.
-                        PerTelephone.Text = MobileNo.Text;
-                        PerTelex.Text = CurrentTelephone.Text;
+                        // The permanent telephone takes the current telephone, and the permanent
+                        // telex takes the mobile number.
+                        PerTelephone.Text = CurrentTelephone.Text;
+                        PerTelex.Text = MobileNo.Text;
 
                         PerAdd1.Properties.ReadOnly = true;
                         PerAdd2.Properties.ReadOnly = true;
