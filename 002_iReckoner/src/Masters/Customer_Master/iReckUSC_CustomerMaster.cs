@@ -428,8 +428,8 @@ namespace iReckoner.Masters.Customer_Master
             if (DtCustName.Rows.Count > 0)
             {
                 // Only the first matching row is compared. The check passes when that row's
-                // PartyId equals the entered reference and fails when it differs.
-                if (Convert.ToString(DtCustName.Rows[0]["PartyId"]) != PartyRefId.Text.Trim())
+                // PartyId equals the current party id and fails when it differs.
+                if (Convert.ToString(DtCustName.Rows[0]["PartyId"]) != PartyId.Text.Trim())
                 {
                     XtraMessageBox.Show("Customer Name already exist.", "iReckoner");
                     return false;
