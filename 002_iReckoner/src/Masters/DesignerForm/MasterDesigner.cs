@@ -218,10 +218,10 @@ namespace iReckoner.Masters.DesignerForm
                                 if (IsAddNewRow)
                                 {
                                     // CustomizationFormText becomes the default name and the
-                                    // current caption the user-defined name. Visible always starts
-                                    // true, and the callee inverts the enabled state into
-                                    // ReadOnly.
-                                    AddControlDetailsToGridStructureTable(LCItem.Name, LCItem.Control.Name, LCItem.CustomizationFormText, LCItem.Text, true, RequiredControl.Enabled, DtGridStructure);
+                                    // current caption the user-defined name. Visible follows the
+                                    // item's visibility, and the callee inverts the enabled state
+                                    // into ReadOnly.
+                                    AddControlDetailsToGridStructureTable(LCItem.Name, LCItem.Control.Name, LCItem.CustomizationFormText, LCItem.Text, LCItem.Visibility != LayoutVisibility.Never, RequiredControl.Enabled, DtGridStructure);
 
                                     IsAddNewRow = false;
                                 }
