@@ -204,7 +204,7 @@ namespace iReckoner.Masters.DocStageLinkDefn
                 if (gridView1.Columns["InherritedBy"] != null)
                 {
                     RepositoryItemCheckedComboBoxEdit objCmbColEdit6 = new RepositoryItemCheckedComboBoxEdit();
-                    objCmbColEdit6.DataSource = DsPreQuery.Tables[0];
+                    objCmbColEdit6.DataSource = DsPreQuery.Tables["InherritedBy"];
                     objCmbColEdit6.ValueMember = "ID";
                     objCmbColEdit6.DisplayMember = "Name";
                     objCmbColEdit6.DropDownRows = 10;
@@ -315,6 +315,7 @@ namespace iReckoner.Masters.DocStageLinkDefn
                 // Moving focus off the grid row posts a cell still being edited.
                 gridView1.FocusedRowHandle = -1;
                 DataTable dtSave = ((DataTable)gridControl_DocStageLink.DataSource).Copy();
+                dtSave.AcceptChanges();
                 if (dtSave.Rows.Count <= 0)
                 { XtraMessageBox.Show("Add at least one row to proceed.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
