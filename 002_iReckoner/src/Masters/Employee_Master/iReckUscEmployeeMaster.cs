@@ -282,9 +282,9 @@ namespace iReckoner.Masters.Employee_Master {
                     string ret = Current.NodeService.SaveIndependentMasters(Current.Profile, "Employee", ds);
 
                     // History is written only for an existing employee, that is, when EmployeeId
-                    // is not empty. It runs after the main save and does not depend on whether ret
-                    // reports success.
-                    if (EmployeeId.Text != "") {
+                    // is not empty. It runs after the main save and only when ret reports
+                    // success.
+                    if (EmployeeId.Text != "" && ret != "") {
                         string smfgqry = @"select * from t_history where 1=2;
                                                          select * from t_history_detail where 1=2;";
 
@@ -368,8 +368,8 @@ namespace iReckoner.Masters.Employee_Master {
                     }
 
 
-                    // An empty return from the service means the employee was not saved. This is
-                    // checked only after history has already been written.
+                    // An empty return from the service means the employee was not saved. History
+                    // is written only when this return is not empty.
                     if (ret == "") {
                         XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
