@@ -318,7 +318,7 @@ namespace iReckoner.Masters.Employee_SalaryCompnt_Defn
                     // Fetches fresh browser data and restores the editor to the saved values of
                     // the current EntityId.
                     ds_Show_val = Current.NodeService.GetPreQueryData(PrfleId, "Browser", "00000033", Convert.ToInt32(DocumentNature.Master));
-                    objCommonfunc.CancelThis(EntityId, "cdf_cust_cd", ds_Show_val, LayoutControl);
+                    objCommonfunc.CancelThis(EntityId, "EmployeeId", ds_Show_val, LayoutControl);
                 }
                 else if (this.objBrowser.Visible)
                 {
