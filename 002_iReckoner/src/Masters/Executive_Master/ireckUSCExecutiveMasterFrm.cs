@@ -93,10 +93,6 @@ namespace iReckoner.Masters.Executive_Master
                 iReckMasterToolbar1.btn_Cancel.Visible = false;
                 iReckMasterToolbar1.btn_Validation.Visible = true;
                 iReckMasterToolbar1.panelControl_RecordMoving.Visible = false;
-                PartyView UCIReckSUC_PartyMaster = new PartyView(objGrid._position, "1");
-                UCIReckSUC_PartyMaster.Dock = DockStyle.Fill;
-                panelMain.Controls.Add(UCIReckSUC_PartyMaster);
-                UCIReckSUC_PartyMaster.Dock = DockStyle.Fill;
                 iReckMasterToolbar1.comboEditChangeLayout.Visible = true;
                 iReckMasterToolbar1.btn_Close.Visible = false;
                 this.Formflag = true;
