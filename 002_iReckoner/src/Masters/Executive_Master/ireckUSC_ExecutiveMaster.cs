@@ -442,7 +442,7 @@ namespace iReckoner.Masters.Executive_Master
             {
                 string cn = "";
                 LookUpEdit look = (LookUpEdit)sender;
-                if ((((LookUpEdit)sender).ItemIndex == 0) && (((LookUpEdit)sender).Text.Trim() != "") && !((LookUpEdit)sender).Properties.ReadOnly)
+                if ((((LookUpEdit)sender).ItemIndex == -1) && (((LookUpEdit)sender).Text.Trim() != "") && !((LookUpEdit)sender).Properties.ReadOnly)
                 {
                     if (look.Name == "PerState")
                         cn = PerCountryId.Text;
