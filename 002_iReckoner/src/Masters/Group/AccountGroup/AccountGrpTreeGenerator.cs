@@ -70,6 +70,7 @@ namespace iReckoner.Masters.Group.AccountGroup
 
             // The casts on columns 1 and 2 throw on DBNull. A missing parent id or name therefore
             // stops the whole build.
+            items.Clear();
             foreach (DataRow ChildRow in dsStore.Tables[0].Rows)
                 items.Add(new Group(ChildRow[0].ToString(), (string)ChildRow[1], (string)ChildRow[2]));
             return dsStore;
@@ -216,7 +217,7 @@ namespace iReckoner.Masters.Group.AccountGroup
         #region TreeView Expand and Collapse State
         /// <summary>
         /// Only top-level nodes that have children are recorded, keyed by Name. Two such nodes with
-        /// the same Name make Add throw ArgumentException.
+        /// the same Name share one entry, holding the later node's state.
         /// </summary>
         internal static Dictionary<string, bool> SaveTreeState(TreeView tree)
         {
@@ -225,7 +226,7 @@ namespace iReckoner.Masters.Group.AccountGroup
             {
                 if (tree.Nodes[i].Nodes.Count > 0)
                 {
-                    treeState.Add(tree.Nodes[i].Name, tree.Nodes[i].IsExpanded);
+                    treeState[tree.Nodes[i].Name] = tree.Nodes[i].IsExpanded;
                 }
             }
             return treeState;

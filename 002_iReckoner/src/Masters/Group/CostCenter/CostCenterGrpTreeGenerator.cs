@@ -88,6 +88,7 @@ namespace iReckoner.Masters.Group.CostCenter
             dsStore.Tables[0].Columns[0].ColumnName = "CostCentreGroupId";
             dsStore.Tables[0].Columns[1].ColumnName = "CostCentrePerGroupId";
             dsStore.Tables[0].Columns[2].ColumnName = "CostCentreGroupName";
+            items.Clear();
             foreach (DataRow row in dsStore.Tables[0].Rows)
                 items.Add(new Group(row[0].ToString(), (string)row[1], (string)row[2]));
 

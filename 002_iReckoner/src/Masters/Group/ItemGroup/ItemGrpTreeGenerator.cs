@@ -78,9 +78,8 @@ namespace iReckoner.Masters.Group.ItemGroup
         //To get the ItemGroup details
         internal DataSet DatasetBind(DataTable dtsource)
         {
-            // The DataSet is static and replaced on every bind, but items is per instance and only
-            // ever appended, so binding twice on one generator adds every group again and the tree
-            // shows duplicates.
+            // The DataSet is static and replaced on every bind; items is per instance and cleared
+            // on every bind.
             dsStore = new DataSet();
             DataTable dt = dtsource.Copy();
             DataView myview = dtsource.DefaultView;
@@ -91,6 +90,7 @@ namespace iReckoner.Masters.Group.ItemGroup
             dsStore.Tables[0].Columns[0].ColumnName = "ItemGroupId";
             dsStore.Tables[0].Columns[1].ColumnName = "ParItemGroupId";
             dsStore.Tables[0].Columns[2].ColumnName = "ItemGroupName";
+            items.Clear();
             foreach (DataRow dr in dsStore.Tables[0].Rows)
                 items.Add(new Group(dr[0].ToString(), (string)dr[1], (string)dr[2]));
             return dsStore;
