@@ -115,7 +115,7 @@ namespace iReckoner.Masters.Group.CostCenter
             }
             catch (Exception)
             {
-
+                tv.EndUpdate();
             }
             return hasAccount;
         }
@@ -225,8 +225,8 @@ namespace iReckoner.Masters.Group.CostCenter
             {
                 if (tree.Nodes[i].Nodes.Count > 0)
                 {
-                    // Add throws if two root nodes share a Name, so root names must be distinct.
-                    treeState.Add(tree.Nodes[i].Name, tree.Nodes[i].IsExpanded);
+                    // Root nodes sharing a Name share one entry; the last one recorded wins.
+                    treeState[tree.Nodes[i].Name] = tree.Nodes[i].IsExpanded;
                 }
             }
             return treeState;
