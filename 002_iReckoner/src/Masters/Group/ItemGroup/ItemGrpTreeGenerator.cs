@@ -101,9 +101,8 @@ namespace iReckoner.Masters.Group.ItemGroup
         {
             try
             {
-                // Clearing and binding happen before BeginUpdate; any exception, including one
-                // between BeginUpdate and EndUpdate, is caught silently, which can leave the view
-                // with updates suspended.
+                // Clearing and binding happen before BeginUpdate; any exception is passed on to the
+                // caller after updates are resumed.
                 DatasetBind(dtsource);
                 tv.Nodes.Clear();
                 tv.BeginUpdate();
@@ -113,11 +112,15 @@ namespace iReckoner.Masters.Group.ItemGroup
                 tv.Sort();
                 tv.ShowNodeToolTips = true;
 
-                tv.EndUpdate();
                 tv.Refresh();
             }
             catch (Exception)
             {
+                throw;
+            }
+            finally
+            {
+                tv.EndUpdate();
             }
 
             // Stays 0 unless getLeafNode has added at least one item node on this instance; it is
@@ -130,7 +133,7 @@ namespace iReckoner.Masters.Group.ItemGroup
         {
             string m_ParentNode1 = "";
             // The first row after sorting by ItemGroupId decides the root; an empty table throws
-            // here, buildtree swallows the exception and leaves the tree empty.
+            // here, and buildtree passes the exception on.
             m_ParentNode1 = dsStore.Tables[0].Rows[0]["ParItemGroupId"].ToString();
             ParentGroupId = dsStore.Tables[0].Rows[0]["ItemGroupId"].ToString();
             ParentGroupName = dsStore.Tables[0].Rows[0]["ItemGroupName"].ToString();
@@ -234,8 +237,8 @@ namespace iReckoner.Masters.Group.ItemGroup
                 if (tree.Nodes[i].Nodes.Count > 0)
                 {
                     // Keyed by Name, and top nodes from LoadBaseNodes get no Name, so two
-                    // expandable top nodes share the empty key and Add throws ArgumentException.
-                    state.Add(tree.Nodes[i].Name, tree.Nodes[i].IsExpanded);
+                    // expandable top nodes share the empty key and the later one's state is kept.
+                    state[tree.Nodes[i].Name] = tree.Nodes[i].IsExpanded;
                 }
             }
             return state;
