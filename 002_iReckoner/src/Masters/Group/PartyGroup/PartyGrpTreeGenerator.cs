@@ -46,8 +46,8 @@ namespace iReckoner.Masters.Group.PartyGroup
             dsStore.Tables[0].Columns[1].ColumnName = "ParPartyGroupId";
 
             dsStore.Tables[0].Columns[2].ColumnName = "PartyGroupName";
-            // items is an instance list that is never cleared, so binding twice on one instance
-            // adds every group again.
+            // items is an instance list, so it is cleared before each bind.
+            items.Clear();
             foreach (DataRow dr in dsStore.Tables[0].Rows)
             {
                 // A DBNull parent id or name throws InvalidCastException here, which buildtree
@@ -171,8 +171,8 @@ namespace iReckoner.Masters.Group.PartyGroup
 
         }
         /// <summary>
-        /// Only top-level nodes with children are recorded, keyed by Name; Add throws if two such
-        /// nodes share a Name.
+        /// Only top-level nodes with children are recorded, keyed by Name; a later node with the
+        /// same Name overwrites an earlier one.
         /// </summary>
         internal static Dictionary<String, Boolean> SaveTreeState(TreeView tree)
         {
@@ -181,7 +181,7 @@ namespace iReckoner.Masters.Group.PartyGroup
             {
                 if (tree.Nodes[i].Nodes.Count > 0)
                 {
-                    treeState.Add(tree.Nodes[i].Name, tree.Nodes[i].IsExpanded);
+                    treeState[tree.Nodes[i].Name] = tree.Nodes[i].IsExpanded;
                 }
             }
             return treeState;
