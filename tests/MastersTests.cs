@@ -1361,6 +1361,26 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Investment Detail (menu 1_8_7): a row added through the grid menu, without Refresh first, is saved.</summary>
+        [Fact]
+        public void InvestmentRowAddedWithoutRefreshIsSaved()
+        {
+            using (iReckoner.Masters.Investment_Detail.EmployeeInvestmentFrm Screen = Open<iReckoner.Masters.Investment_Detail.EmployeeInvestmentFrm>("Investment Detail", "1_8_7"))
+            {
+                Field<LookUpEdit>(Screen, "lookUpEdit_EmpID").EditValue = 1002L;
+                Field<LookUpEdit>(Screen, "lookUpEdit_FinancialYear").EditValue = Current.FinYear;
+                Screen.GetType().GetMethod("addRowToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { null, EventArgs.Empty });
+                var View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Screen, "gridView1");
+                View.SetRowCellValue(0, "InvestmentName", "PPF Deposit");
+                View.SetRowCellValue(0, "RefSeqNo", "3");
+                View.SetRowCellValue(0, "InvestmentAmount", 20000);
+                View.SetRowCellValue(0, "QualifyAmount", 15000);
+                Screen.GetType().GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                Assert.Equal("PPF Deposit", Rows("t_investment_detail", "EmployeeId = 1002 and FinancialYear = '" + Current.FinYear + "'").Single()["InvestmentName"]);
+            }
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_investment_detail where EmployeeId = 1002");
+        }
+
         /// <summary>Route (menu 1_9_16): a customer's empty visit Time cell, once entered, shows the time to spin (it stays empty until changed).</summary>
         [Fact]
         public void RouteTimeCellCanBeEntered()

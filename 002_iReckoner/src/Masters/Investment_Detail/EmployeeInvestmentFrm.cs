@@ -431,6 +431,8 @@ namespace iReckoner.Masters.Investment_Detail
                 // Moves focus off every row so an edit still open in a cell is posted to the
                 // DataTable before the rows are read below.
                 gridView1.FocusedRowHandle = -1;
+                if (DsSave.Tables.Count == 0)
+                    DsSave.Tables.Add(((DataTable)gridControl1.DataSource).Clone());
                 // EmployeeName only comes from the join, so it is dropped and DsSave keeps only
                 // the t_investment_detail columns.
                 if (DsSave.Tables[0].Columns.Contains("EmployeeName"))
