@@ -124,8 +124,8 @@ namespace iReckoner.Masters.Item_UOM_Master
             {
                 panelMain.Controls.Clear();
                 panelMain.Controls.Add(objGrid);
-                // If LoadGrid throws, CloseForm below is skipped and the catch does not close the
-                // wait form.
+                // If LoadGrid throws, CloseForm below is skipped and the catch closes the wait
+                // form instead.
                 SplashScreenManager.ShowForm(typeof(WaitForm1));
                 // An empty string is passed as the grid filter argument, both here and in Reload.
                 objGrid.LoadGrid("");
@@ -142,6 +142,7 @@ namespace iReckoner.Masters.Item_UOM_Master
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
