@@ -73,7 +73,7 @@ namespace iReckoner.Masters.Journal_Master_Frm
         iReckMasterToolbar1.comboEditChangeLayout.Visible = false;
         iReckMasterToolbar1.btn_Close.Visible = false;
         iReckMasterToolbar1.btn_Cancel.Visible = false;
-        iReckMasterToolbar1.btn_Save.Visible = false;
+        iReckMasterToolbar1.btn_Save.Visible = true;
 
         // The same query and fill run again in ResetVal; change both together or reset will show
         // different data from the first load.
