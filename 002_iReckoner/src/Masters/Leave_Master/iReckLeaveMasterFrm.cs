@@ -115,7 +115,7 @@ namespace iReckoner.Masters.Leave_Master
       try
       {
         // The wait form must be closed on every path; if a step throws before CloseForm, the catch
-        // shows the error but leaves the wait form open.
+        // closes the wait form before showing the error.
         SplashScreenManager.ShowForm(typeof(WaitForm1));
         panelMain.Controls.Clear();
         iReckMasterToolbar1.btn_Cancel.Visible = false;
@@ -132,6 +132,7 @@ namespace iReckoner.Masters.Leave_Master
       }
       catch (Exception Ex)
       {
+        SplashScreenManager.CloseForm(false);
         XtraMessageBox.Show(Ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
@@ -159,6 +160,7 @@ namespace iReckoner.Masters.Leave_Master
       }
       catch (Exception Ex)
       {
+        SplashScreenManager.CloseForm(false);
         XtraMessageBox.Show(Ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
@@ -227,6 +229,7 @@ namespace iReckoner.Masters.Leave_Master
       }
       catch (Exception Ex)
       {
+        SplashScreenManager.CloseForm(false);
         XtraMessageBox.Show(Ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }

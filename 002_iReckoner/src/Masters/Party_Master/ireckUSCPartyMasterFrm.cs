@@ -115,8 +115,7 @@ namespace iReckoner.Masters.Party_Master
             }
             catch (Exception ex)
             {
-                // This path does not close the splash form, unlike BrowserClick and AddNew, so if
-                // an exception is thrown the wait form stays open.
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -95,6 +95,7 @@ namespace iReckoner.Masters.Shift_Master
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

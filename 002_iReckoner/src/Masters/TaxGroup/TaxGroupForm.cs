@@ -106,6 +106,7 @@ namespace iReckoner.Masters.TaxGroup
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 // Shows the full exception text here, unlike the other handlers, which show only
                 // the message.
                 XtraMessageBox.Show(ex.ToString(), "iReckoner",
@@ -140,6 +141,7 @@ namespace iReckoner.Masters.TaxGroup
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.Message, "iReckoner",
                                   MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -209,6 +211,7 @@ namespace iReckoner.Masters.TaxGroup
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.Message, "iReckoner",
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -120,6 +120,7 @@ namespace iReckoner.Masters.Unit_Master
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -206,6 +207,7 @@ namespace iReckoner.Masters.Unit_Master
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -150,12 +150,13 @@ namespace iReckoner.Masters.Users
                 // callback.
                 this.ireckUSC_UserMaster1.SetPosition(this.objGrid._position);
 
-                // The wait form is closed only on success; if an exception is thrown it stays open
-                // while the full exception text is shown.
+                // If an exception is thrown, the catch closes the wait form and shows the full
+                // exception text.
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -208,6 +209,7 @@ namespace iReckoner.Masters.Users
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
 
                 XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

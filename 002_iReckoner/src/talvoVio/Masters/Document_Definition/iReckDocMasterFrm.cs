@@ -91,12 +91,13 @@ namespace iReckoner.Masters.Document_Definition
                 // Reload and the layout actions test panelMain membership to decide which view is
                 // active.
                 iReckUscDocumentDefn1.SetPosition(objGrid._position);
-                // If anything above throws, this close is skipped and the wait form stays open
-                // while the error is shown.
+                // If anything above throws, this close is skipped and the catch closes the wait
+                // form before the error is shown.
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(); 
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -125,6 +126,7 @@ namespace iReckoner.Masters.Document_Definition
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -190,6 +192,7 @@ namespace iReckoner.Masters.Document_Definition
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
