@@ -155,8 +155,11 @@ namespace iReckoner.Masters.Loan_Definition
         {
             if (gridView1.FocusedColumn.FieldName.ToString().Trim() == "LoanApprovedAmount" || gridView1.FocusedColumn.FieldName.ToString().Trim() == "LoanAmount")
             {
-                double dLoanAmt = Convert.ToDouble( gridView1.GetFocusedRowCellValue("LoanAmount"));
-                double dLoanApprovedAmt = Convert.ToDouble(gridView1.GetFocusedRowCellValue("LoanApprovedAmount"));
+                object oLoanAmt = gridView1.GetFocusedRowCellValue("LoanAmount");
+                object oLoanApprovedAmt = gridView1.GetFocusedRowCellValue("LoanApprovedAmount");
+                // A cleared cell counts as 0, as an empty one does.
+                double dLoanAmt = oLoanAmt == DBNull.Value ? 0 : Convert.ToDouble(oLoanAmt);
+                double dLoanApprovedAmt = oLoanApprovedAmt == DBNull.Value ? 0 : Convert.ToDouble(oLoanApprovedAmt);
                 if (dLoanApprovedAmt > dLoanAmt)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Loan Approved Amount Can't be greater than Loan Amount.", "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
