@@ -4,6 +4,7 @@ using DocEntry;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -109,10 +110,9 @@ namespace iReckoner.Masters.MenuAccessbility
                     DataTable DtD = DtGrant.Copy();
                     DataView Dv = DtD.DefaultView;
                     Dv.RowFilter = "";
-                    // The filter always uses the selected node's tag rather than TrNode's. Each
-                    // recursive step therefore tests the same id and stops only when it reaches
-                    // the root's null parent.
-                    Dv.RowFilter = string.Format("UserId = '{0}' and FunctionId = '{1}'", UserId, treeView1.SelectedNode.Tag);
+                    // The filter uses TrNode's tag, so each recursive step tests the next
+                    // ancestor's id and stops only when it reaches the root's null parent.
+                    Dv.RowFilter = string.Format("UserId = '{0}' and FunctionId = '{1}'", UserId, TrNode.Tag);
                     if (Dv.Count == 0)
                         Flag = true;
                     else
@@ -427,7 +427,7 @@ namespace iReckoner.Masters.MenuAccessbility
                         // id.
                         object[] Key =
                         {
-                        "00000001",UserId,"Menu",Node.Tag
+                        Current.UnitId,UserId,"Menu",Node.Tag
                     };
                         Dr = DtToSave.Rows.Find(Key);
                         if (Dr == null)
@@ -548,7 +548,7 @@ namespace iReckoner.Masters.MenuAccessbility
                     {
                         Chk = (DataGridViewCheckBoxCell)dataGridView1.Rows[Rows].Cells[Colum];
                         object[] key = {
-                        "00000001",DtUserWithUserId.Rows[Rows]["UserId"].ToString(),
+                        Current.UnitId,DtUserWithUserId.Rows[Rows]["UserId"].ToString(),
                         "Menu",dataGridView1.Columns[Colum].Tag
                     };
                         // An unticked box means the user is denied this entry. The deny row is
@@ -572,10 +572,9 @@ namespace iReckoner.Masters.MenuAccessbility
                             Dr["CreatedDate"] = DateTime.Now;
                             if (CreateRows)
                                 DT.Rows.Add(Dr);
-                            // The column tag is looked up as a node name. Only nodes whose Name
-                            // equals their id are found here, so for most nodes Tr is empty and no
-                            // descendants are added.
-                            TreeNode[] Tr = treeView1.SelectedNode.Nodes.Find((dataGridView1.Columns[Colum].Tag.ToString()), true);
+                            // The column tag is matched against the tags of the selected node's
+                            // children, and the descendants of the matching node are added.
+                            TreeNode[] Tr = treeView1.SelectedNode.Nodes.Cast<TreeNode>().Where(n => Convert.ToString(n.Tag) == Convert.ToString(dataGridView1.Columns[Colum].Tag)).ToArray();
                             if (Tr.Length > 0)
                                 GetAllChieldNodes(ref DT, Tr[0], DtUserWithUserId.Rows[Rows]["UserId"].ToString());
                         }
