@@ -147,7 +147,7 @@ namespace iReckoner.Masters.Party_Group_Master
         {
             try
             {
-                iReckUSCWindowPopUpFrm _PopUpFrm = new iReckUSCWindowPopUpFrm("", "", "Item", "", Combo.Name, "", Combo.Name, this.LastEditedValue);
+                iReckUSCWindowPopUpFrm _PopUpFrm = new iReckUSCWindowPopUpFrm("", "", "PartyGroup", "", Combo.Name, "", Combo.Name, this.LastEditedValue);
                 _PopUpFrm.ShowDialog();
                 // A null selection clears the lookup, so a typed value that was not picked is
                 // never kept.
