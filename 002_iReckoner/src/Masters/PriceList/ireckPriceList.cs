@@ -60,7 +60,7 @@ namespace iReckoner.Masters.PriceList
 
         internal void SaveUserMasterUsc()
         {
-            if (ValiDate.Validate())
+            if (ValiDate != null && ValiDate.Validate())
             {
                 try
                 {
@@ -133,8 +133,8 @@ namespace iReckoner.Masters.PriceList
                 PriceListType.Properties.ValueMember = "CodeValue";
                 PriceListType.Properties.DisplayMember = "CodeName";
 
-                // Save calls ValiDate.Validate, so this object must exist before Save is used; it
-                // is set only when Load gets this far without an exception.
+                // Save calls ValiDate.Validate only when this object exists, and saves nothing
+                // otherwise; it is set only when Load gets this far without an exception.
                 ValiDate = new Validation(this, layoutControl1, dxValidationProvider1, "t_price_list_header");
 
                 DataSet dsFill = Current.NodeService.GetGridMasterData(Current.Profile, "", EntityName);
