@@ -75,8 +75,7 @@ namespace iReckoner.Masters.Print
                 DataTable printSetting = this.printForm1.GetPrintSetting(Convert.ToString(lookUpEdit.EditValue), Convert.ToString(lookUpEdit.Text));
                 // More than one row means the document has several layout variants. Rows are kept
                 // in CustomMuldt and narrowed to distinct FileName values for the variant picker,
-                // and the first variant is selected, which raises PrintType_EditValueChanged to
-                // load it.
+                // and the first variant is selected and loaded through PrintType_EditValueChanged.
                 if (printSetting.Rows.Count > 1)
                 {
                     this.lbl_PartintType.Visibility = LayoutVisibility.Always;
@@ -88,7 +87,11 @@ namespace iReckoner.Masters.Print
                     this.PrintType.Properties.DataSource = dataTable.Copy();
                     this.PrintType.Properties.ValueMember = "FileName";
                     this.PrintType.Properties.DisplayMember = "FileName";
-                    this.PrintType.EditValue = ((object)dataTable.Rows[0][0]);
+                    object firstFileName = dataTable.Rows[0][0];
+                    if (object.Equals(this.PrintType.EditValue, firstFileName))
+                        this.PrintType_EditValueChanged(this.PrintType, EventArgs.Empty);
+                    else
+                        this.PrintType.EditValue = firstFileName;
                 }
                 else
                 {
