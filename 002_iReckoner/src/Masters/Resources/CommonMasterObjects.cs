@@ -68,15 +68,14 @@ namespace iReckoner.Masters.Resources
                                 {
                                     if (cb.Name == "City_CA")
                                     {
-                                        // Trim returns a string, never null, so this test always
-                                        // passes and an empty selection is stored as an empty
-                                        // string rather than DBNull.
-                                        if (Convert.ToString(((DevExpress.XtraEditors.ComboBoxEdit)c).SelectedItem).Trim() != null)
+                                        // An empty selection is stored as DBNull rather than an
+                                        // empty string.
+                                        if (Convert.ToString(((DevExpress.XtraEditors.ComboBoxEdit)c).SelectedItem).Trim() != "")
                                             R["City"] = Convert.ToString(((DevExpress.XtraEditors.ComboBoxEdit)c).SelectedItem).Trim();
                                         else
                                             R["City"] = DBNull.Value;
                                     }
-                                    if (Convert.ToString(((DevExpress.XtraEditors.ComboBoxEdit)c).SelectedItem).Trim() != null)
+                                    if (Convert.ToString(((DevExpress.XtraEditors.ComboBoxEdit)c).SelectedItem).Trim() != "")
                                         R[col.ColumnName] = Convert.ToString(((DevExpress.XtraEditors.ComboBoxEdit)c).SelectedItem).Trim();
                                     else
                                         R[col.ColumnName] = DBNull.Value;
@@ -137,11 +136,11 @@ namespace iReckoner.Masters.Resources
                                 }
                                 else if (((TextEdit)c).Name.ToString().Trim() == "CreatedBy")
                                 {
-                                        // Both branches store UserId, so CreatedBy is always the
-                                        // current user whatever the field shows.
+                                        // CreatedBy keeps the creator shown in the field and falls
+                                        // back to the current user when the field is empty.
                                         if (te.Text != "")
                                         {
-                                            R[col.ColumnName] = UserId;
+                                            R[col.ColumnName] = te.Text;
                                         }
                                         else
                                             R[col.ColumnName] = UserId;
@@ -212,10 +211,9 @@ namespace iReckoner.Masters.Resources
                                 break;
                             case "DevExpress.XtraEditors.TimeEdit":
                                 TimeEdit teDt = (TimeEdit)c;
-                                // EditValue is dereferenced without a null check, so a cleared
-                                // TimeEdit with a null value throws here; only the time-of-day
-                                // part is stored.
-                                if (teDt.EditValue.ToString() != "")
+                                // A cleared TimeEdit with a null value is stored as DBNull; only
+                                // the time-of-day part is stored.
+                                if (teDt.EditValue != null && teDt.EditValue.ToString() != "")
                                 { 
                                     R[col.ColumnName] = teDt.Time.TimeOfDay.ToString();
                                 }
