@@ -640,8 +640,13 @@ namespace iReckoner.Masters.Resources
             }
             byte[] randomBytes = new byte[4];
             using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
-                rng.GetBytes(randomBytes);
-            key = (int)(BitConverter.ToUInt32(randomBytes, 0) % 100);
+            {
+                do
+                {
+                    rng.GetBytes(randomBytes);
+                    key = (int)(BitConverter.ToUInt32(randomBytes, 0) % 100);
+                } while (char.IsWhiteSpace((char)key));
+            }
 
             foreach (char objChar in text)
             {
