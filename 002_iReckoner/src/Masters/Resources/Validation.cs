@@ -188,11 +188,11 @@ namespace iReckoner.Masters.Resources
             {
                 for (int j = 0; j < Layout.Items.Count; j++)
                 {
-                    // Tabbed groups are skipped. Every other item is cast to LayoutControlItem.
+                    // Tabbed groups are skipped. Of the other items, only LayoutControlItems are checked.
                     if (Layout.Items[j].GetType().ToString() != "DevExpress.XtraLayout.TabbedControlGroup")
                     {
-                        LayoutControlItem item = (LayoutControlItem)Layout.Items[j];
-                        if (item.Control != null)
+                        LayoutControlItem item = Layout.Items[j] as LayoutControlItem;
+                        if (item != null && item.Control != null)
                         {
                             ValidationRuleBase valid = DxValidation.GetValidationRule(item.Control);
                             if (valid != null)
