@@ -126,7 +126,7 @@ namespace iReckoner.Masters.StageUserLinkDefn
                 // while any row still holds it, so the sentinel and that filter must stay in step.
                 DR1["UserId"] = -1;
                 int Count = 0;
-                if (((DataTable)gridControl_StageUserLink.DataSource).Rows.Count > 0)
+                if (((DataTable)gridControl_StageUserLink.DataSource).Select().Length > 0)
                 {
                     // Compute returns DBNull when every AuthsSeqNo in the table is null, and
                     // Convert.ToInt32 then throws, so rows added here always carry a number.
