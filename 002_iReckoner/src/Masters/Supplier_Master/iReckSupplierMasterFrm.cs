@@ -246,6 +246,7 @@ namespace iReckoner.Masters.Supplier_Master
             }
             catch (Exception ex)
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show(ex.ToString(), "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
