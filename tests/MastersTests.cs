@@ -308,6 +308,20 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Supplier (menu 1_6_1): ticking the copy of the current address into the correspondence one copies the current address.</summary>
+        [Fact]
+        public void SupplierCopiesTheCurrentAddressToTheCorrespondenceOne()
+        {
+            using (iReckSupplierMasterFrm Screen = Open<iReckSupplierMasterFrm>("Supplier", "1_6_1"))
+            {
+                Screen.newEntry();
+                Editor(Screen, "CurrentAdd1").Text = "12 MG Road";
+                Editor(Screen, "PerAdd1").Text = "4 Station Road";
+                ((CheckEdit)Editor(Screen, "CurrentToCorres")).Checked = true;
+                Assert.Equal("12 MG Road", Editor(Screen, "CorrAdd1").Text);
+            }
+        }
+
         /// <summary>The item screen (menu 1_7_4) saves an item with its reference id, and saves it again when it is saved a second time;
         /// its Status list offers Open, a stock unit with a secondary one fills that unit and the factor, and its Category,
         /// Routing and Test Plan lists offer their code, the saved routings and the test plans.</summary>

@@ -46,18 +46,18 @@ namespace iReckoner.Masters.Customer_Master
                     }
                     if (obj1.Name == CurrentToCorres.Name)
                     {
-                        this.CorrAdd1.Text = this.PerAdd1.Text;
-                        this.CorrAdd2.Text = this.PerAdd2.Text;
+                        this.CorrAdd1.Text = this.CurrentAdd1.Text;
+                        this.CorrAdd2.Text = this.CurrentAdd2.Text;
                         // Country and state are copied by EditValue, so the selected value itself
                         // carries over rather than its display text.
-                        this.CorrCountryId.EditValue = this.PerCountryId.EditValue;
-                        this.CorrState.EditValue = this.PerState.EditValue;
-                        this.CorrCity.Text = this.PerCity.Text;
-                        this.CorrEmail.Text = this.PerEmail.Text;
-                        this.CorrFax.Text = this.PerFax.Text;
-                        this.CorrZip.Text = this.PerZip.Text;
-                        this.CorrTelephone.Text = this.PerTelephone.Text;
-                        this.CorrTelex.Text = this.PerTelex.Text;
+                        this.CorrCountryId.EditValue = this.CurrentCountryId.EditValue;
+                        this.CorrState.EditValue = this.CurrentState.EditValue;
+                        this.CorrCity.Text = this.CurrentCity.Text;
+                        this.CorrEmail.Text = this.CurrentEmail.Text;
+                        this.CorrFax.Text = this.CurrentFax.Text;
+                        this.CorrZip.Text = this.CurrentZip.Text;
+                        this.CorrTelephone.Text = this.CurrentTelephone.Text;
+                        this.CorrTelex.Text = this.MobileNo.Text;
                         // The copied fields are locked while the box stays checked, so they are
                         // not edited apart from their source.
                         CorrAdd1.Properties.ReadOnly = true;

@@ -46,6 +46,8 @@ namespace iReckoner.Masters.Supplier_Master
                 RegisterEventHandler();
 
                 DtVal = new DataTable();
+                if (ds_ShowBrowserData != null && ds_ShowBrowserData.Tables.CanRemove(Current.DtGridData))
+                    ds_ShowBrowserData.Tables.Remove(Current.DtGridData);
                 ds_ShowBrowserData = new DataSet();
                 // This runs once per control, because callers only invoke it while flag_First is
                 // false.
@@ -325,6 +327,7 @@ namespace iReckoner.Masters.Supplier_Master
                     // prefixed with the separator text, in the box SetPosition emptied first.
                     string strWhere = "Select  concat(' &.   ' , RIGHT(Value, 15)) value from t_history_detail where Property='Attachment' and Value like 'Party_" + PartyId.Text.Replace("'", "''") + "%'";
                     attachment = Current.NodeService.ExecuteSelectStatement(Current.Profile, strWhere).Tables[0];
+                    txt_Attachments.Text = "";
                     if (attachment.Rows.Count > 0)
                     {
                         int a = 0;
@@ -394,16 +397,16 @@ namespace iReckoner.Masters.Supplier_Master
                     {
                         // The copied correspondence fields stay read-only until the copy is
                         // unchecked.
-                        CorrAdd1.Text = PerAdd1.Text;
-                        CorrAdd2.Text = PerAdd2.Text;
-                        CorrCountryId.EditValue = PerCountryId.EditValue;
-                        CorrState.EditValue = PerState.EditValue;
-                        CorrCity.Text = PerCity.Text;
-                        CorrEmail.Text = PerEmail.Text;
-                        CorrFax.Text = PerFax.Text;
-                        CorrZip.Text = PerZip.Text;
-                        CorrTelephone.Text = PerTelephone.Text;
-                        CorrTelex.Text = PerTelex.Text;
+                        CorrAdd1.Text = CurrentAdd1.Text;
+                        CorrAdd2.Text = CurrentAdd2.Text;
+                        CorrCountryId.EditValue = CurrentCountryId.EditValue;
+                        CorrState.EditValue = CurrentState.EditValue;
+                        CorrCity.Text = CurrentCity.Text;
+                        CorrEmail.Text = CurrentEmail.Text;
+                        CorrFax.Text = CurrentFax.Text;
+                        CorrZip.Text = CurrentZip.Text;
+                        CorrTelephone.Text = CurrentTelephone.Text;
+                        CorrTelex.Text = MobileNo.Text;
 
                         CorrAdd1.Properties.ReadOnly = true;
                         CorrAdd2.Properties.ReadOnly = true;
