@@ -404,7 +404,7 @@ namespace iReckoner.Masters.Transporter_Master
             {
                 string CountryName = "";
                 DevExpress.XtraEditors.LookUpEdit LkUpEdit = (DevExpress.XtraEditors.LookUpEdit)sender;
-                if ((sender as DevExpress.XtraEditors.LookUpEdit).ItemIndex == 0 && (sender as DevExpress.XtraEditors.LookUpEdit).Text.Trim() != "" && !((sender as DevExpress.XtraEditors.LookUpEdit).Properties.ReadOnly))
+                if ((sender as DevExpress.XtraEditors.LookUpEdit).ItemIndex == -1 && (sender as DevExpress.XtraEditors.LookUpEdit).Text.Trim() != "" && !((sender as DevExpress.XtraEditors.LookUpEdit).Properties.ReadOnly))
                 {
                     if (LkUpEdit.Name == "PerState")
                         CountryName = PerCountryId.Text;
@@ -444,7 +444,7 @@ namespace iReckoner.Masters.Transporter_Master
         private void EntityStateEditValueChanged(object sender, EventArgs e)
         {
             string CountryName = "";
-            DevExpress.XtraEditors.ComboBoxEdit LkUpEdit = (DevExpress.XtraEditors.ComboBoxEdit)sender;
+            DevExpress.XtraEditors.LookUpEdit LkUpEdit = (DevExpress.XtraEditors.LookUpEdit)sender;
             if (LkUpEdit.Name == "PerState")
                 CountryName = PerCountryId.Text;
             else if (LkUpEdit.Name == "CurrentState")
