@@ -360,8 +360,9 @@ namespace iReckoner.Masters.Users
                 DtVal = ds_ShowBrowserData.Tables[0].Clone();
                 if (DrSetVal != null && DrSetVal.Length > 0)
                 {
-                    SetDecryptPassword(ref DrSetVal[0]);
                     DtVal.ImportRow(DrSetVal[0]);
+                    DataRow DrImported = DtVal.Rows[0];
+                    SetDecryptPassword(ref DrImported);
                 }
 
                 Current.UpdateStatus("Connecting service for Dropdown data...");
@@ -441,6 +442,9 @@ namespace iReckoner.Masters.Users
                 }
                 Password.Properties.ReadOnly = false;
                 ConfirmPassword.Properties.ReadOnly = false;
+                UserName.Enabled = true;
+                Password.Enabled = true;
+                ConfirmPassword.Enabled = true;
 
                 Current.ResetBindComboBoxValues(layoutControl_Users, "","");            
             }
@@ -484,9 +488,10 @@ namespace iReckoner.Masters.Users
                 }
                 else
                 {
-                    SetDecryptPassword(ref DrSetVal[0]);
                     DtVal.Rows.Clear();
                     DtVal.ImportRow(DrSetVal[0]);
+                    DataRow DrImported = DtVal.Rows[0];
+                    SetDecryptPassword(ref DrImported);
                 }
                 foreach (DataRow dr in DtVal.Rows)
                 {
