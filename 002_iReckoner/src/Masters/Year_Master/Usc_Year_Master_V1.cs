@@ -510,7 +510,10 @@ namespace iReckoner.Masters.Year_Master
                                 case "DevExpress.XtraEditors.DateEdit":
                                     DateEdit _oDate = (DateEdit)_ctrl;
                                     // The column text is parsed with the current culture's rules.
-                                    _oDate.DateTime = DateTime.Parse(_dr[column.ColumnName].ToString());
+                                    if (Convert.ToString(_dr[column.ColumnName]).Trim() == "")
+                                        _oDate.EditValue = null;
+                                    else
+                                        _oDate.DateTime = DateTime.Parse(_dr[column.ColumnName].ToString());
                                     break;
                              }
                         }
