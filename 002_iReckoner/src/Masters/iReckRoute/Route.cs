@@ -127,12 +127,11 @@ namespace iReckoner.Masters.iReckRoute
                         val = Convert.ToString(dtgrid.Rows[i]["Time"]);
 
                         // A value containing 'M' is taken as a date-time string (e.g. "1/1/2000
-                        // 9:30 AM" gives "9:30"), keeping only the second space-separated token;
-                        // the AM/PM marker is dropped, so 9:30 PM also becomes "9:30".
+                        // 9:30 PM" gives "21:30:00"), keeping only its time of day in 24-hour form.
                         if (val.Contains('M'))
 
                         {
-                            val2 = val.Split(' ')[1];
+                            val2 = Convert.ToDateTime(val).TimeOfDay.ToString();
                             _dt.Rows[i]["Time"] = val2;
                             Type valType = _dt.Columns["Time"].DataType;
                         }
@@ -318,7 +317,7 @@ namespace iReckoner.Masters.iReckRoute
                 //For Time Column
                RepositoryItemTimeEdit depart_arrival = new RepositoryItemTimeEdit();
                 depart_arrival.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
-                depart_arrival.Mask.EditMask = "hh:mm";
+                depart_arrival.Mask.EditMask = "HH:mm";
                  depart_arrival.Mask.UseMaskAsDisplayFormat = true;
                 depart_arrival.Mask.UseMaskAsDisplayFormat = true;
                 depart_arrival.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
@@ -348,7 +347,7 @@ namespace iReckoner.Masters.iReckRoute
                 if (CustomerType.Text == "Primary")
                 {
                     CustomerType.Tag = 1;
-                    String aa = "Select t_party_master.PartyId as CustomerID,t_party_master.PartyName,t_pos_route_defn.RouteName,t_pos_route_defn.RouteDesc,t_pos_route_defn.CustomerType,t_pos_route_defn.RouteSeq,Time,PeriodType,Period,IFNULL(t_pos_route_defn.Active,'Y') Active from \r\n                               t_party_master left join t_pos_route_defn on t_pos_route_defn.CustomerID =t_party_master.PartyId and t_party_master.PartyType=1";
+                    String aa = "Select t_party_master.PartyId as CustomerID,t_party_master.PartyName,t_pos_route_defn.RouteName,t_pos_route_defn.RouteDesc,t_pos_route_defn.CustomerType,t_pos_route_defn.RouteSeq,Time,PeriodType,Period,IFNULL(t_pos_route_defn.Active,'Y') Active from \r\n                               t_party_master left join t_pos_route_defn on t_pos_route_defn.CustomerID =t_party_master.PartyId where t_party_master.PartyType=1";
                     ds1 = Current.NodeService.ExecuteSelectStatement(Current.Profile, aa);
                     dt = ds1.Tables[0].Copy();
                     DataColumn column = new DataColumn();
