@@ -47,6 +47,8 @@ namespace iReckoner
 
             {
 
+                MyHandler(AppDomain.CurrentDomain, new UnhandledExceptionEventArgs(exc, false));
+
             }
 
         }
