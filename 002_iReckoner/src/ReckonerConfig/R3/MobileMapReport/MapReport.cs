@@ -207,7 +207,7 @@ namespace ReckonerConfig.R3.MobileMapReport
             else
             {
                 // Two statements in one call: the second returns CustomerCond as Tables[1]. It is
-                // looked up by the selected user's Id, not by a unit Id.
+                // looked up by the selected unit's Id.
                 Query1 = @"   
                         select 
                             distinct(ifnull(RouteName,'N/A'))Id,
@@ -216,7 +216,7 @@ namespace ReckonerConfig.R3.MobileMapReport
                             t_party_master                         
                         where
                           RouteName is not null;
-                        select CustomerCond from t_unit_master where UnitId='" + EscapeSql(contr_userID.EditValue.ToString()) + "';";
+                        select CustomerCond from t_unit_master where UnitId='" + EscapeSql(Convert.ToString(contrlPosType.EditValue)) + "';";
             }
             ds = new DataSet();
             ds = Current.NodeService.ExecuteSelectStatement(Current.Profile, Query1);
@@ -322,9 +322,9 @@ namespace ReckonerConfig.R3.MobileMapReport
                             Query = Query + " and RouteName='" + EscapeSql(Convert.ToString(lookUpEdit1.EditValue)) + "'";
                         }
                     }
-                    // This runs for every role except "SO", including "RS", so for an RS user it
-                    // replaces the query built above with the t_party_master one.
-                    if (Convert.ToString(contr_userID.GetColumnValue(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("RoleId"))) != "SO")
+                    // This runs for every role except "RS", including "SO", and reads
+                    // t_party_master.
+                    else if (Convert.ToString(contr_userID.GetColumnValue(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("RoleId"))) != "RS")
                     {
                         Query = @"
                         
@@ -358,8 +358,8 @@ namespace ReckonerConfig.R3.MobileMapReport
                 }
                 else if (menu_id == "9_2_4")
                 {
-                    // The RS order query matches DocumentDateTime exactly against the picked date
-                    // formatted as dd/MMM/yyyy HH:mm:ss.
+                    // The RS order query matches the date part of DocumentDateTime against the
+                    // picked date formatted as yyyy-MM-dd.
                     if (Convert.ToString(contr_userID.GetColumnValue(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("RoleId"))) == "RS")
                     {
                         Query = @"
@@ -375,7 +375,7 @@ namespace ReckonerConfig.R3.MobileMapReport
 									 t_SecondaryCustomerDefn.Id=t_Pos_Transaction_header.HeaderEntity
 									 and t_Pos_Transaction_header.DocId='00000000' 
                                      and t_Pos_Transaction_header.PosId ='" + EscapeSql(Convert.ToString(contr_userID.EditValue)) + @"'and
-									 t_Pos_Transaction_header.DocumentDateTime ='" + Convert.ToDateTime(lbl_StartDate.EditValue).ToString("dd/MMM/yyyy HH:mm:ss") + "' ";
+									 cast(t_Pos_Transaction_header.DocumentDateTime as date) ='" + Convert.ToDateTime(lbl_StartDate.EditValue).ToString("yyyy-MM-dd") + "' ";
                     }
                     else if (Convert.ToString(contr_userID.GetColumnValue(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("RoleId"))) == "SO")
                     {
