@@ -219,10 +219,10 @@ namespace iReckoner.Sales
 
         internal void SetAuthorizer(string InitUser, string AuthStatus, DataTable DtAuth)
         {
-            Btn_Edit.Visible = true;
+            Btn_Edit.Visible = false;
             // Unlike Btn_Edit_Click, this call does not check for null, so FormEditable must be
             // assigned before SetAuthorizer is called.
-            FormEditable(true);
+            FormEditable(false);
 
             if (InitUser == Current.UserId)
             {
