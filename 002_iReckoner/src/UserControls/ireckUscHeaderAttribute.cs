@@ -484,9 +484,9 @@ namespace iReckoner.UserControls
                         _Tmp = _0000.TimeOfDay.ToString();
                         // The time of day is put onto today's date so the entry and the bounds
                         // compare as times only. Range1 is the lower bound and Range2 the upper.
-                        TeCurrentValue = DateTime.Parse(DateTime.Now.ToString("dd/MM/yyyy") + " " + _Tmp);
-                        TeMaxDate = DateTime.Parse(DateTime.Now.ToString("dd/MM/yyyy") + " " + Convert.ToString(Dv[0]["Range2"]));
-                        TeMinDate = DateTime.Parse(DateTime.Now.ToString("dd/MM/yyyy") + " " + Convert.ToString(Dv[0]["Range1"]));
+                        TeCurrentValue = DateTime.Today.Add(_0000.TimeOfDay);
+                        TeMaxDate = DateTime.Today.Add(DateTime.Parse(Convert.ToString(Dv[0]["Range2"])).TimeOfDay);
+                        TeMinDate = DateTime.Today.Add(DateTime.Parse(Convert.ToString(Dv[0]["Range1"])).TimeOfDay);
                         Dv.RowFilter = "";
                         Dv.RowFilter = string.Format("AttributeId='{0}'", TeCtrl.AccessibleName);
                         // Both tests are strict, so a value equal to a bound fails the first test
