@@ -660,7 +660,7 @@ namespace iReckoner.UserControls
                             Drow[dtc.ColumnName] = iReckoner.Current.UserId;
                         else if (string.Compare(dtc.ColumnName.ToUpper(), "MODIFYDATE", true) == 0)
                             Drow[dtc.ColumnName] = DateTime.Now.ToString();
-                        else if (EntityName != "EntityValue" && string.Compare(dtc.ColumnName.ToUpper(), "ACTIVE", true) == 0)
+                        else if (EntityName != "EntityValue" && this.selection != null && string.Compare(dtc.ColumnName.ToUpper(), "ACTIVE", true) == 0)
                         {
                             if (this.selection.IsRowSelected(i) == true)
                                 Drow[dtc.ColumnName] = "Y";
