@@ -563,6 +563,7 @@ namespace iReckoner
                             else
                             {
                                 DXError.SetError(control, "Please enter a Decimal value", ErrorType.Critical);
+                                err = true;
                             }
                         }
                     }
@@ -659,6 +660,7 @@ namespace iReckoner
                             else
                             {
                                 DXError.SetError(control, "Please enter a numeric value", ErrorType.Critical);
+                                err = true;
                             }
                         }
                     }
