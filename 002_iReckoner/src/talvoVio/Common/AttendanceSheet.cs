@@ -81,8 +81,7 @@ namespace iReckoner.Common
                             // Docperiod counts the start day itself, so 3 days from the 28th end
                             // on the 30th.
                             DateTime Todate = Fromdate.AddDays(noofdays - 1);
-                            // Asks the server for the last day number of the leave's start month,
-                            // so that days past month end are not written into the sheet.
+                            // Asks the server for the last day number of the leave's start month.
                             string str2 = string.Format(@"select day(cast(dateadd(month,Datediff(month,0,'{0}')+1,0)-1 as Date))Date", Fromdate.ToString("yyyy-MM-dd"));
                             DataSet lastdate = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Current.Profile, str2);
 
@@ -101,10 +100,9 @@ namespace iReckoner.Common
                                     for (int i = 0; i < noofdays; i++)
                                     {
                                         // The date only moves forward in the else branch, so once
-                                        // it passes month end or moves into a later month the loop
-                                        // spins through its remaining counts without writing
-                                        // anything.
-                                        if ((tempdate.Day > Convert.ToInt32(lastdate.Tables[0].Rows[0][0])) || (tempdate.Month > Fromdate.Month))
+                                        // it passes the period end the loop spins through its
+                                        // remaining counts without writing anything.
+                                        if (tempdate.Date > t.Date)
                                         {
                                         }
                                         else
@@ -132,11 +130,10 @@ namespace iReckoner.Common
                     int LWP = 0;
                     int AA = 0;
                     int OFD = 0;
-                    // Day columns are counted from 1 up to the period's end day, so a period that
-                    // starts in the previous month counts only the leading day numbers.
-                    for (int i = 1; i <= t.Day; i++)
+                    // Day columns are counted for every date from the period's start to its end.
+                    for (int i = 1; i <= (t.Date - f.Date).Days + 1; i++)
                     {
-                        string j = Convert.ToString(i);
+                        string j = Convert.ToString(f.AddDays(i - 1).Day);
                         if (Convert.ToString(drow[j]) == "PP") { PP = PP + 1; }
 
                         else if (Convert.ToString(drow[j]) == "OD") { OD = OD + 1; }
