@@ -54,6 +54,29 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>A price list copied with a 10 percent formula loads the copied prices raised by 10 percent.</summary>
+        [Fact]
+        public void PriceListCopiedWithAPercentageRaisesItsPrices()
+        {
+            using (iReckPriceList1 Screen = Open<iReckPriceList1>("Price List", "1_5_6"))
+            {
+                Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_price_list_detail (PriceListId, ItemId, ItemPrice) values ('PLCOPY', '5001', 100)");
+                try
+                {
+                    Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                    Settle();
+                    ireckUSC_PriceList Prices = Field<ireckUSC_PriceList>(Screen, "ireckUSC_PriceList1");
+                    typeof(ireckUSC_PriceList).GetMethod("LoadGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Prices, new object[] { "PLCOPY", 10 });
+                    DataTable Table = (DataTable)Field<GridControl>(Prices, "gridControl1").DataSource;
+                    Assert.Equal(110m, Convert.ToDecimal(Table.Select("itemId = '5001'")[0]["ItemPrice"]));
+                }
+                finally
+                {
+                    Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_price_list_detail where PriceListId = 'PLCOPY'");
+                }
+            }
+        }
+
         /// <summary>The price list's grid exported "as Value" (Excel-10) writes a price as a number,
         /// not as its display text.</summary>
         [Fact]

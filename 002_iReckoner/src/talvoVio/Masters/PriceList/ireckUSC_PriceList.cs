@@ -180,7 +180,8 @@ namespace iReckoner.Masters.PriceList {
                     DrSetVal = ds.Tables[0].Select("PriceListId='" + PriceListId.Text + "'");
                     flag_CheckCancel = false;
                 }
-                DrSetVal = Current.DtGridData.Select("PriceListId='" + _id + "'");
+                else
+                    DrSetVal = Current.DtGridData.Select("PriceListId='" + _id + "'");
 
                 if (!flag_First) {
                     Load_PriceList();
@@ -507,7 +508,7 @@ namespace iReckoner.Masters.PriceList {
                                             select 
 	                                            (case when p.ItemId is null then 'N' else 'Y' end) as 'Select', i.ItemId as itemId, i.ItemRefId,
                                                 i.ItemName, i.SalesUom as ItemUom  , 
-	                                            (CASE WHEN 0>0 THEN p.ItemPrice + ( p.ItemPrice * {0} / 100) ELSE   p.ItemPrice END ) as ItemPrice, 
+	                                            (CASE WHEN {0}>0 THEN p.ItemPrice + ( p.ItemPrice * {0} / 100) ELSE   p.ItemPrice END ) as ItemPrice, 
                                                 p.CreatedBy, p.CreatedDate,SalesItem,PurItem,Stockable,CatalogNo,ItemSalesBarCode        
                                             from 
 	                                            t_item_master as i
@@ -580,6 +581,7 @@ group by PriceListId,ItemId)
                 if (CopyPopup.PriceListId != "") {
                     Copy = true;
                     SetPosition(CopyPopup.PriceListId);
+                    Copy = false;
                     PriceListId.Text = "";
                     int i = CopyPopup.formula();
                     LoadGrid(CopyPopup.PriceListId, i);
