@@ -376,7 +376,7 @@ namespace iReckoner.Masters.TestPlan {
                 }
                 Current.ResetBindComboBoxValues(layoutControl_TestPlan, "", "");
 
-                GridItem.Clear();
+                GridItem?.Clear();
                 PlanId.EditValue = ("");
             }
             catch (Exception ex) {
@@ -464,8 +464,9 @@ namespace iReckoner.Masters.TestPlan {
         }
 
         private void removeRowToolStripMenuItem_Click(object sender, EventArgs e) {
-            if (gridView1.RowCount > 0)
-                GridItem.Rows.RemoveAt(gridView1.FocusedRowHandle);
+            DataRow focusedRow = gridView1.GetFocusedDataRow();
+            if (gridView1.RowCount > 0 && focusedRow != null && focusedRow.RowState != DataRowState.Detached)
+                GridItem.Rows.Remove(focusedRow);
         }
 
         private void PlanId_EditValueChanged(object sender, EventArgs e) {
