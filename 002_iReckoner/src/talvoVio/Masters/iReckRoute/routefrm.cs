@@ -240,6 +240,10 @@ namespace iReckoner.Masters.iReckRoute
                 this.iReckMasterToolbar1.btn_Save.Visible = false;
                 this.iReckMasterToolbar1.btn_Validation.Visible = false;
                 this.iReckMasterToolbar1.btn_Cancel.Visible = true;
+                this.iReckMasterToolbar1.btn_Upload.Visible = true;
+                this.iReckMasterToolbar1.btn_AddNew.Visible = true;
+                this.save = new Save(this.SaveMaster);
+                this.iReckMasterToolbar1.Validation = null;
                 this.iReckMasterToolbar1.panelControl_RecordMoving.Visible = true;
                 this.iReckMasterToolbar1.comboEditChangeLayout.Visible = false;
                 this.iReckMasterToolbar1.btn_Cancel.Visible = false;
