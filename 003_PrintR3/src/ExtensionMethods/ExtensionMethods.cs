@@ -19,7 +19,7 @@ namespace Print.R3.ExtensionMethods
 
                 for (int i = 0; i < source.GetValue(0).GetType().GetProperties().Count(); i++)
                 {
-                    dtTemp.Columns.Add(source.GetValue(0).GetType().GetProperties()[i].Name, source.GetValue(0).GetType().GetProperties()[i].PropertyType);
+                    dtTemp.Columns.Add(source.GetValue(0).GetType().GetProperties()[i].Name, Nullable.GetUnderlyingType(source.GetValue(0).GetType().GetProperties()[i].PropertyType) ?? source.GetValue(0).GetType().GetProperties()[i].PropertyType);
                 }
 
                 foreach (var temp in source)
@@ -30,7 +30,7 @@ namespace Print.R3.ExtensionMethods
                     // property layout as the first one.
                     for (int i = 0; i < temp.GetType().GetProperties().Count(); i++)
                     {
-                        dr[i] = temp.GetType().GetProperties()[i].GetValue(temp, null);
+                        dr[i] = temp.GetType().GetProperties()[i].GetValue(temp, null) ?? DBNull.Value;
                     }
 
                     dtTemp.Rows.Add(dr);
