@@ -104,25 +104,21 @@ namespace Print.R3
             }
             else
             {
-                // Ln keeps the last 8 digits and SK everything except the last 7, so the two parts
-                // overlap by one digit.
-                long Ln = long.Parse(strRight(K.ToString(), 8));
-                long SK = long.Parse(K.ToString().Substring(0, K.ToString().Length - 7));
+                // Ln keeps the last 9 digits and SK everything except the last 9, so the two parts
+                // do not overlap.
+                long Ln = long.Parse(strRight(K.ToString(), 9));
+                long SK = long.Parse(K.ToString().Substring(0, K.ToString().Length - 9));
                 I = 0;
                 while (Ln > 0)
                 {
                     RMd = Convert.ToInt64(Ln % M_pow_of[I]);
                     Ln = Convert.ToInt64(Ln / M_pow_of[I]);
-                    // The topmost group of Ln is skipped because that digit is read again as the
-                    // lowest digit of SK.
-                    if (Ln == 0)
-                    {
-                    }
-                    else if (RMd != 0)
+                    // Every group of Ln is spelled; SK supplies the billions.
+                    if (RMd != 0)
                     {
                         amt_in_word = f_num_to_word(RMd) + " " + M_in_word[I] + amt_in_word;
 
-                        if (Ln > 0)
+                        if (Ln > 0 || SK > 0)
                         {
                             amt_in_word = " " + amt_in_word;
                         }
@@ -161,6 +157,10 @@ namespace Print.R3
                         {
                             amt_in_word = " " + amt_in_word;
                         }
+                    }
+                    else if (I == 0)
+                    {
+                        amt_in_word = " " + M_in_word[4] + amt_in_word;
                     }
 
                     I = I + 1;
