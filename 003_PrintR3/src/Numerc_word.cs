@@ -18,7 +18,7 @@ namespace Print.R3
 			if (num.Contains("."))
 			{
                 m_rupee = num.Split('.')[0].Trim();
-                string decimal_ = num.Split('.')[1].Trim();
+                string decimal_ = num.Split('.')[1].Trim().PadRight(2, '0');
 				// A zero fractional part such as ".00" is left out, so no " AND " follows.
 				if (double.Parse(decimal_) == 0)
 				{
@@ -98,14 +98,14 @@ namespace Print.R3
 				{
 					RMd = Convert.ToInt64(Ln % M_pow_of[I]);
 					Ln = Convert.ToInt64(Ln / M_pow_of[I]);
-					if (Ln == 0)
+					if (I == 4)
 					{
 					}
 					else if (RMd != 0)
 					{
 						amt_in_word = f_num_to_word(RMd) + " " + M_in_word[I] + amt_in_word;
 
-						if (Ln > 0)
+						if (SK > 0)
 						{
 							amt_in_word = " " + amt_in_word;
 						}
