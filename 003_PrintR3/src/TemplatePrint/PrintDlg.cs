@@ -244,7 +244,7 @@ namespace Print.R3.TemplatePrint
 
                         templates.AddRange(t);
 
-                        oldPath2 = path + "\\" + "Default" + "\\" + Template;
+                        oldPath2 = path + "\\" + "User" + "\\" + Template;
                         // These prefixes include the unit id, for example
                         // "R3_Doc_<docid>_<unitid>_". The earlier pass matched the unit-neutral
                         // "_#_" prefix.
@@ -525,7 +525,7 @@ namespace Print.R3.TemplatePrint
                 if (this.pagesForPrint.Visible && this.pagesForPrint.Text.Trim() != "")
                 {
                     // Input is "from-to". For example, "2-10" gives pages 2 to 10. "5" gives from
-                    // 5 and leaves to at 1. "-7" gives from 1 and to 7.
+                    // 5 and to 5. "-7" gives from 1 and to 7.
                     string[] str = this.pagesForPrint.Text.Split('-');
                     int from = 1;
                     int to =1;
@@ -535,6 +535,8 @@ namespace Print.R3.TemplatePrint
                             from = Convert.ToInt32(str[0]);
                         if (str.Length > 1 && str[1].ToString().Trim() != "")
                             to = Convert.ToInt32(str[1]);
+                        else if (str.Length == 1)
+                            to = from;
                     }
                     catch (Exception)
                     {

@@ -665,7 +665,7 @@ namespace PrintToolCore.Print
         {
             
             // "A" prints all pages. "P" reads "from-to" from pagesForPrint, so "2-10" gives pages
-            // 2 to 10. With only "5", From is 5 and To keeps its default of 1.
+            // 2 to 10. With only "5", From and To are 5.
             if (radioGroupPageRange.EditValue.ToString().Trim() == "A")
                 e.PrintDocument.PrinterSettings.PrintRange = PrintRange.AllPages;
             else if (radioGroupPageRange.EditValue.ToString().Trim() == "P")
@@ -681,6 +681,8 @@ namespace PrintToolCore.Print
                             pageFrom = Convert.ToInt32(arr[0]);
                         if (arr.Length > 1 && arr[1].ToString().Trim() != "")
                             pageTo = Convert.ToInt32(arr[1]);
+                        else if (arr.Length == 1)
+                            pageTo = pageFrom;
                     }
                     catch (Exception)
                     {
