@@ -213,9 +213,9 @@ namespace Print.R3.TemplatePrint
                 // path separators.
                 string fileName = _title.Replace("/", "_").Replace("\\", "_");
                 svf.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                // DateTime.Now is turned into text using the current culture, so the suggested
-                // file name varies with regional settings.
-                svf.FileName = fileName + DateTime.Now;
+                // DateTime.Now is turned into text with a fixed pattern, so the suggested file
+                // name holds only characters valid in file names.
+                svf.FileName = fileName + DateTime.Now.ToString("yyyyMMdd_HHmmss");
                 String msg = "";
 
                 switch (exportTyp)
@@ -392,8 +392,8 @@ namespace Print.R3.TemplatePrint
                                 path = path + ".xls";
 
                             // Removing the header handler keeps the company header out of the
-                            // spreadsheet. The handler is not re-added anywhere in this class, so
-                            // the header stays removed for later output from this instance.
+                            // spreadsheet. The handler is re-added once the export finishes, so
+                            // later output from this instance keeps the header.
                             this.printableComponentLink1.CreateMarginalHeaderArea -= new DevExpress.XtraPrinting.CreateAreaEventHandler(this.printableComponentLink1_CreateMarginalHeaderArea);
                             XlsExportOptions options = new XlsExportOptions(TextExportMode.Value);
                             options.ShowGridLines = true;
@@ -586,6 +586,8 @@ namespace Print.R3.TemplatePrint
 
 
                                 }
+                                else
+                                    this.printableComponentLink1.ExportToXlsx(path, options);
                             }
                         }
 
@@ -653,6 +655,11 @@ namespace Print.R3.TemplatePrint
                 // it to the user, while SendMail shows its own message.
                 throw new Exception("Error in Exporting Data. " + ex.Message);
             }
+            finally
+            {
+                this.printableComponentLink1.CreateMarginalHeaderArea -= new DevExpress.XtraPrinting.CreateAreaEventHandler(this.printableComponentLink1_CreateMarginalHeaderArea);
+                this.printableComponentLink1.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.printableComponentLink1_CreateMarginalHeaderArea);
+            }
         }
 
         private void NullValAsZero()
@@ -695,7 +702,13 @@ namespace Print.R3.TemplatePrint
 
                 // The title forms the temporary file name; ExportFile adds the extension and
                 // returns the final path.
+                varshowpreviewother = false;
                 string filename = ExportFile(LocalTempPath + @"\" + _title.Replace("/", "_").Replace("\\", "_"), exportTyp);
+                if (varshowpreviewother)
+                {
+                    XtraMessageBox.Show("The export is still being written in the background, so no mail was sent.");
+                    return;
+                }
 
                 // When the large-grid path hands the export to a background thread, the file may
                 // not exist yet, and in that case no mail is sent.
