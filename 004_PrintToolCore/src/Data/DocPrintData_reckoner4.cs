@@ -46,8 +46,9 @@ namespace PrintToolCore.Data
                 ds = Current.Reckoner4Service.GetGenericPrintData(Current.ProfileId, UnitId, DocId, DocType, DocNo);
 
                 // Adds one "0" per fraction digit, e.g. curr_frac 2 gives "{0:0,0.00}", so 1234.5
-                // prints as "1,234.50". The field is appended to, so calling GetData twice on one
-                // instance grows the pattern.
+                // prints as "1,234.50". The field is cleared first, so each GetData call builds
+                // the pattern afresh.
+                curr_round_format = "";
                 for (int i = 0; i < Convert.ToInt32(ds.Tables["company_detail"].Rows[0]["curr_frac"]); i++)
                     curr_round_format += "0";
                 // The "0,0" integer part forces at least two integer digits, so 5 prints as
