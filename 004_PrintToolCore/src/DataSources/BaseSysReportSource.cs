@@ -132,6 +132,14 @@ namespace PrintToolCore.DataSources
         /// <param name="FilterInfo">筛选器信息</param>
         public void Load(DataTable Dt, Dictionary<string, string> FilterInfo)
         {
+            if (this.Data == null)
+            {
+                this.Data = new List<CommonReportSource>();
+            }
+            if (ColumnName == null)
+            {
+                ColumnName = new CommonReportSource();
+            }
             // An empty table adds no rows to Data, but the headings and company details are still
             // filled.
             foreach (DataRow item in Dt.Rows)
@@ -143,8 +151,7 @@ namespace PrintToolCore.DataSources
                 {
                     // Column names are padded to two digits: i = 1 gives "Column01" and i = 12
                     // gives "Column12", which match CommonReportSource. DBNull cells become ""
-                    // rather than null. Data must already be assigned, because this method never
-                    // creates the list.
+                    // rather than null. Data is created at the start of Load if it is still null.
                     data.GetType().GetProperty("Column" + (i <= 9 ? "0" + i : "" + i)).SetValue(data, item[column] == DBNull.Value ? "" : item[column].ToString());
                     i++;
                     // After Column40 is set, i becomes 41, so any columns beyond the fortieth are
@@ -160,7 +167,7 @@ namespace PrintToolCore.DataSources
             foreach (DataColumn column in Dt.Columns)
             {
                 // Headings use the same numbering as the values, so heading ColumnNN labels value
-                // ColumnNN. ColumnName must already be assigned before Load is called.
+                // ColumnNN. ColumnName is created at the start of Load if it is still null.
                 ColumnName.GetType().GetProperty("Column" + (j <= 9 ? "0" + j : "" + j)).SetValue(ColumnName, column.ColumnName);
                 j++;
                 if (j > 40)
