@@ -127,13 +127,13 @@ namespace Print.R3
 				{
 					RMd = Convert.ToInt64(SK % M_pow_of[I]);
 					SK = Convert.ToInt64(SK / M_pow_of[I]);
-					if (RMd != 0)
+					if (RMd != 0 || I == 0)
 					{
 						// The lowest group of the leading part is labelled CRORE in place of the
 						// blank unit word.
 						if (I == 0)
 						{
-							amt_in_word = f_num_to_word(RMd) + " " + M_in_word[4] + amt_in_word;
+							amt_in_word = (RMd != 0 ? f_num_to_word(RMd) + " " : "") + M_in_word[4] + amt_in_word;
 						}
 						else
 						{

@@ -12,7 +12,7 @@ namespace PrintToolCore
             if (num.Contains("."))
             {
                 intpart = num.Split('.')[0].Trim();
-                decpart = num.Split('.')[1].Trim();
+                decpart = num.Split('.')[1].Trim().PadRight(2, '0');
                 if (double.Parse(decpart) == 0)
                 {
                     retVal = CurrencyCode + " " + f_number(intpart) + " ONLY";
@@ -78,12 +78,12 @@ namespace PrintToolCore
                 {
                     modval = Convert.ToInt64(a % divval[i]);
                     a = Convert.ToInt64(a / divval[i]);
-                    if (a == 0)
+                    if (i == 4)
                     { }
                     else if (modval != 0)
                     {
                         strword = f_num_to_word(modval) + " " + unit[i] + strword;
-                        if (a > 0)
+                        if (b > 0)
                         {
                             strword = " " + strword;
                         }
@@ -105,11 +105,11 @@ namespace PrintToolCore
                 {
                     modval = Convert.ToInt64(b % divval[i]);
                     b = Convert.ToInt64(b / divval[i]);
-                    if (modval != 0)
+                    if (modval != 0 || i == 0)
                     {
                         if (i == 0)
                         {
-                            strword = f_num_to_word(modval) + " " + unit[4] + strword;
+                            strword = (modval != 0 ? f_num_to_word(modval) + " " : "") + unit[4] + strword;
                         }
                         else
                         {
@@ -197,7 +197,7 @@ namespace PrintToolCore
         public Double Round(double nValue, int nDigits)
         {
             //Round 1234.5678 to 1234.57
-            return (Convert.ToInt64(nValue * Math.Pow(10, nDigits) + 0.5)) / Math.Pow(10, nDigits);
+            return (Convert.ToInt64(Math.Floor(nValue * Math.Pow(10, nDigits) + 0.5))) / Math.Pow(10, nDigits);
         }
     }
 }
