@@ -26,7 +26,7 @@ namespace Print.R3
 			if (amount.Contains("."))
 			{
                 m_rupee = amount.Split('.')[0].Trim();
-                string decimal_ = amount.Split('.')[1].Trim();
+                string decimal_ = amount.Split('.')[1].Trim().PadRight(2, '0');
 				// A fractional part that parses to zero, such as ".00", is dropped so no trailing
 				// " AND " is written.
 				if (double.Parse(decimal_) == 0)

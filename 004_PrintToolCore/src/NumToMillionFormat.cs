@@ -14,7 +14,7 @@ namespace PrintToolCore
             if (amount.Contains("."))
             {
                 fp = amount.Split('.')[0].Trim();
-                dp = amount.Split('.')[1].Trim();
+                dp = amount.Split('.')[1].Trim().PadRight(2, '0');
                 if (double.Parse(dp) == 0)
                 {
                     retVal = CurrencyCode + " " + f_number(fp) + " ONLY";
@@ -72,14 +72,14 @@ namespace PrintToolCore
             }
             else
             {
-                long a = long.Parse(strRight(num.ToString(), 8));
-                long b = long.Parse(num.ToString().Substring(0, num.ToString().Length - 7));
+                long a = long.Parse(strRight(num.ToString(), 9));
+                long b = long.Parse(num.ToString().Substring(0, num.ToString().Length - 9));
                 i = 0;
                 while (a > 0)
                 {
                     modval = Convert.ToInt64(a % divval[i]);
                     a = Convert.ToInt64(a / divval[i]);
-                    if (a == 0)
+                    if (modval == 0)
                     { }
                     else if (modval != 0)
                     {
@@ -103,6 +103,10 @@ namespace PrintToolCore
                 }
 
 
+                if (b > 0)
+                {
+                    strword = " " + unit[4] + (strword.Length > 0 ? " " : "") + strword;
+                }
                 while (b > 0)
                 {
                     modval = Convert.ToInt64(b % divval[i]);
@@ -111,7 +115,7 @@ namespace PrintToolCore
                     {
                         if (i == 0)
                         {
-                            strword = f_num_to_word(modval) + " " + unit[4] + strword;
+                            strword = f_num_to_word(modval) + strword;
                         }
                         else
                         {
@@ -203,7 +207,7 @@ namespace PrintToolCore
         public Double Round(double nValue, int nDigits)
         {
             //Round 1234.5678 to 1234.57
-            return (Convert.ToInt64(nValue * Math.Pow(10, nDigits) + 0.5)) / Math.Pow(10, nDigits);
+            return (Convert.ToInt64(Math.Floor(nValue * Math.Pow(10, nDigits) + 0.5))) / Math.Pow(10, nDigits);
         }
 
 
