@@ -569,8 +569,8 @@ namespace PrintToolCore.Print
         #region    PrintDocument
         /// <summary>
         /// Prints one copy of the template report with the copy label in Current.PrintPageType. The
-        /// label is set before LoadReport so it is in place when the report is built. Exceptions
-        /// are swallowed, so a failed copy prints nothing and shows no message.
+        /// label is set before LoadReport so it is in place when the report is built. A failed
+        /// copy prints nothing, its error is shown and the Print button is enabled again.
         /// </summary>
         public void _LoadPrint(string PrintPageType="")
         {
@@ -593,17 +593,20 @@ namespace PrintToolCore.Print
 
                 Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                btnPrint.Enabled = true;
             }
 
         }
         private void btn_PrintClick_Extended()
         {
-            // Any template name starting with this sales-invoice prefix counts. Original,
+            // Any template name starting with either sales-invoice prefix counts. Original,
             // duplicate and triplicate templates print a single labelled copy, and any other
             // template in the group prints all three labels in order.
-            if ((_docid=="30000027") && (Convert.ToString(((options)cmbTemplate.EditValue).Value).Contains("ireckPrint_Doc_30000027_#_#_[salesInvoicebk")))
+            if ((_docid=="30000027") && (Convert.ToString(((options)cmbTemplate.EditValue).Value).Contains("ireckPrint_Doc_30000027_#_#_[salesInvoicebk")
+                                         || Convert.ToString(((options)cmbTemplate.EditValue).Value).Contains("ireckPrint_Doc_30000027_#_#_{Custom}{$C4}[salesInvoicebk")))
             {
 
                 if ((Convert.ToString(((options)cmbTemplate.EditValue).Value) == "ireckPrint_Doc_30000027_#_#_[salesInvoicebkduplicate].repx" ) ||
@@ -825,7 +828,7 @@ namespace PrintToolCore.Print
             }
             else
             {
-                // Unlike printing, this test also accepts the {Custom}{$C4} prefix. The
+                // Like printing, this test also accepts the {Custom}{$C4} prefix. The
                 // labelled-file choice otherwise mirrors btn_PrintClick_Extended.
                 if ((_docid == "30000027") && ( Convert.ToString(((options)cmbTemplate.EditValue).Value).Contains("ireckPrint_Doc_30000027_#_#_[salesInvoicebk")
                                                 || Convert.ToString(((options)cmbTemplate.EditValue).Value).Contains("ireckPrint_Doc_30000027_#_#_{Custom}{$C4}[salesInvoicebk")))
