@@ -90,7 +90,7 @@ namespace PrintToolCore.Report
             this.xrLblHeader1.DataBindings.Add("Text", null, "Company.Name");
             this.xrLblHeader2.DataBindings.Add("Text", null, "Company.Address1");
             this.xrLblHeader3.DataBindings.Add("Text", null, "Company.City");
-            this.xrLblHeader3.DataBindings.Add("Text", null, "Company.State");
+            this.xrLblHeader4.DataBindings.Add("Text", null, "Company.State");
 
          
             // The captions are fixed text, while only the email value on the right side is bound.
