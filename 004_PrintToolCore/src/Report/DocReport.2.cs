@@ -435,16 +435,16 @@ namespace PrintToolCore.Report
                     xrLabelTransPorter.Text = string.IsNullOrEmpty(datasource.Transporters.Name) ? "" : "Transporter";
                     // Convert.ToString turns a null value into an empty string, so Trim does not
                     // throw here for a null field.
-                    xrLabelTransPorterName.Text = (Convert.ToString(datasource.Transporters.Name).Trim().Length > 0) ? "Name : " + datasource.Transporters.Name : "";
-                    xrLabelTransPorterVehicleNo.Text = (Convert.ToString(datasource.Transporters.VehicleNo).Trim().Length > 0) ? "Vehicle No. : " + datasource.Transporters.VehicleNo : "";
-                    xrLabelTransPorterLRNo.Text = (Convert.ToString(datasource.Transporters.LRNo).Trim().Length > 0) ? "LR No. : " + datasource.Transporters.LRNo : "";
-                    xrLabelTransPorterFrom.Text = (Convert.ToString(datasource.Transporters.RouteStart).Trim().Length > 0) ? "From : " + datasource.Transporters.RouteStart : "";
-                    xrLabelTransPorterTo.Text = (Convert.ToString(datasource.Transporters.RouteEnd).Trim().Length > 0) ? "To : " + datasource.Transporters.RouteEnd : "";
+                    xrLabelTransPorterName.Text = (Convert.ToString((object)datasource.Transporters.Name).Trim().Length > 0) ? "Name : " + datasource.Transporters.Name : "";
+                    xrLabelTransPorterVehicleNo.Text = (Convert.ToString((object)datasource.Transporters.VehicleNo).Trim().Length > 0) ? "Vehicle No. : " + datasource.Transporters.VehicleNo : "";
+                    xrLabelTransPorterLRNo.Text = (Convert.ToString((object)datasource.Transporters.LRNo).Trim().Length > 0) ? "LR No. : " + datasource.Transporters.LRNo : "";
+                    xrLabelTransPorterFrom.Text = (Convert.ToString((object)datasource.Transporters.RouteStart).Trim().Length > 0) ? "From : " + datasource.Transporters.RouteStart : "";
+                    xrLabelTransPorterTo.Text = (Convert.ToString((object)datasource.Transporters.RouteEnd).Trim().Length > 0) ? "To : " + datasource.Transporters.RouteEnd : "";
                     // The Freight label shows the FreightAdvance value.
-                    xrLabelTransPorterFreight.Text = (Convert.ToString(datasource.Transporters.FreightAdvance).Trim().Length > 0) ? "Freight : " + datasource.Transporters.FreightAdvance : "";
+                    xrLabelTransPorterFreight.Text = (Convert.ToString((object)datasource.Transporters.FreightAdvance).Trim().Length > 0) ? "Freight : " + datasource.Transporters.FreightAdvance : "";
                     xrLabelTransPorterAdvance.Text = "";
                     // This label displays the LR date.
-                    xrLabelTransPorterBalance.Text = (Convert.ToString(datasource.Transporters.LRDate).Trim().Length > 0) ? "LR Date : " + datasource.Transporters.LRDate : "";
+                    xrLabelTransPorterBalance.Text = (Convert.ToString((object)datasource.Transporters.LRDate).Trim().Length > 0) ? "LR Date : " + datasource.Transporters.LRDate : "";
                 }
             }
             catch (Exception ex) { }
