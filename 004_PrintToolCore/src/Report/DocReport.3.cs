@@ -24,12 +24,11 @@ namespace PrintToolCore.Report
                 // City drops its comma, but a missing Country still leaves a trailing " , " after
                 // State.
                 xrLabel_rphm8.Text = datasource.Consignee.City + (!string.IsNullOrEmpty(datasource.Consignee.City) ? " , " : "") + datasource.Consignee.ZipCode + (!string.IsNullOrEmpty(datasource.Consignee.ZipCode) ? " , " : "") + datasource.Consignee.State + (!string.IsNullOrEmpty(datasource.Consignee.State) ? " , " : "") + datasource.Consignee.Country;
-                // Trim() throws on a null Telephone1, Email or VatNo; the catch then ends the
-                // method, leaving those labels and every later one unset.
-                xrLabel_rphm10.Text = (datasource.Consignee.Telephone1.Trim().Length > 0 ? "Tel     : " : "") + datasource.Consignee.Telephone1;
-                xrLabel_rphm12.Text = (datasource.Consignee.Email.Trim().Length > 0 ? "Email   : " : "") + datasource.Consignee.Email;
-                xrLabel_rphm14.Text = (datasource.Consignee.VatNo.Trim().Length > 0 ? "GSTIN NO:" : "") + datasource.Consignee.VatNo;
-                // TaxNo uses IsNullOrWhiteSpace, so unlike the three lines above, a null value
+                // A null or blank Telephone1, Email or VatNo only leaves its caption off.
+                xrLabel_rphm10.Text = (!string.IsNullOrWhiteSpace(datasource.Consignee.Telephone1) ? "Tel     : " : "") + datasource.Consignee.Telephone1;
+                xrLabel_rphm12.Text = (!string.IsNullOrWhiteSpace(datasource.Consignee.Email) ? "Email   : " : "") + datasource.Consignee.Email;
+                xrLabel_rphm14.Text = (!string.IsNullOrWhiteSpace(datasource.Consignee.VatNo) ? "GSTIN NO:" : "") + datasource.Consignee.VatNo;
+                // TaxNo uses IsNullOrWhiteSpace, so like the three lines above, a null value
                 // only leaves the caption off.
                 xrLabel_rphm16.Text = (!string.IsNullOrWhiteSpace(datasource.Consignee.TaxNo) ? "PAN NO  :" : "") + datasource.Consignee.TaxNo;
             }
