@@ -40,7 +40,6 @@ namespace Reckoner.References.Mail
         private bool _withOutlook = true;
         public MailSend(bool withOutlook = true)
         {
-            withOutlook = false;
             _mMailFrom = "";
             _mMailTo = "";
             _mMailSubject = "";
