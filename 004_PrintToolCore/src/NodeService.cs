@@ -25,7 +25,7 @@ namespace PrintToolCore
             PropertyInfo[] propInfos = ob.GetType().GetProperties();
             foreach(PropertyInfo propInfo in propInfos)
             {
-                param += "&" + propInfo.Name + "=" + propInfo.GetValue(ob).ToString();
+                param += "&" + propInfo.Name + "=" + Uri.EscapeDataString(propInfo.GetValue(ob).ToString());
             }
             return param == "" ? "" : "?" + param.Substring(1);
         }

@@ -36,12 +36,12 @@ namespace Reckoner.References
             string ParsedStr="";
             foreach(var prop in ob.GetType().GetProperties())
             {
-                ParsedStr += "&"+prop.Name +"="+ prop.GetValue(ob).ToString();
+                ParsedStr += "&"+prop.Name +"="+ Uri.EscapeDataString(prop.GetValue(ob).ToString());
             }
 
             // This drops the leading "&" and prefixes "?". For example, new { a = 1, b = "x" }
             // becomes "?a=1&b=x". An object with no properties yields an empty string. Values go
-            // in as their ToString text, so a null property value throws NullReferenceException.
+            // in as their escaped ToString text, so a null property value throws NullReferenceException.
             return ParsedStr != ""?"?"+ParsedStr.Substring(1):"";
         }
 
@@ -536,7 +536,7 @@ namespace Reckoner.References
         {
             using(WebClient wc = new WebClient())
             {
-                // Returns the raw response body. Unlike the download methods, exceptions propagate
+                // Returns the raw response body. Unlike DownloadFile and DownloadZipFile, exceptions propagate
                 // to the caller.
                 return wc.UploadFile(this.BaseAdd+"dms/uploadTemplateFile?client="+ClientId+"&folder="+Folder, FileToUploadPath);
             }
@@ -618,6 +618,7 @@ namespace Reckoner.References
                 {
                     Console.WriteLine(exSub.Message);
                 }
+                throw;
             }
         }
         //-------------------------------------
