@@ -238,7 +238,7 @@ namespace Reckoner.References
 
         public string sumbitvoucher(string ProfileId, string UnitId, string PartyId, string DocDate, string dtdetail, string Currency, string Amount, string DocId, string DocType, string DocSlNo, string DocNo, string Status, string UserId, string Action)
         {
-            string result = _service.Post<string>("document/sumbitvoucher", new { ProfileId = ProfileId, PartyId = PartyId, UnitId = UnitId, DocId = DocId, DocDate = DocDate, Amount = Amount, DocType = DocType, DocSlNo = DocSlNo, DocNo = DocNo, Status = Status, UserId = UserId, Action = Action }, new { });
+            string result = _service.Post<string>("document/sumbitvoucher", new { ProfileId = ProfileId, PartyId = PartyId, UnitId = UnitId, DocId = DocId, DocDate = DocDate, Currency = Currency, Amount = Amount, DocType = DocType, DocSlNo = DocSlNo, DocNo = DocNo, Status = Status, UserId = UserId, Action = Action }, new { dtdetail = dtdetail });
             return result;
         }
 
@@ -641,7 +641,7 @@ namespace Reckoner.References
             WebClient client = new WebClient();
             var uri = new Uri(Current.R3ServiceUrl + "common/saveEntityFile?ClientId=" + Current.ClientId + "&EntityType=" + FileFolder + "&FileName=" + _FileName);
             client.Headers.Add("FileName", Path.GetFileName(filePath));
-            client.UploadFileAsync(uri, filePath);
+            client.UploadFile(uri, filePath);
 
             success = true;
             return success;
