@@ -120,9 +120,9 @@ namespace Reckoner.References
             try
             {
                 XmlNode layoutxml = Current.NodeService.GetLayoutTemplate(CompanyId, UnitId, DocumentId, DocType, Type, Document, LayoutTyp.ToString());
-                // layoutxml is not null-checked, so a missing template fails in SaveLauOutfile
-                // with a NullReferenceException rethrown as a plain Exception.
-                xmlpath = SaveLauOutfile(layoutxml, "");
+                // If no template is stored, "" is returned and no file is written.
+                if (layoutxml != null)
+                    xmlpath = SaveLauOutfile(layoutxml, "");
             }
             catch (Exception ex)
             {
