@@ -107,10 +107,10 @@ namespace Reckoner.References.UserControls
                                 SeletedRow = SourceTable.Select(IDColName + @"='" + Convert.ToString(RowExcell[0]).Replace("'", "''") + @"'")[0];
                                 for (int i = 0; i < ValueColName.Length; i++)
                                 {
-                                    // The type of the value currently in the cell decides the
-                                    // conversion. A DBNull cell takes the string branch, even in a
-                                    // decimal column.
-                                    if (SeletedRow[ValueColName[i]].GetType().ToString() == "System.Decimal")
+                                    // The type of the value currently in the cell, or the type of
+                                    // its column, decides the conversion. A DBNull cell in a
+                                    // decimal column takes the decimal branch.
+                                    if (SeletedRow[ValueColName[i]].GetType().ToString() == "System.Decimal" || SourceTable.Columns[ValueColName[i]].DataType == typeof(decimal))
                                     {
                                         // Value column i is read from Excel column i + 1, so the
                                         // sheet must list its columns in the same order as
