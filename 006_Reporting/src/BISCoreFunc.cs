@@ -120,7 +120,7 @@ namespace Reporting
 
                 if (dicVal_filter!=null && dicVal_filter.Count!=0)
                 {
-                    query = query + " FROM( SELECT ";
+                    query = query + " FROM( SELECT (";
                     string whr = "#";
                     foreach (string ls in dicVal_filter.Keys)
                     {
@@ -152,11 +152,11 @@ namespace Reporting
 
 
                     if (whr_dih != "")
-                        whr = whr + whr_dih;
+                        whr = whr + "," + whr_dih;
 
                     query = query + whr;
 
-                    query = query + " " + "ON COLUMNS FROM" + " [" + cube.Trim() + "] )";
+                    query = query + ") " + "ON COLUMNS FROM" + " [" + cube.Trim() + "] )";
 
                 }
                 else

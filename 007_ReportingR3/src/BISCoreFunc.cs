@@ -126,7 +126,7 @@ namespace Reporting.R3
                 }
                 if ((dicVal_filter != null) && (dicVal_filter.Count > 0))
                 {
-                    mdx = mdx + " FROM( SELECT ";
+                    mdx = mdx + " FROM( SELECT (";
                     StringBuilder _ProhibitQry = new StringBuilder();
                     _ProhibitQry.Append("#");
                     foreach (string key in dicVal_filter.Keys)
@@ -157,9 +157,9 @@ namespace Reporting.R3
                     }
                     _ProhibitQry = _ProhibitQry.Replace("#,", "");
                     if (hfilters != "")
-                        _ProhibitQry.Append(hfilters);
+                        _ProhibitQry.Append("," + hfilters);
                     mdx = mdx + _ProhibitQry;
-                    mdx = mdx + " ON COLUMNS FROM [" + cube.Trim() + "] )";
+                    mdx = mdx + ") ON COLUMNS FROM [" + cube.Trim() + "] )";
                 }
                 else if (hfilters != "")
                 {
