@@ -253,7 +253,12 @@ namespace Reporting
             // Parameters are loaded before the early return, so a report with no entity filters
             // still shows its parameter boxes.
             loadParameter(ds);
-            if (dict_ent.Count == 0) return;
+            if (dict_ent.Count == 0)
+            {
+                if (isCalender != "" && isCalender != "N")
+                    loadTimeFilter();
+                return;
+            }
 
             try
             {
@@ -1074,11 +1079,13 @@ namespace Reporting
 
         private void btnFitAll_Click(object sender, EventArgs e)
         {
+            if (grd_devX == null) return;
             grd_devX.pivotGridControl1.BestFit();
         }
 
         private void btnExpand_Click(object sender, EventArgs e)
         {
+            if (grd_devX == null) return;
             // This flag starts true, so the first click collapses the pivot.
             isExpanded = !isExpanded;
             if (isExpanded)
@@ -1089,6 +1096,7 @@ namespace Reporting
 
         private void btnTreeView_Click(object sender, EventArgs e)
         {
+            if (grd_devX == null) return;
             // ShowTotalsForSingleValues serves as the toggle state. Tree view turns it on, and
             // column view turns it off with totals placed far.
             if (!(grd_devX.pivotGridControl1.OptionsView.ShowTotalsForSingleValues))
@@ -1106,6 +1114,7 @@ namespace Reporting
 
         void btnSaveLayout_Click(object sender, EventArgs e)
         {
+            if (grd_devX == null) return;
             // The layout file is named after the report id and written relative to the current
             // working directory, so saving and restoring must run from the same directory.
             grd_devX.pivotGridControl1.SaveLayoutToXml(Obj_ID + ".xml", OptionsLayoutBase.FullLayout);
@@ -1113,6 +1122,7 @@ namespace Reporting
         }
         void btnLoadLayout_Click(object sender, EventArgs e)
         {
+            if (grd_devX == null) return;
             if (!System.IO.File.Exists(Obj_ID + ".xml"))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("There is no Layout Exists for the Current Report.");
