@@ -414,7 +414,7 @@ namespace Reporting
                     da = new SqlDataAdapter("select * from t_dash_user_asso where 1=2", conn);
                 else
                 {
-                    da = new SqlDataAdapter("select * from t_dash_user_asso where dua_obj_id=@dua_obj_id and dua_usr_id=@dua_usr_id", conn);
+                    da = new SqlDataAdapter("select * from t_dash_user_asso where dua_obj_id=@dua_obj_id", conn);
                     da.SelectCommand.Parameters.AddWithValue("@dua_obj_id", objid.Trim());
                     da.SelectCommand.Parameters.AddWithValue("@dua_usr_id", usrid);
                 }
@@ -436,11 +436,14 @@ namespace Reporting
                     }
                     else
                     {
-                        // In update mode every loop pass rewrites the same fetched row, so only
-                        // the last user in the list ends up stored; the select matches on
-                        // dua_usr_id, and if nothing matches, Rows[0] throws and the message is
-                        // returned.
-                        dr = ds.Tables["t_dash_user_asso"].Rows[0];
+                        // In update mode the row already stored for this user and object is
+                        // rewritten; a user with no stored row gets a new one.
+                        dr = null;
+                        foreach (DataRow row in ds.Tables["t_dash_user_asso"].Rows)
+                            if (Convert.ToString(row["dua_usr_id"]).Trim() == usr.Trim())
+                                dr = row;
+                        if (dr == null)
+                            dr = ds.Tables["t_dash_user_asso"].NewRow();
                     }
 
                     dr["dua_comp_id"] = xmldoc.DocumentElement.SelectSingleNode("dua_comp_id").InnerText;
@@ -459,7 +462,7 @@ namespace Reporting
                     dr["dua_dis_mode"] = xmldoc.DocumentElement.SelectSingleNode("dua_dis_mode").InnerText;
                     dr["dua_info_5"] = xmldoc.DocumentElement.SelectSingleNode("dua_info_5").InnerText;
 
-                    if (update == false)
+                    if (dr.RowState == DataRowState.Detached)
                         ds.Tables["t_dash_user_asso"].Rows.Add(dr);
 
 
