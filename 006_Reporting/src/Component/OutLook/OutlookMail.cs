@@ -95,9 +95,10 @@ namespace Reporting.Component.OutLook
                     // Outlook collections are 1-based, so indexing runs from 1 to Count inclusive.
                     for (int i = 1; i <= mailCount; i++)
                     {
-                        // The cast throws on non-mail items such as meeting requests or reports,
-                        // which ends the loop at the first one.
-                        oMailItem = (MailItem)items[i];
+                        // Non-mail items such as meeting requests or reports are skipped.
+                        oMailItem = items[i] as MailItem;
+                        if (oMailItem == null)
+                            continue;
 
                         drw = dtRes.NewRow();
 
