@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -84,6 +85,7 @@ namespace Reporting.DashBoard
                 timer.Interval = 2000;     // = 2 secs               
                 timer.Tick += new EventHandler(timer_Tick);
                 timer.Start();
+                Disposed += (s, a) => timer.Stop();
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
@@ -97,6 +99,7 @@ namespace Reporting.DashBoard
                 // lines are appended in the order they were sent.
                 string strsql = "select * from t_Chat where recv_user='" + SqlText(Common.Current.UserId) + "'  order by msg_date asc";
                 ds = ZENTAVIOCoreFunc.Exec_Select_query(strsql);
+                string fetched = "";
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
@@ -110,10 +113,11 @@ namespace Reporting.DashBoard
                     // Columns are read by position (1 = user_name, 4 = msg), so the order of
                     // t_Chat's columns must not change.
                     richTextBox1.SelectedText = dr[1].ToString() + " : " + dr[4].ToString() + Environment.NewLine;
+                    fetched += " or (user_id='" + SqlText(dr[0].ToString()) + "' and msg_date='" + ((DateTime)dr[3]).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "' and msg='" + SqlText(dr[4].ToString()) + "')";
                 }
 
                 //deleting fetched chat messages
-                    strsql = "delete t_Chat where recv_user='" + SqlText(Common.Current.UserId) + "'";
+                    strsql = "delete t_Chat where recv_user='" + SqlText(Common.Current.UserId) + "' and (1=0" + fetched + ")";
                     ZENTAVIOCoreFunc.ExecDMLQuery(strsql);      
 
         }
@@ -133,7 +137,8 @@ namespace Reporting.DashBoard
         private void button1_Click_1(object sender, EventArgs e)
         {   
             //saving msg to table by recv_user and display logg in richtextbox1
-            string strsql = "insert into t_Chat(user_id,user_name,recv_user,msg_date,msg) values('" + SqlText(Common.Current.UserId) + "','" + SqlText(curr_user) + "','" + SqlText(listBoxControl1.SelectedValue.ToString().Trim()) + "','" + DateTime.Now.ToString("yyyy-MMM-dd HH:mm:ss") + "','" + SqlText(memoEdit1.Text) + "')";
+            if (listBoxControl1.SelectedValue == null) return;
+            string strsql = "insert into t_Chat(user_id,user_name,recv_user,msg_date,msg) values('" + SqlText(Common.Current.UserId) + "','" + SqlText(curr_user) + "','" + SqlText(listBoxControl1.SelectedValue.ToString().Trim()) + "','" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "','" + SqlText(memoEdit1.Text) + "')";
             ZENTAVIOCoreFunc.ExecDMLQuery(strsql);
 
             richTextBox1.SelectionColor = System.Drawing.Color.Green;
@@ -165,6 +170,7 @@ namespace Reporting.DashBoard
                     listBoxControl1.ValueMember = "sur_usr_id";
                     listBoxControl1.BeginUpdate();
                     listBoxControl1.DataSource = ds.Tables[0];
+                    listBoxControl1.EndUpdate();
                 }
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
