@@ -197,5 +197,26 @@ namespace iReckoner.Tests
             Assert.Equal(new[] { "Second gadget", "First gadget" }, t.Rows.Cast<DataRow>().Select(r => r["dcd_obj_name"].ToString()));
             Assert.Equal(System.DateTime.Today, System.Convert.ToDateTime(t.Rows[1]["dcd_obj_def_date"]).Date);
         }
+
+        /// <summary>A new gadget saved, renamed and saved again stays one definition, with the new name.</summary>
+        [Fact]
+        public void SavingAgainUpdatesTheSavedDefinition()
+        {
+            Init();
+            string name = "Saved twice " + System.DateTime.Now.Ticks;
+            using (Reporting.Definition.BISRpt_defn form = new Reporting.Definition.BISRpt_defn("BI Report Definition", "2_6_4"))
+            {
+                form.Show();
+                Click(form, Of<System.Windows.Forms.TreeView>(form, "treeView1").Nodes[1]);
+                Of<System.Windows.Forms.Control>(form, "richTxtMDX").Text = "select MenuId, SeqNo from t_menu";
+                foreach (string text in new[] { name, name + " edited" })
+                {
+                    Of<System.Windows.Forms.Control>(form, "txt_rpt_nam").Text = text;
+                    typeof(Reporting.Definition.BISRpt_defn).GetMethod("btnSave_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                }
+            }
+            DataTable t = new BIS_SQLDB("").ExecuteQuery("select dcd_obj_name from t_dash_comp_defn where dcd_obj_name like '" + name + "%'", false);
+            Assert.Equal(new[] { name + " edited" }, t.Rows.Cast<DataRow>().Select(r => r["dcd_obj_name"].ToString()));
+        }
     }
 }

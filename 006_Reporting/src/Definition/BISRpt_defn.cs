@@ -449,6 +449,8 @@ namespace Reporting.Definition
                 if (id == intRpt)
                 {
                     MessageBox.Show("Report has been saved Successfully.", "BIS");
+                    IsNew = false;
+                    txt_rptID.Text = intRpt;
                     if (NewrptQry != "")
                     {
                         // "*" seeds the list so each checked user can be appended as ",id".
@@ -498,7 +500,7 @@ namespace Reporting.Definition
                             // Sends one request for all selected users, with users_id holding the
                             // comma-separated ids. Success is again judged by the returned id
                             // matching the report id.
-                            string id_new = ObjSql.SaveReportUserAssociation("Data Source=" + Current.DBServer + "; Initial Catalog=" + Current.DBName.Trim() + "; Persist Security Info=True; user id=" + Current.DBUid.Trim() + "; password=" + Current.DBPwd.Trim() + ";", xdoc, false, "");
+                            string id_new = ObjSql.SaveReportUserAssociation("Data Source=" + Current.DBServer + "; Initial Catalog=" + Current.DBName.Trim() + "; Persist Security Info=True; user id=" + Current.DBUid.Trim() + "; password=" + Current.DBPwd.Trim() + ";", xdoc, IsMod, "");
                             if (id_new == intRpt)
                             {
                                 MessageBox.Show("Report has been Added to Selected Users.", "BIS");
