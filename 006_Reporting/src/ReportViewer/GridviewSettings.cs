@@ -115,15 +115,23 @@ namespace Reporting.ReportViewer
                // Status "1" draws image 1, "3" draws image 0, and any other value draws image 2,
                // at the cell's top-left corner without scaling.
                if(e.DisplayText.Trim()=="1")
-               e.Graphics.DrawImageUnscaled(((ImageList)gridView1.Images).Images[1], bounds.X , bounds.Y);
+               e.Graphics.DrawImageUnscaled(GetGridImage(1), bounds.X , bounds.Y);
                else if (e.DisplayText.Trim() == "3")
-                   e.Graphics.DrawImageUnscaled(((ImageList)gridView1.Images).Images[0], bounds.X, bounds.Y);
+                   e.Graphics.DrawImageUnscaled(GetGridImage(0), bounds.X, bounds.Y);
                else
-                   e.Graphics.DrawImageUnscaled(((ImageList)gridView1.Images).Images[2], bounds.X, bounds.Y);
+                   e.Graphics.DrawImageUnscaled(GetGridImage(2), bounds.X, bounds.Y);
                // The leading spaces push the text to the right of the icon.
                e.DisplayText = "        "+e.DisplayText.Trim();
            }
        }
+
+        private Image GetGridImage(int index)
+        {
+            ImageList list = gridView1.Images as ImageList;
+            if (list != null)
+                return list.Images[index];
+            return ((DevExpress.Utils.ImageCollection)gridView1.Images).Images[index];
+        }
 
         void gridView1_ShowGridMenu(object sender, GridMenuEventArgs e)
         {
@@ -257,7 +265,7 @@ namespace Reporting.ReportViewer
 
                 GraphicsUnit gpu = e.Graphics.PageUnit;
 
-                e.Graphics.DrawImage(((DevExpress.Utils.ImageCollection)gridView1.Images).Images[0],
+                e.Graphics.DrawImage(GetGridImage(0),
                     bounds.X, bounds.Y, 16, 16);
 
                 bounds.Height -= 1;
@@ -428,7 +436,7 @@ namespace Reporting.ReportViewer
             e.Graphics.FillRectangle(footerBrush, e.Bounds);
             double toctal;
             if (double.TryParse(e.Info.DisplayText, out toctal))
-                e.Appearance.DrawString(e.Cache, String.Format(e.Column.DisplayFormat.FormatString, double.Parse(e.Info.DisplayText)), e.Bounds);
+                e.Appearance.DrawString(e.Cache, e.Column.DisplayFormat.FormatString.Contains("{") ? String.Format(e.Column.DisplayFormat.FormatString, toctal) : toctal.ToString(e.Column.DisplayFormat.FormatString), e.Bounds);
             else
                 e.Appearance.DrawString(e.Cache, e.Info.DisplayText, e.Bounds);
             ControlPaint.DrawBorder(e.Graphics, e.Bounds, Color.AliceBlue, ButtonBorderStyle.Solid);
@@ -451,7 +459,7 @@ namespace Reporting.ReportViewer
             e.Graphics.FillRectangle(footerBrush, e.Bounds);
             double toctal;
             if (double.TryParse(e.Info.DisplayText, out toctal))
-                e.Appearance.DrawString(e.Cache, String.Format(e.Column.DisplayFormat.FormatString, double.Parse(e.Info.DisplayText)), e.Bounds);
+                e.Appearance.DrawString(e.Cache, e.Column.DisplayFormat.FormatString.Contains("{") ? String.Format(e.Column.DisplayFormat.FormatString, toctal) : toctal.ToString(e.Column.DisplayFormat.FormatString), e.Bounds);
             else
                 e.Appearance.DrawString(e.Cache, e.Info.DisplayText, e.Bounds);
             ControlPaint.DrawBorder(e.Graphics, e.Bounds, Color.AliceBlue, ButtonBorderStyle.Solid);
