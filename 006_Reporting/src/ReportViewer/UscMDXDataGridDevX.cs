@@ -108,6 +108,11 @@ namespace Reporting.ReportViewer
         {
             InitializeComponent();
             MainDs = _ds;
+            pivotGridControl1.MouseClick += new MouseEventHandler(pivotGridControl1_MouseClick);
+            pivotGridControl1.ShowMenu += new PivotGridMenuEventHandler(pivotGridControl1_ShowMenu);
+            pivotGridControl1.ShowingCustomizationForm += new CustomizationFormShowingEventHandler(pivotGridControl1_ShowingCustomizationForm);
+            pivotGridControl1.HideCustomizationForm += new EventHandler(pivotGridControl1_HideCustomizationForm);
+            pivotGridControl1.CustomCellDisplayText += new PivotCellDisplayTextEventHandler(pivotGridControl1_CustomCellDisplayText);
 
         }
         void pivotGridControl1_HideCustomizationForm(object sender, EventArgs e)
@@ -136,6 +141,7 @@ namespace Reporting.ReportViewer
                 
                 LoadDateIntervalCombo();
                 comboBoxDateInterval.SelectedIndex = curr_dateInterval;
+                comboBoxDateInterval_SelectedIndexChanged(comboBoxDateInterval, EventArgs.Empty);
             }
         }
         void DisplayData()
@@ -595,12 +601,13 @@ namespace Reporting.ReportViewer
         }
         public void SetRunningTotal(string fieldCaption, string[] RunningTotalFields)
         {
-            runningTotalOn = pivotGridControl1.Fields[fieldCaption];
+            PivotGridField matchedField = pivotGridControl1.Fields[fieldCaption];
             // The running total is set on a row or column field, not on a data field. If the name
             // does not match any field, nothing changes and the earlier settings stay.
-            if (runningTotalOn != null && runningTotalOn.Area != PivotArea.DataArea)
+            if (matchedField != null && matchedField.Area != PivotArea.DataArea)
             {
                
+                runningTotalOn = matchedField;
                 runningTotalOn.RunningTotal = true;
                 _RunningTotalFields = RunningTotalFields;
             }
@@ -642,7 +649,7 @@ namespace Reporting.ReportViewer
                         }
                     }
                     if (skip) continue;
-                    double value = Convert.ToDouble(drillDown[i][e.DataField]);
+                    double value = drillDown[i][e.DataField] is DBNull ? 0 : Convert.ToDouble(drillDown[i][e.DataField]);
                     sum += value;
                 }
                 // This formats the sum with the field's own format string. For example, a format
