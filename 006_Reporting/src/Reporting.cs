@@ -255,13 +255,13 @@ namespace Reporting
             DataRow dr;
             int flg_all_cnt = 0;
             int series_cnt = 0;
-            for (int i = 0; i < rows_cnt; i++)
+            for (int i = 0; i < cols_cnt; i++)
             {
 
                 dr = dt.NewRow();
                 
                 //each row
-                for (int j = 0; j < cols_cnt; j++)
+                for (int j = 0; j < rows_cnt; j++)
                 {
                     str_appe = "#";
                     if (i < axis_0_count)
@@ -842,10 +842,10 @@ namespace Reporting
                 {
                     DataRow dr;
                     Database db = svr.Databases.FindByName(database);
-                    // This opens the shared connection without checking its state, so it throws if
-                    // the connection is already open. The method has no catch, so server errors
-                    // reach the caller.
-                    con.Open();
+                    // This opens the shared connection only when it is not already open. The
+                    // method has no catch, so server errors reach the caller.
+                    if (con.State != System.Data.ConnectionState.Open)
+                        con.Open();
                     con.ChangeDatabase(database);
 
                     MeasureCollection measures = db != null ? con.Cubes[db.Cubes[0].Name].Measures : null;
