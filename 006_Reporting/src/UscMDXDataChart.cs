@@ -143,8 +143,8 @@ namespace Reporting
 
         private void chkShowAll_CheckedChanged(object sender, EventArgs e)
         {
-            // Redraws from the existing ValDT without rebuilding it, so the sort and top-row split
-            // stay as they were.
+            // Rebuilds ValDT so the top-row split follows the Show All state, then redraws.
+            this.CreateData();
             this.loadChart();
         }
 
@@ -243,10 +243,11 @@ namespace Reporting
                 int num4 = 0;
                 foreach (DataRow row2 in oldtable.Rows)
                 {
-                    // Keeps the top Max_row rows and pushes the rest into the overflow table. For
+                    // Unless Show All is checked, keeps the top Max_row rows and pushes the rest
+                    // into the overflow table. For
                     // example, Max_row=5 with 8 rows gives 5 rows plus one "Others" row holding
                     // the sum of the other 3.
-                    if (num4 < this.Max_row)
+                    if (this.chkShowAll.Checked || num4 < this.Max_row)
                     {
                         this.ValDT.ImportRow(row2);
                     }
@@ -273,7 +274,10 @@ namespace Reporting
                         row3[i] = table4.Compute("Sum(Column_" + (i + totalColCnt) + ")", "");
                     }
                 }
-                this.ValDT.Rows.Add(row3);
+                if (!this.chkShowAll.Checked)
+                {
+                    this.ValDT.Rows.Add(row3);
+                }
             }
             catch (Exception)
             {
