@@ -291,8 +291,11 @@ namespace Reporting
                             break;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    r = DialogResult.Cancel;
+                    XtraMessageBox.Show(this, "Cannot export data: " + ex.Message, Application.ProductName,
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
                 EndExport();
