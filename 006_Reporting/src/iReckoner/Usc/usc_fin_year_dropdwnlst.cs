@@ -165,7 +165,7 @@ namespace iReckoner.Usc
         }        
         private void dateEdit_From_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            if ((DateTime)e.NewValue > dateEdit_To.DateTime)
+            if (e.NewValue is DateTime && (DateTime)e.NewValue > dateEdit_To.DateTime)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Start Date Should be Less then End Date");
                 e.Cancel = true;
@@ -175,7 +175,7 @@ namespace iReckoner.Usc
 
         private void dateEdit_To_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            if ((DateTime)e.NewValue < dateEdit_From.DateTime)
+            if (e.NewValue is DateTime && (DateTime)e.NewValue < dateEdit_From.DateTime)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("End Date Should be Greater then Start Date");
                 e.Cancel = true;
