@@ -283,7 +283,6 @@ namespace DocEntry
                 gvItemAttrib.FocusedRowHandle = -1;
                 DtItemWithRowWiseAttrib.AcceptChanges();
                 RetDtEntity = DtSelectedItems.Clone();
-                DataView dvItemAttrib = DtSelectedItems.DefaultView;
 
                 foreach (DataRow DtItemWithRowWiseAttribRow in DtItemWithRowWiseAttrib.Rows)
                 {
@@ -298,18 +297,16 @@ namespace DocEntry
                             {
                                 // Each cell imports its own grid row, which carries the data of
                                 // the selected row it came from, and then sets the cell's values.
-                                {
-                                    RetDtEntity.ImportRow(DtItemWithRowWiseAttribRow);
-                                    DataRow retRow = RetDtEntity.Rows[RetDtEntity.Rows.Count - 1];
+                                RetDtEntity.ImportRow(DtItemWithRowWiseAttribRow);
+                                DataRow retRow = RetDtEntity.Rows[RetDtEntity.Rows.Count - 1];
 
-                                    retRow["Qty"] = DtItemWithRowWiseAttribRow[_dr[0].ToString()];
+                                retRow["Qty"] = DtItemWithRowWiseAttribRow[_dr[0].ToString()];
 
-                                    retRow["EntitiyAttr1"] =
-                                        Convert.ToString(DtItemWithRowWiseAttribRow["EntitiyAttr1"]) == "." ? ""
-                                        : Convert.ToString(DtItemWithRowWiseAttribRow["EntitiyAttr1"]).Trim();
+                                retRow["EntitiyAttr1"] =
+                                    Convert.ToString(DtItemWithRowWiseAttribRow["EntitiyAttr1"]) == "." ? ""
+                                    : Convert.ToString(DtItemWithRowWiseAttribRow["EntitiyAttr1"]).Trim();
 
-                                    retRow["EntitiyAttr2"] = Convert.ToString(_dr[0].ToString()) == "." ? "" : _dr[0].ToString();
-                                }
+                                retRow["EntitiyAttr2"] = Convert.ToString(_dr[0].ToString()) == "." ? "" : _dr[0].ToString();
                             }
                         }
                     }

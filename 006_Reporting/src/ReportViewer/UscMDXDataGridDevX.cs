@@ -104,15 +104,9 @@ namespace Reporting.ReportViewer
         }
 
 
-        public UscMDXDataGridDevX(DataSet _ds)
+        public UscMDXDataGridDevX(DataSet _ds) : this()
         {
-            InitializeComponent();
             MainDs = _ds;
-            pivotGridControl1.MouseClick += new MouseEventHandler(pivotGridControl1_MouseClick);
-            pivotGridControl1.ShowMenu += new PivotGridMenuEventHandler(pivotGridControl1_ShowMenu);
-            pivotGridControl1.ShowingCustomizationForm += new CustomizationFormShowingEventHandler(pivotGridControl1_ShowingCustomizationForm);
-            pivotGridControl1.HideCustomizationForm += new EventHandler(pivotGridControl1_HideCustomizationForm);
-            pivotGridControl1.CustomCellDisplayText += new PivotCellDisplayTextEventHandler(pivotGridControl1_CustomCellDisplayText);
 
         }
         void pivotGridControl1_HideCustomizationForm(object sender, EventArgs e)

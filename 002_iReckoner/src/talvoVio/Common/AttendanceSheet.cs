@@ -81,9 +81,6 @@ namespace iReckoner.Common
                             // Docperiod counts the start day itself, so 3 days from the 28th end
                             // on the 30th.
                             DateTime Todate = Fromdate.AddDays(noofdays - 1);
-                            // Asks the server for the last day number of the leave's start month.
-                            string str2 = string.Format(@"select day(cast(dateadd(month,Datediff(month,0,'{0}')+1,0)-1 as Date))Date", Fromdate.ToString("yyyy-MM-dd"));
-                            DataSet lastdate = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Current.Profile, str2);
 
 
 

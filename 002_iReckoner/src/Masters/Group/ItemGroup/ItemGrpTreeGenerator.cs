@@ -114,10 +114,6 @@ namespace iReckoner.Masters.Group.ItemGroup
 
                 tv.Refresh();
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 tv.EndUpdate();
