@@ -44,9 +44,10 @@ namespace Reporting.R3
                         if (UnitDropDown != null)
                             Sql = Sql.Replace(":unit", UnitDropDown.GetSelectedItem().Trim() == "" ? "''" : UnitDropDown.GetSelectedItem().Trim());
 
-                        if (dropdown.Dependent)
+                        if (dropdown.Dependent && dropdown.DependUponSeqNo > 0)
                         {
-                            Sql = Sql.Replace(":entity", ((ReportViewer.UserControls.UscNonHrchyDpDown)CustomLayoutPanel.Controls[dropdown.DependUponSeqNo - 1]).GetSelectedItem().Trim() == "" ? "''" : ((ReportViewer.UserControls.UscNonHrchyDpDown)CustomLayoutPanel.Controls[dropdown.DependUponSeqNo - 1]).GetSelectedItem().Trim());
+                            ReportViewer.UserControls.UscNonHrchyDpDown parentDropdown = GetDropdown(dropdown.DependUponSeqNo);
+                            Sql = Sql.Replace(":entity", parentDropdown.GetSelectedItem().Trim() == "" ? "''" : parentDropdown.GetSelectedItem().Trim());
                         }
                         if (Sql.Contains(":docaccess_view("))
                         {
@@ -156,7 +157,6 @@ namespace Reporting.R3
                             lstbox.Prequery = Cust_dropDown.Pre_Query;
                             lstbox.Dependent = true;
                             _DateFilterPane.OnDateChanged = ONDateChanged;
-                            ONDateChanged();
                         }
                         else
                         {
@@ -171,6 +171,8 @@ namespace Reporting.R3
                     lstbox.CheckAll(CheckState.Checked);
 
                 lstbox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left))); CustomLayoutPanel.Controls.Add(lstbox);
+                if (Cust_dropDown.DependUpon <= 0 && !Cust_dropDown.IsUnitDependent && Cust_dropDown.IsDateDependent)
+                    ONDateChanged();
 
             }
             catch (Exception e)
