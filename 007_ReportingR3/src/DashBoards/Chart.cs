@@ -198,7 +198,7 @@ namespace Reporting.R3.DashBoards
 
             foreach (var prop in source_type.GetProperties())
             {
-                ret.Columns.Add(prop.Name, prop.PropertyType);
+                ret.Columns.Add(prop.Name, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
             }
 
             foreach (var item in source)
@@ -207,7 +207,7 @@ namespace Reporting.R3.DashBoards
                 var props = item.GetType().GetProperties();
                 for (int i = 0; i < props.Length; i++)
                 {
-                    row[i] = props[i].GetValue(item, null);
+                    row[i] = props[i].GetValue(item, null) ?? DBNull.Value;
                 }
                 ret.Rows.Add(row);
             }

@@ -20,7 +20,7 @@ namespace Payroll.SalaryProjectedTax
                 // Columns come only from the first element's runtime type.
                 for (var i = 0; i < source.GetValue(0).GetType().GetProperties().Count(); i++)
                 {
-                    table.Columns.Add(source.GetValue(0).GetType().GetProperties()[i].Name, source.GetValue(0).GetType().GetProperties()[i].PropertyType);
+                    table.Columns.Add(source.GetValue(0).GetType().GetProperties()[i].Name, Nullable.GetUnderlyingType(source.GetValue(0).GetType().GetProperties()[i].PropertyType) ?? source.GetValue(0).GetType().GetProperties()[i].PropertyType);
                 }
                 foreach (var obj in source)
                 {
@@ -29,7 +29,7 @@ namespace Payroll.SalaryProjectedTax
                     {
                         // Values are placed by property index, so each element should expose
                         // properties in the same order and types as the first.
-                        row[i] = obj.GetType().GetProperties()[i].GetValue(obj, null);
+                        row[i] = obj.GetType().GetProperties()[i].GetValue(obj, null) ?? DBNull.Value;
                     }
                     table.Rows.Add(row);
                 }

@@ -20,7 +20,7 @@ namespace iReckoner.Common
                 System.Data.DataTable v_Table = new System.Data.DataTable();
                 for (int v_ColCounter = 0; v_ColCounter < source.GetValue(0).GetType().GetProperties().Count(); v_ColCounter++)
                 {
-                    v_Table.Columns.Add(source.GetValue(0).GetType().GetProperties()[v_ColCounter].Name, source.GetValue(0).GetType().GetProperties()[v_ColCounter].PropertyType);
+                    v_Table.Columns.Add(source.GetValue(0).GetType().GetProperties()[v_ColCounter].Name, Nullable.GetUnderlyingType(source.GetValue(0).GetType().GetProperties()[v_ColCounter].PropertyType) ?? source.GetValue(0).GetType().GetProperties()[v_ColCounter].PropertyType);
                 }
                 foreach (var v_Item in source)
                 {
@@ -29,7 +29,7 @@ namespace iReckoner.Common
                     {
                         // Values go in by property position, which matches the columns only
                         // because each item exposes the same properties in the same order.
-                        v_Row[v_ColCounter] = v_Item.GetType().GetProperties()[v_ColCounter].GetValue(v_Item, null);
+                        v_Row[v_ColCounter] = v_Item.GetType().GetProperties()[v_ColCounter].GetValue(v_Item, null) ?? DBNull.Value;
                     }
                     v_Table.Rows.Add(v_Row);
                 }

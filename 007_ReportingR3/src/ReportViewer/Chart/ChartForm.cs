@@ -310,7 +310,7 @@ namespace Reporting.R3.ReportViewer.Chart
             DataTable outputTable = new DataTable();
             for (int i = 0; i < source.GetValue(0).GetType().GetProperties().Count(); i++)
             {
-                outputTable.Columns.Add(source.GetValue(0).GetType().GetProperties()[i].Name, source.GetValue(0).GetType().GetProperties()[i].PropertyType);
+                outputTable.Columns.Add(source.GetValue(0).GetType().GetProperties()[i].Name, Nullable.GetUnderlyingType(source.GetValue(0).GetType().GetProperties()[i].PropertyType) ?? source.GetValue(0).GetType().GetProperties()[i].PropertyType);
             }
             foreach (object t in source)
             {
@@ -319,7 +319,7 @@ namespace Reporting.R3.ReportViewer.Chart
                 // has the same type as the first.
                 for (int i = 0; i < t.GetType().GetProperties().Count(); i++)
                 {
-                    newrow[i] = t.GetType().GetProperties()[i].GetValue(t, null);
+                    newrow[i] = t.GetType().GetProperties()[i].GetValue(t, null) ?? DBNull.Value;
                 }
                 outputTable.Rows.Add(newrow);
             }
