@@ -233,6 +233,8 @@ namespace Reporting.R3.ReportViewer.Chart
         {
             // This uses the grid view's control, so it needs the form to be built from a GridView
             // rather than a DataTable.
+            if (_gridView == null)
+                return;
             ChartDefn frm = new ChartDefn(_reportid, _grdType, _rptFormat, _gridView.GridControl);
             frm.ShowDialog();
         }
@@ -266,14 +268,14 @@ namespace Reporting.R3.ReportViewer.Chart
 
         private void btnSaveLayout_Click(object sender, EventArgs e)
         {
+            if (_gridView == null)
+                return;
             ChartDefn frm = new ChartDefn(_reportid, _grdType, _rptFormat, _gridView.GridControl);
             frm.StartPosition = FormStartPosition.CenterParent;
             frm.ShowDialog();
-            // argumentcol is given the dialog value before the comparison below, so the two always
-            // match and RefreshData is never reached from here.
-            argumentcol = frm.Argument;
             SaveLayout();
-            if (frm.Argument != argumentcol)
+            // An empty Argument means no column was chosen, as in CommonReportForm's chart button.
+            if (frm.Argument != "" && frm.Argument != argumentcol)
             {
                 argumentcol = frm.Argument;
                 RefreshData();
