@@ -94,8 +94,7 @@ namespace Reporting.R3.ReportViewer
             catch (Exception ex)
             {
                 XtraMessageBox.Show("Error in Exporting data." + ex.Message);
-                if (tprogressForm != null && !tprogressForm.IsDisposed)
-                    tprogressForm.Dispose();
+                this.Invoke(new GuidThreadCallBack(setVal));
             }
         }
         public void export_to(string ext)
