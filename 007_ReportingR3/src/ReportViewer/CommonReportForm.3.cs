@@ -240,7 +240,8 @@ namespace Reporting.R3.ReportViewer
                         if (tmpGroup.Contains(Convert.ToString(k + 1)) || tmpGroup.Contains(_dt.Columns[k].ColumnName))
                         {
                             gridView1.OptionsBehavior.AutoExpandAllGroups = true;
-                            gridView1.Columns[_dt.Columns[k].ColumnName].Group();
+                            if (gridView1.Columns[_dt.Columns[k].ColumnName] != null)
+                                gridView1.Columns[_dt.Columns[k].ColumnName].Group();
                         }
                     }
                     gridView1.OptionsView.ColumnAutoWidth = false;
