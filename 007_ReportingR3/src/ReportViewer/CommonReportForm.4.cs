@@ -549,7 +549,7 @@ namespace Reporting.R3.ReportViewer
 
                                 // For unnamed "Custom" keys, only the one digit after "Custom" is
                                 // read as the index into CustomDropDowns, so "Custom12" reads 1.
-                                if (parametername == "" && pr.Substring(0, 6) == "Custom")
+                                if (parametername == "" && pr.Length >= 6 && pr.Substring(0, 6) == "Custom")
                                 {
                                     int pav = Convert.ToInt32(pr.Substring(6, 1));
                                     if (info.CustomDropDowns[pav] != null)
