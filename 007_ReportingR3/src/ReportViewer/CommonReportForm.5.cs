@@ -555,8 +555,14 @@ namespace Reporting.R3.ReportViewer
                             else
                                 ds = sqldb.StatementExecDataset(qry);
                             // _dt is set on the worker thread; this method only starts the thread
-                            // and returns at once, so no code here reads the result.
+                            // and returns at once, so the result is handed to the pivot on the UI thread.
                             if (ds.Tables.Count > 0) _dt = ds.Tables[0].Copy();
+                            Invoke((MethodInvoker)(() =>
+                            {
+                                objPivotGrid.FillDataPivotGrid(_dt);
+                                BtnExecute.Enabled = true;
+                                objPivotGrid.panel_status.Visible = false;
+                            }));
                         });
                     _workerthread = new Thread(starter);
                     _workerthread.Start();
