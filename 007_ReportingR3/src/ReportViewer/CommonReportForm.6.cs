@@ -155,9 +155,9 @@ namespace Reporting.R3.ReportViewer
         /// </summary>
         private void gridView1_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
+            Image img = null;
             try
             {
-                Image img = null;
                 if (e.Column.FieldName == "POG(Before)" && !string.IsNullOrEmpty(Convert.ToString(e.CellValue)))
                 {
                     // The display text is cleared so the stored value is not drawn as text over
@@ -262,6 +262,11 @@ namespace Reporting.R3.ReportViewer
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (img != null)
+                    img.Dispose();
             }
         }
 
