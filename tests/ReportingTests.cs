@@ -539,7 +539,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>The older viewer of a custom report (as MenuPane opens a CustomReport.xml row) runs its query on Execute and shows the rows.</summary>
+        /// <summary>The older viewer of a custom report (as MenuPane opens a CustomReport.xml row) runs its query on Execute, shows the rows and exports them as XML.</summary>
         [Fact]
         public void CustomReportViewerShowsTheRowsOfItsQuery()
         {
@@ -555,6 +555,12 @@ namespace iReckoner.Tests
                 Execute.PerformClick();
                 DataTable Rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource;
                 Assert.Contains(Rows.Rows.Cast<DataRow>(), R => Convert.ToString(R["PartyName"]) == "Asha Traders");
+                // Export › XML Document writes the rows to the file the user names.
+                string Xml = Path.Combine(Path.GetTempPath(), "iReckoner-report-" + Guid.NewGuid().ToString("N") + ".xml");
+                typeof(ReportViewerForm).GetMethod("ExportToEx", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Xml, "xml", Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").MainView });
+                DataSet Exported = new DataSet();
+                Exported.ReadXml(Xml);
+                Assert.Contains(Exported.Tables[0].Rows.Cast<DataRow>(), R => Convert.ToString(R["PartyName"]) == "Asha Traders");
             }
         }
 

@@ -449,10 +449,10 @@ namespace Reporting.R3.ReportViewer
         private void finalQueryCreation()
         {
             Reckoner.References.Current.barstaticItem.Caption = " Get Report  Query .....";
-            // The inner check needs a non-empty path while the outer one needs a null or empty
-            // path. Together they can never both hold, so the row menu item and its handlers below
-            // are never attached here.
-            if ((_printtemplatefilePath == null) || (_printtemplatefilePath == ""))
+            // The outer check needs a non-empty path and no item from an earlier run, the inner one
+            // needs the file to exist. Only when both hold are the row menu item and its handlers
+            // below attached here, so a report gets them once however often it runs.
+            if ((_printtemplatefilePath != null) && (_printtemplatefilePath != "") && !contextMenuStrip1.Items.ContainsKey("PrintWithTemplate"))
             {
                 if ((_printtemplatefilePath != "") && (System.IO.File.Exists(_printtemplatefilePath)))
                 {
@@ -471,7 +471,7 @@ namespace Reporting.R3.ReportViewer
                             else parms[cs++] = "";
                         }
                         new PrintDlg(Current.UserId, _InfoData.Id, parms) { MdiContainer = gridControl1.FindForm().MdiParent }.ShowDialog();
-                    }));
+                    })).Name = "PrintWithTemplate";
 
                     gridView1.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(
                                             (object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e) =>
@@ -521,13 +521,13 @@ namespace Reporting.R3.ReportViewer
                         // before the worker starts. onendexc turns both back, so the two calls
                         // must stay paired.
                         onstartexec();
-                        // onendexc runs on this new thread and touches grid and panel controls.
-                        // WinForms controls belong to the thread that created them. The _dt it
-                        // captures is still null at this point, so dt.Copy() in onendexc throws
-                        // and the error message is shown.
+                        // onendexc touches grid and panel controls, which belong to the UI thread
+                        // that created them, so it is marshalled back there. The _dt it captures is
+                        // still null at this point, so dt.Copy() in onendexc throws and the error
+                        // message is shown.
                         this._workerthread = new Thread(() =>
                         {
-                            onendexc(_dt);
+                            this.Invoke(new Action(() => onendexc(_dt)));
 
 
                         });
@@ -671,7 +671,7 @@ namespace Reporting.R3.ReportViewer
 
         /// <summary>
         /// The file is written to one format chosen by a case-sensitive extension match against the
-        /// third column of exportData. An extension with no branch, such as "xml", writes nothing
+        /// third column of exportData. An extension with no branch writes nothing
         /// but still returns true.
         /// </summary>
         bool ExportToEx(string filename, string ext, BaseView exportView)
@@ -703,6 +703,7 @@ namespace Reporting.R3.ReportViewer
                 if (ext == "txt") exportView.ExportToText(filename);
                 if (ext == "xls") exportView.ExportToXls(filename);
                 if (ext == "xlsx") exportView.ExportToXlsx(filename);
+                if (ext == "xml") DtSource.WriteXml(filename);
 
                 ps.AfterChange -= new ChangeEventHandler(Export_ProgressEx);
                 EndExport();

@@ -627,6 +627,8 @@ namespace Reporting.R3.ReportViewer
                     exportView.ExportToXls(filename);
                 if (ext == "xlsx")
                     exportView.ExportToXlsx(filename);
+                if (ext == "xml")
+                    DtSource.WriteXml(filename);
                 ps.AfterChange -= new DevExpress.XtraPrinting.ChangeEventHandler(Export_ProgressEx);
                 EndExport();
                 Cursor.Current = currentCursor;
