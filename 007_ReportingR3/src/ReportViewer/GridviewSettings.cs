@@ -118,11 +118,11 @@ namespace Reporting.R3.ReportViewer
                 // A status of "1" uses image 1, "3" uses image 0, and anything else uses image 2,
                 // so the view's Images must hold at least three images.
                 if(e.DisplayText.Trim()=="1")
-                    e.Graphics.DrawImageUnscaled(((ImageList)gridView1.Images).Images[1], rect.X, rect.Y);
+                    e.Graphics.DrawImageUnscaled(((ImageCollection)gridView1.Images).Images[1], rect.X, rect.Y);
                 else if(e.DisplayText.Trim()=="3")
-                    e.Graphics.DrawImageUnscaled(((ImageList)gridView1.Images).Images[0], rect.X, rect.Y);
+                    e.Graphics.DrawImageUnscaled(((ImageCollection)gridView1.Images).Images[0], rect.X, rect.Y);
                 else
-                    e.Graphics.DrawImageUnscaled(((ImageList)gridView1.Images).Images[2], rect.X, rect.Y);
+                    e.Graphics.DrawImageUnscaled(((ImageCollection)gridView1.Images).Images[2], rect.X, rect.Y);
                 // The leading spaces push the text right so the default drawing, which still runs
                 // because Handled is not set, does not cover the image.
                 e.DisplayText = "        " + e.DisplayText.Trim() ;
