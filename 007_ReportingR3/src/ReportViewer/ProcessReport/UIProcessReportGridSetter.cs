@@ -160,7 +160,7 @@ namespace Reporting.R3.ReportViewer.ProcessReport
                     bool success = double.TryParse(_DtSource.Compute("Sum([" + e.Column.FieldName + "])", "").ToString(), out ds);
 
                     if (success)
-                        e.DisplayText = string.Format(e.Column.DisplayFormat.FormatString, ds);
+                        e.DisplayText = e.Column.DisplayFormat.GetDisplayText(ds);
                     else
                         e.DisplayText = "";
                 }
