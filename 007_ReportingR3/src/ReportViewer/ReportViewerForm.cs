@@ -382,7 +382,7 @@ namespace Reporting.R3.ReportViewer
             if (qry == "") 
                 return;
 
-            if (_printtemplatefilePath == null)
+            if (_printtemplatefilePath != null)
             {
                 if ((_printtemplatefilePath != "" && File.Exists(_printtemplatefilePath)))
                 {
@@ -442,8 +442,20 @@ namespace Reporting.R3.ReportViewer
                         {
                             // This runs off the UI thread. The first result table is copied before
                             // being handed over, and setVal receives it.
-                            DataTable _dt1 = sqldb.ExecuteDataSet(CommandType.Text, finalQuery).Tables[0].Copy();
-                            setVal(_dt1);
+                            try
+                            {
+                                DataTable _dt1 = sqldb.ExecuteDataSet(CommandType.Text, finalQuery).Tables[0].Copy();
+                                setVal(_dt1);
+                            }
+                            catch (Exception wex)
+                            {
+                                this.BeginInvoke(new MethodInvoker(delegate
+                                {
+                                    panel_status.Visible = false;
+                                    XtraMessageBox.Show("Error in Executing Query. " + Current.ExtractErrorMessage(wex.Message));
+                                    BtnExecute.Enabled = true;
+                                }));
+                            }
                             if (tprogressForm != null)
                             {
                                 tprogressForm.CloseForm();
