@@ -409,6 +409,31 @@ namespace iReckoner.Tests
             Form.Close();
         }
 
+        /// <summary>Item Price List › a row drilled to report 2_2_2, whose second filter (City) has no name like the row's third column (its unit): the filters still load.</summary>
+        [Fact]
+        public void DrillDownWithAnUnmatchedDefaultLoadsTheFilters()
+        {
+            Session.Connect().ExecuteDmlStatement(Session.Profile, "replace into t_srv_report (ReportId, Name, Type, Config) values ('2_2_2', 'Items by City', 'GRID', '{\"HiddenColumns\":\"\",\"GroupBy\":\"\",\"Total\":\"\",\"ShowDateFilter\":false}');" +
+                "replace into t_srv_report_query (ReportId, QrySeq, Name, Query) values ('2_2_2', 1, 'Items', 'select i.ItemId, i.ItemName from t_item_master i where i.ItemId in (:entity1) order by i.ItemId');" +
+                "replace into t_srv_report_filter (ReportId, SeqNo, FilterId) values ('2_2_2', 1, 'ITEM'), ('2_2_2', 2, 'CITY')");
+            try
+            {
+                CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+                Filter(Form, 0).SetSelectedItems(new[] { "5001" }, false);
+                DataTable Rows = Run(Form);
+                List<CommonReportForm> Before = Application.OpenForms.OfType<CommonReportForm>().ToList();
+                OpenViewParameter ToReport = new OpenViewParameter { viewOF = "Report", viewid = "2_2_2", report_entity1 = ":column1" };
+                Field<ReportViewerHelper>(Form, "objHelper").OpenReportView(ToReport, null, 1, Rows.Rows[0], DateTime.Today, DateTime.Today);
+                CommonReportForm Drilled = Application.OpenForms.OfType<CommonReportForm>().First(F => !Before.Contains(F));
+                for (DateTime Until = DateTime.Now.AddSeconds(5); DateTime.Now < Until && Drilled.FilterPane.Controls.OfType<UscNonHrchyDpDown>().Any(F => F.ItemCount == 0); )
+                    Application.DoEvents();
+                Assert.Equal(new[] { true, true }, Drilled.FilterPane.Controls.OfType<UscNonHrchyDpDown>().Select(F => F.ItemCount > 0).ToArray());
+                Drilled.Close();
+                Form.Close();
+            }
+            finally { Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_srv_report_filter where ReportId = '2_2_2'; delete from t_srv_report_query where ReportId = '2_2_2'; delete from t_srv_report where ReportId = '2_2_2'"); }
+        }
+
         /// <summary>A report opened again shows its last run (the history it saved) before it is run.</summary>
         [Fact]
         public void ReportHistoryComesBackOnOpen()

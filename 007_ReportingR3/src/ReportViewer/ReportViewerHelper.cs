@@ -550,10 +550,13 @@ namespace Reporting.R3.ReportViewer
                                 if (str3 != "")
                                 {
                                     var dr_arr = dt.Select("name ='" + (str3 ?? "").Replace("'", "''") + "'");
-                                    var dummyrow = dt.NewRow();
-                                    dummyrow.ItemArray = dr_arr[0].ItemArray;
-                                    dt.Rows.Remove(dr_arr[0]);
-                                    dt.Rows.InsertAt(dummyrow, 0);
+                                    if (dr_arr.Length > 0)
+                                    {
+                                        var dummyrow = dt.NewRow();
+                                        dummyrow.ItemArray = dr_arr[0].ItemArray;
+                                        dt.Rows.Remove(dr_arr[0]);
+                                        dt.Rows.InsertAt(dummyrow, 0);
+                                    }
                                 }
                             }
                         }
@@ -566,10 +569,13 @@ namespace Reporting.R3.ReportViewer
                                 if (str3 != "")
                                 {
                                     var dr_arr = dt.Select("name ='" + (str3 ?? "").Replace("'", "''") + "'");
-                                    var dummyrow = dt.NewRow();
-                                    dummyrow.ItemArray = dr_arr[0].ItemArray;
-                                    dt.Rows.Remove(dr_arr[0]);
-                                    dt.Rows.InsertAt(dummyrow, 0);
+                                    if (dr_arr.Length > 0)
+                                    {
+                                        var dummyrow = dt.NewRow();
+                                        dummyrow.ItemArray = dr_arr[0].ItemArray;
+                                        dt.Rows.Remove(dr_arr[0]);
+                                        dt.Rows.InsertAt(dummyrow, 0);
+                                    }
                                 }
                             }
                         }
