@@ -79,14 +79,14 @@ namespace Reporting.R3.ReportViewer
         /// </summary>
         private void FindPar(DataRow dr)
         {
-            Par.PrimaryKey[0] = Par.Columns["val"];
+            Par.PrimaryKey = new DataColumn[] { Par.Columns["val"] };
 
             if (dr["val"].ToString() != "00000000")
             {
                 DataRow[] BranchD = Dt.Select("val ='" + dr["p_val"] + "'");
                 if (BranchD.Length > 0)
                 {
-                    if (!Par.Rows.Contains(BranchD[0][0]))
+                    if (!Par.Rows.Contains(BranchD[0]["val"]))
                     {
                         Par.Rows.Add(BranchD[0].ItemArray);
                         FindPar(BranchD[0]);
