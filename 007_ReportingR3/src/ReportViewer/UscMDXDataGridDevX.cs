@@ -761,7 +761,7 @@ namespace Reporting.R3.ReportViewer
                             }
                         }
                         if (isRemoveRow) continue;
-                        double d_value = Convert.ToDouble(dt[i][e.DataField]);
+                        double d_value = (dt[i][e.DataField] is DBNull) ? 0d : Convert.ToDouble(dt[i][e.DataField]);
                         _total += d_value;
                     }
                     e.DisplayText = String.Format(e.DataField.CellFormat.FormatString, _total);
