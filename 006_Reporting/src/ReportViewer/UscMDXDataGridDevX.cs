@@ -142,6 +142,7 @@ namespace Reporting.ReportViewer
         {
             
             pivotGridControl1.Fields.Clear();
+            DateField = null;
             // Wrapping the list in semicolons lets a 1-based column position be matched whole, so
             // ";1;" does not match inside ";12;". Each call wraps the string again, so a second
             // DisplayData call yields ";;2;;", which still matches the same positions.

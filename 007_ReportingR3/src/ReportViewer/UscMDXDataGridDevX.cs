@@ -123,9 +123,8 @@ namespace Reporting.R3.ReportViewer
             }
         }
 
-        public UscMDXDataGridDevX(System.Data.DataSet _ds)
+        public UscMDXDataGridDevX(System.Data.DataSet _ds) : this()
         {
-            InitializeComponent();
             MainDs = _ds;
         }
 
@@ -173,6 +172,7 @@ namespace Reporting.R3.ReportViewer
         private void DisplayData()
         {
             pivotGridControl1.Fields.Clear();
+            DateField = null;
             // Wraps the list in semicolons so each entry can be matched whole as ";name;" or
             // ";n;", which stops "Amount" from matching "NetAmount" or "1" from matching "11".
             // This runs on every DisplayData call, so a second call wraps an already wrapped
@@ -764,7 +764,8 @@ namespace Reporting.R3.ReportViewer
                         double d_value = (dt[i][e.DataField] is DBNull) ? 0d : Convert.ToDouble(dt[i][e.DataField]);
                         _total += d_value;
                     }
-                    e.DisplayText = String.Format(e.DataField.CellFormat.FormatString, _total);
+                    if (!string.IsNullOrEmpty(e.DataField.CellFormat.FormatString))
+                        e.DisplayText = String.Format(e.DataField.CellFormat.FormatString, _total);
                 }
             }
         }

@@ -132,9 +132,8 @@ namespace Reporting.R3.ReportViewer
             }
         }
 
-        public uscPivotGrid(DataSet _ds)
+        public uscPivotGrid(DataSet _ds) : this()
         {
-            InitializeComponent();
             MainDs = _ds;
         }
         private void pivotGridControl1_HideCustomizationForm(object sender, EventArgs e)
@@ -179,6 +178,7 @@ namespace Reporting.R3.ReportViewer
         private void DisplayData()
         {
             pivotGridControl1.Fields.Clear();
+            DateField = null;
             _OnColumn = ";" + _OnColumn + ";";
             OnFilter = ";" + OnFilter + ";";
             
@@ -809,10 +809,11 @@ namespace Reporting.R3.ReportViewer
                     if (not_visible)
                         continue;
 
-                    Double currentValue = Convert.ToDouble(ds[row][e.DataField]);
+                    Double currentValue = ds[row][e.DataField] is DBNull ? 0 : Convert.ToDouble(ds[row][e.DataField]);
                     val += currentValue;
                 }
-                e.DisplayText = string.Format(e.DataField.CellFormat.FormatString, val);
+                if (!string.IsNullOrEmpty(e.DataField.CellFormat.FormatString))
+                    e.DisplayText = string.Format(e.DataField.CellFormat.FormatString, val);
             }
         }
 
