@@ -126,6 +126,8 @@ namespace Reporting
                     {
                         string key = ls;
                         ArrayList l = dicVal_filter[key];
+                        if (l.Count == 0)
+                            continue;
                         if (l[0].ToString().Trim() == "All")
                         {
                             whr = whr + "," + " [" + key.Split('.').GetValue(0).ToString().Trim() + "].[" + key.Split('.').GetValue(1).ToString().Trim() + "].[All] ";
@@ -148,11 +150,11 @@ namespace Reporting
                         }
 
                     }
-                    whr = whr.Replace("#,", "");
 
 
                     if (whr_dih != "")
                         whr = whr + "," + whr_dih;
+                    whr = whr.Replace("#,", "");
 
                     query = query + whr;
 

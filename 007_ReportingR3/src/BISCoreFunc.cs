@@ -132,6 +132,10 @@ namespace Reporting.R3
                     foreach (string key in dicVal_filter.Keys)
                     {
                         ArrayList vals = dicVal_filter[key];
+                        if (vals.Count == 0)
+                        {
+                            continue;
+                        }
                         if (vals[0].ToString().Trim() == "All")
                         {
                             _ProhibitQry.Append(", [" + key.Split('.').GetValue(0).ToString().Trim() + "].[" + key.Split('.').GetValue(1).ToString().Trim() + "].[All] ");
@@ -155,9 +159,9 @@ namespace Reporting.R3
                             _ProhibitQry.Append("}");
                         }
                     }
-                    _ProhibitQry = _ProhibitQry.Replace("#,", "");
                     if (hfilters != "")
                         _ProhibitQry.Append("," + hfilters);
+                    _ProhibitQry = _ProhibitQry.Replace("#,", "");
                     mdx = mdx + _ProhibitQry;
                     mdx = mdx + ") ON COLUMNS FROM [" + cube.Trim() + "] )";
                 }
