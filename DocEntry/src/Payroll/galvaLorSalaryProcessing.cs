@@ -56,9 +56,9 @@ namespace Payroll
                     StatusCode = Convert.ToString(ds.Tables[0].Rows[0]["Status"]);
                     // Info1 is read as "TemplateName/RevisionNo"; a value with no '/' throws
                     // IndexOutOfRangeException here, and it is not caught in this method.
-                    LatestReviosionNo = Convert.ToString(Convert.ToString(ds.Tables[0].Rows[0]["Info1"]).Split('/')[1]);
-                    DocRevNo = Convert.ToString(Convert.ToString(ds.Tables[0].Rows[0]["Info1"]).Split('/')[1]);
-                    TemplateName.SelectedItem = Convert.ToString(Convert.ToString(ds.Tables[0].Rows[0]["Info1"]).Split('/')[0]);
+                    LatestReviosionNo = Convert.ToString(ds.Tables[0].Rows[0]["Info1"]).Split('/')[1];
+                    DocRevNo = Convert.ToString(ds.Tables[0].Rows[0]["Info1"]).Split('/')[1];
+                    TemplateName.SelectedItem = Convert.ToString(ds.Tables[0].Rows[0]["Info1"]).Split('/')[0];
 
                     RegisterEvents();
 

@@ -211,7 +211,7 @@ namespace Payroll
                 else
                 {
                     string TemplateName = "";
-                    TemplateName = Convert.ToString(Convert.ToString(this.TemplateName.SelectedItem));
+                    TemplateName = Convert.ToString(this.TemplateName.SelectedItem);
                     DvTemplateRevision.RowFilter = "";
                     // Single quotes are doubled so a template name holding a quote still forms a
                     // valid RowFilter.

@@ -518,7 +518,7 @@ select * from #FinalTemp order by Number, substring([Name/LeaveDate],7,4), subst
                 // LeaveId must be stored in the padded eight-digit form for the name to match a
                 // label.
                 string ctrlName = "lbl" + dr["LeaveId"].ToString();
-                ((XRLabel)this.FindControl(ctrlName, true)).Text = Convert.ToString(dr["ShortName"].ToString());
+                ((XRLabel)this.FindControl(ctrlName, true)).Text = dr["ShortName"].ToString();
             }
         }      
 
