@@ -1442,8 +1442,7 @@ namespace DocEntry
             if (!File.Exists(Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Reckoner.References.Current.ClientId, "Data", FileName))) new FrmEntity().ReadJsonFile(FileName);
             byte[] json_bytes = File.ReadAllBytes(Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Reckoner.References.Current.ClientId, "Data", FileName));
             string json = Encoding.UTF8.GetString(json_bytes);
-            DataTable dtURM = Reckoner.References.Current.ParseDataTableFromJson(json);
-            return dtURM;
+            return Reckoner.References.Current.ParseDataTableFromJson(json);
         }
 
         #endregion

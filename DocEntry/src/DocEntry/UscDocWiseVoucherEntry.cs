@@ -408,8 +408,7 @@ namespace DocEntry
                 // the database.
                 byte[] data = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Reckoner.References.Current.ClientId, "Data", FileName));
                 string json = Encoding.UTF8.GetString(data);
-                DataTable dt = Reckoner.References.Current.ParseDataTableFromJson(json);
-                return dt;
+                return Reckoner.References.Current.ParseDataTableFromJson(json);
             }
             catch (Exception ex)
             {

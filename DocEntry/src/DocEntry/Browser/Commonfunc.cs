@@ -76,10 +76,7 @@ namespace DocEntry
     {
         public static DataSet ExecuteQuery(string Query)
         {
-            DataSet odSet = null;
-            odSet = new DataSet();
-            odSet = Current.NodeService.ExecuteSelectStatement(Current.Profileid, Query);
-            return odSet;
+            return Current.NodeService.ExecuteSelectStatement(Current.Profileid, Query);
         }
         public enum ExportTo
         {

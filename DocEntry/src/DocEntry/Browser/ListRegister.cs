@@ -13,7 +13,6 @@ namespace DocEntry.Browser
 		/// </summary>
 		public static Register GetRegisterList(string DocId)
 		{
-			Register _Register;
 			// The list is rebuilt on every call, so the static field only holds the latest build.
 			bList = new List<Register>();
 			bList.Add(new Register().Addvalues("30000022", "3_2_18", "Sales Enquiry Register"));
@@ -46,8 +45,7 @@ namespace DocEntry.Browser
 			bList.Add(new Register().Addvalues("30000095", "10_2_5", "Subcontract Return Register"));
 			// FirstOrDefault makes an ordinal, case-sensitive match. A null or unknown code gives
 			// null, and if a code were listed twice the earlier row would win.
-			_Register = bList.FirstOrDefault(r => r.DocId == DocId);
-			return _Register;
+			return bList.FirstOrDefault(r => r.DocId == DocId);
 		}
 	}
 }

@@ -1278,8 +1278,7 @@ namespace DocEntry.CommonDoc
             {
                 byte[] bytest = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Reckoner.References.Current.Template_path, "Templates", "Client", Reckoner.References.Current.ClientId, "Data", FileName));
                 string st = System.Text.Encoding.UTF8.GetString(bytest);
-                DataTable dt = Reckoner.References.Current.ParseDataTableFromJson(st);
-                return dt;
+                return Reckoner.References.Current.ParseDataTableFromJson(st);
             }
             catch (Exception e)
             {

@@ -621,9 +621,7 @@ namespace iReckoner.Payroll.Attendance.Upload_Attendance
         }
         public static DataTable GetDistinctRecords(DataTable dt, string[] Columns)
         {
-            DataTable dt1 = new DataTable();
-            dt1 = dt.DefaultView.ToTable(true, Columns);
-            return dt1;
+            return dt.DefaultView.ToTable(true, Columns);
         }
 
         private DataSet DatasetCreationForMapping()
