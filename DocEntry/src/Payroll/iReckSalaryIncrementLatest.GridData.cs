@@ -550,13 +550,13 @@ namespace Payroll
                     _val = 0;
                     if (GrdView.Columns.ColumnByFieldName(col.FieldName + "_duplicate") != null)
                     {
-                        DataRow rWww = null;
-                        rWww = GrdView.GetDataRow(GrdView.GetRowHandle(((DataTable)GrdView.GridControl.DataSource).Rows.IndexOf(((DataTable)GrdView.GridControl.DataSource).Select("EmployeeId='" + RunningEmpId + "'")[0])));
+                        DataRow employeeRow = null;
+                        employeeRow = GrdView.GetDataRow(GrdView.GetRowHandle(((DataTable)GrdView.GridControl.DataSource).Rows.IndexOf(((DataTable)GrdView.GridControl.DataSource).Select("EmployeeId='" + RunningEmpId + "'")[0])));
                         bool _isEmployeeComponent = false;
                         string isEmployeeComponent = "";
-                        if (rWww != null)
+                        if (employeeRow != null)
                         {
-                            string _comindex = Convert.ToString(rWww["EmployeeId"]) + "_" + col.FieldName;
+                            string _comindex = Convert.ToString(employeeRow["EmployeeId"]) + "_" + col.FieldName;
                             if (dictEmpCompntAttached.ContainsKey(_comindex))
                             {
                                 isEmployeeComponent = Convert.ToString(dictEmpCompntAttached[_comindex]);

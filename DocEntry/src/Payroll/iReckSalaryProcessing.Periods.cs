@@ -207,11 +207,11 @@ namespace Payroll
             // IndexOf gets null and returns -1.
             int RowHandle = GrdView.GetRowHandle(DtTemp.Rows.IndexOf(DtTemp.Rows.Find(EmpId)));
             decimal decValue = 0;
-            bool CottendedEmployee;
+            bool isComponentAttached;
             foreach (GridColumn gdc in GrdView.Columns)
             {
                 decValue = 0;
-                CottendedEmployee = false;
+                isComponentAttached = false;
                 if (GrdView.Columns.ColumnByFieldName(gdc.FieldName + "_duplicate") != null)
                 {
                     if (GrdView.Name == gridView3.Name)
@@ -227,7 +227,7 @@ namespace Payroll
                             {
                                 sValue = Convert.ToString(dictEmpCompntAttached[strDictAttachedKey]);
                                 if (sValue == "1")
-                                    CottendedEmployee = true;
+                                    isComponentAttached = true;
                             }
                         }
                     }
@@ -238,7 +238,7 @@ namespace Payroll
                             // Columns other than CompntId always get their formula. On gridView3,
                             // CompntId columns are only computed for attached components, so
                             // components that are not attached keep their current value.
-                            if (!gdc.FieldName.Contains("CompntId") || CottendedEmployee)
+                            if (!gdc.FieldName.Contains("CompntId") || isComponentAttached)
                             {
                                 decValue = ObjAddFormula.ApplyFormula(GrdView, gdc.FieldName, RowHandle);
                                 // Substring(8) strips the "CompntId" prefix. For example,

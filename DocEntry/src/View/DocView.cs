@@ -496,8 +496,8 @@ namespace View
                     // DocId contains this DocId as a substring take priority. If there are none,
                     // all Type '0' rows are used. If there are still none, an empty clone is used
                     // and no attribute gets renamed.
-                    DataTable pht = dsModify.Tables[6].Select("Type in ('0') and DocId like '%" + this.DocId + "%'").Length > 0 ? dsModify.Tables[6].Select("Type in ('0') and DocId like '%" + this.DocId + "%'").CopyToDataTable() : dsModify.Tables[6].Select("Type in ('0')").Length > 0 ? dsModify.Tables[6].Select("Type in ('0')").CopyToDataTable() : dsModify.Tables[6].Clone();
-                    foreach (DataRow dr in pht.Rows)
+                    DataTable dtHeadAttr = dsModify.Tables[6].Select("Type in ('0') and DocId like '%" + this.DocId + "%'").Length > 0 ? dsModify.Tables[6].Select("Type in ('0') and DocId like '%" + this.DocId + "%'").CopyToDataTable() : dsModify.Tables[6].Select("Type in ('0')").Length > 0 ? dsModify.Tables[6].Select("Type in ('0')").CopyToDataTable() : dsModify.Tables[6].Clone();
+                    foreach (DataRow dr in dtHeadAttr.Rows)
                     {
                         foreach (var lc in layoutControl4.Items)
                         {
