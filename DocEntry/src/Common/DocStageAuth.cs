@@ -132,7 +132,7 @@ namespace Common
                 // The date is cut to its first 10 characters of the string form, so the displayed
                 // text depends on the culture's date format; a value shorter than 10 characters
                 // would throw and land in the catch below.
-                AuthDate.Text = string.IsNullOrEmpty(Convert.ToString(dr["LastUserAuthDate"])) ? "" : Convert.ToString(Convert.ToString(dr["LastUserAuthDate"]).Substring(0, 10));
+                AuthDate.Text = string.IsNullOrEmpty(Convert.ToString(dr["LastUserAuthDate"])) ? "" : Convert.ToString(dr["LastUserAuthDate"]).Substring(0, 10);
                 // The last user is shown only when a date was shown, so a row with a user name but
                 // no date displays neither.
                 LastUser.Text = string.IsNullOrEmpty(AuthDate.Text) ? "" : Convert.ToString(dr["LastUserAutName"]).ToString();

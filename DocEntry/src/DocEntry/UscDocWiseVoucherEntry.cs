@@ -632,8 +632,8 @@ namespace DocEntry
             DsDetail.Tables[2].TableName = "t_rec_pay_transaction";
             RepositoryItemCheckEdit repositoryItemChkBookingRcpt = new RepositoryItemCheckEdit();
             repositoryItemChkBookingRcpt.AllowGrayed = false;
-            repositoryItemChkBookingRcpt.ValueChecked = (object)"Y";
-            repositoryItemChkBookingRcpt.ValueUnchecked = (object)"N";
+            repositoryItemChkBookingRcpt.ValueChecked = "Y";
+            repositoryItemChkBookingRcpt.ValueUnchecked = "N";
 
             gcVoucher.RepositoryItems.Add(repositoryItemChkBookingRcpt);
             repositoryItemChkBookingRcpt.AccessibleName = "Select";
@@ -1240,8 +1240,8 @@ namespace DocEntry
             DsDetail.Tables[2].TableName = "t_rec_pay_transaction";
             RepositoryItemCheckEdit repositoryItemChkBookingRcpt = new RepositoryItemCheckEdit();
             repositoryItemChkBookingRcpt.AllowGrayed = false;
-            repositoryItemChkBookingRcpt.ValueChecked = (object)"Y";
-            repositoryItemChkBookingRcpt.ValueUnchecked = (object)"N";
+            repositoryItemChkBookingRcpt.ValueChecked = "Y";
+            repositoryItemChkBookingRcpt.ValueUnchecked = "N";
 
             gcVoucher.RepositoryItems.Add(repositoryItemChkBookingRcpt);
             repositoryItemChkBookingRcpt.AccessibleName = "Select";

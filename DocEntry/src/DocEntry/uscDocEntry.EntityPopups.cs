@@ -405,7 +405,7 @@ namespace DocEntry
                     case "Ellipsis":
                         if (Convert.ToString(PartyId.Tag) != "")
                         {
-                            ireckShowInfo obj = new ireckShowInfo(DocId, Convert.ToString(PartyId.Text), Convert.ToString( Convert.ToString(PartyId.Tag) ).Trim(), "0000");
+                            ireckShowInfo obj = new ireckShowInfo(DocId, PartyId.Text, Convert.ToString(PartyId.Tag).Trim(), "0000");
                             obj.ShowDialog();
                         }
                         break;

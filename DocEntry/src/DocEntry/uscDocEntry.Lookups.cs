@@ -184,7 +184,7 @@ namespace DocEntry
                     case "Ellipsis":
                         if (System.Convert.ToString(PartyId.Tag) != "")
                         {
-                            ireckShowInfo popupWarehouse = new ireckShowInfo(this.DocId, Convert.ToString(PartyId.Text), Convert.ToString(Convert.ToString(PartyId.Tag)).Trim(), "0000");
+                            ireckShowInfo popupWarehouse = new ireckShowInfo(this.DocId, PartyId.Text, Convert.ToString(PartyId.Tag).Trim(), "0000");
                             popupWarehouse.ShowDialog();
                         }
                         break;

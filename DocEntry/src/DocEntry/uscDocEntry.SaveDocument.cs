@@ -272,8 +272,8 @@ namespace DocEntry
                         if (DocId == "30000075" || DocId == "30000071")
                             if (dtBomDefn.Select("ItemId = " + Dr["Itemid"]).Length == 0)
                                 DetailItemName = DetailItemName + Dr["ItemSeqNo"].ToString() + "." + Dr["ItemName"].ToString() + Environment.NewLine;
-                        Dr["JobNumber"] = Convert.ToString(ctrl_JobNo.Text);
-                        Dr["ManufacturingLotNo"] = Convert.ToString(ctrl_BatchNo.Text);
+                        Dr["JobNumber"] = ctrl_JobNo.Text;
+                        Dr["ManufacturingLotNo"] = ctrl_BatchNo.Text;
                         Dr["CostCenter"] = Convert.ToString(Costcenter.Tag);
                     }
                     // A copy is added so the saved set does not share the table bound to the grid.

@@ -708,7 +708,7 @@ namespace DocEntry
                 drr["DocSlNo"] = ctrl_DocNo.Text;
                 drr["DocDate"] = ctrl_DocDate.DateTime;
                 drr["AccountId"] = Convert.ToString(ctrl_MainAccount.Tag).Trim();
-                drr["AccountName"] = Convert.ToString(ctrl_MainAccount.Text).Trim();
+                drr["AccountName"] = ctrl_MainAccount.Text.Trim();
                 drr["CurrencyId"] = "000";
                 drr["CurrencyRate"] = "1.00";
                 drr["CreatedBy"] = Reckoner.References.Current.UserId;

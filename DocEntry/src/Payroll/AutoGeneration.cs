@@ -53,7 +53,7 @@ namespace Payroll
                         // becomes 'O''Brien'.
                         if (fieldType == "Text")
                             expression = expression.Replace(Convert.ToString(row["Name"]),
-                                string.Format("'{0}'", (object) Convert.ToString(row["Value"]).Replace("'", "''")));
+                                string.Format("'{0}'", Convert.ToString(row["Value"]).Replace("'", "''")));
                         else
                             expression = expression.Replace(Convert.ToString(row["Name"]),
                                 NumericOrQuoted(Convert.ToString(row["Value"])));
@@ -91,7 +91,7 @@ namespace Payroll
             // trimmed; anything else, null included, is quoted.
             if (decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                 return value.Trim();
-            return string.Format("'{0}'", (object) (value ?? "").Replace("'", "''"));
+            return string.Format("'{0}'", (value ?? "").Replace("'", "''"));
         }
     }
 }

@@ -119,7 +119,7 @@ namespace Payroll
                             // Only a default caption is replaced by the short name.
                             if (col.Caption == FieldName || col.Caption == "")
                                 col.Caption = Convert.ToString(Dv[0]["ShortName"]);
-                            col.Tag = Convert.ToString(col.FieldName);
+                            col.Tag = col.FieldName;
                             RepositoryItemTextEdit colformatdrep = new RepositoryItemTextEdit();
                             GrdCtrl.RepositoryItems.Add(colformatdrep);
 

@@ -321,7 +321,7 @@ namespace Payroll
                 {
                     Val = 0;
                     DvValues.RowFilter = String.Format("EmployeeId='{0}' and CompntId='{1}'", Convert.ToString(GrdView.GetRowCellValue(RowHandle, "EmployeeId")),
-                        Convert.ToString(GrdCol.FieldName));
+                        GrdCol.FieldName);
 
                     if ((GrdCol.FieldName.Contains("DependentName") == false))
                         if ((GrdCol.FieldName.Contains("LeaveId") == false))
@@ -365,7 +365,7 @@ namespace Payroll
                                 {
                                     Val = 0;
                                     DvValues.RowFilter = String.Format("EmployeeId='{0}' and CompntId='{1}'", Convert.ToString(GrdView.GetRowCellValue(RowHandle, "EmployeeId")),
-                                        Convert.ToString(GrdCol.FieldName));
+                                        GrdCol.FieldName);
                                     if (DvValues.Count > 0)
                                     {
                                         Val = Convert.ToDecimal(DvValues[0]["CompntValue"]);

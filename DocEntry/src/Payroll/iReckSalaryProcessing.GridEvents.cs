@@ -341,7 +341,7 @@ namespace Payroll
                             // A caption the user set is kept; only an empty caption, or one equal
                             // to the field name, is replaced by the short name.
                             if (_ObjGridCol.Caption == _strFieldName || _ObjGridCol.Caption == "") _ObjGridCol.Caption = Convert.ToString(Dv[0]["ShortName"]);
-                            _ObjGridCol.Tag = Convert.ToString(_ObjGridCol.FieldName);
+                            _ObjGridCol.Tag = _ObjGridCol.FieldName;
                             RepositoryItemTextEdit _ObjNumber = new RepositoryItemTextEdit();
                             GrdCtrl.RepositoryItems.Add(_ObjNumber);
                             if (_ObjGridCol.DisplayFormat.FormatString.Trim() == "")
@@ -429,7 +429,7 @@ namespace Payroll
                 {
                     // Zero can never exceed the month days, so only the month-days message can
                     // appear here.
-                    string _strMsg = (_dcmSalaryDay == (decimal)0) ? "The value must be less than greater than zero" : "The value must be less than month days";
+                    string _strMsg = (_dcmSalaryDay == 0) ? "The value must be less than greater than zero" : "The value must be less than month days";
                     gridView1.SetColumnError(_objGridColumn, _strMsg);
                     e.Valid = false;
                 }

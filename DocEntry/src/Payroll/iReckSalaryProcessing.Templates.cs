@@ -61,46 +61,46 @@ namespace Payroll
                     {
                         dr[0] = "EmployeeId";
                         if (Convert.ToString(EmployeeId.EditValue) != "")
-                            dr[1] = Convert.ToString(EmployeeId.Text);
+                            dr[1] = EmployeeId.Text;
 
                     }
                     else if (i == 1)
                     {
                         dr[0] = "DivisonId";
                         if (Convert.ToString(DivisonId.EditValue) != "")
-                            dr[1] = Convert.ToString(DivisonId.Text);
+                            dr[1] = DivisonId.Text;
                     }
                     else if (i == 2)
                     {
                         dr[0] = "DepartmentId";
                         if (Convert.ToString(DepartmentId.EditValue) != "")
-                            dr[1] = Convert.ToString(DepartmentId.Text);
+                            dr[1] = DepartmentId.Text;
                     }
                     else if (i == 3)
                     {
                         dr[0] = "LocationId";
                         if (Convert.ToString(LocationId.EditValue) != "")
-                            dr[1] = Convert.ToString(LocationId.Text);
+                            dr[1] = LocationId.Text;
 
                     }
                     else if (i == 4)
                     {
                         dr[0] = "ProjectId";
                         if (Convert.ToString(ProjectId.EditValue) != "")
-                            dr[1] = Convert.ToString(ProjectId.Text);
+                            dr[1] = ProjectId.Text;
 
                     }
                     else if (i == 5)
                     {
                         dr[0] = "FinancialYear";
                         if (Convert.ToString(FinancialYear.EditValue) != "")
-                            dr[1] = Convert.ToString(FinancialYear.Text);
+                            dr[1] = FinancialYear.Text;
                     }
                     else if (i == 6)
                     {
                         dr[0] = "PeriodId";
                         if (Convert.ToString(PeriodId.EditValue) != "")
-                            dr[1] = Convert.ToString(PeriodId.Text);
+                            dr[1] = PeriodId.Text;
                     }
                 }
             }
@@ -251,7 +251,7 @@ namespace Payroll
                 else
                 {
                     DvTemplateRevision.RowFilter = "";
-                    DvTemplateRevision.RowFilter = "TemplateName='" +Convert.ToString( Convert.ToString(TemplateName.SelectedItem)) + "'";
+                    DvTemplateRevision.RowFilter = "TemplateName='" +Convert.ToString(TemplateName.SelectedItem) + "'";
                     DataTable dt = DvTemplateRevision.ToTable();
                     if (dt.Rows.Count > 0)
                         txt_RevNo.Text = Convert.ToInt32(dt.Compute("Max(RevisionNo)", string.Empty)).ToString();

@@ -1053,7 +1053,7 @@ namespace Payroll.Leave
 
                         DataView dv_emp = new DataView(dtDep_allemp);
                         dv_emp.RowFilter = "Name <> '---All---'";
-                        lookupEdit_EmployeeName.DataSource = (DataTable)dv_emp.ToTable();
+                        lookupEdit_EmployeeName.DataSource = dv_emp.ToTable();
                         lookupEdit_EmployeeName.DisplayMember = "Name";
                         lookupEdit_EmployeeName.ValueMember = "ID";
                         lookupEdit_EmployeeName.NullText = "Choose Here";
