@@ -1,2 +1,2 @@
-// The program's internal session state (Current) and screens are reached by the tests of the jobs.
+// The program's internal session state (Current) and screens are reached by the tests.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("iReckoner.Tests")]
