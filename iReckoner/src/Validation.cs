@@ -49,9 +49,9 @@ namespace iReckoner
                 // plain select, and the reader is relied on to return schema rows. The loop needs
                 // the first column to hold the column name, plus ColumnName, DataTypeName and
                 // AllowDBNull fields.
-                string nodeCPM = Current.DBType == "mysql" ? "desc " : "Select * from ";
-                nodeCPM += TableName;
-                dtLayoutDtls = Current.NodeService.TableSchemaReader(Current.Profile, nodeCPM);
+                string schemaQuery = Current.DBType == "mysql" ? "desc " : "Select * from ";
+                schemaQuery += TableName;
+                dtLayoutDtls = Current.NodeService.TableSchemaReader(Current.Profile, schemaQuery);
 
                 DataView dvLayoutDtls = dtLayoutDtls.DefaultView;
                 bool isMandatory = false;

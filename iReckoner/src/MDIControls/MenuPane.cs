@@ -100,26 +100,26 @@ namespace iReckoner.MDIControls
         /// </summary>
         public delegate void delOpenFormInThread();
 
-        string mn;
+        string compId;
         public string CompId
         {
-            get { return mn; }
-            set { mn = value; }
+            get { return compId; }
+            set { compId = value; }
         }
 
 
-        string mo;
+        string unitId;
         public string UnitId
         {
-            get { return mo; }
-            set { mo = value; }
+            get { return unitId; }
+            set { unitId = value; }
         }
 
-        string mp;
+        string finYear;
         public string FinYear
         {
-            get { return mp; }
-            set { mp = value; }
+            get { return finYear; }
+            set { finYear = value; }
         }
 
         DataTable dtMenu = null;

@@ -434,12 +434,12 @@ namespace iReckoner.Masters.Common
         {
             Cursor cursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
-            string gggg = LoadGridPreQuery;
+            string preQuery = LoadGridPreQuery;
             textEdit_Find.Text = "";            
-            if (gggg.Contains("ReplaceTemp"))
+            if (preQuery.Contains("ReplaceTemp"))
             {
-                gggg = gggg.Replace("ReplaceTemp", "");
-                gggg = gggg.Replace("select * from #temp", " ");
+                preQuery = preQuery.Replace("ReplaceTemp", "");
+                preQuery = preQuery.Replace("select * from #temp", " ");
             }
             foreach (DevExpress.XtraGrid.Columns.GridColumn gridcol in gridView1.Columns)
                 gridcol.OptionsColumn.AllowEdit = false;

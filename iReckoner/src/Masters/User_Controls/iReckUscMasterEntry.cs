@@ -56,8 +56,8 @@ namespace iReckoner.Masters.User_Controls
         /// </summary>
         internal void GetDataWithSettings()
         {
-            string nodeCPM = Current.DBType == "mysql" ? "desc " : "Select * from ";
-            DataTable DtCols = Current.NodeService.TableSchemaReader(Current.Profile, nodeCPM + TableName);
+            string schemaQuery = Current.DBType == "mysql" ? "desc " : "Select * from ";
+            DataTable DtCols = Current.NodeService.TableSchemaReader(Current.Profile, schemaQuery + TableName);
             foreach (DataRow Dr in DtCols.Rows)
             {
                 string Col = Convert.ToString(Dr["ColumnName"]);
