@@ -605,7 +605,7 @@ namespace iReckoner.UserControls
                                     Drow[dtc.ColumnName] = this.EntityComboBox.SelectedItem.ToString();
                                     this.gridView1.Columns[dtc.ColumnName].OptionsColumn.ReadOnly = true;
                                 }
-                                else if (string.Compare(dtc.ColumnName.ToUpper(), ((Control)this.EntityComboBox).Name, true) == 0)
+                                else if (string.Compare(dtc.ColumnName.ToUpper(), this.EntityComboBox.Name, true) == 0)
                                 {
                                     Drow[dtc.ColumnName] = ((Option)this.EntityComboBox.SelectedItem).SelectedValue;
                                     this.gridView1.Columns[dtc.ColumnName].OptionsColumn.ReadOnly = true;
@@ -616,7 +616,7 @@ namespace iReckoner.UserControls
                     }
                     else
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Please Select {0} to proceed further.", ((Control)this.EntityComboBox).Name), "iReckoner");
+                        DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Please Select {0} to proceed further.", this.EntityComboBox.Name), "iReckoner");
                     }
                 }
             }
