@@ -62,7 +62,7 @@ namespace iReckoner.Browser
         {
             this.MaximumSize = new Size(680, 510);
             this.MinimumSize = new Size(680, 510);
-            string text1 = "";
+            string tableName = "";
             this.InitializeComponent();
             this.GUnitId = unit_id;
             this.GDocId = DocId;
@@ -76,33 +76,33 @@ namespace iReckoner.Browser
             this.finalxmltable = this.CreateDataTable();
             if (LayOut == null)
             {
-                text1 = "t_party_master";
+                tableName = "t_party_master";
                 this.ireckUscCon.load_condition("select *,'' as 'UserId' from t_doc_header where 1=2");
             }
             else
             {
                 string cmdText = "select ''";
-                foreach (Control control1 in LayOut.Controls)
+                foreach (Control control in LayOut.Controls)
                 {
-                    if (ConditionField == control1.Name)
+                    if (ConditionField == control.Name)
                     {
-                        if (control1.Tag == null)
+                        if (control.Tag == null)
                         {
-                            text1 = "";
+                            tableName = "";
                         }
                         else
                         {
-                            text1 = control1.Tag.ToString();
+                            tableName = control.Tag.ToString();
                         }
                     }
-                    if (control1.Name.ToString() != "")
+                    if (control.Name.ToString() != "")
                     {
-                        cmdText = cmdText + ",''" + control1.Name.ToString();
+                        cmdText = cmdText + ",''" + control.Name.ToString();
                     }
                 }
                 this.ireckUscCon.load_condition(cmdText);
             }
-            if ((LayOut != null) && (text1 == ""))
+            if ((LayOut != null) && (tableName == ""))
             {
                 XtraMessageBox.Show("Table name not defined");
                 this.Load += (s, e) => this.Close();
@@ -203,8 +203,8 @@ namespace iReckoner.Browser
                     try
                     {
                         object rowCellValue = this.gridView1.GetRowCellValue(focusedRowHandle, col);
-                        object obj3 = this.gridView1.GetRowCellValue(focusedRowHandle + 1, col);
-                        this.gridView1.SetRowCellValue(focusedRowHandle, col.FieldName, obj3);
+                        object nextRowValue = this.gridView1.GetRowCellValue(focusedRowHandle + 1, col);
+                        this.gridView1.SetRowCellValue(focusedRowHandle, col.FieldName, nextRowValue);
                         this.gridView1.SetRowCellValue(focusedRowHandle + 1, col.FieldName, rowCellValue);
                     }
                     catch (Exception)
@@ -235,8 +235,8 @@ namespace iReckoner.Browser
                     try
                     {
                         object rowCellValue = this.gridView1.GetRowCellValue(focusedRowHandle, col);
-                        object obj3 = this.gridView1.GetRowCellValue(focusedRowHandle - 1, col);
-                        this.gridView1.SetRowCellValue(focusedRowHandle, col.FieldName, obj3);
+                        object previousRowValue = this.gridView1.GetRowCellValue(focusedRowHandle - 1, col);
+                        this.gridView1.SetRowCellValue(focusedRowHandle, col.FieldName, previousRowValue);
                         this.gridView1.SetRowCellValue(focusedRowHandle - 1, col.FieldName, rowCellValue);
                     }
                     catch (Exception)
@@ -523,9 +523,8 @@ namespace iReckoner.Browser
             }
             else
             {
-                foreach (object obj3 in xmltable.Rows)
+                foreach (DataRow row4 in xmltable.Rows)
                 {
-                    DataRow row4 = (DataRow)obj3;
                     globaltable.Rows.Add(new object[] { row4["UnitId"], row4["DocId"], row4["DocType"], row4["ConditionField"], row4["ConditionNo"], row4["ConditionName"], row4["Condition"], row4["Conditionvalue"], row4["Active"] });
                 }
             }
@@ -627,9 +626,9 @@ namespace iReckoner.Browser
                 this.Xnode.LoadXml(getXML);
                 base.Close();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                throw new Exception(exception1.Message);
+                throw new Exception(ex.Message);
             }
         }
 

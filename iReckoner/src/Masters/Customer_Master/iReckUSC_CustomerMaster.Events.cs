@@ -20,13 +20,13 @@ namespace iReckoner.Masters.Customer_Master
         {
             try
             {
-                CheckEdit obj1 = (CheckEdit)sender;
+                CheckEdit checkEdit = (CheckEdit)sender;
                 // Anything but Checked, including Indeterminate, takes the clearing branch.
-                if (obj1.CheckState == CheckState.Checked)
+                if (checkEdit.CheckState == CheckState.Checked)
                 {
                     // CurrentToPerm and CorresToPerm both fill the permanent address, so only one
                     // may be checked. The newer one is unchecked again and nothing is copied.
-                    if (obj1.Name == CurrentToPerm.Name)
+                    if (checkEdit.Name == CurrentToPerm.Name)
                     {
                         if (CorresToPerm.Checked == true)
                         {
@@ -35,7 +35,7 @@ namespace iReckoner.Masters.Customer_Master
                             return;
                         }
                     }
-                    if (obj1.Name == CorresToPerm.Name)
+                    if (checkEdit.Name == CorresToPerm.Name)
                     {
                         if (CurrentToPerm.Checked == true)
                         {
@@ -44,7 +44,7 @@ namespace iReckoner.Masters.Customer_Master
                             return;
                         }
                     }
-                    if (obj1.Name == CurrentToCorres.Name)
+                    if (checkEdit.Name == CurrentToCorres.Name)
                     {
                         this.CorrAdd1.Text = this.CurrentAdd1.Text;
                         this.CorrAdd2.Text = this.CurrentAdd2.Text;
@@ -71,7 +71,7 @@ namespace iReckoner.Masters.Customer_Master
                         CorrTelephone.Properties.ReadOnly = true;
                         CorrTelex.Properties.ReadOnly = true;
                     }
-                    else if (obj1.Name == CurrentToPerm.Name)
+                    else if (checkEdit.Name == CurrentToPerm.Name)
                     {
                         this.PerAdd1.Text = this.CurrentAdd1.Text;
                         this.PerAdd2.Text = this.CurrentAdd2.Text;
@@ -94,7 +94,7 @@ namespace iReckoner.Masters.Customer_Master
                         PerTelephone.Properties.ReadOnly = true;
                         PerTelex.Properties.ReadOnly = true;
                     }
-                    else if (obj1.Name == CorresToPerm.Name)
+                    else if (checkEdit.Name == CorresToPerm.Name)
                     {
                         this.PerAdd1.Text = this.CorrAdd1.Text;
                         this.PerAdd2.Text = this.CorrAdd2.Text;
@@ -120,9 +120,9 @@ namespace iReckoner.Masters.Customer_Master
                 }
                 else
                 {
-                    if ((obj1.Name == CurrentToPerm.Name) || (obj1.Name == CorresToPerm.Name))
+                    if ((checkEdit.Name == CurrentToPerm.Name) || (checkEdit.Name == CorresToPerm.Name))
                     {
-                        if (obj1.Name == CurrentToPerm.Name)
+                        if (checkEdit.Name == CurrentToPerm.Name)
                         {
                             // When the rejected box is set back to unchecked above and that change
                             // comes back through this handler, this return keeps the permanent
@@ -154,7 +154,7 @@ namespace iReckoner.Masters.Customer_Master
                             PerTelephone.Properties.ReadOnly = false;
                             PerTelex.Properties.ReadOnly = false;
                         }
-                        else  if (obj1.Name == CorresToPerm.Name)
+                        else  if (checkEdit.Name == CorresToPerm.Name)
                         {
                             // Same guard as above, with the roles of the two boxes swapped.
                             if (CurrentToPerm.Checked == true)
@@ -183,7 +183,7 @@ namespace iReckoner.Masters.Customer_Master
                             PerTelex.Properties.ReadOnly = false;
                         }
                     }
-                    else if (obj1.Name == CurrentToCorres.Name)
+                    else if (checkEdit.Name == CurrentToCorres.Name)
                     {
                         this.CorrAdd1.Text = "";
                         this.CorrAdd2.Text = "";
@@ -208,11 +208,11 @@ namespace iReckoner.Masters.Customer_Master
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
                 // A failure is only shown. Fields set before it keep their new values, and the box
                 // keeps its state.
-                MessageBox.Show(exception1.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

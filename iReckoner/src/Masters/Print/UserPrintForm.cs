@@ -51,9 +51,9 @@ namespace iReckoner.Masters.Print
                     this.printForm1.SaveXml(Convert.ToString(this.DocIdLook.EditValue), Convert.ToString(this.DocIdLook.Text), "");
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show(exception1.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 

@@ -157,47 +157,47 @@ namespace iReckoner.Masters.Resources
                                         break;
 
                                     case "DevExpress.XtraEditors.ComboBoxEdit":
-                                        ComboBoxEdit control1 = (ComboBoxEdit)objCtrl;
-                                        control1.Text = Convert.ToString(row[col.ColumnName]).Trim();
+                                        ComboBoxEdit comboBoxEdit = (ComboBoxEdit)objCtrl;
+                                        comboBoxEdit.Text = Convert.ToString(row[col.ColumnName]).Trim();
                                         break;
 
                                     case "DevExpress.XtraEditors.LookUpEdit":
-                                        LookUpEdit control2 = (LookUpEdit)objCtrl;
+                                        LookUpEdit lookUpEdit = (LookUpEdit)objCtrl;
                                         if (EntityId != "")
-                                            control2.EditValue = Convert.ToString(row[control2.Name]);
+                                            lookUpEdit.EditValue = Convert.ToString(row[lookUpEdit.Name]);
                                         else
-                                            control2.EditValue = DBNull.Value;
+                                            lookUpEdit.EditValue = DBNull.Value;
                                         break;
 
                                     case "DevExpress.XtraEditors.CheckEdit":
-                                        CheckEdit control3 = (CheckEdit)objCtrl;
+                                        CheckEdit checkEdit = (CheckEdit)objCtrl;
                                         if (Convert.ToString(row[col.ColumnName]) == Convert.ToString("Y") || Convert.ToString(row[col.ColumnName]) == Convert.ToString("1"))
-                                            control3.Checked = true;
+                                            checkEdit.Checked = true;
                                         else
-                                            control3.Checked = false;
+                                            checkEdit.Checked = false;
                                         break;
 
                                     case "DevExpress.XtraEditors.DateEdit":
-                                        DateEdit control4 = (DateEdit)objCtrl;
-                                        control4.Text = Convert.ToString(row[col.ColumnName]);
+                                        DateEdit dateEdit = (DateEdit)objCtrl;
+                                        dateEdit.Text = Convert.ToString(row[col.ColumnName]);
                                         break;
 
                                     case "DevExpress.XtraEditors.MemoEdit":
-                                        MemoEdit control5 = (MemoEdit)objCtrl;
-                                        control5.Text = Convert.ToString(row[col.ColumnName]).Trim();
+                                        MemoEdit memoEdit = (MemoEdit)objCtrl;
+                                        memoEdit.Text = Convert.ToString(row[col.ColumnName]).Trim();
                                         break;
 
                                     case "DevExpress.XtraEditors.ButtonEdit":
-                                        ButtonEdit control6 = (ButtonEdit)objCtrl;
+                                        ButtonEdit buttonEdit = (ButtonEdit)objCtrl;
                                         if (row[col.ColumnName].ToString().Trim() != "")
                                         {
-                                            control6.Tag = Convert.ToString(row[col.ColumnName]).Trim();
+                                            buttonEdit.Tag = Convert.ToString(row[col.ColumnName]).Trim();
                                             string strSql = string.Format("select acc_acc_nam from t_fa_account_mas where acc_acc_no='" + EscapeSql(Convert.ToString(row[col.ColumnName]).Trim()) + "'");
                                             DataTable dtAccounts = Current.NodeService.ExecuteSelectStatement(Current.Profile, strSql).Tables[0];
                                             if (dtAccounts.Rows.Count > 0)
                                             {
                                                 if (dtAccounts.Rows[0][0].ToString().Trim() != "")
-                                                    control6.Text = dtAccounts.Rows[0][0].ToString();
+                                                    buttonEdit.Text = dtAccounts.Rows[0][0].ToString();
                                             }
                                         }
                                         break;
@@ -269,62 +269,62 @@ namespace iReckoner.Masters.Resources
                                         break;
 
                                     case "DevExpress.XtraEditors.ComboBoxEdit":
-                                        ComboBoxEdit control1 = (ComboBoxEdit)objCtrl;
-                                        control1.Text = Convert.ToString(row[col.ColumnName]).Trim();
-                                        control1.Properties.ReadOnly = true;
+                                        ComboBoxEdit comboBoxEdit = (ComboBoxEdit)objCtrl;
+                                        comboBoxEdit.Text = Convert.ToString(row[col.ColumnName]).Trim();
+                                        comboBoxEdit.Properties.ReadOnly = true;
                                         break;
 
                                     case "DevExpress.XtraEditors.LookUpEdit":
-                                        LookUpEdit control2 = (LookUpEdit)objCtrl;
+                                        LookUpEdit lookUpEdit = (LookUpEdit)objCtrl;
                                         if (EntityId != "")
                                         {
-                                            control2.Properties.NullText = Convert.ToString(row[control2.Name]);
-                                            if (control2.EditValue != null)
+                                            lookUpEdit.Properties.NullText = Convert.ToString(row[lookUpEdit.Name]);
+                                            if (lookUpEdit.EditValue != null)
                                             {
-                                                control2.EditValue = null;
-                                                control2.Text = Convert.ToString(row[control2.Name]);
+                                                lookUpEdit.EditValue = null;
+                                                lookUpEdit.Text = Convert.ToString(row[lookUpEdit.Name]);
                                             }
                                         }
                                         else
-                                            control2.EditValue = DBNull.Value;
-                                        control2.Properties.ReadOnly = true;
+                                            lookUpEdit.EditValue = DBNull.Value;
+                                        lookUpEdit.Properties.ReadOnly = true;
                                         break;
 
                                     case "DevExpress.XtraEditors.CheckEdit":
-                                        CheckEdit control3 = (CheckEdit)objCtrl;
+                                        CheckEdit checkEdit = (CheckEdit)objCtrl;
                                         if (Convert.ToString(row[col.ColumnName]) == Convert.ToString("Y") || Convert.ToString(row[col.ColumnName]) == Convert.ToString("1"))
-                                            control3.Checked = true;
+                                            checkEdit.Checked = true;
                                         else
-                                            control3.Checked = false;
-                                        control3.Properties.ReadOnly = true;
+                                            checkEdit.Checked = false;
+                                        checkEdit.Properties.ReadOnly = true;
                                         break;
 
                                     case "DevExpress.XtraEditors.DateEdit":
-                                        DateEdit control4 = (DateEdit)objCtrl;
-                                        control4.Text = Convert.ToString(row[col.ColumnName]);
-                                        control4.Properties.ReadOnly = true;
+                                        DateEdit dateEdit = (DateEdit)objCtrl;
+                                        dateEdit.Text = Convert.ToString(row[col.ColumnName]);
+                                        dateEdit.Properties.ReadOnly = true;
                                         break;
 
                                     case "DevExpress.XtraEditors.MemoEdit":
-                                        MemoEdit control5 = (MemoEdit)objCtrl;
-                                        control5.Text = Convert.ToString(row[col.ColumnName]).Trim();
-                                        control5.Properties.ReadOnly = true;
+                                        MemoEdit memoEdit = (MemoEdit)objCtrl;
+                                        memoEdit.Text = Convert.ToString(row[col.ColumnName]).Trim();
+                                        memoEdit.Properties.ReadOnly = true;
                                         break;
 
                                     case "DevExpress.XtraEditors.ButtonEdit":
-                                        ButtonEdit control6 = (ButtonEdit)objCtrl;
+                                        ButtonEdit buttonEdit = (ButtonEdit)objCtrl;
                                         if (row[col.ColumnName].ToString().Trim() != "")
                                         {
-                                            control6.Tag = Convert.ToString(row[col.ColumnName]).Trim();
+                                            buttonEdit.Tag = Convert.ToString(row[col.ColumnName]).Trim();
                                             string strSql = string.Format("select acc_acc_nam from t_fa_account_mas where acc_acc_no='" + EscapeSql(Convert.ToString(row[col.ColumnName]).Trim()) + "'");
                                             DataTable dtAccounts = Current.NodeService.ExecuteSelectStatement(Current.Profile, strSql).Tables[0];
                                             if (dtAccounts.Rows.Count > 0)
                                             {
                                                 if (dtAccounts.Rows[0][0].ToString().Trim() != "")
-                                                    control6.Text = dtAccounts.Rows[0][0].ToString();
+                                                    buttonEdit.Text = dtAccounts.Rows[0][0].ToString();
                                             }
                                         }
-                                        control6.Properties.ReadOnly = true;
+                                        buttonEdit.Properties.ReadOnly = true;
                                         break;
                                 }
                             }
@@ -456,55 +456,55 @@ namespace iReckoner.Masters.Resources
                                             break;
 
                                         case "DevExpress.XtraEditors.ComboBoxEdit":
-                                            ComboBoxEdit control1 = (ComboBoxEdit)objCtrl;
-                                            control1.Text = Convert.ToString(row[col.ColumnName]).Trim();
-                                            control1.Properties.ReadOnly = false;
+                                            ComboBoxEdit comboBoxEdit = (ComboBoxEdit)objCtrl;
+                                            comboBoxEdit.Text = Convert.ToString(row[col.ColumnName]).Trim();
+                                            comboBoxEdit.Properties.ReadOnly = false;
                                             break;
 
                                         case "DevExpress.XtraEditors.LookUpEdit":
-                                            LookUpEdit control2 = (LookUpEdit)objCtrl;
+                                            LookUpEdit lookUpEdit = (LookUpEdit)objCtrl;
                                             if (EntityId != "")
-                                                control2.EditValue = Convert.ToString(row[control2.Name]);
+                                                lookUpEdit.EditValue = Convert.ToString(row[lookUpEdit.Name]);
                                             else
-                                                control2.EditValue = DBNull.Value;
-                                            control2.Properties.ReadOnly = false;
+                                                lookUpEdit.EditValue = DBNull.Value;
+                                            lookUpEdit.Properties.ReadOnly = false;
                                             break;
 
                                         case "DevExpress.XtraEditors.CheckEdit":
-                                            CheckEdit control3 = (CheckEdit)objCtrl;
+                                            CheckEdit checkEdit = (CheckEdit)objCtrl;
                                             if (Convert.ToString(row[col.ColumnName]) == Convert.ToString("Y") || Convert.ToString(row[col.ColumnName]) == Convert.ToString("1"))
-                                                control3.Checked = true;
+                                                checkEdit.Checked = true;
                                             else
-                                                control3.Checked = false;
-                                            control3.Properties.ReadOnly = false;
+                                                checkEdit.Checked = false;
+                                            checkEdit.Properties.ReadOnly = false;
                                             break;
 
                                         case "DevExpress.XtraEditors.DateEdit":
-                                            DateEdit control4 = (DateEdit)objCtrl;
-                                            control4.Text = Convert.ToString(row[col.ColumnName]);
-                                            control4.Properties.ReadOnly = false;
+                                            DateEdit dateEdit = (DateEdit)objCtrl;
+                                            dateEdit.Text = Convert.ToString(row[col.ColumnName]);
+                                            dateEdit.Properties.ReadOnly = false;
                                             break;
 
                                         case "DevExpress.XtraEditors.MemoEdit":
-                                            MemoEdit control5 = (MemoEdit)objCtrl;
-                                            control5.Text = Convert.ToString(row[col.ColumnName]).Trim();
-                                            control5.Properties.ReadOnly = false;
+                                            MemoEdit memoEdit = (MemoEdit)objCtrl;
+                                            memoEdit.Text = Convert.ToString(row[col.ColumnName]).Trim();
+                                            memoEdit.Properties.ReadOnly = false;
                                             break;
 
                                         case "DevExpress.XtraEditors.ButtonEdit":
-                                            ButtonEdit control6 = (ButtonEdit)objCtrl;
+                                            ButtonEdit buttonEdit = (ButtonEdit)objCtrl;
                                             if (row[col.ColumnName].ToString().Trim() != "")
                                             {
-                                                control6.Tag = Convert.ToString(row[col.ColumnName]).Trim();
+                                                buttonEdit.Tag = Convert.ToString(row[col.ColumnName]).Trim();
                                                 string strSql = string.Format("select acc_acc_nam from t_fa_account_mas where acc_acc_no='" + EscapeSql(Convert.ToString(row[col.ColumnName]).Trim()) + "'");
                                                 DataTable dtAccounts = Current.NodeService.ExecuteSelectStatement(Current.Profile, strSql).Tables[0];
                                                 if (dtAccounts.Rows.Count > 0)
                                                 {
                                                     if (dtAccounts.Rows[0][0].ToString().Trim() != "")
-                                                        control6.Text = dtAccounts.Rows[0][0].ToString();
+                                                        buttonEdit.Text = dtAccounts.Rows[0][0].ToString();
                                                 }
                                             }
-                                            control6.Properties.ReadOnly = false;
+                                            buttonEdit.Properties.ReadOnly = false;
                                             break;
                                     }
                                 }
