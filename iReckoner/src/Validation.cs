@@ -80,8 +80,8 @@ namespace iReckoner
                                             // compared case-insensitively. Other types keep their
                                             // existing mask.
                                             if (Convert.ToString(dvLayoutDtls[i]["ColumnName"].ToString()) == Convert.ToString(ctrl.Name.ToString())
-                                                && (dvLayoutDtls[i]["DataTypeName"].ToString().ToUpper() == Convert.ToString("Int").ToUpper()
-                                                || dvLayoutDtls[i]["DataTypeName"].ToString().ToUpper() == Convert.ToString("Bigint").ToUpper()))
+                                                && (dvLayoutDtls[i]["DataTypeName"].ToString().ToUpper() == "Int".ToUpper()
+                                                || dvLayoutDtls[i]["DataTypeName"].ToString().ToUpper() == "Bigint".ToUpper()))
                                             {
                                                 Text.Properties.Mask.AutoComplete = AutoCompleteType.Optimistic;
                                                 Text.Properties.Mask.EditMask = Current.RegularExpForInteger;
@@ -95,7 +95,7 @@ namespace iReckoner
 
                                             }
                                             else if (Convert.ToString(dvLayoutDtls[i]["ColumnName"].ToString().Trim()) == Convert.ToString(ctrl.Name.ToString().Trim())
-                                                   && dvLayoutDtls[i]["DataTypeName"].ToString().Trim().ToUpper() == Convert.ToString("Decimal").Trim().ToUpper())
+                                                   && dvLayoutDtls[i]["DataTypeName"].ToString().Trim().ToUpper() == "Decimal".Trim().ToUpper())
                                             {
                                                 Text.Properties.Mask.AutoComplete = AutoCompleteType.Optimistic;
                                                 Text.Properties.Mask.EditMask = Current.RegularExpForAmount;

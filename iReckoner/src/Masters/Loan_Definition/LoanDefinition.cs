@@ -514,7 +514,7 @@ namespace iReckoner.Masters.Loan_Definition
             dr["EmployeeName"] = Convert.ToString(lookUpEdit_EmpID.EditValue);
             // A new row starts with Status "3" and F_Status "0". It is editable, and on save it
             // may move to "1", "2" or stay "3".
-            dr["Status"] = Convert.ToString("3");     
+            dr["Status"] = "3";     
             dr["LoanDate"] = DateTime.Now;
             // Amounts start at zero and installments at 1, which matches the lower bound enforced
             // in CellValueChanged.
@@ -526,7 +526,7 @@ namespace iReckoner.Masters.Loan_Definition
             dr["CreatedDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             dr["CompanyId"] = Current.CompId;
             dr["UnitId"] = Convert.ToString(lookUpEdit_Unit.EditValue);
-            dr["F_Status"] = Convert.ToString("0");
+            dr["F_Status"] = "0";
             ((DataTable)gridControl1.DataSource).Rows.Add(dr);
             gridControl1.RefreshDataSource();
         }

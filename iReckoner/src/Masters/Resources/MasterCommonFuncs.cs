@@ -171,7 +171,7 @@ namespace iReckoner.Masters.Resources
 
                                     case "DevExpress.XtraEditors.CheckEdit":
                                         CheckEdit checkEdit = (CheckEdit)objCtrl;
-                                        if (Convert.ToString(row[col.ColumnName]) == Convert.ToString("Y") || Convert.ToString(row[col.ColumnName]) == Convert.ToString("1"))
+                                        if (Convert.ToString(row[col.ColumnName]) == "Y" || Convert.ToString(row[col.ColumnName]) == "1")
                                             checkEdit.Checked = true;
                                         else
                                             checkEdit.Checked = false;
@@ -292,7 +292,7 @@ namespace iReckoner.Masters.Resources
 
                                     case "DevExpress.XtraEditors.CheckEdit":
                                         CheckEdit checkEdit = (CheckEdit)objCtrl;
-                                        if (Convert.ToString(row[col.ColumnName]) == Convert.ToString("Y") || Convert.ToString(row[col.ColumnName]) == Convert.ToString("1"))
+                                        if (Convert.ToString(row[col.ColumnName]) == "Y" || Convert.ToString(row[col.ColumnName]) == "1")
                                             checkEdit.Checked = true;
                                         else
                                             checkEdit.Checked = false;
@@ -472,7 +472,7 @@ namespace iReckoner.Masters.Resources
 
                                         case "DevExpress.XtraEditors.CheckEdit":
                                             CheckEdit checkEdit = (CheckEdit)objCtrl;
-                                            if (Convert.ToString(row[col.ColumnName]) == Convert.ToString("Y") || Convert.ToString(row[col.ColumnName]) == Convert.ToString("1"))
+                                            if (Convert.ToString(row[col.ColumnName]) == "Y" || Convert.ToString(row[col.ColumnName]) == "1")
                                                 checkEdit.Checked = true;
                                             else
                                                 checkEdit.Checked = false;

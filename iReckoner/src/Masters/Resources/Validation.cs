@@ -81,7 +81,7 @@ namespace iReckoner.Masters.Resources
 
                                         // Int and Bigint share the integer pattern. Decimal and
                                         // SmallInt below both use the amount pattern.
-                                        if (Convert.ToString(dv[i]["ColumnName"].ToString()) == Convert.ToString(Cntrl.Name.ToString()) && ((dv[i]["DataTypeName"].ToString().ToUpper() == Convert.ToString("Int").ToUpper()) || (dv[i]["DataTypeName"].ToString().ToUpper() == Convert.ToString("Bigint").ToUpper())))
+                                        if (Convert.ToString(dv[i]["ColumnName"].ToString()) == Convert.ToString(Cntrl.Name.ToString()) && ((dv[i]["DataTypeName"].ToString().ToUpper() == "Int".ToUpper()) || (dv[i]["DataTypeName"].ToString().ToUpper() == "Bigint".ToUpper())))
                                         {
                                             txt.Properties.Mask.AutoComplete = AutoCompleteType.Strong;
                                             txt.Properties.Mask.EditMask = Reckoner.References.Current.RegularExpForInteger;
@@ -93,7 +93,7 @@ namespace iReckoner.Masters.Resources
                                             // down.
                                             txt.Properties.Mask.IgnoreMaskBlank = true;
                                         }
-                                        else if (Convert.ToString(dv[i]["ColumnName"].ToString().Trim()) == Convert.ToString(Cntrl.Name.ToString().Trim()) && dv[i]["DataTypeName"].ToString().Trim().ToUpper() == Convert.ToString("Decimal").Trim().ToUpper())
+                                        else if (Convert.ToString(dv[i]["ColumnName"].ToString().Trim()) == Convert.ToString(Cntrl.Name.ToString().Trim()) && dv[i]["DataTypeName"].ToString().Trim().ToUpper() == "Decimal".Trim().ToUpper())
                                         {
                                             txt.Properties.Mask.AutoComplete = AutoCompleteType.Strong;
                                             txt.Properties.Mask.EditMask = Reckoner.References.Current.RegularExpForAmount;
@@ -102,7 +102,7 @@ namespace iReckoner.Masters.Resources
                                             txt.Properties.Mask.UseMaskAsDisplayFormat = true;
                                             txt.Properties.Mask.IgnoreMaskBlank = true;
                                         }
-                                        else if (Convert.ToString(dv[i]["ColumnName"].ToString().Trim()) == Convert.ToString(Cntrl.Name.ToString().Trim()) && dv[i]["DataTypeName"].ToString().Trim().ToUpper() == Convert.ToString("SmallInt").Trim().ToUpper())
+                                        else if (Convert.ToString(dv[i]["ColumnName"].ToString().Trim()) == Convert.ToString(Cntrl.Name.ToString().Trim()) && dv[i]["DataTypeName"].ToString().Trim().ToUpper() == "SmallInt".Trim().ToUpper())
                                         {                                            
                                             txt.Properties.Mask.AutoComplete = AutoCompleteType.Strong;
                                             txt.Properties.Mask.EditMask = Reckoner.References.Current.RegularExpForAmount;
