@@ -232,7 +232,7 @@ namespace iReckoner
             try
             {
                 Bitmap bmp = new Bitmap(iWidth, iHeight);
-                Graphics graphic = Graphics.FromImage((Image)bmp);
+                Graphics graphic = Graphics.FromImage(bmp);
                 graphic.Clear(Color.White);
                 graphic.DrawImage(img, 0, 0, iWidth, iHeight);
                 return bmp;

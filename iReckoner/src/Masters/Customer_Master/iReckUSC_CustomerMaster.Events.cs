@@ -262,7 +262,7 @@ namespace iReckoner.Masters.Customer_Master
         {
             // Draws the whole source onto a new bitmap of exactly iWidth x iHeight.
             Bitmap b = new Bitmap(iWidth, iHeight);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.DrawImage(img, 0, 0, iWidth, iHeight);
 
             return b;

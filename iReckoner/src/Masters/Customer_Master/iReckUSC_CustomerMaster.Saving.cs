@@ -627,7 +627,7 @@ namespace iReckoner.Masters.Customer_Master
                     // The zip is extracted only when it exists and can be opened exclusively, so a
                     // half-written download is not read. A locked or missing file sends the loop
                     // round again, which regenerates and downloads once more.
-                    if (System.IO.File.Exists(Filename) && !IsFileLocked(new FileInfo(Filename) as FileInfo))
+                    if (System.IO.File.Exists(Filename) && !IsFileLocked(new FileInfo(Filename)))
                     {
                         // ExtractToDirectory on this framework throws if a target file already
                         // exists, so the old json is deleted first. Replace swaps every "zip" in
