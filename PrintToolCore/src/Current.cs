@@ -3,7 +3,7 @@ using System;
 namespace PrintToolCore
 {
     /// <summary>
-    /// Print session state: the edition, the data-server client and the profile that 005
+    /// Print session state: the edition, the data-server client and the profile that
     /// PrintTool.Init hands over after sign-in, and the template in use while a print is built.
     /// </summary>
     public static class Current

@@ -26,7 +26,7 @@ namespace Print.R3.TemplatePrint {
         Csv = 8,
         Excel_10_Text = 9,
         /// <summary>
-        /// The names the report viewer exports with (007 ExportData): xls, xlsx and pdf.
+        /// The names the report viewer exports with (ExportData): xls, xlsx and pdf.
         /// </summary>
         EXCEL97 = Excel_03,
         EXCEL = Excel_10,

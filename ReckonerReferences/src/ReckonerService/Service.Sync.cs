@@ -1,5 +1,5 @@
 // The synchronous calls of four web methods that the proxy declares only through their
-// OperationCompleted fields and events; the report screens (007) call them through
+// OperationCompleted fields and events; the report screens call them through
 // Reckoner.References.Current.ObjService. Same shape as the proxy's other web methods.
 namespace Reckoner.References.ReckonerService {
     
