@@ -17,7 +17,7 @@ namespace Reckoner.References.ReckonerService {
             add {
                 // This first read needs neither a lock nor a volatile access. If it is stale, the
                 // exchange below finds a different value in the field and the loop runs again.
-                GetXmlLayoutCompletedEventHandler inValue = this.ja;
+                GetXmlLayoutCompletedEventHandler inValue = this.getXmlLayoutCompleted;
                 GetXmlLayoutCompletedEventHandler comparand;
                 // Without the retry, two threads adding at once could each build from the same old
                 // list, and the later write would drop the earlier handler. Example: both read
@@ -38,14 +38,14 @@ namespace Reckoner.References.ReckonerService {
                     // invocation lists. A different but equal-looking instance installed by
                     // another thread must still count as a lost race, which matches how the
                     // exchange itself compares.
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ja, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getXmlLayoutCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             // Removal uses the same retry loop, so an add and a remove racing on this event cannot
             // overwrite each other.
             remove {
-                GetXmlLayoutCompletedEventHandler inValue = this.ja;
+                GetXmlLayoutCompletedEventHandler inValue = this.getXmlLayoutCompleted;
                 GetXmlLayoutCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
@@ -57,7 +57,7 @@ namespace Reckoner.References.ReckonerService {
                     // When Remove returned comparand itself, this exchange writes back the same
                     // reference. The loop then ends after one pass unless another thread changed
                     // the field in the meantime.
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ja, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getXmlLayoutCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -69,26 +69,26 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveXmlLayoutCompletedEventHandler SaveXmlLayoutCompleted {
             add {
-                SaveXmlLayoutCompletedEventHandler inValue = this.jb;
+                SaveXmlLayoutCompletedEventHandler inValue = this.saveXmlLayoutCompleted;
                 SaveXmlLayoutCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     // Combine appends, so subscribing h1 and then h2 yields the list [h1, h2], and
                     // a multicast call runs them in that order.
                     SaveXmlLayoutCompletedEventHandler newValue = ((SaveXmlLayoutCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jb, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveXmlLayoutCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveXmlLayoutCompletedEventHandler inValue = this.jb;
+                SaveXmlLayoutCompletedEventHandler inValue = this.saveXmlLayoutCompleted;
                 SaveXmlLayoutCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     // Example: from the list [h1, h2, h1], removing h1 gives [h1, h2]. Any copy of
                     // the three-entry list read earlier still holds all three entries.
                     SaveXmlLayoutCompletedEventHandler newValue = ((SaveXmlLayoutCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jb, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveXmlLayoutCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -101,26 +101,26 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveSalDocumentCompletedEventHandler SaveSalDocumentCompleted {
             add {
-                SaveSalDocumentCompletedEventHandler inValue = this.jc;
+                SaveSalDocumentCompletedEventHandler inValue = this.saveSalDocumentCompleted;
                 SaveSalDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     // Subscribing the same handler twice stores it twice, and it will then be
                     // invoked twice per call.
                     SaveSalDocumentCompletedEventHandler newValue = ((SaveSalDocumentCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jc, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveSalDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveSalDocumentCompletedEventHandler inValue = this.jc;
+                SaveSalDocumentCompletedEventHandler inValue = this.saveSalDocumentCompleted;
                 SaveSalDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     // To unsubscribe, pass a delegate equal to the one added, meaning the same
                     // method on the same target. A different target leaves the list unchanged.
                     SaveSalDocumentCompletedEventHandler newValue = ((SaveSalDocumentCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jc, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveSalDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -133,24 +133,24 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveMastersDataCompletedEventHandler SaveMastersDataCompleted {
             add {
-                SaveMastersDataCompletedEventHandler inValue = this.jd;
+                SaveMastersDataCompletedEventHandler inValue = this.saveMastersDataCompleted;
                 SaveMastersDataCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveMastersDataCompletedEventHandler newValue = ((SaveMastersDataCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jd, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveMastersDataCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveMastersDataCompletedEventHandler inValue = this.jd;
+                SaveMastersDataCompletedEventHandler inValue = this.saveMastersDataCompleted;
                 SaveMastersDataCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     // Removing the last remaining handler returns the field to null, which is the
                     // same state as never having subscribed.
                     SaveMastersDataCompletedEventHandler newValue = ((SaveMastersDataCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jd, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveMastersDataCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -162,22 +162,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveReportDocumentCompletedEventHandler SaveReportDocumentCompleted {
             add {
-                SaveReportDocumentCompletedEventHandler inValue = this.je;
+                SaveReportDocumentCompletedEventHandler inValue = this.saveReportDocumentCompleted;
                 SaveReportDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveReportDocumentCompletedEventHandler newValue = ((SaveReportDocumentCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.je, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveReportDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveReportDocumentCompletedEventHandler inValue = this.je;
+                SaveReportDocumentCompletedEventHandler inValue = this.saveReportDocumentCompleted;
                 SaveReportDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveReportDocumentCompletedEventHandler newValue = ((SaveReportDocumentCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.je, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveReportDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -189,22 +189,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event GetProfileListCompletedEventHandler GetProfileListCompleted {
             add {
-                GetProfileListCompletedEventHandler inValue = this.jf;
+                GetProfileListCompletedEventHandler inValue = this.getProfileListCompleted;
                 GetProfileListCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetProfileListCompletedEventHandler newValue = ((GetProfileListCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jf, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getProfileListCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                GetProfileListCompletedEventHandler inValue = this.jf;
+                GetProfileListCompletedEventHandler inValue = this.getProfileListCompleted;
                 GetProfileListCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetProfileListCompletedEventHandler newValue = ((GetProfileListCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jf, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getProfileListCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -216,22 +216,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveAttachmentCompletedEventHandler SaveAttachmentCompleted {
             add {
-                SaveAttachmentCompletedEventHandler inValue = this.jg;
+                SaveAttachmentCompletedEventHandler inValue = this.saveAttachmentCompleted;
                 SaveAttachmentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveAttachmentCompletedEventHandler newValue = ((SaveAttachmentCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jg, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveAttachmentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveAttachmentCompletedEventHandler inValue = this.jg;
+                SaveAttachmentCompletedEventHandler inValue = this.saveAttachmentCompleted;
                 SaveAttachmentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveAttachmentCompletedEventHandler newValue = ((SaveAttachmentCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jg, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveAttachmentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -243,22 +243,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event ProfileEditCompletedEventHandler ProfileEditCompleted {
             add {
-                ProfileEditCompletedEventHandler inValue = this.jh;
+                ProfileEditCompletedEventHandler inValue = this.profileEditCompleted;
                 ProfileEditCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ProfileEditCompletedEventHandler newValue = ((ProfileEditCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jh, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.profileEditCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                ProfileEditCompletedEventHandler inValue = this.jh;
+                ProfileEditCompletedEventHandler inValue = this.profileEditCompleted;
                 ProfileEditCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ProfileEditCompletedEventHandler newValue = ((ProfileEditCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jh, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.profileEditCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -270,22 +270,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event ExecuteSelectStatementCompletedEventHandler ExecuteSelectStatementCompleted {
             add {
-                ExecuteSelectStatementCompletedEventHandler inValue = this.ji;
+                ExecuteSelectStatementCompletedEventHandler inValue = this.executeSelectStatementCompleted;
                 ExecuteSelectStatementCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ExecuteSelectStatementCompletedEventHandler newValue = ((ExecuteSelectStatementCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ji, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.executeSelectStatementCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                ExecuteSelectStatementCompletedEventHandler inValue = this.ji;
+                ExecuteSelectStatementCompletedEventHandler inValue = this.executeSelectStatementCompleted;
                 ExecuteSelectStatementCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ExecuteSelectStatementCompletedEventHandler newValue = ((ExecuteSelectStatementCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ji, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.executeSelectStatementCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -297,22 +297,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event GetFolderAndFileListCompletedEventHandler GetFolderAndFileListCompleted {
             add {
-                GetFolderAndFileListCompletedEventHandler inValue = this.jj;
+                GetFolderAndFileListCompletedEventHandler inValue = this.getFolderAndFileListCompleted;
                 GetFolderAndFileListCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetFolderAndFileListCompletedEventHandler newValue = ((GetFolderAndFileListCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jj, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getFolderAndFileListCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                GetFolderAndFileListCompletedEventHandler inValue = this.jj;
+                GetFolderAndFileListCompletedEventHandler inValue = this.getFolderAndFileListCompleted;
                 GetFolderAndFileListCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetFolderAndFileListCompletedEventHandler newValue = ((GetFolderAndFileListCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jj, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getFolderAndFileListCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -324,22 +324,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event ExecuteDmlStatementCompletedEventHandler ExecuteDmlStatementCompleted {
             add {
-                ExecuteDmlStatementCompletedEventHandler inValue = this.jk;
+                ExecuteDmlStatementCompletedEventHandler inValue = this.executeDmlStatementCompleted;
                 ExecuteDmlStatementCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ExecuteDmlStatementCompletedEventHandler newValue = ((ExecuteDmlStatementCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jk, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.executeDmlStatementCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                ExecuteDmlStatementCompletedEventHandler inValue = this.jk;
+                ExecuteDmlStatementCompletedEventHandler inValue = this.executeDmlStatementCompleted;
                 ExecuteDmlStatementCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ExecuteDmlStatementCompletedEventHandler newValue = ((ExecuteDmlStatementCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jk, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.executeDmlStatementCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -351,22 +351,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event TableSchemaReaderCompletedEventHandler TableSchemaReaderCompleted {
             add {
-                TableSchemaReaderCompletedEventHandler inValue = this.jl;
+                TableSchemaReaderCompletedEventHandler inValue = this.tableSchemaReaderCompleted;
                 TableSchemaReaderCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     TableSchemaReaderCompletedEventHandler newValue = ((TableSchemaReaderCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jl, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.tableSchemaReaderCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                TableSchemaReaderCompletedEventHandler inValue = this.jl;
+                TableSchemaReaderCompletedEventHandler inValue = this.tableSchemaReaderCompleted;
                 TableSchemaReaderCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     TableSchemaReaderCompletedEventHandler newValue = ((TableSchemaReaderCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jl, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.tableSchemaReaderCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -378,22 +378,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event DecryptPasswordCompletedEventHandler DecryptPasswordCompleted {
             add {
-                DecryptPasswordCompletedEventHandler inValue = this.jm;
+                DecryptPasswordCompletedEventHandler inValue = this.decryptPasswordCompleted;
                 DecryptPasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     DecryptPasswordCompletedEventHandler newValue = ((DecryptPasswordCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jm, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.decryptPasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                DecryptPasswordCompletedEventHandler inValue = this.jm;
+                DecryptPasswordCompletedEventHandler inValue = this.decryptPasswordCompleted;
                 DecryptPasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     DecryptPasswordCompletedEventHandler newValue = ((DecryptPasswordCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jm, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.decryptPasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -405,22 +405,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event CheckOldPasswordCompletedEventHandler CheckOldPasswordCompleted {
             add {
-                CheckOldPasswordCompletedEventHandler inValue = this.jn;
+                CheckOldPasswordCompletedEventHandler inValue = this.checkOldPasswordCompleted;
                 CheckOldPasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     CheckOldPasswordCompletedEventHandler newValue = ((CheckOldPasswordCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jn, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.checkOldPasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                CheckOldPasswordCompletedEventHandler inValue = this.jn;
+                CheckOldPasswordCompletedEventHandler inValue = this.checkOldPasswordCompleted;
                 CheckOldPasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     CheckOldPasswordCompletedEventHandler newValue = ((CheckOldPasswordCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jn, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.checkOldPasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -432,22 +432,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event ChangePasswordCompletedEventHandler ChangePasswordCompleted {
             add {
-                ChangePasswordCompletedEventHandler inValue = this.jo;
+                ChangePasswordCompletedEventHandler inValue = this.changePasswordCompleted;
                 ChangePasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ChangePasswordCompletedEventHandler newValue = ((ChangePasswordCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jo, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                ChangePasswordCompletedEventHandler inValue = this.jo;
+                ChangePasswordCompletedEventHandler inValue = this.changePasswordCompleted;
                 ChangePasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ChangePasswordCompletedEventHandler newValue = ((ChangePasswordCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jo, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -459,22 +459,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event EncryptPasswordCompletedEventHandler EncryptPasswordCompleted {
             add {
-                EncryptPasswordCompletedEventHandler inValue = this.jp;
+                EncryptPasswordCompletedEventHandler inValue = this.encryptPasswordCompleted;
                 EncryptPasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     EncryptPasswordCompletedEventHandler newValue = ((EncryptPasswordCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jp, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.encryptPasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                EncryptPasswordCompletedEventHandler inValue = this.jp;
+                EncryptPasswordCompletedEventHandler inValue = this.encryptPasswordCompleted;
                 EncryptPasswordCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     EncryptPasswordCompletedEventHandler newValue = ((EncryptPasswordCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jp, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.encryptPasswordCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -486,22 +486,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event IsValidUserAtLoginCompletedEventHandler IsValidUserAtLoginCompleted {
             add {
-                IsValidUserAtLoginCompletedEventHandler inValue = this.jq;
+                IsValidUserAtLoginCompletedEventHandler inValue = this.isValidUserAtLoginCompleted;
                 IsValidUserAtLoginCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     IsValidUserAtLoginCompletedEventHandler newValue = ((IsValidUserAtLoginCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jq, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.isValidUserAtLoginCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                IsValidUserAtLoginCompletedEventHandler inValue = this.jq;
+                IsValidUserAtLoginCompletedEventHandler inValue = this.isValidUserAtLoginCompleted;
                 IsValidUserAtLoginCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     IsValidUserAtLoginCompletedEventHandler newValue = ((IsValidUserAtLoginCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jq, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.isValidUserAtLoginCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -513,22 +513,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event Func_Validate_ExternalUesr_LoginCompletedEventHandler Func_Validate_ExternalUesr_LoginCompleted {
             add {
-                Func_Validate_ExternalUesr_LoginCompletedEventHandler inValue = this.jr;
+                Func_Validate_ExternalUesr_LoginCompletedEventHandler inValue = this.func_Validate_ExternalUesr_LoginCompleted;
                 Func_Validate_ExternalUesr_LoginCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     Func_Validate_ExternalUesr_LoginCompletedEventHandler newValue = ((Func_Validate_ExternalUesr_LoginCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jr, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.func_Validate_ExternalUesr_LoginCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                Func_Validate_ExternalUesr_LoginCompletedEventHandler inValue = this.jr;
+                Func_Validate_ExternalUesr_LoginCompletedEventHandler inValue = this.func_Validate_ExternalUesr_LoginCompleted;
                 Func_Validate_ExternalUesr_LoginCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     Func_Validate_ExternalUesr_LoginCompletedEventHandler newValue = ((Func_Validate_ExternalUesr_LoginCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jr, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.func_Validate_ExternalUesr_LoginCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -540,22 +540,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event NcstLogoutCompletedEventHandler NcstLogoutCompleted {
             add {
-                NcstLogoutCompletedEventHandler inValue = this.js;
+                NcstLogoutCompletedEventHandler inValue = this.ncstLogoutCompleted;
                 NcstLogoutCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     NcstLogoutCompletedEventHandler newValue = ((NcstLogoutCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.js, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ncstLogoutCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                NcstLogoutCompletedEventHandler inValue = this.js;
+                NcstLogoutCompletedEventHandler inValue = this.ncstLogoutCompleted;
                 NcstLogoutCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     NcstLogoutCompletedEventHandler newValue = ((NcstLogoutCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.js, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ncstLogoutCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -567,22 +567,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event IsValidUserCompletedEventHandler IsValidUserCompleted {
             add {
-                IsValidUserCompletedEventHandler inValue = this.jt;
+                IsValidUserCompletedEventHandler inValue = this.isValidUserCompleted;
                 IsValidUserCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     IsValidUserCompletedEventHandler newValue = ((IsValidUserCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jt, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.isValidUserCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                IsValidUserCompletedEventHandler inValue = this.jt;
+                IsValidUserCompletedEventHandler inValue = this.isValidUserCompleted;
                 IsValidUserCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     IsValidUserCompletedEventHandler newValue = ((IsValidUserCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jt, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.isValidUserCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -594,22 +594,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event GetTableSchemaCompletedEventHandler GetTableSchemaCompleted {
             add {
-                GetTableSchemaCompletedEventHandler inValue = this.ju;
+                GetTableSchemaCompletedEventHandler inValue = this.getTableSchemaCompleted;
                 GetTableSchemaCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetTableSchemaCompletedEventHandler newValue = ((GetTableSchemaCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ju, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getTableSchemaCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                GetTableSchemaCompletedEventHandler inValue = this.ju;
+                GetTableSchemaCompletedEventHandler inValue = this.getTableSchemaCompleted;
                 GetTableSchemaCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetTableSchemaCompletedEventHandler newValue = ((GetTableSchemaCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ju, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getTableSchemaCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -621,22 +621,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event GetAppMenuIdCompletedEventHandler GetAppMenuIdCompleted {
             add {
-                GetAppMenuIdCompletedEventHandler inValue = this.jv;
+                GetAppMenuIdCompletedEventHandler inValue = this.getAppMenuIdCompleted;
                 GetAppMenuIdCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetAppMenuIdCompletedEventHandler newValue = ((GetAppMenuIdCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jv, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getAppMenuIdCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                GetAppMenuIdCompletedEventHandler inValue = this.jv;
+                GetAppMenuIdCompletedEventHandler inValue = this.getAppMenuIdCompleted;
                 GetAppMenuIdCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetAppMenuIdCompletedEventHandler newValue = ((GetAppMenuIdCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jv, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getAppMenuIdCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -648,22 +648,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveHTMLDocumentCompletedEventHandler SaveHTMLDocumentCompleted {
             add {
-                SaveHTMLDocumentCompletedEventHandler inValue = this.jw;
+                SaveHTMLDocumentCompletedEventHandler inValue = this.saveHTMLDocumentCompleted;
                 SaveHTMLDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveHTMLDocumentCompletedEventHandler newValue = ((SaveHTMLDocumentCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jw, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveHTMLDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveHTMLDocumentCompletedEventHandler inValue = this.jw;
+                SaveHTMLDocumentCompletedEventHandler inValue = this.saveHTMLDocumentCompleted;
                 SaveHTMLDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveHTMLDocumentCompletedEventHandler newValue = ((SaveHTMLDocumentCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jw, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveHTMLDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -675,22 +675,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event SaveDocumentCompletedEventHandler SaveDocumentCompleted {
             add {
-                SaveDocumentCompletedEventHandler inValue = this.jx;
+                SaveDocumentCompletedEventHandler inValue = this.saveDocumentCompleted;
                 SaveDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveDocumentCompletedEventHandler newValue = ((SaveDocumentCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jx, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                SaveDocumentCompletedEventHandler inValue = this.jx;
+                SaveDocumentCompletedEventHandler inValue = this.saveDocumentCompleted;
                 SaveDocumentCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     SaveDocumentCompletedEventHandler newValue = ((SaveDocumentCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jx, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.saveDocumentCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -702,22 +702,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event CopyFromCompletedEventHandler CopyFromCompleted {
             add {
-                CopyFromCompletedEventHandler inValue = this.jy;
+                CopyFromCompletedEventHandler inValue = this.copyFromCompleted;
                 CopyFromCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     CopyFromCompletedEventHandler newValue = ((CopyFromCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jy, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.copyFromCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                CopyFromCompletedEventHandler inValue = this.jy;
+                CopyFromCompletedEventHandler inValue = this.copyFromCompleted;
                 CopyFromCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     CopyFromCompletedEventHandler newValue = ((CopyFromCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jy, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.copyFromCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -729,22 +729,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event GetDocumentInfoCompletedEventHandler GetDocumentInfoCompleted {
             add {
-                GetDocumentInfoCompletedEventHandler inValue = this.jz;
+                GetDocumentInfoCompletedEventHandler inValue = this.getDocumentInfoCompleted;
                 GetDocumentInfoCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetDocumentInfoCompletedEventHandler newValue = ((GetDocumentInfoCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jz, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getDocumentInfoCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                GetDocumentInfoCompletedEventHandler inValue = this.jz;
+                GetDocumentInfoCompletedEventHandler inValue = this.getDocumentInfoCompleted;
                 GetDocumentInfoCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetDocumentInfoCompletedEventHandler newValue = ((GetDocumentInfoCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.jz, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getDocumentInfoCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -756,22 +756,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event GetBrowserDataCompletedEventHandler GetBrowserDataCompleted {
             add {
-                GetBrowserDataCompletedEventHandler inValue = this.ka;
+                GetBrowserDataCompletedEventHandler inValue = this.getBrowserDataCompleted;
                 GetBrowserDataCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetBrowserDataCompletedEventHandler newValue = ((GetBrowserDataCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ka, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getBrowserDataCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                GetBrowserDataCompletedEventHandler inValue = this.ka;
+                GetBrowserDataCompletedEventHandler inValue = this.getBrowserDataCompleted;
                 GetBrowserDataCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     GetBrowserDataCompletedEventHandler newValue = ((GetBrowserDataCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.ka, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getBrowserDataCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
@@ -783,22 +783,22 @@ namespace Reckoner.References.ReckonerService {
         /// </summary>
         public event ShowMasterDataCompletedEventHandler ShowMasterDataCompleted {
             add {
-                ShowMasterDataCompletedEventHandler inValue = this.kb;
+                ShowMasterDataCompletedEventHandler inValue = this.showMasterDataCompleted;
                 ShowMasterDataCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ShowMasterDataCompletedEventHandler newValue = ((ShowMasterDataCompletedEventHandler)(global::System.Delegate.Combine(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.kb, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.showMasterDataCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }
             remove {
-                ShowMasterDataCompletedEventHandler inValue = this.kb;
+                ShowMasterDataCompletedEventHandler inValue = this.showMasterDataCompleted;
                 ShowMasterDataCompletedEventHandler comparand;
                 do {
                     comparand = inValue;
                     ShowMasterDataCompletedEventHandler newValue = ((ShowMasterDataCompletedEventHandler)(global::System.Delegate.Remove(comparand, value)));
-                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.kb, newValue, comparand);
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.showMasterDataCompleted, newValue, comparand);
                 }
                 while ((object.ReferenceEquals(inValue, comparand) == false));
             }

@@ -5,61 +5,61 @@ namespace Reckoner.References.ReckonerService {
     
     public partial class Service {
         
-        private GetXmlLayoutCompletedEventHandler ja;
+        private GetXmlLayoutCompletedEventHandler getXmlLayoutCompleted;
         
-        private SaveXmlLayoutCompletedEventHandler jb;
+        private SaveXmlLayoutCompletedEventHandler saveXmlLayoutCompleted;
         
-        private SaveSalDocumentCompletedEventHandler jc;
+        private SaveSalDocumentCompletedEventHandler saveSalDocumentCompleted;
         
-        private SaveMastersDataCompletedEventHandler jd;
+        private SaveMastersDataCompletedEventHandler saveMastersDataCompleted;
         
-        private SaveReportDocumentCompletedEventHandler je;
+        private SaveReportDocumentCompletedEventHandler saveReportDocumentCompleted;
         
-        private GetProfileListCompletedEventHandler jf;
+        private GetProfileListCompletedEventHandler getProfileListCompleted;
         
-        private SaveAttachmentCompletedEventHandler jg;
+        private SaveAttachmentCompletedEventHandler saveAttachmentCompleted;
         
-        private ProfileEditCompletedEventHandler jh;
+        private ProfileEditCompletedEventHandler profileEditCompleted;
         
-        private ExecuteSelectStatementCompletedEventHandler ji;
+        private ExecuteSelectStatementCompletedEventHandler executeSelectStatementCompleted;
         
-        private GetFolderAndFileListCompletedEventHandler jj;
+        private GetFolderAndFileListCompletedEventHandler getFolderAndFileListCompleted;
         
-        private ExecuteDmlStatementCompletedEventHandler jk;
+        private ExecuteDmlStatementCompletedEventHandler executeDmlStatementCompleted;
         
-        private TableSchemaReaderCompletedEventHandler jl;
+        private TableSchemaReaderCompletedEventHandler tableSchemaReaderCompleted;
         
-        private DecryptPasswordCompletedEventHandler jm;
+        private DecryptPasswordCompletedEventHandler decryptPasswordCompleted;
         
-        private CheckOldPasswordCompletedEventHandler jn;
+        private CheckOldPasswordCompletedEventHandler checkOldPasswordCompleted;
         
-        private ChangePasswordCompletedEventHandler jo;
+        private ChangePasswordCompletedEventHandler changePasswordCompleted;
         
-        private EncryptPasswordCompletedEventHandler jp;
+        private EncryptPasswordCompletedEventHandler encryptPasswordCompleted;
         
-        private IsValidUserAtLoginCompletedEventHandler jq;
+        private IsValidUserAtLoginCompletedEventHandler isValidUserAtLoginCompleted;
         
-        private Func_Validate_ExternalUesr_LoginCompletedEventHandler jr;
+        private Func_Validate_ExternalUesr_LoginCompletedEventHandler func_Validate_ExternalUesr_LoginCompleted;
         
-        private NcstLogoutCompletedEventHandler js;
+        private NcstLogoutCompletedEventHandler ncstLogoutCompleted;
         
-        private IsValidUserCompletedEventHandler jt;
+        private IsValidUserCompletedEventHandler isValidUserCompleted;
         
-        private GetTableSchemaCompletedEventHandler ju;
+        private GetTableSchemaCompletedEventHandler getTableSchemaCompleted;
         
-        private GetAppMenuIdCompletedEventHandler jv;
+        private GetAppMenuIdCompletedEventHandler getAppMenuIdCompleted;
         
-        private SaveHTMLDocumentCompletedEventHandler jw;
+        private SaveHTMLDocumentCompletedEventHandler saveHTMLDocumentCompleted;
         
-        private SaveDocumentCompletedEventHandler jx;
+        private SaveDocumentCompletedEventHandler saveDocumentCompleted;
         
-        private CopyFromCompletedEventHandler jy;
+        private CopyFromCompletedEventHandler copyFromCompleted;
         
-        private GetDocumentInfoCompletedEventHandler jz;
+        private GetDocumentInfoCompletedEventHandler getDocumentInfoCompleted;
         
-        private GetBrowserDataCompletedEventHandler ka;
+        private GetBrowserDataCompletedEventHandler getBrowserDataCompleted;
         
-        private ShowMasterDataCompletedEventHandler kb;
+        private ShowMasterDataCompletedEventHandler showMasterDataCompleted;
         
         public event CCISaveHeaderCompletedEventHandler CCISaveHeaderCompleted;
         
@@ -84,9 +84,9 @@ namespace Reckoner.References.ReckonerService {
         public event SaveStageActivityMasterCompletedEventHandler SaveStageActivityMasterCompleted;
         
         private void OnCheckOldPasswordOperationCompleted(object arg) {
-            if ((this.jn != null)) {
+            if ((this.checkOldPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new CheckOldPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkOldPasswordCompleted(this, new CheckOldPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

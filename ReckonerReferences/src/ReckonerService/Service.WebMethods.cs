@@ -165,9 +165,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnGetXmlLayoutOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.getXmlLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ja(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getXmlLayoutCompleted(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveXmlLayoutOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.saveXmlLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveXmlLayoutCompleted(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveSalDocumentOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.saveSalDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveSalDocumentCompleted(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveMastersDataOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.saveMastersDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveMastersDataCompleted(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveReportDocumentOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.saveReportDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.je(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveReportDocumentCompleted(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnGetProfileListOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.getProfileListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jf(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProfileListCompleted(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnSaveAttachmentOperationCompleted(object arg) {
-            if ((this.jg != null)) {
+            if ((this.saveAttachmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jg(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveAttachmentCompleted(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnProfileEditOperationCompleted(object arg) {
-            if ((this.jh != null)) {
+            if ((this.profileEditCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jh(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.profileEditCompleted(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnExecuteSelectStatementOperationCompleted(object arg) {
-            if ((this.ji != null)) {
+            if ((this.executeSelectStatementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ji(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeSelectStatementCompleted(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnGetFolderAndFileListOperationCompleted(object arg) {
-            if ((this.jj != null)) {
+            if ((this.getFolderAndFileListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jj(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderAndFileListCompleted(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnExecuteDmlStatementOperationCompleted(object arg) {
-            if ((this.jk != null)) {
+            if ((this.executeDmlStatementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jk(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeDmlStatementCompleted(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnTableSchemaReaderOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.tableSchemaReaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tableSchemaReaderCompleted(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace Reckoner.References.ReckonerService {
         }
         
         private void OnDecryptPasswordOperationCompleted(object arg) {
-            if ((this.jm != null)) {
+            if ((this.decryptPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.decryptPasswordCompleted(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

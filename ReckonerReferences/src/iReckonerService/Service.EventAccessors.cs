@@ -15,7 +15,7 @@ namespace Reckoner.References.iReckonerService {
             add {
                 // A plain read is enough here. A stale value only costs one more turn of the loop,
                 // because the exchange rejects any snapshot that is no longer current.
-                GetXmlLayoutCompletedEventHandler d = this.fs;
+                GetXmlLayoutCompletedEventHandler d = this.getXmlLayoutCompleted;
                 GetXmlLayoutCompletedEventHandler g;
                 do {
                     // g is the snapshot the exchange compares against. On a retry, d already holds
@@ -37,13 +37,13 @@ namespace Reckoner.References.iReckonerService {
                     // field. Both read null, the first swaps null for A, and the second's swap
                     // fails and returns A. Its retry then stores A+B, so neither subscription is
                     // lost.
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fs, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getXmlLayoutCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             // Unsubscribing follows the same retry loop on the same field as add.
             remove {
-                GetXmlLayoutCompletedEventHandler d = this.fs;
+                GetXmlLayoutCompletedEventHandler d = this.getXmlLayoutCompleted;
                 GetXmlLayoutCompletedEventHandler g;
                 do {
                     g = d;
@@ -56,7 +56,7 @@ namespace Reckoner.References.iReckonerService {
                     // This is the same compare-and-swap as in add. Without the retry, a remove
                     // racing an add could store a list that drops the added handler or keeps the
                     // removed one.
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fs, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getXmlLayoutCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -68,22 +68,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event SaveXmlLayoutCompletedEventHandler SaveXmlLayoutCompleted {
             add {
-                SaveXmlLayoutCompletedEventHandler d = this.ft;
+                SaveXmlLayoutCompletedEventHandler d = this.saveXmlLayoutCompleted;
                 SaveXmlLayoutCompletedEventHandler g;
                 do {
                     g = d;
                     SaveXmlLayoutCompletedEventHandler c = ((SaveXmlLayoutCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.ft, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveXmlLayoutCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                SaveXmlLayoutCompletedEventHandler d = this.ft;
+                SaveXmlLayoutCompletedEventHandler d = this.saveXmlLayoutCompleted;
                 SaveXmlLayoutCompletedEventHandler g;
                 do {
                     g = d;
                     SaveXmlLayoutCompletedEventHandler c = ((SaveXmlLayoutCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.ft, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveXmlLayoutCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -94,22 +94,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event SaveSalDocumentCompletedEventHandler SaveSalDocumentCompleted {
             add {
-                SaveSalDocumentCompletedEventHandler d = this.fu;
+                SaveSalDocumentCompletedEventHandler d = this.saveSalDocumentCompleted;
                 SaveSalDocumentCompletedEventHandler g;
                 do {
                     g = d;
                     SaveSalDocumentCompletedEventHandler c = ((SaveSalDocumentCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fu, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveSalDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                SaveSalDocumentCompletedEventHandler d = this.fu;
+                SaveSalDocumentCompletedEventHandler d = this.saveSalDocumentCompleted;
                 SaveSalDocumentCompletedEventHandler g;
                 do {
                     g = d;
                     SaveSalDocumentCompletedEventHandler c = ((SaveSalDocumentCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fu, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveSalDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -121,22 +121,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event SaveMastersDataCompletedEventHandler SaveMastersDataCompleted {
             add {
-                SaveMastersDataCompletedEventHandler d = this.fv;
+                SaveMastersDataCompletedEventHandler d = this.saveMastersDataCompleted;
                 SaveMastersDataCompletedEventHandler g;
                 do {
                     g = d;
                     SaveMastersDataCompletedEventHandler c = ((SaveMastersDataCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fv, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveMastersDataCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                SaveMastersDataCompletedEventHandler d = this.fv;
+                SaveMastersDataCompletedEventHandler d = this.saveMastersDataCompleted;
                 SaveMastersDataCompletedEventHandler g;
                 do {
                     g = d;
                     SaveMastersDataCompletedEventHandler c = ((SaveMastersDataCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fv, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveMastersDataCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -147,22 +147,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event SaveReportDocumentCompletedEventHandler SaveReportDocumentCompleted {
             add {
-                SaveReportDocumentCompletedEventHandler d = this.fw;
+                SaveReportDocumentCompletedEventHandler d = this.saveReportDocumentCompleted;
                 SaveReportDocumentCompletedEventHandler g;
                 do {
                     g = d;
                     SaveReportDocumentCompletedEventHandler c = ((SaveReportDocumentCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fw, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveReportDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                SaveReportDocumentCompletedEventHandler d = this.fw;
+                SaveReportDocumentCompletedEventHandler d = this.saveReportDocumentCompleted;
                 SaveReportDocumentCompletedEventHandler g;
                 do {
                     g = d;
                     SaveReportDocumentCompletedEventHandler c = ((SaveReportDocumentCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fw, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveReportDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -174,22 +174,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event GetProfileListCompletedEventHandler GetProfileListCompleted {
             add {
-                GetProfileListCompletedEventHandler d = this.fx;
+                GetProfileListCompletedEventHandler d = this.getProfileListCompleted;
                 GetProfileListCompletedEventHandler g;
                 do {
                     g = d;
                     GetProfileListCompletedEventHandler c = ((GetProfileListCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fx, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getProfileListCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                GetProfileListCompletedEventHandler d = this.fx;
+                GetProfileListCompletedEventHandler d = this.getProfileListCompleted;
                 GetProfileListCompletedEventHandler g;
                 do {
                     g = d;
                     GetProfileListCompletedEventHandler c = ((GetProfileListCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fx, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getProfileListCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -201,22 +201,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event SaveAttachmentCompletedEventHandler SaveAttachmentCompleted {
             add {
-                SaveAttachmentCompletedEventHandler d = this.fy;
+                SaveAttachmentCompletedEventHandler d = this.saveAttachmentCompleted;
                 SaveAttachmentCompletedEventHandler g;
                 do {
                     g = d;
                     SaveAttachmentCompletedEventHandler c = ((SaveAttachmentCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fy, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveAttachmentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                SaveAttachmentCompletedEventHandler d = this.fy;
+                SaveAttachmentCompletedEventHandler d = this.saveAttachmentCompleted;
                 SaveAttachmentCompletedEventHandler g;
                 do {
                     g = d;
                     SaveAttachmentCompletedEventHandler c = ((SaveAttachmentCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fy, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveAttachmentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -227,22 +227,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event ProfileEditCompletedEventHandler ProfileEditCompleted {
             add {
-                ProfileEditCompletedEventHandler d = this.fz;
+                ProfileEditCompletedEventHandler d = this.profileEditCompleted;
                 ProfileEditCompletedEventHandler g;
                 do {
                     g = d;
                     ProfileEditCompletedEventHandler c = ((ProfileEditCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fz, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.profileEditCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                ProfileEditCompletedEventHandler d = this.fz;
+                ProfileEditCompletedEventHandler d = this.profileEditCompleted;
                 ProfileEditCompletedEventHandler g;
                 do {
                     g = d;
                     ProfileEditCompletedEventHandler c = ((ProfileEditCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.fz, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.profileEditCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -253,22 +253,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event ExecuteSelectStatementCompletedEventHandler ExecuteSelectStatementCompleted {
             add {
-                ExecuteSelectStatementCompletedEventHandler d = this.ga;
+                ExecuteSelectStatementCompletedEventHandler d = this.executeSelectStatementCompleted;
                 ExecuteSelectStatementCompletedEventHandler g;
                 do {
                     g = d;
                     ExecuteSelectStatementCompletedEventHandler c = ((ExecuteSelectStatementCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.ga, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.executeSelectStatementCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                ExecuteSelectStatementCompletedEventHandler d = this.ga;
+                ExecuteSelectStatementCompletedEventHandler d = this.executeSelectStatementCompleted;
                 ExecuteSelectStatementCompletedEventHandler g;
                 do {
                     g = d;
                     ExecuteSelectStatementCompletedEventHandler c = ((ExecuteSelectStatementCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.ga, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.executeSelectStatementCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -279,22 +279,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event GetFolderAndFileListCompletedEventHandler GetFolderAndFileListCompleted {
             add {
-                GetFolderAndFileListCompletedEventHandler d = this.gb;
+                GetFolderAndFileListCompletedEventHandler d = this.getFolderAndFileListCompleted;
                 GetFolderAndFileListCompletedEventHandler g;
                 do {
                     g = d;
                     GetFolderAndFileListCompletedEventHandler c = ((GetFolderAndFileListCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gb, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getFolderAndFileListCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                GetFolderAndFileListCompletedEventHandler d = this.gb;
+                GetFolderAndFileListCompletedEventHandler d = this.getFolderAndFileListCompleted;
                 GetFolderAndFileListCompletedEventHandler g;
                 do {
                     g = d;
                     GetFolderAndFileListCompletedEventHandler c = ((GetFolderAndFileListCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gb, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getFolderAndFileListCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -305,22 +305,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event ExecuteDmlStatementCompletedEventHandler ExecuteDmlStatementCompleted {
             add {
-                ExecuteDmlStatementCompletedEventHandler d = this.gc;
+                ExecuteDmlStatementCompletedEventHandler d = this.executeDmlStatementCompleted;
                 ExecuteDmlStatementCompletedEventHandler g;
                 do {
                     g = d;
                     ExecuteDmlStatementCompletedEventHandler c = ((ExecuteDmlStatementCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gc, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.executeDmlStatementCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                ExecuteDmlStatementCompletedEventHandler d = this.gc;
+                ExecuteDmlStatementCompletedEventHandler d = this.executeDmlStatementCompleted;
                 ExecuteDmlStatementCompletedEventHandler g;
                 do {
                     g = d;
                     ExecuteDmlStatementCompletedEventHandler c = ((ExecuteDmlStatementCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gc, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.executeDmlStatementCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -331,22 +331,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event TableSchemaReaderCompletedEventHandler TableSchemaReaderCompleted {
             add {
-                TableSchemaReaderCompletedEventHandler d = this.gd;
+                TableSchemaReaderCompletedEventHandler d = this.tableSchemaReaderCompleted;
                 TableSchemaReaderCompletedEventHandler g;
                 do {
                     g = d;
                     TableSchemaReaderCompletedEventHandler c = ((TableSchemaReaderCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gd, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.tableSchemaReaderCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                TableSchemaReaderCompletedEventHandler d = this.gd;
+                TableSchemaReaderCompletedEventHandler d = this.tableSchemaReaderCompleted;
                 TableSchemaReaderCompletedEventHandler g;
                 do {
                     g = d;
                     TableSchemaReaderCompletedEventHandler c = ((TableSchemaReaderCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gd, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.tableSchemaReaderCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -357,22 +357,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event DecryptPasswordCompletedEventHandler DecryptPasswordCompleted {
             add {
-                DecryptPasswordCompletedEventHandler d = this.ge;
+                DecryptPasswordCompletedEventHandler d = this.decryptPasswordCompleted;
                 DecryptPasswordCompletedEventHandler g;
                 do {
                     g = d;
                     DecryptPasswordCompletedEventHandler c = ((DecryptPasswordCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.ge, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.decryptPasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                DecryptPasswordCompletedEventHandler d = this.ge;
+                DecryptPasswordCompletedEventHandler d = this.decryptPasswordCompleted;
                 DecryptPasswordCompletedEventHandler g;
                 do {
                     g = d;
                     DecryptPasswordCompletedEventHandler c = ((DecryptPasswordCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.ge, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.decryptPasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -383,22 +383,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event CheckOldPasswordCompletedEventHandler CheckOldPasswordCompleted {
             add {
-                CheckOldPasswordCompletedEventHandler d = this.gf;
+                CheckOldPasswordCompletedEventHandler d = this.checkOldPasswordCompleted;
                 CheckOldPasswordCompletedEventHandler g;
                 do {
                     g = d;
                     CheckOldPasswordCompletedEventHandler c = ((CheckOldPasswordCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gf, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.checkOldPasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                CheckOldPasswordCompletedEventHandler d = this.gf;
+                CheckOldPasswordCompletedEventHandler d = this.checkOldPasswordCompleted;
                 CheckOldPasswordCompletedEventHandler g;
                 do {
                     g = d;
                     CheckOldPasswordCompletedEventHandler c = ((CheckOldPasswordCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gf, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.checkOldPasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -409,22 +409,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event ChangePasswordCompletedEventHandler ChangePasswordCompleted {
             add {
-                ChangePasswordCompletedEventHandler d = this.gg;
+                ChangePasswordCompletedEventHandler d = this.changePasswordCompleted;
                 ChangePasswordCompletedEventHandler g;
                 do {
                     g = d;
                     ChangePasswordCompletedEventHandler c = ((ChangePasswordCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gg, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                ChangePasswordCompletedEventHandler d = this.gg;
+                ChangePasswordCompletedEventHandler d = this.changePasswordCompleted;
                 ChangePasswordCompletedEventHandler g;
                 do {
                     g = d;
                     ChangePasswordCompletedEventHandler c = ((ChangePasswordCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gg, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.changePasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -435,22 +435,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event EncryptPasswordCompletedEventHandler EncryptPasswordCompleted {
             add {
-                EncryptPasswordCompletedEventHandler d = this.gh;
+                EncryptPasswordCompletedEventHandler d = this.encryptPasswordCompleted;
                 EncryptPasswordCompletedEventHandler g;
                 do {
                     g = d;
                     EncryptPasswordCompletedEventHandler c = ((EncryptPasswordCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gh, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.encryptPasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                EncryptPasswordCompletedEventHandler d = this.gh;
+                EncryptPasswordCompletedEventHandler d = this.encryptPasswordCompleted;
                 EncryptPasswordCompletedEventHandler g;
                 do {
                     g = d;
                     EncryptPasswordCompletedEventHandler c = ((EncryptPasswordCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gh, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.encryptPasswordCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -461,22 +461,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event IsValidUserAtLoginCompletedEventHandler IsValidUserAtLoginCompleted {
             add {
-                IsValidUserAtLoginCompletedEventHandler d = this.gi;
+                IsValidUserAtLoginCompletedEventHandler d = this.isValidUserAtLoginCompleted;
                 IsValidUserAtLoginCompletedEventHandler g;
                 do {
                     g = d;
                     IsValidUserAtLoginCompletedEventHandler c = ((IsValidUserAtLoginCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gi, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.isValidUserAtLoginCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                IsValidUserAtLoginCompletedEventHandler d = this.gi;
+                IsValidUserAtLoginCompletedEventHandler d = this.isValidUserAtLoginCompleted;
                 IsValidUserAtLoginCompletedEventHandler g;
                 do {
                     g = d;
                     IsValidUserAtLoginCompletedEventHandler c = ((IsValidUserAtLoginCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gi, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.isValidUserAtLoginCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -487,22 +487,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event Func_Validate_ExternalUesr_LoginCompletedEventHandler Func_Validate_ExternalUesr_LoginCompleted {
             add {
-                Func_Validate_ExternalUesr_LoginCompletedEventHandler d = this.gj;
+                Func_Validate_ExternalUesr_LoginCompletedEventHandler d = this.func_Validate_ExternalUesr_LoginCompleted;
                 Func_Validate_ExternalUesr_LoginCompletedEventHandler g;
                 do {
                     g = d;
                     Func_Validate_ExternalUesr_LoginCompletedEventHandler c = ((Func_Validate_ExternalUesr_LoginCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gj, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.func_Validate_ExternalUesr_LoginCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                Func_Validate_ExternalUesr_LoginCompletedEventHandler d = this.gj;
+                Func_Validate_ExternalUesr_LoginCompletedEventHandler d = this.func_Validate_ExternalUesr_LoginCompleted;
                 Func_Validate_ExternalUesr_LoginCompletedEventHandler g;
                 do {
                     g = d;
                     Func_Validate_ExternalUesr_LoginCompletedEventHandler c = ((Func_Validate_ExternalUesr_LoginCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gj, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.func_Validate_ExternalUesr_LoginCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -513,22 +513,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event AlrorioLogoutCompletedEventHandler AlrorioLogoutCompleted {
             add {
-                AlrorioLogoutCompletedEventHandler d = this.gk;
+                AlrorioLogoutCompletedEventHandler d = this.alrorioLogoutCompleted;
                 AlrorioLogoutCompletedEventHandler g;
                 do {
                     g = d;
                     AlrorioLogoutCompletedEventHandler c = ((AlrorioLogoutCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gk, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.alrorioLogoutCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                AlrorioLogoutCompletedEventHandler d = this.gk;
+                AlrorioLogoutCompletedEventHandler d = this.alrorioLogoutCompleted;
                 AlrorioLogoutCompletedEventHandler g;
                 do {
                     g = d;
                     AlrorioLogoutCompletedEventHandler c = ((AlrorioLogoutCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gk, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.alrorioLogoutCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -539,22 +539,22 @@ namespace Reckoner.References.iReckonerService {
         /// </summary>
         public event IsValidUserCompletedEventHandler IsValidUserCompleted {
             add {
-                IsValidUserCompletedEventHandler d = this.gl;
+                IsValidUserCompletedEventHandler d = this.isValidUserCompleted;
                 IsValidUserCompletedEventHandler g;
                 do {
                     g = d;
                     IsValidUserCompletedEventHandler c = ((IsValidUserCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gl, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.isValidUserCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove {
-                IsValidUserCompletedEventHandler d = this.gl;
+                IsValidUserCompletedEventHandler d = this.isValidUserCompleted;
                 IsValidUserCompletedEventHandler g;
                 do {
                     g = d;
                     IsValidUserCompletedEventHandler c = ((IsValidUserCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gl, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.isValidUserCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -567,25 +567,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                GetTableSchemaCompletedEventHandler d = this.gm;
+                GetTableSchemaCompletedEventHandler d = this.getTableSchemaCompleted;
                 GetTableSchemaCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetTableSchemaCompletedEventHandler c = ((GetTableSchemaCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gm, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getTableSchemaCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                GetTableSchemaCompletedEventHandler d = this.gm;
+                GetTableSchemaCompletedEventHandler d = this.getTableSchemaCompleted;
                 GetTableSchemaCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetTableSchemaCompletedEventHandler c = ((GetTableSchemaCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gm, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getTableSchemaCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -598,25 +598,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                GetAppMenuIdCompletedEventHandler d = this.gn;
+                GetAppMenuIdCompletedEventHandler d = this.getAppMenuIdCompleted;
                 GetAppMenuIdCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetAppMenuIdCompletedEventHandler c = ((GetAppMenuIdCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gn, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getAppMenuIdCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                GetAppMenuIdCompletedEventHandler d = this.gn;
+                GetAppMenuIdCompletedEventHandler d = this.getAppMenuIdCompleted;
                 GetAppMenuIdCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetAppMenuIdCompletedEventHandler c = ((GetAppMenuIdCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gn, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getAppMenuIdCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -629,25 +629,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                SaveHTMLDocumentCompletedEventHandler d = this.go;
+                SaveHTMLDocumentCompletedEventHandler d = this.saveHTMLDocumentCompleted;
                 SaveHTMLDocumentCompletedEventHandler g;
                 do
                 {
                     g = d;
                     SaveHTMLDocumentCompletedEventHandler c = ((SaveHTMLDocumentCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.go, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveHTMLDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                SaveHTMLDocumentCompletedEventHandler d = this.go;
+                SaveHTMLDocumentCompletedEventHandler d = this.saveHTMLDocumentCompleted;
                 SaveHTMLDocumentCompletedEventHandler g;
                 do
                 {
                     g = d;
                     SaveHTMLDocumentCompletedEventHandler c = ((SaveHTMLDocumentCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.go, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveHTMLDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -660,25 +660,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                SaveDocumentCompletedEventHandler d = this.gp;
+                SaveDocumentCompletedEventHandler d = this.saveDocumentCompleted;
                 SaveDocumentCompletedEventHandler g;
                 do
                 {
                     g = d;
                     SaveDocumentCompletedEventHandler c = ((SaveDocumentCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gp, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                SaveDocumentCompletedEventHandler d = this.gp;
+                SaveDocumentCompletedEventHandler d = this.saveDocumentCompleted;
                 SaveDocumentCompletedEventHandler g;
                 do
                 {
                     g = d;
                     SaveDocumentCompletedEventHandler c = ((SaveDocumentCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gp, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.saveDocumentCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -691,25 +691,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                CopyFromCompletedEventHandler d = this.gq;
+                CopyFromCompletedEventHandler d = this.copyFromCompleted;
                 CopyFromCompletedEventHandler g;
                 do
                 {
                     g = d;
                     CopyFromCompletedEventHandler c = ((CopyFromCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gq, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.copyFromCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                CopyFromCompletedEventHandler d = this.gq;
+                CopyFromCompletedEventHandler d = this.copyFromCompleted;
                 CopyFromCompletedEventHandler g;
                 do
                 {
                     g = d;
                     CopyFromCompletedEventHandler c = ((CopyFromCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gq, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.copyFromCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -722,25 +722,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                GetDocumentInfoCompletedEventHandler d = this.gr;
+                GetDocumentInfoCompletedEventHandler d = this.getDocumentInfoCompleted;
                 GetDocumentInfoCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetDocumentInfoCompletedEventHandler c = ((GetDocumentInfoCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gr, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getDocumentInfoCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                GetDocumentInfoCompletedEventHandler d = this.gr;
+                GetDocumentInfoCompletedEventHandler d = this.getDocumentInfoCompleted;
                 GetDocumentInfoCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetDocumentInfoCompletedEventHandler c = ((GetDocumentInfoCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gr, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getDocumentInfoCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -753,25 +753,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                GetBrowserDataCompletedEventHandler d = this.gs;
+                GetBrowserDataCompletedEventHandler d = this.getBrowserDataCompleted;
                 GetBrowserDataCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetBrowserDataCompletedEventHandler c = ((GetBrowserDataCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gs, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getBrowserDataCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                GetBrowserDataCompletedEventHandler d = this.gs;
+                GetBrowserDataCompletedEventHandler d = this.getBrowserDataCompleted;
                 GetBrowserDataCompletedEventHandler g;
                 do
                 {
                     g = d;
                     GetBrowserDataCompletedEventHandler c = ((GetBrowserDataCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gs, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.getBrowserDataCompleted, c, g);
                 }
                 while ((object)d != g);
             }
@@ -784,25 +784,25 @@ namespace Reckoner.References.iReckonerService {
         {
             add
             {
-                ShowMasterDataCompletedEventHandler d = this.gt;
+                ShowMasterDataCompletedEventHandler d = this.showMasterDataCompleted;
                 ShowMasterDataCompletedEventHandler g;
                 do
                 {
                     g = d;
                     ShowMasterDataCompletedEventHandler c = ((ShowMasterDataCompletedEventHandler)(global::System.Delegate.Combine(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gt, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.showMasterDataCompleted, c, g);
                 }
                 while ((object)d != g);
             }
             remove
             {
-                ShowMasterDataCompletedEventHandler d = this.gt;
+                ShowMasterDataCompletedEventHandler d = this.showMasterDataCompleted;
                 ShowMasterDataCompletedEventHandler g;
                 do
                 {
                     g = d;
                     ShowMasterDataCompletedEventHandler c = ((ShowMasterDataCompletedEventHandler)(global::System.Delegate.Remove(g, value)));
-                    d = System.Threading.Interlocked.CompareExchange(ref this.gt, c, g);
+                    d = System.Threading.Interlocked.CompareExchange(ref this.showMasterDataCompleted, c, g);
                 }
                 while ((object)d != g);
             }

@@ -5,61 +5,61 @@ namespace Reckoner.References.iReckonerService {
     
     public partial class Service {
         
-        private GetXmlLayoutCompletedEventHandler fs;
+        private GetXmlLayoutCompletedEventHandler getXmlLayoutCompleted;
         
-        private SaveXmlLayoutCompletedEventHandler ft;
+        private SaveXmlLayoutCompletedEventHandler saveXmlLayoutCompleted;
         
-        private SaveSalDocumentCompletedEventHandler fu;
+        private SaveSalDocumentCompletedEventHandler saveSalDocumentCompleted;
         
-        private SaveMastersDataCompletedEventHandler fv;
+        private SaveMastersDataCompletedEventHandler saveMastersDataCompleted;
         
-        private SaveReportDocumentCompletedEventHandler fw;
+        private SaveReportDocumentCompletedEventHandler saveReportDocumentCompleted;
         
-        private GetProfileListCompletedEventHandler fx;
+        private GetProfileListCompletedEventHandler getProfileListCompleted;
         
-        private SaveAttachmentCompletedEventHandler fy;
+        private SaveAttachmentCompletedEventHandler saveAttachmentCompleted;
         
-        private ProfileEditCompletedEventHandler fz;
+        private ProfileEditCompletedEventHandler profileEditCompleted;
         
-        private ExecuteSelectStatementCompletedEventHandler ga;
+        private ExecuteSelectStatementCompletedEventHandler executeSelectStatementCompleted;
         
-        private GetFolderAndFileListCompletedEventHandler gb;
+        private GetFolderAndFileListCompletedEventHandler getFolderAndFileListCompleted;
         
-        private ExecuteDmlStatementCompletedEventHandler gc;
+        private ExecuteDmlStatementCompletedEventHandler executeDmlStatementCompleted;
         
-        private TableSchemaReaderCompletedEventHandler gd;
+        private TableSchemaReaderCompletedEventHandler tableSchemaReaderCompleted;
         
-        private DecryptPasswordCompletedEventHandler ge;
+        private DecryptPasswordCompletedEventHandler decryptPasswordCompleted;
         
-        private CheckOldPasswordCompletedEventHandler gf;
+        private CheckOldPasswordCompletedEventHandler checkOldPasswordCompleted;
         
-        private ChangePasswordCompletedEventHandler gg;
+        private ChangePasswordCompletedEventHandler changePasswordCompleted;
         
-        private EncryptPasswordCompletedEventHandler gh;
+        private EncryptPasswordCompletedEventHandler encryptPasswordCompleted;
         
-        private IsValidUserAtLoginCompletedEventHandler gi;
+        private IsValidUserAtLoginCompletedEventHandler isValidUserAtLoginCompleted;
         
-        private Func_Validate_ExternalUesr_LoginCompletedEventHandler gj;
+        private Func_Validate_ExternalUesr_LoginCompletedEventHandler func_Validate_ExternalUesr_LoginCompleted;
         
-        private AlrorioLogoutCompletedEventHandler gk;
+        private AlrorioLogoutCompletedEventHandler alrorioLogoutCompleted;
         
-        private IsValidUserCompletedEventHandler gl;
+        private IsValidUserCompletedEventHandler isValidUserCompleted;
         
-        private GetTableSchemaCompletedEventHandler gm;
+        private GetTableSchemaCompletedEventHandler getTableSchemaCompleted;
         
-        private GetAppMenuIdCompletedEventHandler gn;
+        private GetAppMenuIdCompletedEventHandler getAppMenuIdCompleted;
         
-        private SaveHTMLDocumentCompletedEventHandler go;
+        private SaveHTMLDocumentCompletedEventHandler saveHTMLDocumentCompleted;
         
-        private SaveDocumentCompletedEventHandler gp;
+        private SaveDocumentCompletedEventHandler saveDocumentCompleted;
         
-        private CopyFromCompletedEventHandler gq;
+        private CopyFromCompletedEventHandler copyFromCompleted;
         
-        private GetDocumentInfoCompletedEventHandler gr;
+        private GetDocumentInfoCompletedEventHandler getDocumentInfoCompleted;
         
-        private GetBrowserDataCompletedEventHandler gs;
+        private GetBrowserDataCompletedEventHandler getBrowserDataCompleted;
         
-        private ShowMasterDataCompletedEventHandler gt;
+        private ShowMasterDataCompletedEventHandler showMasterDataCompleted;
         
         public event CCISaveHeaderCompletedEventHandler CCISaveHeaderCompleted;
         
@@ -84,9 +84,9 @@ namespace Reckoner.References.iReckonerService {
         public event SaveStageActivityMasterCompletedEventHandler SaveStageActivityMasterCompleted;
         
         private void OnCheckOldPasswordOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.checkOldPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new CheckOldPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkOldPasswordCompleted(this, new CheckOldPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -169,9 +169,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnGetXmlLayoutOperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.getXmlLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getXmlLayoutCompleted(this, new GetXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveXmlLayoutOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.saveXmlLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveXmlLayoutCompleted(this, new SaveXmlLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveSalDocumentOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.saveSalDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveSalDocumentCompleted(this, new SaveSalDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveMastersDataOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.saveMastersDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveMastersDataCompleted(this, new SaveMastersDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveReportDocumentOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.saveReportDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveReportDocumentCompleted(this, new SaveReportDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnGetProfileListOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.getProfileListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProfileListCompleted(this, new GetProfileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnSaveAttachmentOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.saveAttachmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveAttachmentCompleted(this, new SaveAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnProfileEditOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.profileEditCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.profileEditCompleted(this, new ProfileEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnExecuteSelectStatementOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.executeSelectStatementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeSelectStatementCompleted(this, new ExecuteSelectStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnGetFolderAndFileListOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.getFolderAndFileListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderAndFileListCompleted(this, new GetFolderAndFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnExecuteDmlStatementOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.executeDmlStatementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeDmlStatementCompleted(this, new ExecuteDmlStatementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,9 +509,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnTableSchemaReaderOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.tableSchemaReaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tableSchemaReaderCompleted(this, new TableSchemaReaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Reckoner.References.iReckonerService {
         }
         
         private void OnDecryptPasswordOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.decryptPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.decryptPasswordCompleted(this, new DecryptPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
