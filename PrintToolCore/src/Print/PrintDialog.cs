@@ -42,7 +42,7 @@ namespace PrintToolCore.Print
         public List<string> PrintNameList = new List<string> { };
         public System.Windows.Forms.Form MdiContainer=null;
         System.Drawing.Printing.PrinterSettings _settings = new System.Drawing.Printing.PrinterSettings();
-        public static string ___xxx = "";
+        public static string LastStage = "";
         CoreFunc core_obj = new CoreFunc();
         DataTable _DtSource=null;
         DataRow _DrSource=null;
@@ -296,12 +296,12 @@ namespace PrintToolCore.Print
 
         /// <summary>
         /// Builds the report for the selected template and fills it with data. It returns the ready
-        /// report unchanged if one was passed in, and null for the control constructor. ___xxx
+        /// report unchanged if one was passed in, and null for the control constructor. LastStage
         /// records the last stage reached ("1" to "4"). ExportDocument adds "0" and "5" to "7".
         /// </summary>
         private XtraReport LoadReport()
         {
-            ___xxx = "1";
+            LastStage = "1";
             if (printable_report != null)
                 return printable_report;
 
@@ -337,12 +337,12 @@ namespace PrintToolCore.Print
                     PrintToolCore.Report.DocVoucherReport voucherPrint = new PrintToolCore.Report.DocVoucherReport();
                     if (f)
                         voucherPrint.LoadLayout(templetPath);
-                    ___xxx = "2";
+                    LastStage = "2";
                     PrintData pd = new PrintData();
                     PrintToolCore.DataSources.VoucherDocumentSource vsd = pd.GetVoucherData(_compid, _docid, _unitid, _doctyp, _docslno);
-                    ___xxx = "3";
+                    LastStage = "3";
                     voucherPrint.LoadReport(vsd);
-                    ___xxx = "4";
+                    LastStage = "4";
                     return voucherPrint;
                 }
                 else if (_docid == "30000083")  // V4 SAL_DOC11_HLD_RT_NORM
@@ -350,12 +350,12 @@ namespace PrintToolCore.Print
                     PrintToolCore.Report.DocSalReport voucherPrint = new PrintToolCore.Report.DocSalReport();
                     if (f)
                         voucherPrint.LoadLayout(templetPath);
-                    ___xxx = "2";
+                    LastStage = "2";
                     PrintData pd = new PrintData();
                     PrintToolCore.DataSources.DocumentSalSource vsd = pd.GetSalData(_compid, _docid, _unitid, _doctyp, _docslno, _empId);
-                    ___xxx = "3";
+                    LastStage = "3";
                     voucherPrint.LoadReport(vsd);
-                    ___xxx = "4";
+                    LastStage = "4";
                     return voucherPrint;
                 }
                 else if (Current.TamplateName.Contains("{Custom}"))
@@ -377,12 +377,12 @@ namespace PrintToolCore.Print
                     PrintToolCore.Report.DocReport docPrint = new PrintToolCore.Report.DocReport();
                     if (f)
                         docPrint.LoadLayout(templetPath);
-                    ___xxx = "2";
+                    LastStage = "2";
                     PrintData pd = new PrintData();
                     PrintToolCore.DataSources.DocumentSource ds = pd.GetData(_compid, _docid, _unitid, _doctyp, _docslno, Current.TamplateName);
-                    ___xxx = "3";
+                    LastStage = "3";
                     docPrint.LoadReport(ds);
-                    ___xxx = "4";
+                    LastStage = "4";
                     return docPrint;
                 }
             }
@@ -894,21 +894,21 @@ namespace PrintToolCore.Print
             }
             else
             {
-                ___xxx = "0";
+                LastStage = "0";
                 PrintHelper ph = new PrintHelper();
                 XtraReport rpt = LoadReport();
                 if (rpt == null)
                     return;
                 rpt.RequestParameters = false;
                 rpt.CreateDocument();
-                ___xxx = "5";
+                LastStage = "5";
                 DevExpress.XtraReports.UI.ReportPrintTool pt = new DevExpress.XtraReports.UI.ReportPrintTool(rpt);
                 pt.PrintingSystem.StartPrint +=new PrintDocumentEventHandler(PrintingSystem_StartPrint);
 
                 setPrintingOptionsByUser(ref rpt);
-                ___xxx = "6";
+                LastStage = "6";
                 ph.ExportFile(rpt, filepath, exptyp);
-                ___xxx = "7";
+                LastStage = "7";
             }
         }
         /// <summary>
