@@ -86,7 +86,7 @@ namespace PrintToolCore
             if (Type == typeof(DateTime))
                 return ((Row[Column] == DBNull.Value) ? DateTime.MinValue : Row.Field<DateTime>(Column));
             else if (Type == typeof(decimal))
-                return Row[Column] == DBNull.Value ? (decimal)0 : Convert.ToDecimal(Row[Column]);
+                return Row[Column] == DBNull.Value ? 0m : Convert.ToDecimal(Row[Column]);
             else if (Type == typeof(int))
                 return Row[Column] == DBNull.Value ? 0 : Convert.ToInt32(Row[Column]);
             else if (Type == typeof(short))

@@ -847,7 +847,7 @@ namespace Print.R3.TemplatePrint
             brick.Format = format;
             brick.PageInfo = info;
             brick.Sides = BorderSide.None;
-            brick.Rect = new RectangleF(0, 0, 0, (float)18 / scalefactor);
+            brick.Rect = new RectangleF(0, 0, 0, 18f / scalefactor);
             brick.AutoWidth = true;
 
             return brick;

@@ -255,7 +255,7 @@ namespace PrintToolCore.Report
             InitDataSource();
             // Set after InitializeComponent so this font replaces the one assigned in the designer
             // code.
-            this.Font = new Font(new FontFamily("Tahoma"), (float)8.25);
+            this.Font = new Font(new FontFamily("Tahoma"), 8.25F);
         }
 
         public void InitDataSource()
