@@ -929,7 +929,7 @@ namespace Reporting
             grd.LoadTemplate(Obj_ID);
         }
 
-        public void sss()
+        public void SaveGridToExcel()
         {
             if (grd == null) return;
             grd.SaveToExcel(saveFileDialog1.FileName, ds);
@@ -946,7 +946,7 @@ namespace Reporting
                 {
                     // The save runs on a thread-pool thread through BeginInvoke, so the dialog
                     // returns at once and no completion is reported.
-                    new MyDelegate(sss).BeginInvoke(null, null);
+                    new MyDelegate(SaveGridToExcel).BeginInvoke(null, null);
                 }
             }
             

@@ -369,12 +369,12 @@ namespace iReckoner.Usc
             foreach (DataRow d in gg.Tables[0].Rows)
             {
                 ii = new ToolStripMenuItem(((DateTime)d[0]).ToString("MMM-yyyy") + " TO " +((DateTime)d[1]).ToString("MMM-yyyy"));
-                Adddd(ref ii, (DateTime)d[0], (DateTime)d[1]);
+                AddMonthItems(ref ii, (DateTime)d[0], (DateTime)d[1]);
                 this.contextMenuStrip1.Items.Add(ii);
             }
 
         }
-        private void Adddd(ref ToolStripMenuItem ii, DateTime st_dt, DateTime end_dt)
+        private void AddMonthItems(ref ToolStripMenuItem ii, DateTime st_dt, DateTime end_dt)
         {
             ToolStripMenuItem it = new ToolStripMenuItem("(All)");
             // The "(All)" entry spans the whole financial year; the text "Today" is only a label,
