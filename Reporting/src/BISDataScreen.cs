@@ -463,7 +463,7 @@ namespace Reporting
                 if (tn1.Checked)
                 {
                     al_val.Add(tn1.Tag.ToString());
-                    al1_text.Add(tn1.Text.ToString());
+                    al1_text.Add(tn1.Text);
                 }
                 else
                 {

@@ -870,8 +870,8 @@ namespace Reporting.R3
                 {
                     if (Convert.ToString(row[0]).Contains(entity_id.Split('.')[2]))
                     {
-                        string nam = Convert.ToString(row[0]).Split('.')[0].ToString();
-                        nam = nam.Split('_')[nam.Split('_').Length - 2].ToString();
+                        string nam = Convert.ToString(row[0]).Split('.')[0];
+                        nam = nam.Split('_')[nam.Split('_').Length - 2];
                         DataRow dr = dt.NewRow();
                         dr[0] = nam;
                         dr[1] = nam;
@@ -917,9 +917,9 @@ namespace Reporting.R3
                     {
                         if (Convert.ToString(row[0]).Contains("30000083") && Convert.ToString(row[0]).Contains("SalaryProcessing"))
                         {
-                            string nam = Convert.ToString(row[0]).Split('.')[0].ToString();
-                            revnum = Convert.ToInt32(nam.Split('_')[nam.Split('_').Length - 1].ToString());
-                            nam = nam.Split('_')[nam.Split('_').Length - 2].ToString();
+                            string nam = Convert.ToString(row[0]).Split('.')[0];
+                            revnum = Convert.ToInt32(nam.Split('_')[nam.Split('_').Length - 1]);
+                            nam = nam.Split('_')[nam.Split('_').Length - 2];
                             DataRow dr1 = dencap.NewRow();
                             dr1[1] = revnum;
                             dr1[0] = nam;
