@@ -274,8 +274,7 @@ namespace Reporting
                 XMLDoc.DocumentElement.SelectSingleNode("password").InnerText = Current.DBPwd;
                 XMLDoc.DocumentElement.SelectSingleNode("query").InnerText = query;
 
-                string result = WebService.Exec_DML_query(XMLDoc);
-                return result;
+                return WebService.Exec_DML_query(XMLDoc);
         }
 
        internal static  string Get_NumberFormat()

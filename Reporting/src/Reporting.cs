@@ -171,8 +171,7 @@ namespace Reporting
         {
 
             CellSet cst = Execute_Cellset(query);
-            DataSet ds=cellset_to_ReportDataset(cst);
-            return ds;
+            return cellset_to_ReportDataset(cst);
         }
         public DataSet cellset_to_ReportDataset(CellSet cs)
         {
@@ -928,8 +927,7 @@ namespace Reporting
 		
 		public string readActionsUsingADOMDClient(string cubeName, string coordinate, int coordinateType)
         {
-            string soy = "";
-			return soy;
+			return "";
 		}
 		
 		public DataSet MDX_to_ReportDataset(string query)

@@ -1172,8 +1172,7 @@ namespace Reporting.R3
 
         internal DataSet Fun_of_get_accessible_code(string unit_id, string user_id, string doc_id, string action)
         {
-            DataSet dtaccessdata = new DataSet();
-            return dtaccessdata;
+            return new DataSet();
         }
 
         public void SaveLayoutTemplate(XmlDocument xmldoc, string path, string fileName, ref string err_msg)

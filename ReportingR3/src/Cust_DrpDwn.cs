@@ -75,8 +75,7 @@ namespace Reporting.R3
         }
         public string getaccessibledoctypes(string unitid, string docid, string type)
         {
-            string entrydocids = "''";
-            return entrydocids;
+            return "''";
 
         }
         internal void filterPanel_TextChanged(ReportViewer.UserControls.UscNonHrchyDpDown sender)

@@ -784,8 +784,7 @@ namespace Reporting.R3.ReportViewer
 
         public string getaccessibledoctypes(string unitid, string docid, string type)
         {
-            var docids = "''";
-            return docids;
+            return "''";
         }
 
         private void CreateCustomFilter(string ent_id, CustomDropDown Cust_dropDown, string[] defaultval, bool onlyshowdefault)
