@@ -234,49 +234,49 @@ namespace Reporting
                 this.MainDT = oDataTable;
                 DataTable oldtable = defaultView.ToTable();
                 this.ValDT = oldtable.Clone();
-                DataTable table4 = oldtable.Clone();
+                DataTable overflowTable = oldtable.Clone();
                 // The overflow table is typed Double so that Compute("Sum") adds numbers.
                 for (int i = this.Ax1_hrcy; i < this.ValDT.Columns.Count; i++)
                 {
-                    table4.Columns[i].DataType = Type.GetType("System.Double");
+                    overflowTable.Columns[i].DataType = Type.GetType("System.Double");
                 }
-                int num4 = 0;
+                int rowIndex = 0;
                 foreach (DataRow row2 in oldtable.Rows)
                 {
                     // Unless Show All is checked, keeps the top Max_row rows and pushes the rest
                     // into the overflow table. For
                     // example, Max_row=5 with 8 rows gives 5 rows plus one "Others" row holding
                     // the sum of the other 3.
-                    if (this.chkShowAll.Checked || num4 < this.Max_row)
+                    if (this.chkShowAll.Checked || rowIndex < this.Max_row)
                     {
                         this.ValDT.ImportRow(row2);
                     }
                     else
                     {
-                        table4.ImportRow(row2);
+                        overflowTable.ImportRow(row2);
                     }
-                    num4++;
+                    rowIndex++;
                 }
-                DataRow row3 = this.ValDT.NewRow();
+                DataRow othersRow = this.ValDT.NewRow();
                 for (int i = 0; i < this.ValDT.Columns.Count; i++)
                 {
                     if (i < this.Ax1_hrcy)
                     {
                         // Every dimension column of the summary row is labelled "Others",
                         // whichever dimension is selected.
-                        row3[i] = "Others";
+                        othersRow[i] = "Others";
                     }
                     else
                     {
                         // Maps position i back to its column name. For example, i=2 with
-                        // totalColCnt=1 sums Column_3. If there are Max_row rows or fewer, table4
+                        // totalColCnt=1 sums Column_3. If there are Max_row rows or fewer, overflowTable
                         // is empty, the sum is DBNull, and loadChart plots that empty text as 0.
-                        row3[i] = table4.Compute("Sum(Column_" + (i + totalColCnt) + ")", "");
+                        othersRow[i] = overflowTable.Compute("Sum(Column_" + (i + totalColCnt) + ")", "");
                     }
                 }
                 if (!this.chkShowAll.Checked)
                 {
-                    this.ValDT.Rows.Add(row3);
+                    this.ValDT.Rows.Add(othersRow);
                 }
             }
             catch (Exception)
@@ -587,11 +587,11 @@ namespace Reporting
                 ArrayList list = new ArrayList();
                 string item = "";
                 int num = 0;
-                foreach (string text2 in this.filterSeries.chkBox.Items)
+                foreach (string seriesName in this.filterSeries.chkBox.Items)
                 {
-                    if (this.filterSeries.chkBox.CheckedItems.Contains(text2))
+                    if (this.filterSeries.chkBox.CheckedItems.Contains(seriesName))
                     {
-                        item = text2;
+                        item = seriesName;
                         this.chart1.Series.Add(item);
                         this.chart1.Series[item].ChartType = (System.Windows.Forms.DataVisualization.Charting.SeriesChartType)Enum.Parse(typeof(System.Windows.Forms.DataVisualization.Charting.SeriesChartType), this.cmbChartType.SelectedItem.ToString());
                         this.chart1.Series[item].BorderWidth = 2;
@@ -604,13 +604,13 @@ namespace Reporting
                 }
                 for (int j = 0; j < this.ValDT.Rows.Count; j++)
                 {
-                    int num3 = 0;
-                    int num5 = 0;
+                    int columnIndex = 0;
+                    int seriesIndex = 0;
                     for (int i = Ax1_hrcy; i < this.ValDT.Columns.Count; i++)
                     {
-                        // num3 counts value columns and num5 counts the series added so far. The
+                        // columnIndex counts value columns and seriesIndex counts the series added so far. The
                         // n-th checked column feeds the n-th series, in insertion order.
-                        if (list.Contains(num3))
+                        if (list.Contains(columnIndex))
                         {
                             string xValue = this.ValDT.Rows[j][this.curr_dim].ToString().Trim();
                             double value = 0.0;
@@ -620,10 +620,10 @@ namespace Reporting
                             }
                             // Each ValDT row becomes one X category, labelled by the selected
                             // dimension.
-                            this.chart1.Series[num5].Points.AddXY(xValue, new object[] { value });
-                            num5++;
+                            this.chart1.Series[seriesIndex].Points.AddXY(xValue, new object[] { value });
+                            seriesIndex++;
                         }
-                        num3++;
+                        columnIndex++;
                     }
                 }
                 // The last header row holds the dimension names, which is the same row the cmbDim
