@@ -87,7 +87,7 @@ namespace Reporting.Component.OutLook
                 if (oMsg.Body == null) oMsg.Body = "  ";
                 // Placing the attachment one past the body's end puts it after the text; with a
                 // two-space body the position is 3.
-                int iPosition = (int)oMsg.Body.Length + 1;
+                int iPosition = oMsg.Body.Length + 1;
                 int iAttachType = (int)Microsoft.Office.Interop.Outlook.OlAttachmentType.olByValue;
 
                 Microsoft.Office.Interop.Outlook.Attachment oAttach =
@@ -129,7 +129,7 @@ namespace Reporting.Component.OutLook
 
                 string sDisplayName = "Attachment";
                 if (oMsg.Body == null) oMsg.Body = "  ";
-                int iPosition = (int)oMsg.Body.Length + 1;
+                int iPosition = oMsg.Body.Length + 1;
                 int iAttachType = (int)Microsoft.Office.Interop.Outlook.OlAttachmentType.olByValue;
 
 
@@ -172,7 +172,7 @@ namespace Reporting.Component.OutLook
                 string sSource = filepath;
                 string sDisplayName = "Attachment";
                 if (oMsg.Body == null) oMsg.Body = "  ";
-                int iPosition = (int)oMsg.Body.Length + 1;
+                int iPosition = oMsg.Body.Length + 1;
                 int iAttachType = (int)Microsoft.Office.Interop.Outlook.OlAttachmentType.olByValue;
 
                 Microsoft.Office.Interop.Outlook.Attachment oAttach =
