@@ -1,4 +1,4 @@
--- Masters (issue 6): the tables of the one-table master screens (iReckUscMasterEntry and its hosts).
+-- Masters: the tables of the one-table master screens (iReckUscMasterEntry and its hosts).
 -- One editor per column; the key column is filled by the server on a new record (master/saveMasterDefinitions),
 -- the name column is required (NOT NULL) so an empty name is refused by iReckoner.Validation.
 

@@ -1,4 +1,4 @@
--- 006 reporting, the older "BIS" generation (issue 12): the tables its screens read and write
+-- 006 reporting, the older "BIS" generation: the tables its screens read and write
 -- through the BIS web service (stubs/Server/BisServer.cs): dashboard and report definitions
 -- (t_dash_comp_defn, t_dash_obj_extn, t_dash_user_asso, t_sa_sql_defn[_extn]), modules
 -- (t_sa_module), the chat (t_Chat, with the users online from t_sa_user_sessions / t_sa_user),

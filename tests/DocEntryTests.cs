@@ -551,7 +551,7 @@ namespace iReckoner.Tests
             Assert.Equal(Before, Scalar("select count(*) from t_doc_header"));
         });
 
-        /// <summary>J001-24: a bill-wise receipt lists the pending invoices of the party of the account picked (the
+        /// <summary>A bill-wise receipt lists the pending invoices of the party of the account picked (the
         /// party list by AccountId) and saves a receipt against two of them with an adjustment each, then posts it from the entry.</summary>
         [Fact]
         public void BillWiseReceiptSettlesTwoPendingInvoicesOfTheParty() => Run(() =>
@@ -603,7 +603,7 @@ namespace iReckoner.Tests
             Assert.Equal(new[] { "3001", "3002" }, ((DataTable)((LookUpEdit)Field(Entry, "ctrl_Party")).Properties.DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["PartyId"])));
         });
 
-        /// <summary>J001-43: the payment browser works out the TDS of the focused voucher's party line.</summary>
+        /// <summary>The payment browser works out the TDS of the focused voucher's party line.</summary>
         [Fact]
         public void PaymentBrowserWorksOutTheTdsOfTheVouchersPartyLine() => Run(() =>
         {
@@ -620,7 +620,7 @@ namespace iReckoner.Tests
             Assert.Contains("TDS on Contracts 1% on Deccan Supplies : 5.00", Messages);
         });
 
-        /// <summary>Issue 44: the promotion of the customer's promo code discounts the picked lines of the items its
+        /// <summary>The promotion of the customer's promo code discounts the picked lines of the items its
         /// Applicable On names (the nut), not the others.</summary>
         [Fact]
         public void CustomersPromoCodeDiscountsOnlyTheItemsItAppliesTo() => Run(() =>
@@ -647,7 +647,7 @@ namespace iReckoner.Tests
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); ForgetLocal("Party"); }
         });
 
-        /// <summary>J001-38: with the items' two list attributes defined, picked items go through the
+        /// <summary>With the items' two list attributes defined, picked items go through the
         /// quantity-per-attribute matrix and come back as one line per attribute pair entered.</summary>
         [Fact]
         public void ItemsPickedWithListAttributesGetALineEachAttributePair() => Run(() =>
@@ -665,7 +665,7 @@ namespace iReckoner.Tests
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine); }
         });
 
-        /// <summary>J001-10: a GRIN against a job issued to a job worker works out the job's unused
+        /// <summary>A GRIN against a job issued to a job worker works out the job's unused
         /// material from the bill of material (Show Return) and saves it as a subcontracting return.</summary>
         [Fact]
         public void SubcontractGrinSavesTheReturnOfTheJobsUnusedMaterial() => Run(() =>
@@ -680,7 +680,7 @@ namespace iReckoner.Tests
             Assert.Equal("1", Scalar("select sum(ItemQty) from t_doc_detail where DocId = '30000095' and ItemId = '5001' and DocNo = " + DocNo + " and JobNumber = '" + Job + "'").Split('.')[0]);
         });
 
-        /// <summary>J001-08: Stock on an entry shows the warehouse's stock of its lines: a posted subcontracting
+        /// <summary>Stock on an entry shows the warehouse's stock of its lines: a posted subcontracting
         /// issue takes its items out, a posted purchase order moves none.</summary>
         [Fact]
         public void StockOfTheLinesCountsAPostedIssueOutAndAnOrderNot() => Run(() =>
@@ -719,7 +719,7 @@ namespace iReckoner.Tests
             Assert.Null(Field(Entry, "DsSubContractRetun"));
         });
 
-        /// <summary>J001-11: a file attached to a new invoice goes to the server on save, is listed on the
+        /// <summary>A file attached to a new invoice goes to the server on save, is listed on the
         /// attachments tab when the invoice is opened again, and downloads with its content.</summary>
         [Fact]
         public void AttachedFileIsUploadedAndListedWhenTheInvoiceOpensAgain() => Run(() =>
@@ -771,7 +771,7 @@ namespace iReckoner.Tests
             return Upload;
         }
 
-        /// <summary>J001-40: the Upload Documents menu entry's screen reads an Excel sheet of the sales
+        /// <summary>The Upload Documents menu entry's screen reads an Excel sheet of the sales
         /// invoice template (Document.xml) and saves one invoice per document number.</summary>
         [Fact]
         public void DocumentUploadSavesOneInvoiceADocumentNumberOfAnExcelSheet() => Run(() =>
@@ -784,7 +784,7 @@ namespace iReckoner.Tests
             Assert.Equal("2", Scalar("select count(*) from t_doc_header h join t_doc_detail d on d.DocId = h.DocId and d.DocType = h.DocType and d.DocNo = h.DocNo where h.DocId = '" + SalesInvoice + "' and h.DocSlNo = '" + SlNo + "'"));
         });
 
-        /// <summary>J001-40: a party given by its name in the sheet is looked up in the local party list
+        /// <summary>A party given by its name in the sheet is looked up in the local party list
         /// (as Xls Uploading does) and the invoice is saved with the party's id.</summary>
         [Fact]
         public void DocumentUploadTakesThePartyByItsName() => Run(() =>
@@ -802,7 +802,7 @@ namespace iReckoner.Tests
             Assert.Equal("3001", Scalar("select PartyId from t_doc_header where DocId = '" + SalesInvoice + "' and DocSlNo = '" + SlNo + "'"));
         });
 
-        /// <summary>J001-40: an uploaded line with a discount is saved at its amount less the discount (2 x 12.50 less 10 % = 22.50).</summary>
+        /// <summary>An uploaded line with a discount is saved at its amount less the discount (2 x 12.50 less 10 % = 22.50).</summary>
         [Fact]
         public void DocumentUploadSavesALineLessItsDiscount() => Run(() =>
         {

@@ -911,7 +911,7 @@ namespace iReckoner.Tests
             Assert.Equal(Own, Rows("t_employee_family_detail", "EmployeeId = '1001'").Select(R => R["RelationName"]));
         }
 
-        /// <summary>A master's picture (the item card's image, J002-26) is resized and uploaded to the server's Images folder, the first one too (no Images folder yet).</summary>
+        /// <summary>A master's picture (the item card's image) is resized and uploaded to the server's Images folder, the first one too (no Images folder yet).</summary>
         [Fact]
         public void MasterImageIsUploadedToTheServer()
         {

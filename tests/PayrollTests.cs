@@ -65,7 +65,7 @@ namespace iReckoner.Tests
             return Current.NodeService.ExecuteSelectStatement(Current.Profileid, Query).Tables[0];
         }
 
-        /// <summary>J001-29: the auto-number expression stored in AutoGeneration.xml (saved on the
+        /// <summary>The auto-number expression stored in AutoGeneration.xml (saved on the
         /// server) is run with the header values in place of their names.</summary>
         [Fact]
         public void AutoGenerationFillsTheFieldFromTheStoredExpression()
@@ -90,7 +90,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-27: a template revision used by a saved salary document is not overwritten: the
+        /// <summary>A template revision used by a saved salary document is not overwritten: the
         /// dialog names the next revision.</summary>
         [Fact]
         public void TemplateNameGivesANewRevisionWhenTheRevisionIsInUse()
@@ -114,8 +114,8 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-36: Form 16 of employee 1001 from the year's salary rows and declarations, for a year saved as
-        /// Financial Year saves it (J002-79); its 80C lines are the declarations Investment Detail keeps under the YearId.</summary>
+        /// <summary>Form 16 of employee 1001 from the year's salary rows and declarations, for a year saved as
+        /// Financial Year saves it; its 80C lines are the declarations Investment Detail keeps under the YearId.</summary>
         [Fact]
         public void Form16ShowsTheEmployeeAndHisSalaryMonths()
         {
@@ -158,7 +158,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-34: punches of an Excel file (read without OleDb) go into t_hrm_att_mch_raw_att.</summary>
+        /// <summary>Punches of an Excel file (read without OleDb) go into t_hrm_att_mch_raw_att.</summary>
         [Fact]
         public void AttendanceUploadReadsTheExcelFileIntoThePunchTable()
         {
@@ -211,7 +211,7 @@ namespace iReckoner.Tests
                     using (StreamWriter W = new StreamWriter(Zip.CreateEntry(P.Key).Open())) W.Write(P.Value);
         }
 
-        /// <summary>J001-30: leave of employee 1001 longer than the balance (casual leave 12) is refused with the error in its cell,
+        /// <summary>Leave of employee 1001 longer than the balance (casual leave 12) is refused with the error in its cell,
         /// longer than the rule of Leave_Validation (3 at a time) too; 2 days of employee 1002 are saved.</summary>
         [Fact]
         public void LeaveEntryRefusesMoreThanTheBalanceAndSavesTheRest()
@@ -252,7 +252,7 @@ namespace iReckoner.Tests
                 Assert.Equal(1, Saved.Rows.Count);
                 Assert.Equal(2m, Convert.ToDecimal(Saved.Rows[0]["DocPeriod"]));
 
-                // J001-31: the leave document found in its browser (menu 6_1_2) and opened in its view.
+                // The leave document found in its browser (menu 6_1_2) and opened in its view.
                 using (DocEntry.Browser.NewBrowser Browser = new DocEntry.Browser.NewBrowser(Current.CompId, Current.UnitId, "30000082", "", true))
                 {
                     Browser.Show();
@@ -275,7 +275,7 @@ namespace iReckoner.Tests
             Rows.UpdateCurrentRow();
         }
 
-        /// <summary>J001-33: attendance of the seeded employees for a day is saved and shown in its view.</summary>
+        /// <summary>Attendance of the seeded employees for a day is saved and shown in its view.</summary>
         [Fact]
         public void AttendanceEntrySavesTheDayAndShowsItInTheView()
         {
@@ -324,7 +324,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>J001-33: the attendance list of a day leaves out an employee on leave that day only: Asha Rao's casual leave
+        /// <summary>The attendance list of a day leaves out an employee on leave that day only: Asha Rao's casual leave
         /// of 3 days from today keeps her in the list of a week ago and out of that of tomorrow.</summary>
         [Fact]
         public void AttendanceListLeavesOutOnlyTheEmployeesOnLeaveThatDay()
@@ -350,7 +350,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>J001-26: salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts.</summary>
+        /// <summary>Salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts.</summary>
         [Fact]
         public void SalaryProcessingRefusesAnEmptyPeriodAndSavesAMonth()
         {
@@ -397,7 +397,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
-        /// <summary>J001-26: a saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen, with its status and number.</summary>
+        /// <summary>A saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen, with its status and number.</summary>
         [Fact]
         public void SalaryProcessingDocumentOpensFromItsBrowser()
         {
@@ -427,7 +427,7 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.DocNo = 900003"); }
         }
 
-        /// <summary>J001-28: a salary revision, started from its browser (menu 6_1_4), saves employee 1001's revised basic
+        /// <summary>A salary revision, started from its browser (menu 6_1_4), saves employee 1001's revised basic
         /// as a pending revision (SaveSalDocument); a second save is refused while that one is pending, the revision
         /// opened again shows the revised basic, and its Post (it has no approval stage) posts it and makes the revised basic his salary.</summary>
         [Fact]
@@ -493,7 +493,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>J001-35: projected tax, opened from its menu entry (6_3_5), lists the employees from their processed
+        /// <summary>Projected tax, opened from its menu entry (6_3_5), lists the employees from their processed
         /// salary and salary master.</summary>
         [Fact]
         public void ProjectedSalaryTaxListsTheEmployeesWithTheirRemainingMonths()
@@ -555,7 +555,7 @@ namespace iReckoner.Tests
             return Parent.Controls.Cast<Control>().SelectMany(C => new[] { C }.Concat(All(C)));
         }
 
-        /// <summary>J001-32: the leave ledger of employee 1002 printed from the leave view (the main window's Print)
+        /// <summary>The leave ledger of employee 1002 printed from the leave view (the main window's Print)
         /// of a document of two lines: casual leave 12 at the opening, the 2 days taken (the 3rd to the 4th), 10 left; earned leave 15, 14 left.</summary>
         [Fact]
         public void LeaveLedgerPrintShowsTheLeaveTakenAndTheBalance()

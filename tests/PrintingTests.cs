@@ -322,7 +322,7 @@ namespace iReckoner.Tests
                 Assert.Matches(Line, Text);
         }
 
-        /// <summary>J004-08: a salary document's payslip of employee 1001 lists his earnings and deductions with the net pay.</summary>
+        /// <summary>A salary document's payslip of employee 1001 lists his earnings and deductions with the net pay.</summary>
         [Fact]
         public void PayslipPrintListsTheEmployeesSalaryLines()
         {

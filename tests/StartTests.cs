@@ -116,7 +116,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>J001-24 from the start: on a client without a local party file, sign-in brings the one the bill-wise receipt reads its parties from.</summary>
+        /// <summary>On a client without a local party file, sign-in brings the one the bill-wise receipt reads its parties from.</summary>
         [Fact]
         public void SignInBringsThePartyFileOfTheBillWiseReceipt()
         {
