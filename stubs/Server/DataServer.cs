@@ -1,7 +1,7 @@
 // Stand-in for the program's data server ("node service"): the endpoints that 005
 // NodeServiceWrapper calls, each doing its work on the profile's MariaDB database.
 // Answers: a table {schema,data}, a DataSet [table,...], a string raw, a bool bare, an error
-// as a non-2xx status with {"message":...} (shared notes 005.md section 1.3).
+// as a non-2xx status with {"message":...}.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
