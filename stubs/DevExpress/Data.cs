@@ -108,7 +108,7 @@ namespace DevExpress.Data
                 object a = ParseMul();
                 while (true)
                 {
-                    if (Eat("+")) { object b = ParseMul(); a = (a is string || b is string) ? (object)(Str(a) + Str(b)) : Arith(a, b, '+'); }
+                    if (Eat("+")) { object b = ParseMul(); a = (a is string || b is string) ? Str(a) + Str(b) : Arith(a, b, '+'); }
                     else if (Eat("-")) a = Arith(a, ParseMul(), '-');
                     else return a;
                 }

@@ -339,7 +339,7 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            var target = readOnlyMirror != null && readOnlyMirror.Visible ? (Control)readOnlyMirror : inner;
+            var target = readOnlyMirror != null && readOnlyMirror.Visible ? readOnlyMirror : inner;
             if (target != null && target.CanFocus && !target.Focused && !ContainsFocusInside()) target.Focus();
         }
         bool ContainsFocusInside() { foreach (Control c in Controls) if (c.ContainsFocus) return true; return false; }

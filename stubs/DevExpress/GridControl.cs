@@ -453,7 +453,7 @@ namespace DevExpress.XtraGrid
                 if (box == null)
                 {
                     box = new TextBox { Tag = c.Tag };
-                    box.TextChanged += (s, e) => ((ColumnView)FocusedColumnView).ActiveFilterString = string.Join(" AND ", filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "")
+                    box.TextChanged += (s, e) => FocusedColumnView.ActiveFilterString = string.Join(" AND ", filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "")
                         .Select(b => "Convert([" + ((GridColumn)b.Tag).FieldName + "], 'System.String') LIKE '" + b.Text.Replace("'", "''") + "%'"));
                     filterRow.Controls.Add(box);
                 }

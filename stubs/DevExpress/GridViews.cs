@@ -1301,10 +1301,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var chk = GetEditItem(h, col) as RepositoryItemCheckEdit;
             object v = GetRowCellValue(h, col);
             bool isChecked = IsChecked(col, chk, v);
-            object nv = chk != null ? (isChecked ? chk.ValueUnchecked : chk.ValueChecked) : (object)!isChecked;
+            object nv = chk != null ? (isChecked ? chk.ValueUnchecked : chk.ValueChecked) : !isChecked;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(h, col, nv));
             // the in-place check editor's change: the column's repository item raises EditValueChanged
-            if (chk != null) using (var ed = (DevExpress.XtraEditors.BaseEdit)chk.CreateEditor()) { ed.SetEditValueSilently(v); ed.EditValue = nv; }
+            if (chk != null) using (var ed = chk.CreateEditor()) { ed.SetEditValueSilently(v); ed.EditValue = nv; }
             SetRowCellValue(h, col, nv);
             rowModified = true;
         }

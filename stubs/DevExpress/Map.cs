@@ -71,7 +71,7 @@ namespace DevExpress.XtraMap
 
         internal IEnumerable<MapDot> Items()
         {
-            IEnumerable rows = DataSource is DataTable t ? (IEnumerable)t.DefaultView : DataSource as DataView ?? DataSource as IEnumerable;
+            IEnumerable rows = DataSource is DataTable t ? t.DefaultView : DataSource as DataView ?? DataSource as IEnumerable;
             if (rows == null) yield break;
             foreach (var o in rows)
             {

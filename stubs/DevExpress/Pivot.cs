@@ -841,8 +841,8 @@ namespace DevExpress.XtraPivotGrid
                         text = e.DisplayText ?? "";
                     }
                     var rawText = CellText(new CellInfo { DataField = cell.DataField, Value = cell.Value, RowValueType = cell.RowValueType });
-                    values.Rows[ri][rowFieldColumns + ci] = hidden ? (object)DBNull.Value
-                        : text != rawText ? text : cell.Value ?? (object)DBNull.Value;
+                    values.Rows[ri][rowFieldColumns + ci] = hidden ? DBNull.Value
+                        : text != rawText ? text : cell.Value ?? DBNull.Value;
                     display.Rows[ri][rowFieldColumns + ci] = text;
                 }
             shownValues = values; shownTexts = display;
