@@ -63,8 +63,7 @@ namespace iReckoner.Tests
 
         static string NewFile(string Name)
         {
-            string FilePath = Path.Combine(Path.GetTempPath(), "iReckoner-print-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "-" + Name);
-            return FilePath;
+            return Path.Combine(Path.GetTempPath(), "iReckoner-print-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "-" + Name);
         }
 
         /// <summary>The text of a document's print, as the document print dialog saves it as pdf.</summary>

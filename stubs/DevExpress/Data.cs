@@ -45,8 +45,7 @@ namespace DevExpress.Data
         {
             if (string.IsNullOrWhiteSpace(expression)) return null;
             var p = new Parser(expression, field);
-            object v = p.ParseOr();
-            return v;
+            return p.ParseOr();
         }
 
         sealed class Parser
