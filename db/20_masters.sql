@@ -589,7 +589,7 @@ create trigger t_party_master_company before update on t_party_master for each r
 create trigger t_warehouse_master_company before update on t_warehouse_master for each row set new.CompanyId = coalesce(new.CompanyId, old.CompanyId);
 create trigger t_cost_centre_master_company before update on t_cost_centre_master for each row set new.CompanyId = coalesce(new.CompanyId, old.CompanyId);
 
--- Salary components of each employee (Employee_SalaryCompnt_Defn, 001 Payroll).
+-- Salary components of each employee (Employee_SalaryCompnt_Defn, DocEntry's Payroll).
 CREATE TABLE IF NOT EXISTS t_employee_sal_compnt_link_defn (
   CompanyId varchar(20) NULL,
   EmployeeId varchar(20) NOT NULL,
@@ -960,7 +960,7 @@ CREATE TABLE IF NOT EXISTS t_ItemTest (
   Active char(1) NULL DEFAULT 'Y',
   PRIMARY KEY (ItemId, TestId)
 );
--- The Item Test save (entity "ItemId", 002 iReckUscItemTest.cs) answers the item's id, as the
+-- The Item Test save (entity "ItemId", iReckoner's iReckUscItemTest.cs) answers the item's id, as the
 -- masters that return their key do: the screen shows the answer as its item.
 insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
   ('ItemId', 't_ItemTest', 'ItemId', null, null, 'Y');
@@ -1136,7 +1136,7 @@ CREATE TABLE IF NOT EXISTS t_price_list_detail (
   PRIMARY KEY (PriceListId, ItemId)
 );
 
--- Bills of material (BOM, and 001's document entry): one row per component (CompItemId) of an item, in the
+-- Bills of material (BOM, and DocEntry's document entry): one row per component (CompItemId) of an item, in the
 -- columns both read; the documents' smaller definition (30_documents.sql) is kept as a subset.
 CREATE TABLE IF NOT EXISTS t_item_bom_defn (
   CompanyID varchar(20) NULL,

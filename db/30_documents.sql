@@ -1,4 +1,4 @@
--- 001 document entry: the document tables (t_doc_header, t_doc_detail and the tables
+-- DocEntry's document entry: the document tables (t_doc_header, t_doc_detail and the tables
 -- saved and read with them), the lists the entry screen reads (taxes, promotions, price lists,
 -- attributes, shipping codes), the document definitions (t_doc_defn, t_doc_master), vouchers
 -- (t_doc_voucher, t_rec_pay_transaction), approval stages, and the stand-in server's rows of the

@@ -1,4 +1,4 @@
--- Payroll (001 Payroll: attendance 30000081, leave 30000082, salary processing 30000083,
+-- Payroll (DocEntry's Payroll: attendance 30000081, leave 30000082, salary processing 30000083,
 -- salary revision 30000085): tables made from the columns the payroll code's SQL uses, their
 -- seed (two employees, leave types, salary components, a shift, the year's periods), the
 -- payroll pre-queries and server queries, and the payroll menu. Loaded after 20_masters.sql

@@ -1,4 +1,4 @@
--- 001 bill-wise vouchers: vIrVoucher, the voucher lines of the documents with their
+-- DocEntry's bill-wise vouchers: vIrVoucher, the voucher lines of the documents with their
 -- header, account, party and document name, as the receipt/payment voucher entry
 -- (UscDocWiseVoucherEntry) reads them for a voucher and for the pending bills of a party.
 create or replace view vIrVoucher as

@@ -1,4 +1,4 @@
--- 002 outside Masters: the tables of the master upload (Common/CSVUploding, Entity.xml:
+-- iReckoner, outside Masters: the tables of the master upload (Common/CSVUploding, Entity.xml:
 -- items in t_item_master, customers and suppliers in t_party_master by PartyType 1 / 2) and of the
 -- production scheduler (CustomReports/ProductionReport, Schedul/Scheduler: t_prod_schedule) and of the
 -- mobile map reports (ReckonerConfig/R3/MobileMapReport: t_user_tracking, t_Pos_Transaction_header).

@@ -1,4 +1,4 @@
--- 003/004 printing: the mail server the prints are sent through (005 MailSend reads
+-- Printing (PrintR3, PrintToolCore): the mail server the prints are sent through (ReckonerReferences' MailSend reads
 -- PrefId -> PrefName of t_company_pref_master): an SMTP server on this machine, port 2525, no SSL.
 -- The print data itself (common/getPrintData of stubs/Server/PrintServer.cs) reads the document
 -- tables of 30_documents.sql.

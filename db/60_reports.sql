@@ -1,4 +1,4 @@
--- 007 reporting: the report menu entries of the sales module's report group (2_2), their
+-- ReportingR3's reporting: the report menu entries of the sales module's report group (2_2), their
 -- configurations (report/getReportConfig: t_srv_report.Config is the JSON the viewers read), their
 -- queries (one a format; QrySeq 1.. are the formats after "Default", which runs the first) and
 -- filters (report/getFilterData: val, name, p_val), the chart definitions of the report chart
@@ -110,7 +110,7 @@ insert into t_srv_report_query (ReportId, QrySeq, Name, Query)
     'where h.DocId in (''', DocId, ''') and date(h.DocDate) between :start_date and :end_date order by h.DocDate desc, h.DocNo desc') from tmp_register;
 drop temporary table tmp_register;
 
--- Reports the 007 viewers' drill-downs and process helpers run on: the voucher register
+-- Reports the ReportingR3 viewers' drill-downs and process helpers run on: the voucher register
 -- opens a voucher from a row or from its tree (Name, Code, ParCd); Item Price List drills to Price
 -- Analysis for the row's item; the stock rate review saves moving-average rates (t_stock_rate).
 insert into t_menu (MenuId, ParentId, Name, DocId, Target, SeqNo) values

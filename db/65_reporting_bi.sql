@@ -1,4 +1,4 @@
--- 006 reporting, the older "BIS" generation: the tables its screens read and write
+-- Reporting, the older "BIS" generation: the tables its screens read and write
 -- through the BIS web service (stubs/Server/BisServer.cs): dashboard and report definitions
 -- (t_dash_comp_defn, t_dash_obj_extn, t_dash_user_asso, t_sa_sql_defn[_extn]), modules
 -- (t_sa_module), the chat (t_Chat, with the users online from t_sa_user_sessions / t_sa_user),
@@ -68,7 +68,7 @@ create table if not exists t_dash_obj_extn (
   user_parm4 varchar(100) null, user_parm4_type4 varchar(20) null,
   user_parm5 varchar(100) null, user_parm5_type5 varchar(20) null,
   user_info1 varchar(200) null, user_info2 varchar(200) null,
-  -- user_info4: the serial-number column (colSlno) BI Report Definition (006 BISRpt_defn.cs) reads back.
+  -- user_info4: the serial-number column (colSlno) BI Report Definition (Reporting's BISRpt_defn.cs) reads back.
   user_info4 varchar(200) null,
   user_info5 varchar(200) null, user_info6 varchar(200) null
 );

@@ -1,4 +1,4 @@
--- 007 reporting, the approval worklist (007 DashBoard/WorkList): documents waiting for a user's
+-- ReportingR3's reporting, the approval worklist (DashBoard/WorkList): documents waiting for a user's
 -- authorisation (t_sa_doc_auths) joined to the sales, purchase, inventory and voucher documents the
 -- worklist's SQL reads (only the columns it reads), and the view of a document's detail that the
 -- SOAP web method GetView answers (t_srv_doc_view: a query per document id, with @UnitId, @DocType,

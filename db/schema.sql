@@ -1,5 +1,5 @@
 -- The program's database (MariaDB): the tables and columns that the code's own SQL and the
--- start (002 Login, MenuPane, Current) read, plus the tables of the stand-in servers
+-- start (iReckoner's Login, MenuPane, Current) read, plus the tables of the stand-in servers
 -- (stubs/Server: t_client..., t_menu..., t_pre_query, t_srv_*). Each part adds its own tables.
 -- Loaded by db/setup.sh into the database `ireckoner`.
 

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
-    /// <summary>006 reporting (BIS): its SQL through the BIS web service (stubs/Server/BisServer.cs),
+    /// <summary>Reporting (BIS): its SQL through the BIS web service (stubs/Server/BisServer.cs),
     /// the dashboard and the chat, as the admin of the seed (user id 1).</summary>
     public class BiReportingTests
     {

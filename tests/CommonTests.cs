@@ -11,7 +11,7 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
-    /// <summary>002's common jobs outside the masters, through the program's own screens, against the
+    /// <summary>iReckoner's common jobs outside the masters, through the program's own screens, against the
     /// data server and the seed (db/40_common.sql).</summary>
     [Collection("UI")]
     public class CommonTests : IDisposable

@@ -12,7 +12,7 @@ namespace iReckoner.Tests
 {
     using Current = Reckoner.References.Current;
 
-    /// <summary>001 document entry: a sales invoice entered on FrmDocEntry as the menu opens it (party,
+    /// <summary>DocEntry's document entry: a sales invoice entered on FrmDocEntry as the menu opens it (party,
     /// warehouse and two items picked in the screen's own pick lists), saved, found in its browser,
     /// viewed, opened again and submitted, against the data server replacement.</summary>
     [Collection("UI")]

@@ -23,7 +23,7 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
-    /// <summary>002 Masters: the master screens as their menu entries open them (MenuPane), filled,
+    /// <summary>iReckoner's Masters: the master screens as their menu entries open them (MenuPane), filled,
     /// saved through their toolbar's or base form's save, found in the browse grid and edited; the
     /// rows are read back through the data server.</summary>
     public class MastersTests

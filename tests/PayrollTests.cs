@@ -18,7 +18,7 @@ namespace iReckoner.Tests
 {
     using Current = Reckoner.References.Current;
 
-    /// <summary>001 Payroll: each job through its own screen or class, on the seeded employees 1001 and
+    /// <summary>DocEntry's Payroll: each job through its own screen or class, on the seeded employees 1001 and
     /// 1002 (db/35_payroll.sql), against the data server; rows are read back through the server.</summary>
     public class PayrollTests
     {

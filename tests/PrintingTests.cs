@@ -16,8 +16,8 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
-    /// <summary>003/004 printing: a saved sales invoice and a report, through the program's print
-    /// dialogs and 005's PrintTool, into files, a preview window and mail.</summary>
+    /// <summary>Printing (PrintR3, PrintToolCore): a saved sales invoice and a report, through the program's print
+    /// dialogs and ReckonerReferences' PrintTool, into files, a preview window and mail.</summary>
     public class PrintingTests : IDisposable
     {
         const string Unit = "00000001", DocId = "30000027", DocType = "0000", DocNo = "990001";

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace iReckoner.Tests
 {
-    /// <summary>007 reporting: the menu's reports open through 002's ShowInternalReport, load their
+    /// <summary>ReportingR3's reporting: the menu's reports open through iReckoner's ShowInternalReport, load their
     /// filters, run on the data server for the chosen filters, and show their rows as a grid, pivot,
     /// chart, tree, spreadsheet and process grid; the grid exports to XLSX.</summary>
     public class ReportingTests

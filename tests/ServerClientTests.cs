@@ -11,7 +11,7 @@ namespace iReckoner.Tests
 {
     using Current = Reckoner.References.Current;
 
-    /// <summary>005's clients against the data server and the sign-in server.</summary>
+    /// <summary>ReckonerReferences' clients against the data server and the sign-in server.</summary>
     public class ServerClientTests
     {
         [Fact]

@@ -1,5 +1,5 @@
-// Stand-in for the program's sign-in (auth) server, the one 005 AuthService and 002
-// Test_iReckoner call. It answers from the server's own database: t_client (clients, their
+// Stand-in for the program's sign-in (auth) server, the one ReckonerReferences' AuthService and
+// iReckoner's Test_iReckoner call. It answers from the server's own database: t_client (clients, their
 // profile and licence), t_client_module, t_app_users (users of a client, app_user_pwd is what
 // the program's own SQL compares passwords with) and t_app_user_log. A known user with the
 // right password signs in (and gets a session row in the client's database, t_sa_user_sessions);
@@ -154,7 +154,7 @@ namespace iReckoner.Server
             }
         }
 
-        /// <summary>getAuthFile (002 Test_iReckoner): the user as DataSet XML (UserId, Password); an
+        /// <summary>getAuthFile (iReckoner's Test_iReckoner): the user as DataSet XML (UserId, Password); an
         /// unknown client or user answers a text holding "error".</summary>
         async Task<Reply> GetAuthFile(Req Q)
         {

@@ -1,6 +1,6 @@
-// Stand-in for the BIS web service (SOAP "Service1", client: 006 Reckoner.Data.EllalixWebService.Service1
+// Stand-in for the BIS web service (SOAP "Service1", client: Reporting's Reckoner.Data.EllalixWebService.Service1
 // at Reporting.Current.WebService, any path ending in /Service1.asmx) that the older reporting
-// generation (006) calls, on the program's MariaDB database:
+// generation (Reporting) calls, on the program's MariaDB database:
 //   Exec_Select_query, Exec_DML_query   the client's SQL (written for SQL Server: the few T-SQL forms
 //                                       it uses are put into MariaDB's); the database element names a
 //                                       profile (empty: the server's own database)

@@ -1,14 +1,14 @@
-// Stand-in for the program's data server, 002 common side: the endpoints with which the client
+// Stand-in for the program's data server, iReckoner's common side: the endpoints with which the client
 // keeps its rule files and master layouts that PayrollServer.cs (which holds the client's XML files
 // in t_srv_xml_file) doesn't answer. common/saveGenericFile stores a rule file (Val.xml, Cond.xml ...,
-// 002 Current.SaveGenericFile) as Type 'Generic', which common/getGenericFile gives back;
+// iReckoner's Current.SaveGenericFile) as Type 'Generic', which common/getGenericFile gives back;
 // common/saveMasterTemplateXml stores a master's layout (Current.SaveMasterLayoutToXml) as Type 'Master'
 // under the file name the client restores it by (Current.GetMasterRestoreLayoutFilePath), which
 // common/getMasterLayoutTemplate gives back; common/restoredefaultLayoutTemplate drops a saved layout
 // (Directory = its folder: Document, Master) so the default applies again; common/restoreLayoutTemplate
 // also deletes the client's file kept here (Directory "Docs": an attachment; DocumentServer's folder);
-// common/talvoVioVersion gives this server's version (the connectivity self-test, 002 Test_iReckoner).
-// common[1]/saleinvoice, saveReturn and purnvoice write the documents the API sync (002 ApiUpdate,
+// common/talvoVioVersion gives this server's version (the connectivity self-test, iReckoner's Test_iReckoner).
+// common[1]/saleinvoice, saveReturn and purnvoice write the documents the API sync (iReckoner's ApiUpdate,
 // for its own two clients only) uploads; common[1]/apiitemhit, apifront, apihit, Apisaleinvoice,
 // ApisaleDetailinvoice, ApisaleReturn and Apipurnvoice answer its pulls from what the outside system
 // offers, kept in the t_api_* tables (db/40_common.sql). All SQL takes parameters.

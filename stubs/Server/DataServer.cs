@@ -1,5 +1,5 @@
-// Stand-in for the program's data server ("node service"): the endpoints that 005
-// NodeServiceWrapper calls, each doing its work on the profile's MariaDB database.
+// Stand-in for the program's data server ("node service"): the endpoints that
+// ReckonerReferences' NodeServiceWrapper calls, each doing its work on the profile's MariaDB database.
 // Answers: a table {schema,data}, a DataSet [table,...], a string raw, a bool bare, an error
 // as a non-2xx status with {"message":...}.
 using System;
@@ -75,7 +75,7 @@ namespace iReckoner.Server
 
         static string Profile(Req Q) => Q.Get("ProfileId", "pProfileId");
 
-        /// <summary>SQL text from the body: 005 sends "qry", 004's copy "StrSql".</summary>
+        /// <summary>SQL text from the body: ReckonerReferences sends "qry", PrintToolCore's copy "StrSql".</summary>
         static string Sql(Req Q)
         {
             string S = Q.Get("qry", "StrSql");
@@ -182,7 +182,7 @@ namespace iReckoner.Server
 
         // ------------------------------------------------------------------ start: menu, user
 
-        /// <summary>The menu as MenuPane reads it (002 talvoVio/MDIControls/MenuPane.cs), from t_menu and
+        /// <summary>The menu as MenuPane reads it (iReckoner's talvoVio/MDIControls/MenuPane.cs), from t_menu and
         /// t_menu_role: modules [{Id, Name, Roles, Groups:[group]}]; a group {Id, Name, Roles,
         /// Groups:[group] when it has sub-groups, Menues:[item]}; an item {Id, Name, DocId, Target, Roles};
         /// Roles [{Id, Access}].</summary>
@@ -255,7 +255,7 @@ namespace iReckoner.Server
             }
         }
 
-        /// <summary>A menu click (005 Current.SaveUserLog) into t_user_log. The client posts a DataRow,
+        /// <summary>A menu click (ReckonerReferences' Current.SaveUserLog) into t_user_log. The client posts a DataRow,
         /// which Newtonsoft writes with its Table: the row is the first row of "Table".</summary>
         async Task<Reply> SaveEvent(Req Q)
         {
@@ -272,7 +272,7 @@ namespace iReckoner.Server
 
         // ------------------------------------------------------------------ pre-queries
 
-        /// <summary>Fills the P_ placeholders of a pre-query the way the client does (002 Current.GetPreQuery):
+        /// <summary>Fills the P_ placeholders of a pre-query the way the client does (iReckoner's Current.GetPreQuery):
         /// an empty value turns "=P_X" into " like '%%'", any other is put in as a quoted literal.</summary>
         static string FillPlaceholders(string Query, Req Q, bool WithDocId)
         {

@@ -100,7 +100,7 @@ namespace iReckoner.Server
 
         // ------------------------------------------------------------------ reading
 
-        /// <summary>The client's type name for a result column (005 ParseDataTableFromJson).</summary>
+        /// <summary>The client's type name for a result column (ReckonerReferences' ParseDataTableFromJson).</summary>
         static string TypeName(MySqlDataReader R, int i)
         {
             Type T = R.GetFieldType(i);

@@ -1,4 +1,4 @@
-// Stand-in for the program's data server, document side: the endpoints 001's document entry and
+// Stand-in for the program's data server, document side: the endpoints DocEntry's document entry and
 // browsers call that DataServer.cs doesn't answer. browser/GetBrowserData lists the documents of a
 // document id and date range, document/getBrowserData the documents of a party,
 // document/GetEntityDocData the pick lists of the entry screen (warehouses, agents, terms, copy-from

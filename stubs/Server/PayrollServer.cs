@@ -1,4 +1,4 @@
-// Stand-in for the program's data server, the files side the payroll screens (001 Payroll) use
+// Stand-in for the program's data server, the files side the payroll screens (DocEntry's Payroll) use
 // and DataServer.cs doesn't answer: XML files the client keeps on the server, held in the table
 // t_srv_xml_file (Type = folder, FileName, Content) of the profile's database (db/35_payroll.sql).
 // common/getAllFiles lists the file names of a folder ("Document" also lists the "Common" layouts

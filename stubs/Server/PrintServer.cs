@@ -1,5 +1,5 @@
-// Stand-in for the program's data server, print side: the endpoints the print parts (003, 004 and
-// 005's print calls) use that DataServer.cs doesn't answer. Template files (dms/) come from the
+// Stand-in for the program's data server, print side: the endpoints the print parts (PrintR3, PrintToolCore and
+// ReckonerReferences' print calls) use that DataServer.cs doesn't answer. Template files (dms/) come from the
 // folder of the setting "TemplateFolder" (default: data/Templates of the main code), looked up as
 // Client/<client>/<folder>/<file>, then Default/<folder>/<file>, then <folder>/<file>.
 // common/getPrintData gives a document's generic print data set, common/getEmailSetting the mail

@@ -1,5 +1,5 @@
-// Stand-in for the program's data server ("node service", 005 NodeServiceWrapper) and its
-// sign-in server (005 AuthService). One process listens on two ports of 127.0.0.1: the data
+// Stand-in for the program's data server ("node service", ReckonerReferences' NodeServiceWrapper) and its
+// sign-in server (ReckonerReferences' AuthService). One process listens on two ports of 127.0.0.1: the data
 // port answers the data server's endpoints, the auth port the sign-in endpoints. Both answer
 // GET / (the client's server test).
 using System;

@@ -1,13 +1,13 @@
-// Stand-in for the program's data server, report side (007 reporting): the endpoints the report
+// Stand-in for the program's data server, report side (ReportingR3's reporting): the endpoints the report
 // screens use that DataServer.cs doesn't answer, and the web methods of the older SOAP service
-// (005 ReckonerService.Service, reached through Reckoner.References.Current.ObjService at the
+// (ReckonerReferences' ReckonerService.Service, reached through Reckoner.References.Current.ObjService at the
 // setting SoapServiceUrl, path .../Service.asmx) that they call:
 //   common/getProfileInfo   the profile's database: [server, database, "", ""] (no login is handed out;
 //                           the report screens then run their reports on this server)
 //   GetXmlLayout, SaveXmlLayout, UploadTemplate, DownloadTemplate (SOAP 1.1, document/literal)
 //                           layouts and templates by file name and type (t_srv_layout); the "General"
 //                           layout ReportsChartInfo.xml is made from t_srv_report_chart.
-//   GetView, AuthoriseDocument (SOAP)   the approval worklist (007 DashBoard/WorkList): a document's view
+//   GetView, AuthoriseDocument (SOAP)   the approval worklist (ReportingR3's DashBoard/WorkList): a document's view
 //                           by the query of its document id (t_srv_doc_view, parameters @UnitId, @DocType,
 //                           @DocNo) as a DataSet; authorising stamps the user's pending row of t_sa_doc_auths.
 // All reads and writes take their values as parameters.
