@@ -182,7 +182,7 @@ namespace iReckoner.Server
 
         // ------------------------------------------------------------------ start: menu, user
 
-        /// <summary>The menu as MenuPane reads it (iReckoner's talvoVio/MDIControls/MenuPane.cs), from t_menu and
+        /// <summary>The menu as MenuPane reads it (iReckoner's MDIControls/MenuPane.cs), from t_menu and
         /// t_menu_role: modules [{Id, Name, Roles, Groups:[group]}]; a group {Id, Name, Roles,
         /// Groups:[group] when it has sub-groups, Menues:[item]}; an item {Id, Name, DocId, Target, Roles};
         /// Roles [{Id, Access}].</summary>
