@@ -237,6 +237,21 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The dialog opened without a path reads the field's stored rule from Val.xml.</summary>
+        [Fact]
+        public void ValidationReadsTheStoredRulesXml()
+        {
+            System.Xml.XmlDocument Rules = new System.Xml.XmlDocument();
+            Rules.LoadXml("<NewDataSet><validations><CompanyId>00000001</CompanyId><UnitId>00000001</UnitId><DocId>M1_5_2</DocId><DocType>Master</DocType>"
+                + "<ValidatingField>CreditLimit</ValidatingField><DataType>Decimal</DataType><RegFunc>mandatory=1</RegFunc></validations></NewDataSet>");
+            Assert.True(Current.SaveGenericFile(Rules, "Val.xml"));
+            using (Browser.ValidationControl Dialog = new Browser.ValidationControl())
+            {
+                Dialog.Validation("00000001", "00000001", "M1_5_2", "Master", "CreditLimit", "1");
+                Assert.True(((CheckEdit)Field(Dialog, "checkEdit1")).Checked);
+            }
+        }
+
         /// <summary>A field's condition (filter and value) is added to the Cond.xml document.</summary>
         [Fact]
         public void ConditionIsWrittenToTheConditionsXml()

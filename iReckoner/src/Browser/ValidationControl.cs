@@ -35,7 +35,7 @@ namespace iReckoner.Browser
             GDocId=DocId;
             GDocType=DocType;
             GValidatingField=ValidatingField;
-            string path = "";
+            string path = Current.GetGenericFilePath("Val");
             string datatype = "decimal";
             ApplyValidations(GCompanyId, GUnitId, GDocId, GDocType, GValidatingField, path, datatype);
            
