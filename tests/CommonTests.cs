@@ -406,6 +406,7 @@ namespace iReckoner.Tests
                 foreach (string Button in new[] { "simpleButton4_Click", "simpleButton3_Click" })
                     typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
                 Assert.Equal(new[] { "API0001", "API0002" }, ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemId"])));
+                Assert.True(((SimpleButton)Field(Sync, "simpleButton1")).Visible);
                 typeof(Common.ApiUpdate).GetMethod("simpleButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
                 Assert.Contains("Records saved successfully.", Messages);
                 Assert.Equal("K-1001", Scalar("select ItemRefId from t_item_master where ItemId = 'API0001'"));
