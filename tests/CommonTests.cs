@@ -252,6 +252,19 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>An entity's predefined variables of PredDefinedVariables.xml are picked by their type and read by their query.</summary>
+        [Fact]
+        public void PredefinedVariablesOfAnEntityAreLoaded()
+        {
+            System.Xml.XmlDocument Variables = new System.Xml.XmlDocument();
+            Variables.LoadXml("<NewDataSet><Variables><EntityName>Party</EntityName><DocId>M1_5_2</DocId><DocType>Master</DocType><Type>Header</Type>"
+                + "<Name>Limit</Name><Query>select 5</Query></Variables></NewDataSet>");
+            Assert.True(Current.SaveGenericFile(Variables, "PredDefinedVariables.xml"));
+            DataTable Loaded = null;
+            Current.GetAllPredefinedVaribles("M1_5_2", "Master", "Header", ref Loaded, "Party");
+            Assert.Equal("5", Assert.Single(Loaded.Rows.Cast<DataRow>())["Value"]);
+        }
+
         /// <summary>A field's condition (filter and value) is added to the Cond.xml document.</summary>
         [Fact]
         public void ConditionIsWrittenToTheConditionsXml()

@@ -1680,7 +1680,7 @@ namespace iReckoner
                     if (EntityName.Trim() == "")
                         dv.RowFilter = string.Format("Type='{0}' and DocId='{1}' and DocType='{2}'", Type, DocId, DocType);
                     else
-                        dv.RowFilter = string.Format("EntityName='{0}' and DocId='{1}' and DocType='{2}' and Type='{3}'", EntityName, DocId, DocType, EntityName);
+                        dv.RowFilter = string.Format("EntityName='{0}' and DocId='{1}' and DocType='{2}' and Type='{3}'", EntityName, DocId, DocType, Type);
 
                     for (int Counter = 0; Counter < dv.Count; Counter++)
                     {
