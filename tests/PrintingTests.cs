@@ -190,6 +190,20 @@ namespace iReckoner.Tests
             Assert.Contains(Convert.ToString(Units.Rows[0]["UnitName"]), Text);
         }
 
+        /// <summary>A saved report's print with only its revision set shows that revision in the footer.</summary>
+        [Fact]
+        public void GridPrintWithOnlyTheRevisionShowsIt()
+        {
+            Prepare();
+            DevExpress.XtraGrid.GridControl Grid = new DevExpress.XtraGrid.GridControl();
+            Grid.MainView = new DevExpress.XtraGrid.Views.Grid.GridView(Grid);
+            Grid.DataSource = new DataTable { Columns = { "Name" }, Rows = { { "Bolt" } } };
+            Print.R3.TemplatePrint.ReportPrint Footer = new Print.R3.TemplatePrint.ReportPrint(Grid, "Unit List", new List<string>(), "00000001", Unit) { Revision = "Revisions [2]" };
+            string Pdf = NewFile("revision.pdf");
+            Footer.ExportFile(Pdf, Print.R3.TemplatePrint.ExportType.Pdf);
+            Assert.Contains("Revision : 2", PdfText(Pdf));
+        }
+
         [Fact]
         public void DocumentPreviewOpensTheViewerWindow()
         {

@@ -810,10 +810,10 @@ namespace Print.R3.TemplatePrint
 
             phf.Footer.Content.Clear();
 
-            // Revision is tested against "" untrimmed while SavingDate is trimmed, so either one
-            // being set selects the longer footer, and that footer parses both values.
+            // Either value being set selects the longer footer, which shows only the parts that
+            // are set: the number inside "Revisions [n]" and the date of "As of <date>".
             if (this.Revision != "" || this.SavingDate.Trim() != "")
-                phf.Footer.Content.AddRange(new string[] { sTimes, "Print Date : " + DateTime.Now.ToString("dd/MMM/yyyy") + Environment.NewLine + "Revision : " + Revision.Substring(Revision.IndexOf('[') + 1, Revision.Length - Revision.IndexOf('[') - 2) + " As On : " + Convert.ToDateTime(SavingDate.Substring(6, SavingDate.Length - 7)).ToString("dd/MMM/yyyy"), sPages });
+                phf.Footer.Content.AddRange(new string[] { sTimes, "Print Date : " + DateTime.Now.ToString("dd/MMM/yyyy") + Environment.NewLine + (Revision != "" ? "Revision : " + Revision.Substring(Revision.IndexOf('[') + 1, Revision.Length - Revision.IndexOf('[') - 2) : "") + (SavingDate.Trim() != "" ? " As On : " + Convert.ToDateTime(SavingDate.Substring(6, SavingDate.Length - 7)).ToString("dd/MMM/yyyy") : ""), sPages });
             else
                 phf.Footer.Content.AddRange(new string[] { sTimes, "Print Date : " + DateTime.Now.ToString("dd/MMM/yyyy"), sPages });
 
