@@ -589,6 +589,34 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Over a direct connection the report's own query runs on the database for the chosen filter.</summary>
+        [Fact]
+        public void DirectConnectionRunsTheReportsQuery()
+        {
+            SignIn();
+            string[] Db = Session.Connect().GetProfileInfo(Session.Profile);
+            ReportData Data = new ReportData(GridType.Grid, "2_2_3", "Item Price List") { Query = "select i.ItemId, i.ItemName from t_item_master i where i.ItemId in (:entity1) order by i.ItemId" };
+            using (CommonReportForm Form = new CommonReportForm(Data, false, false))
+            {
+                Form.Show();
+                for (DateTime Until = DateTime.Now.AddSeconds(20); DateTime.Now < Until && Form.FilterPane.Controls.OfType<UscNonHrchyDpDown>().Any(F => F.ItemCount == 0); )
+                    Application.DoEvents();
+                Filter(Form, 0).SetSelectedItems(new[] { "5001", "5003" }, false);
+                // The login the data server uses (db/setup.sh).
+                Reporting.R3.Current.Init(Session.LoginId, Db[0], Db[1], "ireckoner", "ireckoner", "", true);
+                try
+                {
+                    SimpleButton Execute = Field<SimpleButton>(Form, "BtnExecute");
+                    Execute.PerformClick();
+                    for (DateTime Until = DateTime.Now.AddSeconds(20); DateTime.Now < Until && !Execute.Enabled; )
+                        Application.DoEvents();
+                    DataTable Rows = Field<DevExpress.XtraGrid.GridControl>(Form, "gridControl1").DataSource as DataTable;
+                    Assert.Equal(new[] { "Steel Bolt M8", "Washer 8 mm" }, Rows.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemName"])).ToArray());
+                }
+                finally { Reporting.R3.Current.Init(Session.LoginId, Session.Profile, false); }
+            }
+        }
+
         /// <summary>The search box stays in the window at the width the main window gives a maximized report (1280 screen).</summary>
         [Fact]
         public void SearchBoxStaysInTheWindow()

@@ -499,8 +499,8 @@ namespace Reporting.R3.ReportViewer
                 DataTable _dt = null;
                 try
                 {
-                    // Execution starts only for direct connections. Otherwise the method returns
-                    // with the status panel and the Execute button left as they were.
+                    // Without a direct connection the data server runs the report; with one, the
+                    // report's query runs on myBis.
                     if (!Current.isDirectConnection)
                     {
                         // The report runs on the data server (report/executeReportzipFile) for the
@@ -517,16 +517,21 @@ namespace Reporting.R3.ReportViewer
                     }
                     else
                     {
+                        // The report's query with the chosen filters and dates filled in; an empty
+                        // result means a filter was refused (the helper has said which).
+                        finalQuery = objHelper.finalQueryCreation(mdxstr, usc_fin_year_dropdwnlst1.From_dateP, usc_fin_year_dropdwnlst1.To_dateP);
+                        if (finalQuery == "") return;
                         // onstartexec disables the Execute button and shows the status panel
                         // before the worker starts. onendexc turns both back, so the two calls
                         // must stay paired.
                         onstartexec();
-                        // onendexc touches grid and panel controls, which belong to the UI thread
-                        // that created them, so it is marshalled back there. The _dt it captures is
-                        // still null at this point, so dt.Copy() in onendexc throws and the error
-                        // message is shown.
+                        // The worker runs the query on myBis; onendexc touches grid and panel
+                        // controls, which belong to the UI thread that created them, so it is
+                        // marshalled back there, as is the message of a failed query.
                         this._workerthread = new Thread(() =>
                         {
+                            try { _dt = myBis.ExecuteDataSet(CommandType.Text, finalQuery).Tables[0]; }
+                            catch (Exception wex) { this.Invoke(new Action(() => { closeStatus(); XtraMessageBox.Show("Error in Executing Query. " + Current.ExtractErrorMessage(wex.Message)); })); return; }
                             this.Invoke(new Action(() => onendexc(_dt)));
 
 
