@@ -265,6 +265,15 @@ namespace iReckoner.Tests
             Assert.Equal("5", Assert.Single(Loaded.Rows.Cast<DataRow>())["Value"]);
         }
 
+        /// <summary>One assembly invoker makes objects of its assembly more than once.</summary>
+        [Fact]
+        public void AssemblyInvokerCreatesObjectsTwice()
+        {
+            Reckoner.References.Common.AssemblyInvoker Invoker = new Reckoner.References.Common.AssemblyInvoker(typeof(UriBuilder).Assembly.Location);
+            Assert.IsType<UriBuilder>(Invoker.CreateObject("System.UriBuilder", new object[] { "http://a" }));
+            Assert.IsType<UriBuilder>(Invoker.CreateObject("System.UriBuilder", new object[] { "http://b" }));
+        }
+
         /// <summary>A field's condition (filter and value) is added to the Cond.xml document.</summary>
         [Fact]
         public void ConditionIsWrittenToTheConditionsXml()

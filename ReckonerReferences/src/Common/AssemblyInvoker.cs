@@ -46,13 +46,6 @@ namespace Reckoner.References.Common
                 // stack trace are dropped.
                 throw new Exception(ex.GetBaseException().Message);
             }
-            finally
-            {
-                // Clearing the loaded assembly here makes this instance single-use: after one
-                // CreateObject or Invoke call, success or failure, any later CreateObject or
-                // Invoke throws "assembly does not exists".
-                assembly = null;
-            }
             return obj;
         }
 
@@ -74,12 +67,6 @@ namespace Reckoner.References.Common
             catch (Exception ex)
             {
                 throw new Exception(ex.GetBaseException().Message);
-            }
-            finally
-            {
-                // SetProperty and InvokeMethod never read assembly, yet still clear it, so calling
-                // them also blocks later CreateObject and Invoke calls.
-                assembly = null;
             }
         }
 
@@ -106,10 +93,6 @@ namespace Reckoner.References.Common
             catch (Exception ex)
             {
                 throw new Exception(ex.GetBaseException().Message);
-            }
-            finally
-            {
-                assembly = null;
             }
             return obj;
         }
@@ -145,10 +128,6 @@ namespace Reckoner.References.Common
             catch (Exception ex)
             {
                 throw new Exception(ex.GetBaseException().Message);
-            }
-            finally
-            {
-                assembly = null;
             }
             return obj;
         }
