@@ -973,6 +973,20 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Edit Layout on the customer screen (1_5_2) leaves the values typed on the screen as they were.</summary>
+        [Fact]
+        public void EditLayoutKeepsTheScreensValues()
+        {
+            using (Form Screen = Open<iReckCustomerMasterFrm>("Customer", "1_5_2"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Editor(Screen, "website").Text = "www.example.com";
+                ((Reckoner.References.ParentReferenceXtraFrom)Screen).EditLayout();
+                Field<DevExpress.XtraLayout.LayoutControl>(Screen, "LayoutControl").CustomizationForm.Close();
+                Assert.Equal("www.example.com", Editor(Screen, "website").Text);
+            }
+        }
+
         /// <summary>Layouts of a generic master (user groups, 1_3_15) and of the customer screen (1_5_2).</summary>
         [Fact]
         public void EditedLayoutIsSavedAndComesBack()

@@ -168,46 +168,16 @@ namespace iReckoner.Masters.DesignerForm
                                 Control RequiredControl = SearchedCont[0];
                                 IsAddNewRow = false;
 
-                                // Besides choosing rows, this resets each recognised editor on the
-                                // live layout: text is blanked, combo items are removed and the
-                                // date is set to now. Other controls are left alone and get no
-                                // row.
+                                // Only these editor types get a row. The controls of the live
+                                // layout are only read here, so their contents stay as they are.
                                 switch (RequiredControl.GetType().ToString())
                                 {
                                     case "DevExpress.XtraEditors.TextEdit":
-                                        TextEdit TEdt = (TextEdit)RequiredControl;
-                                        TEdt.Text = "";
-                                        IsAddNewRow = true;
-                                        break;
-
                                     case "DevExpress.XtraEditors.LookUpEdit":
-                                        LookUpEdit LUEdt = (LookUpEdit)RequiredControl;
-                                        LUEdt.Text = "";
-                                        IsAddNewRow = true;
-                                        break;
-
                                     case "DevExpress.XtraEditors.CheckEdit":
-                                        CheckEdit ChkEdt = (CheckEdit)RequiredControl;
-                                        ChkEdt.Text = "";
-                                        IsAddNewRow = true;
-                                        break;
-
                                     case "DevExpress.XtraEditors.ComboBoxEdit":
-                                        ComboBoxEdit CBoxEdt = (ComboBoxEdit)RequiredControl;
-                                        CBoxEdt.Properties.Items.Clear();
-                                        CBoxEdt.SelectedIndex = -1;
-                                        IsAddNewRow = true;
-                                        break;
-
                                     case "DevExpress.XtraEditors.DateEdit":
-                                        DateEdit DtEdt = (DateEdit)RequiredControl;
-                                        DtEdt.DateTime = DateTime.Now;
-                                        IsAddNewRow = true;
-                                        break;
-
                                     case "DevExpress.XtraEditors.SimpleButton":
-                                        SimpleButton SButton = (SimpleButton)RequiredControl;
-                                        SButton.Text = "";
                                         IsAddNewRow = true;
                                         break;
 
