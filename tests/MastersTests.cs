@@ -387,6 +387,24 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The item screen (menu 1_7_4) lists its own attachments, not those of an item whose id begins with its id (5001 and 50019).</summary>
+        [Fact]
+        public void ItemListsOnlyItsOwnAttachments()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_history (JournalType, JournalId, JournalNo) values ('Enity', 'Item', '50019')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert into t_history_detail (HistoryId, Property, PropKey, Value) select max(Id), 'Attachment', 'Attachment', 'Item_50019draw.pdf' from t_history");
+            using (ItemMaster_Frm Screen = Open<ItemMaster_Frm>("Item", "1_7_4"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "5001";
+                Grid.SetPosition();
+                Screen.modify_del();
+                Assert.DoesNotContain("50019draw", Editor(Screen, "txt_Attachments").Text);
+            }
+        }
+
         /// <summary>A row picked in the item browser (menu 1_7_4) is shown in the read-only item card.</summary>
         [Fact]
         public void ItemCardShowsThePickedRow()

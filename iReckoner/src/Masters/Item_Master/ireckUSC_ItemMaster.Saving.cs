@@ -104,9 +104,12 @@ namespace iReckoner.Masters.Item_Master
 
                 DataTable dtable = new DataTable();
 
-                // Single quotes in the id are doubled so they can go into the SQL literal. Each
-                // match shows as a ' &.   ' prefix plus the last 15 characters of the stored name.
-                string Query = "Select  concat(' &.   ' , RIGHT(Value, 15)) value from t_history_detail where Property='Attachment' and Value like 'Item_" + ItemId.Text.Replace("'", "''") + "%'";
+                // Only attachments in this item's own history are listed, as the item card reads
+                // them (JournalNo = the item id); a name prefix alone would also match item 42's
+                // files for item 4. Single quotes in the id are doubled so they can go into the
+                // SQL literal. Each match shows as a ' &.   ' prefix plus the last 15 characters
+                // of the stored name.
+                string Query = "Select  concat(' &.   ' , RIGHT(Value, 15)) value from t_history_detail where Property='Attachment' and HistoryId in (select Id from t_history where JournalType='Enity' and JournalId='Item' and JournalNo='" + ItemId.Text.Replace("'", "''") + "')";
                 dtable = Current.NodeService.ExecuteSelectStatement(Current.Profile, Query).Tables[0];
                 if (dtable.Rows.Count > 0)
                 {
@@ -478,10 +481,10 @@ namespace iReckoner.Masters.Item_Master
                                     HisDetailRow["PropKey"] = "Attachment";
                                     HisDetailRow["OldValue"] = "";
                                     // The file name is rewritten in place as "Item_" + item id +
-                                    // original name, for example "Item_42spec.pdf". It must keep
-                                    // this prefix so the LIKE filter in BindLookUPEditorValues
-                                    // finds it again. The FileList1 row keeps the prefixed name
-                                    // after this.
+                                    // original name, for example "Item_42spec.pdf". The prefix
+                                    // keeps stored file names of items apart; BindLookUPEditorValues
+                                    // finds the attachment again through this history's JournalNo.
+                                    // The FileList1 row keeps the prefixed name after this.
                                     TableName["FileName"] = "Item_" + ItemId.Text + FileList1.Rows[Counter]["FileName"];
                                     HisDetailRow["Value"] = TableName["FileName"];
 
@@ -583,7 +586,7 @@ namespace iReckoner.Masters.Item_Master
                                     HisDetailRow["PropKey"] = "Attachment";
                                     HisDetailRow["OldValue"] = "";
                                     // Same rule as the existing-item branch: the "Item_" + id
-                                    // prefix links the stored attachment to this item. ItemId
+                                    // prefix names the stored file after this item. ItemId
                                     // already holds the new id here.
                                     TableName["FileName"] = "Item_" + ItemId.Text + FileList1.Rows[Counter]["FileName"];
                                     HisDetailRow["Value"] = TableName["FileName"];
