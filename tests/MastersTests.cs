@@ -1240,6 +1240,36 @@ namespace iReckoner.Tests
             Assert.Single(Rows("t_Routing", "RoutingName = '" + Name + "' and ActivityId = 'A1'"));
         }
 
+        /// <summary>Routing (menu 1_9_15): a new routing under a name in use is refused and the saved one keeps its step;
+        /// under a new name it is saved, and saved again.</summary>
+        [Fact]
+        public void NewRoutingWithANameInUseIsRefused()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_activity_master (ActivityId, ActivityName) values ('A1', 'Welding'), ('A2', 'Painting')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_Routing (CompID, RoutingName, SeqNo, ActivityId) values ('00000001', 'Press Line', 1, 'A1')");
+            using (iReckoner.Masters.Routing.RoutingFrm Screen = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                iReckoner.Masters.Routing.iReckUscRouting Routing = Field<iReckoner.Masters.Routing.iReckUscRouting>(Screen, "iReckUscRouting1");
+                Bar.AddNew();
+                Editor(Screen, "RoutingName").Text = "Press Line";
+                Field<ToolStripMenuItem>(Routing, "addRowToolStripMenuItem").PerformClick();
+                DevExpress.XtraGrid.Views.Grid.GridView View = Field<DevExpress.XtraGrid.Views.Grid.GridView>(Routing, "gridView1");
+                View.SetFocusedRowCellValue("SeqNo", 2);
+                View.SetFocusedRowCellValue("ActivityId", "A2");
+                Messages.Clear();
+                Bar.Save();
+                Assert.Equal(new[] { "Routing Name already exist." }, Messages);
+                Assert.Equal("A1", Rows("t_Routing", "RoutingName = 'Press Line'").Single()["ActivityId"]);
+                string Name = "Line " + DateTime.Now.Ticks;
+                Editor(Screen, "RoutingName").Text = Name;
+                Bar.Save();
+                Bar.Save();
+                Assert.Equal(new[] { "Routing Name already exist.", "Records saved successfully.", "Records saved successfully." }, Messages);
+            }
+        }
+
         /// <summary>Parameter (menu 1_3_12): two documents ticked in Applicable Document are saved with the parameter.</summary>
         [Fact]
         public void ParameterSavesTwoTickedDocuments()

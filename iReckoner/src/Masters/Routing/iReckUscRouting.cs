@@ -29,6 +29,8 @@ namespace iReckoner.Masters.Routing
 
         private bool flag_First = false;
         private bool flag_CheckCancel = false;
+        // True from New Entry until that routing is saved; a routing opened from the browser is not new.
+        private bool flag_NewEntry = false;
         private string LastEditedValue = "";
         DataTable DtVal = null;
         DataRow[] DrSetVal = null;
@@ -207,7 +209,9 @@ namespace iReckoner.Masters.Routing
             {
                 try
                 {
-                    if (RoutingName == null)
+                    // Only a new routing is checked for a name already in use: its save would replace
+                    // that routing's steps.
+                    if (flag_NewEntry)
                     {
                         if (!CommonValidation())
                             return;
@@ -249,6 +253,7 @@ namespace iReckoner.Masters.Routing
                     string result = Current.NodeService.SaveGridMaster(Current.Profile, dsSave, ItemName.ToString(), "Routing", false);
                     if (result == "")
                     {
+                        flag_NewEntry = false;
                         XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
@@ -342,6 +347,7 @@ namespace iReckoner.Masters.Routing
                 // straight away.
                 GridItem.Clear();
                 RoutingName.EditValue = "";
+                flag_NewEntry = true;
 
             }
             catch (Exception ex)
@@ -358,6 +364,7 @@ namespace iReckoner.Masters.Routing
         {
             try
             {
+                flag_NewEntry = false;
                 string PreQuery = "";
                 if (flag_CheckCancel)
                 {
