@@ -369,6 +369,10 @@ CREATE TABLE IF NOT EXISTS t_stage_auth_defn (
   ModifyDate datetime NULL,
   PRIMARY KEY (StageId, UserId)
 );
+-- Stage User Link saves a stage's users as one list (SaveGridMaster "StageUserLink", the stage as its id):
+-- the list replaces the stage's rows, also when it is empty.
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('StageUserLink', 't_stage_auth_defn', null, 'StageId', null, 'N');
 
 -- Activities per document and stage (Activity Link; StageId '********' = no stage, Active 'XXXXXXXX' = not yet ticked).
 CREATE TABLE IF NOT EXISTS t_stage_activity_defn (

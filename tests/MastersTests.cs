@@ -542,6 +542,25 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Stage User Link (1_3_14): a stage whose every user is removed in the grid is saved with no users.</summary>
+        [Fact]
+        public void StageUserLinkSavesAStageWithAllUsersRemoved()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_stage_defn (StageId, StageName) values ('ST000092', 'Stage 92')");
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_stage_auth_defn (StageId, UserId, AuthsSeqNo) values ('ST000092', '901', 1)");
+            using (Form Screen = Open<Form>("Stage User Link", "1_3_14"))
+            {
+                object Link = Field<object>(Screen, "iReckonerStageUserLinkUsc1");
+                Field<LookUpEdit>(Link, "StageId").EditValue = "ST000092";
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(Link, "gridView1").DeleteRow(0);
+                Messages.Clear();
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+                Assert.Equal(new[] { "Records saved successfully." }, Messages);
+            }
+            Assert.Empty(Rows("t_stage_auth_defn", "StageId = 'ST000092'"));
+        }
+
         /// <summary>Activity (1_3_17): an activity saved from New Entry is listed when the toolbar's Browser shows the grid again.</summary>
         [Fact]
         public void ActivityBrowserListsTheSavedActivity()

@@ -260,9 +260,10 @@ namespace iReckoner.Masters.StageUserLinkDefn
                     return;
                 }
 
-                // CopyToDataTable here assumes at least one row passes the filter, which the empty
-                // check above guarantees only when StageId is never blank.
-                DataTable tempDt1 = tempDt.Select("StageId <> ''").CopyToDataTable();
+                // Rows removed in the grid still count in Rows.Count above but are left out here.
+                // With every row removed the table goes empty, and the save then removes all of
+                // the stage's users.
+                DataTable tempDt1 = new DataView(tempDt, "StageId <> ''", "", DataViewRowState.CurrentRows).ToTable();
                 // The loaded CreatedBy holds a user name from the select, so it is swapped for an
                 // int column that defaults to the current user id before the table goes to the
                 // server.
