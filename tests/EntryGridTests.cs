@@ -341,6 +341,34 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Test Plan (1_9_13): a new plan saved while a second Test Plan screen is open keeps its own test.</summary>
+        [Fact]
+        public void TestPlanSavesItsOwnTestsWithASecondScreenOpen()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_test_defn (TestId, TestName) values ('95', 'Gloss')");
+            using (var Screen = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+            {
+                object Plan = Field<object>(Screen, "iReckUscTestPlan1");
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Settle();
+                Field<TextEdit>(Plan, "PlanName").EditValue = "Plan 95 " + DateTime.Now.Ticks;
+                Field<ToolStripMenuItem>(Plan, "addRowToolStripMenuItem").PerformClick();
+                GridView View = Field<GridView>(Plan, "gridView1");
+                View.SetFocusedRowCellValue("TestId", "95");
+                View.UpdateCurrentRow();
+                using (var Second = Open<iReckoner.Masters.TestPlan.TestPlanMasterFrm>("Test Plan", "1_9_13"))
+                {
+                    Field<iReckMasterToolbar>(Second, "iReckMasterToolbar1").AddNew();
+                    Settle();
+                    typeof(iReckoner.Masters.TestPlan.TestPlanMasterFrm).GetMethod("SaveMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+                }
+                string PlanId = Field<TextEdit>(Plan, "PlanId").Text;
+                DataTable Saved = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select TestId from t_TestPlan where PlanId = '" + PlanId + "'").Tables[0];
+                Assert.Equal(new[] { "95" }, Saved.Rows.Cast<DataRow>().Select(R => Convert.ToString(R[0])).ToArray());
+            }
+        }
+
         /// <summary>Test Plan: a List Of Values typed into a row's cell stays in its editor (typing turns Std Value's
         /// editing off, which must not close the open editor) and reaches the row.</summary>
         [Fact]

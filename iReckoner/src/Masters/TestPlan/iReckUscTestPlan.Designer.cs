@@ -13,7 +13,7 @@ using System.Windows.Forms;
 namespace iReckoner.Masters.TestPlan {
     public class iReckUscTestPlan : UserControl {
         private Validation ValiDate;
-        private static DataTable gridItem;
+        private DataTable gridItem;
         private System.Windows.Forms.Control currentFocusedCtrl;
         private string menuIdValue;
         private DataSet ds_ShowBrowserData;
@@ -40,7 +40,7 @@ namespace iReckoner.Masters.TestPlan {
         /// <summary>
         /// Get or Set the DataSource for the Item Grid, This grid displays the tests that belong to the current plan
         /// </summary>
-        public static DataTable GridItem { get => gridItem; set => gridItem = value; }
+        public DataTable GridItem { get => gridItem; set => gridItem = value; }
 
         /// <summary>
         /// When we need to add validations or conditions, we may need to get the control which is under focus, to do that we need to track the FOCUSED controll. So that whenever user focus on a control will be stored in this field so that it will be used in other events.
