@@ -1180,7 +1180,7 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Item Test (menu 1_9_14): an item's two tests are saved and the item stays on the screen.</summary>
+        /// <summary>Item Test (menu 1_9_14): an item's two tests are saved, with a second Item Test screen open, and the item stays on the screen.</summary>
         [Fact]
         public void ItemTestSavesTwoTestsAndKeepsTheItem()
         {
@@ -1192,9 +1192,13 @@ namespace iReckoner.Tests
                 Bar.AddNew();
                 LookUpEdit Item = (LookUpEdit)Editor(Screen, "ItemId");
                 Item.EditValue = "5003";
-                foreach (string Test in new[] { "T1", "T2" }) iReckoner.Masters.ItemTest.iReckUscItemTest.GridItem.Rows.Add()["TestId"] = Test;
+                foreach (string Test in new[] { "T1", "T2" }) Field<iReckoner.Masters.ItemTest.iReckUscItemTest>(Screen, "iReckUscItemTest1").GridItem.Rows.Add()["TestId"] = Test;
                 Messages.Clear();
-                Bar.Save();
+                using (iReckoner.Masters.ItemTest.ItemTestMasterFrm Second = Open<iReckoner.Masters.ItemTest.ItemTestMasterFrm>("Item Test", "1_9_14"))
+                {
+                    Field<iReckMasterToolbar>(Second, "iReckMasterToolbar1").AddNew();
+                    Bar.Save();
+                }
                 Assert.Equal(new[] { "Records saved successfully." }, Messages);
                 Assert.Equal("5003", Convert.ToString(Item.EditValue));
                 Assert.Equal(2, Rows("t_ItemTest", "ItemId = '5003'").Length);
@@ -1220,7 +1224,7 @@ namespace iReckoner.Tests
                     Grid.SetPosition();
                 }
                 Assert.Empty(Messages);
-                DataTable Tests = iReckoner.Masters.ItemTest.iReckUscItemTest.GridItem;
+                DataTable Tests = Field<iReckoner.Masters.ItemTest.iReckUscItemTest>(Screen, "iReckUscItemTest1").GridItem;
                 Assert.Equal(new[] { "T1", "T2" }, Tests.Rows.Cast<DataRow>().Select(R => Convert.ToString(R["TestId"])).OrderBy(T => T));
                 Tests.Select("TestId = 'T2'")[0]["StdValue"] = "30";
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
@@ -1283,7 +1287,12 @@ namespace iReckoner.Tests
                 Assert.Equal("A1", Rows("t_Routing", "RoutingName = 'Press Line'").Single()["ActivityId"]);
                 string Name = "Line " + DateTime.Now.Ticks;
                 Editor(Screen, "RoutingName").Text = Name;
-                Bar.Save();
+                // A second Routing screen keeps its steps apart from this one's.
+                using (iReckoner.Masters.Routing.RoutingFrm Second = Open<iReckoner.Masters.Routing.RoutingFrm>("Routing", "1_9_15"))
+                {
+                    Field<iReckMasterToolbar>(Second, "iReckMasterToolbar1").AddNew();
+                    Bar.Save();
+                }
                 Bar.Save();
                 Assert.Equal(new[] { "Routing Name already exist.", "Records saved successfully.", "Records saved successfully." }, Messages);
             }

@@ -48,8 +48,8 @@ namespace iReckoner.Masters.ItemTest
             get { return menuId; }
             set { menuId = value; }
         }
-        static DataTable gridItem;
-        public static DataTable GridItem
+        DataTable gridItem;
+        public DataTable GridItem
         {
             get { return gridItem;}
             set { gridItem =value; }
@@ -491,8 +491,7 @@ namespace iReckoner.Masters.ItemTest
                     string SQL = "Select *  from t_ItemTest where  ItemId='" + (ItemId ?? "").Replace("'", "''") + "'";
                     DataSet DSetVal = Current.NodeService.ExecuteSelectStatement(Current.Profile, SQL);
 
-                    // GridItem is static, so every instance of this control shares the last loaded
-                    // table. The copy keeps grid edits apart from the fetched data set.
+                    // The copy keeps grid edits apart from the fetched data set.
                     GridItem = DSetVal.Tables[0].Copy();
 
 

@@ -208,6 +208,6 @@ namespace iReckoner.Masters.Routing
         private DevExpress.XtraEditors.TextEdit RoutingName;
         private Control _CurrentFocusedCtrl;
         private string _menuid;
-        private static DataTable gridItem;
+        private DataTable gridItem;
     }
 }

@@ -48,7 +48,7 @@ namespace iReckoner.Masters.Routing
             get { return _menuid; }
             set { _menuid = value; }
         }
-        public static DataTable GridItem
+        public DataTable GridItem
         {
             get { return gridItem; }
             set { gridItem = value; }
@@ -445,8 +445,7 @@ namespace iReckoner.Masters.Routing
         {
             string queryFill_EXT = "Select SeqNo,ActivityId,OverTime,ActivityPer,Remarks from t_Routing where  RoutingName= '" + (RoutingName ?? "").Replace("'", "''") + "'";
             DataSet ds = Current.NodeService.ExecuteSelectStatement(Current.Profile, queryFill_EXT);
-            // Copy detaches the table from the query's DataSet. GridItem is static, so every
-            // instance of this control shares the same step table.
+            // Copy detaches the table from the query's DataSet.
             GridItem = ds.Tables[0].Copy();
             gridControl1.DataSource = GridItem;
 
