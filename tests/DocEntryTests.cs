@@ -647,6 +647,25 @@ namespace iReckoner.Tests
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); ForgetLocal("Party"); }
         });
 
+        /// <summary>A price list whose rule doubles the red items' price: the red bolt goes on at 20,
+        /// the nut, matching no condition, keeps its listed 4.40 (not 0, nor rounded).</summary>
+        [Fact]
+        public void PriceRuleLeavesTheItemsItDoesNotNameAtTheirListPrice() => Run(() =>
+        {
+            const string Undo = "delete from t_price_list_detail where PriceListId = 'PLRULE'; delete from t_price_list_header where PriceListId = 'PLRULE'; update t_item_master set Colour = null where ItemId = '5001'";
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo + "; update t_item_master set Colour = 'Red' where ItemId = '5001';" +
+                "insert into t_price_list_header (PriceListId, PriceListName, CurrencyId, CustomerType, PriceListType, EffectiveStDate, EffectiveEndDate, Applicable_When, Active) values ('PLRULE', 'Rule', 1, 'W', '1', '2000-01-01', '2099-12-31', 'when 1 = 1 then ''Colour=Red;*2''', 'Y');" +
+                "insert into t_price_list_detail (PriceListId, ItemId, ItemPrice) values ('PLRULE', '5001', 10), ('PLRULE', '5002', 4.4)");
+            ForgetLocal("Item");
+            try
+            {
+                DataTable Lines = PickLines(out _);
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal(new[] { "5001 20.00", "5002 4.40" }, Lines.Rows.Cast<DataRow>().Select(R => R["ItemId"] + " " + Convert.ToDecimal(R["UnitPrice"]).ToString("0.00")).ToArray());
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); ForgetLocal("Item"); }
+        });
+
         /// <summary>With the items' two list attributes defined, picked items go through the
         /// quantity-per-attribute matrix and come back as one line per attribute pair entered.</summary>
         [Fact]

@@ -281,6 +281,8 @@ namespace DocEntry
                                 }
                                 else
                                 {
+                                    // An item matching none of the conditions keeps its price.
+                                    dVal = 1; strVal = "*"; RoundOf = false;
                                     string[] arrN = null, vals;
                                     string strN, strRf, strR;
                                     arrN = temp2.Split(',');
