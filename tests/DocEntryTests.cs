@@ -699,6 +699,21 @@ namespace iReckoner.Tests
             Assert.Equal("1", Scalar("select sum(ItemQty) from t_doc_detail where DocId = '30000095' and ItemId = '5001' and DocNo = " + DocNo + " and JobNumber = '" + Job + "'").Split('.')[0]);
         });
 
+        /// <summary>A subcontract GRIN saved with its return, then modified and saved again, its history written while
+        /// the saved message shows, saves the return only the first time.</summary>
+        [Fact]
+        public void SubcontractGrinSavedAgainSavesItsReturnOnce() => Run(() =>
+        {
+            string Job = "JOB-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            EnterAndSave("30000093", Job);
+            Messages.Clear();
+            object Grin = null;
+            var Answer = XtraMessageBox.Answering;
+            XtraMessageBox.Answering = (Text, Caption, Buttons) => { if (Grin != null && Text.StartsWith("Document Saved Successfully:")) ((System.Threading.Thread)Field(Grin, "ThrdSpeed")).Join(); return Answer(Text, Caption, Buttons); };
+            EnterAndSave("30000094", Job, Entry => { Grin = Entry; Call(Entry, "contextMenuStripProductShowReturn_Click", Entry, EventArgs.Empty); Call(Entry, "SaveDocument"); Call(Entry, "ModifyDocument", Current.UnitId, "30000094", "0000", "", false, false); });
+            Assert.Single(Messages, M => M.StartsWith("Return Document generate Successfully:"));
+        });
+
         /// <summary>Stock on an entry shows the warehouse's stock of its lines: a posted subcontracting
         /// issue takes its items out, a posted purchase order moves none.</summary>
         [Fact]

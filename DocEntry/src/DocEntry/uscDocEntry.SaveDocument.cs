@@ -429,8 +429,6 @@ namespace DocEntry
                     SaveHistroy(isNew, DocId, DocNo);
                     FileUplode();
                     Stop = true;
-                    // Later passes treat the document as modified rather than new.
-                    isNew = false;
                 }
             }
             catch (Exception ex)
