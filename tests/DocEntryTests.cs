@@ -465,6 +465,20 @@ namespace iReckoner.Tests
             Assert.Equal("-150.0000 150.0000", Scalar("select concat(min(Amount), ' ', max(Amount)) from t_doc_voucher" + Where));
         });
 
+        /// <summary>A journal voucher whose lines hold detail attributes 9 and 10, opened again and saved, keeps both.</summary>
+        [Fact]
+        public void ModifiedVoucherKeepsItsLinesAttributesNineAndTen() => Run(() =>
+        {
+            string Where = SaveVoucher("30000004", null, new[] { "2001", "3001", "150", "C" }, new[] { "2101", "", "150", "D" });
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_voucher set DetAttr9 = 'Nine', DetAttr10 = 'Ten'" + Where);
+            DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000004", Where.Split(' ').Last()) { MdiParent = Mdi };
+            Voucher.Show();
+            Application.DoEvents();
+            Voucher.SaveDocument();
+            Assert.True(Messages.Any(M => M.StartsWith("Voucher Update  successfully")), string.Join(" | ", Messages));
+            Assert.Equal("Nine Ten,Nine Ten", Scalar("select group_concat(concat_ws(' ', DetAttr9, DetAttr10)) from t_doc_voucher" + Where));
+        });
+
         /// <summary>A receipt (Bank, rate 1) of a party line Cr 60 and a TDS Payable line Cr 40 is saved at rate 1, not the party lines' share.</summary>
         [Fact]
         public void ReceiptOfAPartyLineAndATdsLineKeepsItsRate() => Run(() =>

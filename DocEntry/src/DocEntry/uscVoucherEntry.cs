@@ -154,7 +154,7 @@ namespace DocEntry
             Qry += " ;    select \n" +
                           @"UnitId,DocId,DocType,DocNo,VchSeqNo,t_doc_voucher.AccountId,t_doc_voucher.PartyId,abs(Amount)Amount,DetNarration,t_doc_voucher.CreatedBy,t_doc_voucher.CreatedDate,
                             t_doc_voucher.ModifyBy,t_doc_voucher.ModifyDate,CostCenter,Division,t_doc_voucher.Location,Project,Department,JobNumber,DetailSegment1,
-                            DetailSegment2,DetAttr1,DetAttr2,DetAttr3,DetAttr4,DetAttr5,DetAttr6,DetAttr7,DetAttr8,DetAttr9
+                            DetailSegment2,DetAttr1,DetAttr2,DetAttr3,DetAttr4,DetAttr5,DetAttr6,DetAttr7,DetAttr8,DetAttr9,
                             DetAttr10,(case when amount < 0 then 'C' else 'D' end) DrCr ,'Adjust' Adjust
                         from 
                             t_doc_voucher " +
