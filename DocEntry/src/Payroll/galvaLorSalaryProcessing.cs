@@ -314,7 +314,7 @@ namespace Payroll
 	                                    t_doc_header.docid='30000083' 	                                    
 										and t_doc_header.Status <> '2'
 	                                    and t_doc_sal_day_trans.salaryperiod >= '{0}'
-	                                    and t_doc_sal_day_trans.salaryperiod < DATE_ADD('{1}', INTERVAL 1 MONTH)
+	                                    and t_doc_sal_day_trans.salaryperiod < DATE_ADD('{1}', INTERVAL 1 DAY)
 	                                    and t_doc_sal_amount_trans.employeeid is  null",
                                         Convert.ToDateTime(DtPeriodValues.Rows[0]["PeriodFrom"]).ToString("dd/MMM/yyyy 00:00:00.000"),
                                         Convert.ToDateTime(DtPeriodValues.Rows[0]["PeriodTo"]).ToString("dd/MMM/yyyy 00:00:00.000"));
