@@ -1111,6 +1111,21 @@ namespace iReckoner.Tests
             }
         }
     
+        /// <summary>Document Stage Link (1_3_16): a stage row another user created keeps its creator when the document's stages are saved.</summary>
+        [Fact]
+        public void DocumentStageKeepsTheCreatorOfAStoredRow()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_doc_stage_defn set CreatedBy = '901' where DocId = '30000024' and DocType = '0000'");
+            using (Form Screen = Open<Form>("Document Stage Link", "1_3_16"))
+            {
+                ((LookUpEdit)Editor(Screen, "DocId")).EditValue = "30000024";
+                ((LookUpEdit)Editor(Screen, "DocType")).EditValue = "0000";
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
+            }
+            Assert.Equal("901", Rows("t_doc_stage_defn", "DocId = '30000024' and DocType = '0000'")[0]["CreatedBy"]);
+        }
+
         /// <summary>Users (menu 1_3_5): with a second User window open on another user, a user opened from the first
         /// window's grid is changed and saved; a new user is saved (its password meets the company's policy).</summary>
         [Fact]

@@ -334,21 +334,23 @@ namespace iReckoner.Masters.DocStageLinkDefn
                 DataTable dt_final = dtSave.Select("DocId <> '' and DocType <> '' ").CopyToDataTable();
                 // The grid's CreatedBy holds the user name from the query, but the saved table
                 // needs the numeric user id. The column is replaced by an Int32 column whose
-                // default, Current.UserId, fills every row, including rows that already existed.
+                // default, Current.UserId, fills every row; rows that already existed get their
+                // stored creator back below.
                 dt_final.Columns.Remove("CreatedBy");
                 DataColumn dc = new DataColumn("CreatedBy", typeof(System.Int32));
                 dc.DefaultValue = Current.UserId;
                 dt_final.Columns.Add(dc);
 
                 //Update modify records
-                DataSet DsCheck = Current.NodeService.ExecuteSelectStatement(Current.Profile, StrSql);
+                DataSet DsCheck = Current.NodeService.ExecuteSelectStatement(Current.Profile, "select DocId,DocType,SeqNo,CreatedBy from t_doc_stage_defn");
                 foreach (DataRow dr in dt_final.Rows)
                 {
                     // A row counts as existing when DocId, DocType and SeqNo all match a stored
-                    // row. Only those rows get the modifier fields. New rows keep ModifyBy and
-                    // ModifyDate empty.
+                    // row. Only those rows get the modifier fields and keep their stored creator.
+                    // New rows keep ModifyBy and ModifyDate empty.
                     if (DsCheck.Tables[0].Select("DocId='" + dr["DocId"] + "' and DocType='" + dr["DocType"] + "' and SeqNo='" + dr["SeqNo"] + "'").Length > 0)
                     {
+                        dr["CreatedBy"] = DsCheck.Tables[0].Select("DocId='" + dr["DocId"] + "' and DocType='" + dr["DocType"] + "' and SeqNo='" + dr["SeqNo"] + "'")[0]["CreatedBy"];
                         dr["ModifyBy"] = Current.UserId;
                         dr["ModifyDate"] = DateTime.Now.ToString("yyyy-MM-dd");
                     }
