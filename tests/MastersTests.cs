@@ -1430,6 +1430,24 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Question (menu 1_4_75): the first question is saved while no question is stored (the seeded one is put back).</summary>
+        [Fact]
+        public void QuestionIsSavedFirst()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "delete from t_question_master");
+            using (iReckoner.Masters.Question.QuestionFrm Screen = Open<iReckoner.Masters.Question.QuestionFrm>("Question", "1_4_75"))
+            {
+                Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                Editor(Screen, "QuestionName").Text = "First question";
+                ((LookUpEdit)Editor(Screen, "QuestionType")).EditValue = "MCQ";
+                Messages.Clear();
+                Screen.save();
+            }
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_question_master (QuestionId, QuestionName, QuestionCategory, QuestionType, Active, CreatedBy, CreatedDate) values ('00000001', 'Is the shop''s stock displayed well?', 'Visit', 'Y/N', 'Y', '1', now())");
+            Assert.Contains("Question Definition  Saved Successfully.", Messages);
+        }
+
         /// <summary>Employee Salary Component (menu 1_8_6): a value entered for an employee's component is saved, and an
         /// error of the screen's export from the main window's Export list is shown in a message box.</summary>
         [Fact]

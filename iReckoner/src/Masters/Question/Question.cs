@@ -279,11 +279,10 @@ namespace iReckoner.Masters.Question
 
                     if (_QuesitonID.Text == "")
                     {
-                        string qIDSql = "select max(QuestionId) from t_question_master";
+                        string qIDSql = "select coalesce(max(QuestionId), 0) from t_question_master";
                         DataSet dsId = Current.NodeService.ExecuteSelectStatement(Current.Profile, qIDSql);
                         // A new id is the current maximum plus one, for example a maximum of "41"
-                        // gives 42; an empty table yields an empty string, which int.Parse
-                        // rejects.
+                        // gives 42; an empty table yields 0, so the first question gets 1.
                         string id = Convert.ToString(dsId.Tables[0].Rows[0][0]);
                         int nId = int.Parse(id);
 
