@@ -1086,6 +1086,16 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Account Group's tree of no groups does not swallow its error: the build passes it on to the caller.</summary>
+        [Fact]
+        public void AccountGroupTreeOfNoGroupsPassesItsErrorOn()
+        {
+            DataTable Groups = new DataTable();
+            foreach (string Column in new[] { "AccountGroupId", "AccountParGroupId", "AccountGroupName" }) Groups.Columns.Add(Column);
+            using (TreeView Tree = new TreeView())
+                Assert.ThrowsAny<Exception>(() => new iReckoner.Masters.Group.AccountGroup.AccountGrpTreeGenerator("").buildtree(Tree, Groups));
+        }
+
         /// <summary>Process Type opens from the menu (1_4_71) with its own menu id and lists the process types the menu offers.</summary>
         [Fact]
         public void ProcessTypeOpensWithItsOwnMenuId()

@@ -102,10 +102,11 @@ namespace iReckoner.Masters.Group.AccountGroup
             }
             catch (Exception)
             {
-
+                tv.EndUpdate();
+                throw;
             }
             // hasAccount is only ever set to 1, by getLeafNode, and nothing here resets it. An
-            // exception inside the try is swallowed and this value is returned anyway.
+            // exception inside the try is passed on to the caller after updates are resumed.
             return hasAccount;
         }
 
