@@ -927,6 +927,10 @@ CREATE TABLE IF NOT EXISTS t_cost_allocation (
   ModifyDate datetime NULL,
   PRIMARY KEY (AccountId, CostCentreId)
 );
+-- The account's cost allocations are saved as one list (SaveGridMaster "CostAllocation", the account as its id):
+-- the list replaces the account's rows, also when it is empty.
+insert into t_srv_entity (EntityName, TableName, KeyColumn, ParentColumn, BrowseQuery, ReturnKey) values
+  ('CostAllocation', 't_cost_allocation', null, 'AccountId', null, 'N');
 INSERT INTO t_pre_query (QueryType, DocId, ControlName, Query) VALUES
   (1, 'Account', 'Account_all', 'select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_group'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_status'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_nature'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''account_sub_nature'';select CurrencyId ID, CurrencyName Name from t_currency_master;select CodeValue ID, CodeName Name from t_code_master where CodeId = ''party_type'';select CodeValue ID, CodeName Name from t_code_master where CodeId = ''dr_cr_type'';');
 INSERT INTO t_code_master (CodeId, CodeValue, CodeName) VALUES

@@ -1096,6 +1096,24 @@ namespace iReckoner.Tests
                 Assert.ThrowsAny<Exception>(() => new iReckoner.Masters.Group.AccountGroup.AccountGrpTreeGenerator("").buildtree(Tree, Groups));
         }
 
+        /// <summary>Account (menu 1_4_3): an account whose every cost allocation row is removed is saved with none.</summary>
+        [Fact]
+        public void AccountSavesWithAllCostAllocationsRemoved()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "replace into t_cost_allocation (AccountId, CostCentreId, AllocationPercent) values ('1002', '92', 100)");
+            using (AccountMasterFrm Screen = Open<AccountMasterFrm>("Account", "1_4_3"))
+            {
+                iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                Grid.LoadGrid("");
+                Grid._position = "1002";
+                Screen.modify_del();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(Field<object>(Screen, "iReckUSCAccountMaster1"), "gv_costcenter").DeleteRow(0);
+                Screen.save();
+            }
+            Assert.Empty(Rows("t_cost_allocation", "AccountId = '1002'"));
+        }
+
         /// <summary>Process Type opens from the menu (1_4_71) with its own menu id and lists the process types the menu offers.</summary>
         [Fact]
         public void ProcessTypeOpensWithItsOwnMenuId()
