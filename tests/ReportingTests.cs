@@ -627,5 +627,14 @@ namespace iReckoner.Tests
             Assert.True(Search.Visible && Search.Right <= Search.Parent.ClientSize.Width, Search.Bounds + " in " + Search.Parent.ClientSize);
             Form.Close();
         }
+
+        /// <summary>A DateTime report parameter keeps the time of day entered in it.</summary>
+        [Fact]
+        public void DateTimeParameterKeepsItsTime()
+        {
+            ParamControl Param = new ParamControl("labelControl1", ColumnEditorTyp.DateTime, null);
+            Param.SetValue("15/Mar/2026 10:30");
+            Assert.Equal("15/Mar/2026 10:30", Param.GetValue());
+        }
     }
 }

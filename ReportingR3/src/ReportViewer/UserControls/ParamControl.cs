@@ -46,7 +46,8 @@ namespace Reporting.R3.ReportViewer.UserControls {
             // empty and this index throws.
             Control ctrl = (Control)this.Controls[0];
             // Date, time and combo box editors derive from TextEdit, so this branch returns their
-            // shown text. A date comes back in the dd/MMM/yyyy display format.
+            // shown text. A date comes back in the dd/MMM/yyyy display format, a date and time
+            // in dd/MMM/yyyy HH:mm.
             if (ctrl is DevExpress.XtraEditors.TextEdit) {
                 DevExpress.XtraEditors.TextEdit te = (DevExpress.XtraEditors.TextEdit)ctrl;
                 return te.Text;
@@ -132,12 +133,13 @@ namespace Reporting.R3.ReportViewer.UserControls {
                     DevExpress.XtraEditors.DateEdit dteDateTime = new DevExpress.XtraEditors.DateEdit();
                     dteDateTime.Name = "control" + this.ID;
                     dteDateTime.Size = new System.Drawing.Size(100, 20);
-                    // Day-level format. The DateTime editor is set the same way, so neither one
-                    // shows a time of day.
-                    dteDateTime.Properties.DisplayFormat.FormatString = "dd/MMM/yyyy";
+                    // The Date editor's format with hours and minutes, so a time of day can be
+                    // entered and is read back.
+                    dteDateTime.Properties.DisplayFormat.FormatString = "dd/MMM/yyyy HH:mm";
                     dteDateTime.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                    dteDateTime.Properties.EditFormat.FormatString = "dd/MMM/yyyy";
+                    dteDateTime.Properties.EditFormat.FormatString = "dd/MMM/yyyy HH:mm";
                     dteDateTime.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                    dteDateTime.Properties.Mask.EditMask = "dd/MMM/yyyy HH:mm";
                     this.Controls.Add(dteDateTime);
                     break;
                 case ColumnEditorTyp.Time:
