@@ -636,5 +636,17 @@ namespace iReckoner.Tests
             Param.SetValue("15/Mar/2026 10:30");
             Assert.Equal("15/Mar/2026 10:30", Param.GetValue());
         }
+
+        /// <summary>An image cell holding a plain file name finds that file in the client's image folder.</summary>
+        [Fact]
+        public void ImageCellFindsItsFileByName()
+        {
+            SignIn();
+            string Folder = Path.GetTempPath().Replace("temp", "Ellalix\\Ir").Replace("Temp", "Ellalix\\iR") + "Templates\\Client\\" + Session.ClientId + "\\Images";
+            Directory.CreateDirectory(Folder);
+            string Image = Path.Combine(Folder, "visit-1.png");
+            File.WriteAllBytes(Image, new byte[0]);
+            Assert.Equal(Image, CommonReportForm.CommonIconPath("Images", "visit-1.png"));
+        }
     }
 }

@@ -292,9 +292,9 @@ namespace Reporting.R3.ReportViewer
                     string[] files = Directory.GetFiles(CompanyImagePath);
                     foreach (string s in files)
                     {
-                        // Directory.GetFiles returns full paths, so only a FileName that is a full
-                        // path can match here.
-                        if (s == FileName)
+                        // Directory.GetFiles returns full paths, so the cell's plain file name is
+                        // matched against each path's file name.
+                        if (System.IO.Path.GetFileName(s) == FileName)
                         {
                             if (System.IO.File.Exists(s))
                                 me = s;
