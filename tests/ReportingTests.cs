@@ -648,5 +648,26 @@ namespace iReckoner.Tests
             File.WriteAllBytes(Image, new byte[0]);
             Assert.Equal(Image, CommonReportForm.CommonIconPath("Images", "visit-1.png"));
         }
+
+        /// <summary>A footer count under a column with no format (ItemId) is drawn, not left blank.</summary>
+        [Fact]
+        public void FooterCountOfAnUnformattedColumnIsDrawn()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Run(Form);
+            int Dark = 0;
+            using (System.Drawing.Bitmap Shot = new System.Drawing.Bitmap(60, 20))
+            using (System.Drawing.Graphics G = System.Drawing.Graphics.FromImage(Shot))
+            {
+                var Info = new GridFooterCellInfoArgs { Bounds = new System.Drawing.Rectangle(0, 0, 60, 20), DisplayText = "3" };
+                var Cell = new FooterCellCustomDrawEventArgs(new DevExpress.Utils.Drawing.GraphicsCache(G), -1, Form.ID.Columns["ItemId"], Info);
+                typeof(GridviewSettings).GetMethod("gridView1_CustomDrawFooterCell", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<object>(Form, "setting"), new object[] { Form.ID, Cell });
+                for (int x = 0; x < Shot.Width; x++)
+                    for (int y = 0; y < Shot.Height; y++)
+                        if (Shot.GetPixel(x, y).GetBrightness() < 0.3f) Dark++;
+            }
+            Assert.True(Dark > 0, "the footer cell is blank");
+            Form.Close();
+        }
     }
 }

@@ -410,8 +410,8 @@ namespace Reporting.R3.ReportViewer
 
             // Numeric footer text is parsed with the current culture and reformatted through the
             // column's DisplayFormat.FormatString, which must be a composite format such as
-            // "{0:n2}".
-            if (double.TryParse(e.Info.DisplayText, out d))
+            // "{0:n2}"; a column without one shows the summary's own text.
+            if (e.Column.DisplayFormat.FormatString != "" && double.TryParse(e.Info.DisplayText, out d))
                 e.Appearance.DrawString(e.Cache, String.Format(e.Column.DisplayFormat.FormatString, double.Parse(e.Info.DisplayText)), e.Bounds);
             else
                 e.Appearance.DrawString(e.Cache, e.Info.DisplayText, e.Bounds);
@@ -443,7 +443,7 @@ namespace Reporting.R3.ReportViewer
 
             double d;
 
-            if (double.TryParse(e.Info.DisplayText, out d))
+            if (e.Column.DisplayFormat.FormatString != "" && double.TryParse(e.Info.DisplayText, out d))
                 e.Appearance.DrawString(e.Cache, String.Format(e.Column.DisplayFormat.FormatString, double.Parse(e.Info.DisplayText)), e.Bounds);
             else
                 e.Appearance.DrawString(e.Cache, e.Info.DisplayText, e.Bounds);
