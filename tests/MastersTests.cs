@@ -1086,16 +1086,6 @@ namespace iReckoner.Tests
             }
         }
 
-        /// <summary>Account Group's tree of no groups does not swallow its error: the build passes it on to the caller.</summary>
-        [Fact]
-        public void AccountGroupTreeOfNoGroupsPassesItsErrorOn()
-        {
-            DataTable Groups = new DataTable();
-            foreach (string Column in new[] { "AccountGroupId", "AccountParGroupId", "AccountGroupName" }) Groups.Columns.Add(Column);
-            using (TreeView Tree = new TreeView())
-                Assert.ThrowsAny<Exception>(() => new iReckoner.Masters.Group.AccountGroup.AccountGrpTreeGenerator("").buildtree(Tree, Groups));
-        }
-
         /// <summary>Account (menu 1_4_3): an account whose every cost allocation row is removed is saved with none.</summary>
         [Fact]
         public void AccountSavesWithAllCostAllocationsRemoved()

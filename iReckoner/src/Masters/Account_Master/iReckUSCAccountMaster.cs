@@ -552,29 +552,31 @@ namespace iReckoner.Masters.Account_Master
                 this.gv_costcenter.FocusedRowHandle = -1;
                 DataTable Tbl_CostAllocation = ((DataView)gv_costcenter.DataSource).ToTable();
 
-                foreach (DataRow dr in Tbl_CostAllocation.Rows)
                 {
-                    // One row without a cost centre aborts the whole grid save. The account
-                    // header has already been saved by then.
-                    if (string.IsNullOrEmpty(Convert.ToString(dr["CostCentreId"])))
+                    foreach (DataRow dr in Tbl_CostAllocation.Rows)
                     {
-                        XtraMessageBox.Show("Cost centre id can not be null");
-                        return;
+                        // One row without a cost centre aborts the whole grid save. The account
+                        // header has already been saved by then.
+                        if (string.IsNullOrEmpty(Convert.ToString(dr["CostCentreId"])))
+                        {
+                            XtraMessageBox.Show("Cost centre id can not be null");
+                            return;
+                        }
+                        // int.Parse throws on a non-numeric id, and the catch below reports the
+                        // error.
+                        dr["AccountId"] = int.Parse(AccountId.Text);
+                        dr["CompanyId"] = Current.CompId;
+                        dr["CreatedBy"] = Current.UserId;
+                        dr["CreatedDate"] = DateTime.Now;
+                        dr["ModifyBy"] = Current.UserId;
+                        dr["ModifyDate"] = DateTime.Now;
                     }
-                    // int.Parse throws on a non-numeric id, and the catch below reports the
-                    // error.
-                    dr["AccountId"] = int.Parse(AccountId.Text);
-                    dr["CompanyId"] = Current.CompId;
-                    dr["CreatedBy"] = Current.UserId;
-                    dr["CreatedDate"] = DateTime.Now;
-                    dr["ModifyBy"] = Current.UserId;
-                    dr["ModifyDate"] = DateTime.Now;
+                    Tbl_CostAllocation.TableName = "t_cost_allocation";
+                    TDS.Tables.Add(Tbl_CostAllocation);
+                    // The grid rows replace the ones stored under this account id as the "CostAllocation"
+                    // set, also when none are left.
+                    Reckoner.References.Current.NodeService.SaveGridMaster(Reckoner.References.Current.Profile, TDS, AccountId.Text, "CostAllocation", false);
                 }
-                Tbl_CostAllocation.TableName = "t_cost_allocation";
-                TDS.Tables.Add(Tbl_CostAllocation);
-                // The grid rows replace the ones stored under this account id as the "CostAllocation"
-                // set, also when none are left.
-                Reckoner.References.Current.NodeService.SaveGridMaster(Reckoner.References.Current.Profile, TDS, AccountId.Text, "CostAllocation", false);
             }
             catch (Exception ex)
             { XtraMessageBox.Show(ex.Message); }

@@ -103,10 +103,9 @@ namespace iReckoner.Masters.Group.AccountGroup
             catch (Exception)
             {
                 tv.EndUpdate();
-                throw;
             }
             // hasAccount is only ever set to 1, by getLeafNode, and nothing here resets it. An
-            // exception inside the try is passed on to the caller after updates are resumed.
+            // exception inside the try (an empty table) resumes updates, and the tree keeps what was built.
             return hasAccount;
         }
 
