@@ -263,6 +263,19 @@ namespace iReckoner.Tests
             }
         });
 
+        /// <summary>The view of an invoice with shipping charges, other discount and rounding totals them as the entry's net amount does.</summary>
+        [Fact]
+        public void DocumentViewTotalsTheShippingDiscountAndRounding() => Run(() =>
+        {
+            string DocNo = EnterAndSave();
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_doc_header set ShipCharges = 20, OtherDiscount = 5, RoundingCharge = 0.5 where DocId = '" + SalesInvoice + "' and DocNo = " + long.Parse(DocNo));
+            View.ireckView Viewer = new View.ireckView(Current.CompId, Current.UnitId, SalesInvoice, "0000", DocNo) { MdiParent = Mdi };
+            Viewer.Show();
+            Application.DoEvents();
+            Func<string, decimal> Amount = Name => decimal.Parse(((LabelControl)Field(Field(Viewer, "docView1"), Name)).Text.Split(' ').Last());
+            Assert.Equal(Amount("BasicAmount") + 20 - 5 - 0.5m, Amount("TotalAmount"));
+        });
+
         [Fact]
         public void F4InAnOpenCellCopiesTheItemLine() => Run(() =>
         {

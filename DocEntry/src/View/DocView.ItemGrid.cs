@@ -286,9 +286,9 @@ namespace View
                 this.ShipCharges.Text = (__ShipCharges).ToString(string.Format("{0} #,#0.00", CurrencySymbol1.Text.Trim() ));
                 this.OtherDiscount.Text = (__OtherDiscount).ToString(string.Format("{0} #,#0.00", CurrencySymbol1.Text.Trim() ));
                 this.RoundingCharge.Text = (__RoundingCharge).ToString(string.Format("{0} #,#0.00", CurrencySymbol1.Text.Trim() ));
-                // TotalAmount shows the same sum as BasicAmount. Ship charges, other discount and
-                // rounding are displayed separately and are not added here.
-                this.TotalAmount.Text = (__BasicsValue).ToString(string.Format("{0} #,#0.00", CurrencySymbol1.Text.Trim() ));
+                // TotalAmount is BasicAmount plus ship charges, less other discount and rounding,
+                // as the entry's net amount.
+                this.TotalAmount.Text = (__BasicsValue + __ShipCharges - __OtherDiscount - __RoundingCharge).ToString(string.Format("{0} #,#0.00", CurrencySymbol1.Text.Trim() ));
  
                 gc_product.DataSource = dt.Copy();
                 // The handler is attached on every call. Calling this method more than once adds
