@@ -478,6 +478,32 @@ namespace iReckoner.Tests
             Assert.Equal("-150.0000 150.0000", Scalar("select concat(min(Amount), ' ', max(Amount)) from t_doc_voucher" + Where));
         });
 
+        /// <summary>The party cell of a journal voucher line whose account id is above 32767 lists the account's parties.</summary>
+        [Fact]
+        public void VoucherPartyCellListsThePartiesOfALargeAccountId() => Run(() =>
+        {
+            const string Undo = "delete from t_party_master where PartyId = 'P40001'; delete from t_account_master where AccountId = '40001'";
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo + "; insert into t_account_master (AccountId, AccountName, Status, Active) values ('40001', 'Branch Debtors', 'O', 'Y');" +
+                "insert into t_party_master (PartyId, PartyName, PartyType, AccountId, Active) values ('P40001', 'Branch Party', '1', '40001', 'Y')");
+            try
+            {
+                DocEntry.Voucher.VoucherEntry Voucher = new DocEntry.Voucher.VoucherEntry(Current.UnitId, "30000004", "") { MdiParent = Mdi };
+                Voucher.Show();
+                Application.DoEvents();
+                object Entry = Field(Voucher, "uscVchEntry1");
+                Func<string, MethodInfo> Own = Name => typeof(DocEntry.uscVoucherEntry).GetMethod(Name, BindingFlags.Instance | BindingFlags.NonPublic);
+                Own("addRowsToolStripMenuItem_Click").Invoke(Entry, new object[] { Entry, EventArgs.Empty });
+                var Rows = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(DocEntry.uscVoucherEntry).GetField("gvVoucher", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Entry);
+                Rows.SetRowCellValue(Rows.FocusedRowHandle, "AccountId", "40001");
+                Rows.UpdateCurrentRow();
+                var Cell = new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs(Rows.FocusedRowHandle, Rows.Columns["PartyId"], null);
+                Own("gvVoucher_CustomRowCellEditForEditing").Invoke(Entry, new object[] { Rows, Cell });
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                Assert.Equal("P40001", Convert.ToString(((DataTable)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Cell.RepositoryItem).DataSource).Rows.Cast<DataRow>().Single()["PartyId"]));
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undo); }
+        });
+
         /// <summary>A journal voucher whose lines hold detail attributes 9 and 10, opened again and saved, keeps both.</summary>
         [Fact]
         public void ModifiedVoucherKeepsItsLinesAttributesNineAndTen() => Run(() =>

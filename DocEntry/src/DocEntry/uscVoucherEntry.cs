@@ -566,10 +566,10 @@ namespace DocEntry
 
                     RepPartyId = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
                     DataView dv = DsDetail.Tables[0].DefaultView;
-                    // The account id is converted to Int16, so the filter compares it as a number
-                    // without quotes. An id above 32767, or one that is not numeric, throws here
-                    // and is reported through the message box.
-                    string filter = "AccountId =" + Convert.ToInt16(gvVoucher.GetRowCellValue(gvVoucher.FocusedRowHandle, "AccountId")) + " and PartyName <> ''";
+                    // The account id is converted to Int64, so the filter compares it as a number
+                    // without quotes. An id that is not numeric throws here and is reported
+                    // through the message box.
+                    string filter = "AccountId =" + Convert.ToInt64(gvVoucher.GetRowCellValue(gvVoucher.FocusedRowHandle, "AccountId")) + " and PartyName <> ''";
                     // Setting RowFilter on the shared DefaultView of Tables[0] also narrows every
                     // other reader of that view until it is reset.
                     dv.RowFilter = filter;
