@@ -806,6 +806,28 @@ namespace iReckoner.Tests
             Assert.Null(Field(Entry, "DsSubContractRetun"));
         });
 
+        /// <summary>The attribute matrix of an item whose id is above 32767 offers the values whose condition the item meets.</summary>
+        [Fact]
+        public void AttributeMatrixOffersTheConditionsValuesOfALargeItemId() => Run(() =>
+        {
+            const string Define = "insert into t_attribute_defn (AttributeId, AttributeName, ShortName, ListValue, Active) values ('EntitiyAttr1', 'Colour', 'Colour', 'Y', 'Y');" +
+                "insert into t_attribute_list_value_defn (AttributeId, SeqNo, AttributeCondn, AttributeValue) values ('EntitiyAttr1', 1, 'Name = ''Bolt''', 'Red')";
+            const string Undefine = "delete from t_attribute_list_value_defn where AttributeId in ('EntitiyAttr1', 'EntitiyAttr2'); delete from t_attribute_defn where AttributeId in ('EntitiyAttr1', 'EntitiyAttr2')";
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine + ";" + Define);
+            try
+            {
+                DataTable Picked = new DataTable();
+                foreach (string Name in new[] { "ItemId", "Name", "Qty", "EntitiyAttr1", "EntitiyAttr2" }) Picked.Columns.Add(Name);
+                Picked.Rows.Add("40001", "Bolt", "1", "", "");
+                DocEntry.FrmAttributeWiseEntity2 Matrix = new DocEntry.FrmAttributeWiseEntity2(Picked, 600, 400, SalesInvoice);
+                Call(Matrix, "MakeGrid");
+                Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+                var Colours = (DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)((DevExpress.XtraGrid.Views.Grid.GridView)Field(Matrix, "gvItemAttrib")).Columns["Attrib1"].ColumnEdit;
+                Assert.Equal("Red", Convert.ToString(((DataTable)Colours.DataSource).Rows.Cast<DataRow>().Single()["Attrib"]));
+            }
+            finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine); }
+        });
+
         /// <summary>A file attached to a new invoice goes to the server on save, is listed on the
         /// attachments tab when the invoice is opened again, and downloads with its content.</summary>
         [Fact]

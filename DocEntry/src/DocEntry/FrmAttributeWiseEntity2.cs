@@ -142,9 +142,9 @@ namespace DocEntry
                         {
                             // Each list entry may carry a row filter condition that is tested
                             // against the selected item's own row. The entry's values are only
-                            // offered when that row matches. ItemId must convert to a 16-bit
+                            // offered when that row matches. ItemId must convert to a 64-bit
                             // integer, otherwise this throws and the grid is not built.
-                            DtApplyCondn.RowFilter = "ItemId=" + Convert.ToInt16(ItemId) + " and " + drItem["AttributeCondn"].ToString();
+                            DtApplyCondn.RowFilter = "ItemId=" + Convert.ToInt64(ItemId) + " and " + drItem["AttributeCondn"].ToString();
                             if (DtApplyCondn.Count == 0)
                                 DtCustFilter = false;
                         }
@@ -171,7 +171,7 @@ namespace DocEntry
                         DtCustFilter = true;
                         if (drItem["AttributeCondn"].ToString().Trim() != "")
                         {
-                            DtApplyCondn.RowFilter = "ItemId=" + Convert.ToInt16(ItemId) + " and " + drItem["AttributeCondn"].ToString();
+                            DtApplyCondn.RowFilter = "ItemId=" + Convert.ToInt64(ItemId) + " and " + drItem["AttributeCondn"].ToString();
                             if (DtApplyCondn.Count == 0)
                                 DtCustFilter = false;
                         }
