@@ -828,6 +828,19 @@ namespace iReckoner.Tests
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, Undefine); }
         });
 
+        /// <summary>A stage tile made from a table of stages and a stage id shows that stage.</summary>
+        [Fact]
+        public void StageTileFromATableOfStagesShowsItsStage() => Run(() =>
+        {
+            DataTable Stages = new DataTable();
+            foreach (string Name in new[] { "StageId", "StageName", "StageStatus", "StageStatusName", "LastUserAuthDate", "LastUserAutName" }) Stages.Columns.Add(Name);
+            Stages.Rows.Add("ST000001", "Checked", "1", "Authorised", "", "");
+            Stages.Rows.Add("ST000002", "Approved", "0", "Pending", "", "");
+            global::Common.DocStageAuth Stage = new global::Common.DocStageAuth(Stages, "ST000002", "Approved", "0", Current.UnitId, SalesInvoice, "0000", "1", "1", null);
+            Assert.True(Messages.Count == 0, string.Join(" | ", Messages));
+            Assert.Equal("Approved Pending", ((GroupControl)Field(Stage, "StageNameCtrl")).Text + " " + ((LabelControl)Field(Stage, "StageStatus")).Text);
+        });
+
         /// <summary>A file attached to a new invoice goes to the server on save, is listed on the
         /// attachments tab when the invoice is opened again, and downloads with its content.</summary>
         [Fact]

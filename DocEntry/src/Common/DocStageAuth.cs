@@ -40,13 +40,13 @@ namespace Common
         }
 
         /// <summary>
-        /// This overload never sets dr, so Load_DocAuth fails on its first row access and shows the
-        /// exception message.
+        /// This overload takes dr from dt, the row of StageId.
         /// </summary>
         public DocStageAuth(DataTable dt, string StageId, string StageName, string StageApp, string UnitId, string DocId, string DocType,string DocNo,string DocSlNo, View.ireckView _par)
         {
             InitializeComponent();
             StatgeData = dt;
+            dr = dt.Select("StageId= '" + StageId + "'")[0];
             StageId_ = StageId;
             StageName_ = StageName;
             StageApp_ = StageApp;
