@@ -397,6 +397,29 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }
 
+        /// <summary>Filling the rate grid for a ticked employee missing from the employees' grid stops with its error shown.</summary>
+        [Fact]
+        public void SalaryProcessingRateGridShowsWhyItStopped()
+        {
+            SignIn();
+            try
+            {
+                SaveSalaryTemplate();
+                using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", "6_3_3"))
+                {
+                    Screen.Show();
+                    Field<ComboBoxEdit>(Screen, "TemplateName").SelectedIndex = 0;
+                    LookUpEdit Period = Field<LookUpEdit>(Screen, "PeriodId");
+                    Period.EditValue = ((DataTable)Period.Properties.DataSource).Rows[0]["Month"];
+                    Field<Dictionary<int, int>>(Screen, "objEmployeeRowHandle").Add(9999, 9999);
+                    Messages.Clear();
+                    Call(Screen, "SetDataForRateGrid", Field<GridView>(Screen, "gridView2"), Field<DataTable>(Screen, "DtGrid2"));
+                    Assert.Contains(Messages, M => M.Contains("outside the bounds"));
+                }
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
+
         /// <summary>A saved salary processing document opened from its browser (menu 6_1_3 › Open) shows in the salary processing screen, with its status and number.</summary>
         [Fact]
         public void SalaryProcessingDocumentOpensFromItsBrowser()

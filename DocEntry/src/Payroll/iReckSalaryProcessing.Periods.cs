@@ -27,8 +27,8 @@ namespace Payroll
         /// Copies each employee listed in objEmployeeRowHandle from DtGrid1 into DtGrid2, together
         /// with that employee's component values taken from DvValues. A new row is only built for
         /// an employee not yet in DtGrid2; an existing row only gets its DtGrid1 columns refreshed.
-        /// Any exception stops the loop quietly, so the employees after the failing one are left
-        /// unprocessed.
+        /// Any exception stops the loop with its message shown, so the employees after the failing
+        /// one are left unprocessed.
         /// </summary>
         private void SetDataForRateGrid(GridView GrdView, ref DataTable DtRef)
         {
@@ -81,7 +81,7 @@ namespace Payroll
                                 {
                                     // Columns that DtGrid1 also has are copied straight across.
                                     // Select()[0] throws if the employee is missing from DtGrid1,
-                                    // and the outer catch then ends the whole run.
+                                    // and the outer catch then ends the whole run with a message.
                                     RowFromDictionary[dc.ColumnName] = DtGrid1.Select("EmployeeId='" + Value.Key + "'")[0][dc.ColumnName];
                                 }
                                 else
@@ -188,8 +188,10 @@ namespace Payroll
                 Reckoner.References.Current.SetTextForUpdateInfo("");
                 Application.DoEvents();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Reckoner.References.Current.SetTextForUpdateInfo("");
+                XtraMessageBox.Show(ex.Message, "Reckoner3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             return;
         }
