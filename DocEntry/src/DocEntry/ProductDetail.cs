@@ -245,7 +245,7 @@ namespace DocEntry
                 else
                 {
                     strSql = strSql + " select itemId , ItemPrice, '' DetailEntity1, '' DetailEntity2 from t_price_list_detail where PriceListId = (" + strTable.Replace(";", "") + ") and ItemId in(" + ItemCode + ") union" + @"
-                                 select ItemId , ItemPrice , ifnull(DetailEntity1,'')DetailEntity1,ifnull(DetailEntity2,'')DetailEntity2 from t_price_attribute_detail where PriceListId = (" + strTable.Replace(";", "") + ") and ItemId in(" + ItemCode + ");";
+                                 select ItemId , ItemPrice , coalesce(DetailEntity1,'')DetailEntity1,coalesce(DetailEntity2,'')DetailEntity2 from t_price_attribute_detail where PriceListId = (" + strTable.Replace(";", "") + ") and ItemId in(" + ItemCode + ");";
                 }
 
                 strSql = strSql + strTable.Replace("PriceListId", "Applicable_When");
