@@ -447,6 +447,36 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Menu 1_4_55, Sales Invoice: an invoice whose total has cents matches its detail lines and gets its three voucher lines.</summary>
+        [Fact]
+        public void ApiSyncKeepsAnInvoiceWithCents()
+        {
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_api_doc_detail where DocNo = '9100002'; delete from t_api_doc_header where DocNo = 9100002;"
+                + "insert into t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, Status, PartyId, HeadAttr40) values ('Sales Invoice', 9100002, '9100002', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '118.50');"
+                + "insert into t_api_doc_detail (Entity, DocNo, ItemSeqNo, DocSlNo, UnitId, DocId, DocType, ItemId, ItemName, ItemQty, CalculatedAmount, VoucherAmount, VoucherTaxAmount) values ('Sales Invoice', '9100002', 1, '9100002', '00000001', '30000027', '0000', '5001', 'Steel Bolt M8', 10, 118.50, 100.42, 18.08)");
+            iReckonerMDI Mdi = Login.SignIn("92000089", Session.LoginId, Session.Password);
+            try
+            {
+                Mdi.Show();
+                Mdi.menuPane.Other_ItemClick("API Sync", "1_4_55", "Y");
+                Application.DoEvents();
+                Common.ApiUpdate Sync = Application.OpenForms.OfType<Common.ApiUpdate>().Single();
+                ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Sales Invoice";
+                ((DateEdit)Field(Sync, "start_date")).EditValue = ((DateEdit)Field(Sync, "end_date")).EditValue = new DateTime(2001, 1, 2);
+                foreach (string Button in new[] { "simpleButton4_Click", "simpleButton3_Click" })
+                    typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "9100002" }, ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["DocSlNo"])));
+                Assert.Equal(3, ((DataTable)((GridControl)Field(Sync, "gridControl3")).DataSource).Rows.Count);
+                Sync.Close();
+            }
+            finally
+            {
+                Mdi.Close();
+                Current.ObjMdi = Current.AppMDI = null;
+                Reckoner.References.Current.AppMDI = null;
+            }
+        }
+
         /// <summary>Menu 1_4_55: the API pull runs only for its own clients; another client's grids stay empty.</summary>
         [Fact]
         public void ApiSyncKeepsItsClientCheck()

@@ -1648,7 +1648,7 @@ namespace iReckoner.Common
                         }
 
                         SplashScreenManager.Default.SetWaitFormCaption("Calculating Voucher...");
-                        dt.Columns.Add("CalculatedAmount", typeof(Int64));
+                        dt.Columns.Add("CalculatedAmount", typeof(decimal));
                         dt.Columns.Add("DeleteFlag", typeof(string));
                         dtDoc_voucher_Del.Columns.Add("DocSlNo", typeof(string));
                         dtDoc_voucher_Del.Columns.Add("DocNo", typeof(Int64));
