@@ -154,6 +154,11 @@ namespace iReckoner.Tests
                 GridControl FirmUp = (GridControl)Field(Form, "gcFrmUp");
                 using (CustomReports.ProductionReport.uscGanttChart Chart = new CustomReports.ProductionReport.uscGanttChart((DataTable)FirmUp.DataSource))
                     Assert.True(((DataRow[])Field(Chart, "Rows")).Length >= 2);
+                // A period with nothing scheduled leaves the firm-up rows empty.
+                ((DateEdit)Field(Form, "FromDate")).DateTime = ((DateEdit)Field(Form, "ToDate")).DateTime = new DateTime(2001, 1, 1);
+                Form.Show();
+                ((SimpleButton)Field(Form, "btnRefresh")).PerformClick();
+                Assert.Empty(((DataTable)FirmUp.DataSource).Rows);
             }
             using (Schedul.Scheduler Calendar = new Schedul.Scheduler())
             {

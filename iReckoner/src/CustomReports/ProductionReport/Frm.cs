@@ -110,9 +110,11 @@ namespace iReckoner.CustomReports.ProductionReport
         "                            \t                           \n" +
         "                                ;";
                 // Uses the first result table only; any failure, including no table returned, is
-                // reported by the catch below rather than thrown to the form.
+                // reported by the catch below rather than thrown to the form. Only the rows whose
+                // dates overlap the From/To period are kept.
                 System.Data.DataTable dt = Current.NodeService.ExecuteSelectStatement(Current.Profile, sSQL).Tables[0];
-                gc.DataSource = dt;
+                dt.DefaultView.RowFilter = string.Format(System.Globalization.CultureInfo.InvariantCulture, "StartDate <= #{0:MM/dd/yyyy}# and EndDate >= #{1:MM/dd/yyyy}#", ToDate.DateTime, FromDate.DateTime);
+                gc.DataSource = dt.DefaultView.ToTable();
 
             }
             catch (Exception ex)
