@@ -111,6 +111,57 @@ namespace iReckoner.Tests
             Assert.Equal(new[] { "Mail has not been Sent." }, seen);
         }
     
+        /// <summary>Mail › Attach again, with the file dialog cancelled: the file attached before stays the mail's attachment.</summary>
+        [Fact]
+        public void CancelledAttachKeepsTheAttachedFile()
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            DevExpress.XtraEditors.XtraMessageBox.Answering = (text, caption, buttons) => { seen.Add(text); return System.Windows.Forms.DialogResult.OK; };
+            var cancel = new System.Windows.Forms.Timer { Interval = 300 };
+            cancel.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text == "Open")?.Close();
+            try
+            {
+                using (Reporting.Component.OutLook.MailForm form = new Reporting.Component.OutLook.MailForm("Mail", "2_6_3"))
+                {
+                    System.Reflection.FieldInfo path = typeof(Reporting.Component.OutLook.MailForm).GetField("_filepath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    path.SetValue(form, "/tmp/report.pdf"); // as the first Attach leaves it
+                    cancel.Start();
+                    typeof(Reporting.Component.OutLook.MailForm).GetMethod("attachButton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, System.EventArgs.Empty });
+                    Assert.Equal("/tmp/report.pdf", path.GetValue(form));
+                }
+            }
+            finally
+            {
+                cancel.Dispose();
+                DevExpress.XtraEditors.XtraMessageBox.Answering = null;
+            }
+            Assert.Empty(seen);
+        }
+
+        /// <summary>An MDX result with one member per column position (a hierarchy's All and a member): the header rows
+        /// are laid out and the cells are read next (the ADOMD stand-in holds none).</summary>
+        [Fact]
+        public void ReportDatasetTakesOneMemberPerColumnPosition()
+        {
+            var cs = new Adomd.CellSet();
+            cs.OlapInfo.CubeInfo.Cubes.Add(new Adomd.OlapInfoCube { CubeName = "Sales" });
+            foreach (string[] captions in new[] { new[] { "Product", "All", "Bolt" }, new[] { "Month", "Jan" } })
+            {
+                var axis = new Adomd.Axis();
+                axis.Set.Hierarchies.Add(new Adomd.Hierarchy { Caption = captions[0], UniqueName = "[" + captions[0] + "]" });
+                foreach (string caption in captions.Skip(1))
+                {
+                    var position = new Adomd.Position();
+                    position.Members.Add(new Adomd.Member { Caption = caption, UniqueName = "[" + captions[0] + "].[" + caption + "]" });
+                    axis.Positions.Add(position);
+                }
+                cs.Axes.Add(axis);
+            }
+            // What stops it is the stand-in's cell indexer, which holds no cells.
+            Assert.Equal(new System.ArgumentOutOfRangeException().Message, Record.Exception(() => new BIS_ADOMDDB("", "").cellset_to_ReportDataset(cs)).Message);
+        }
+
         [Fact]
         public void PivotShowsAQueryResult()
         {

@@ -123,9 +123,8 @@ namespace Reporting.Component.OutLook
             try
             {   
                 OpenFileDialog ofd=new OpenFileDialog();
-                // The dialog result is not checked. Cancelling leaves FileName empty, so FileInfo
-                // below throws and the catch message is shown.
-                ofd.ShowDialog(); 
+                // Cancelling the dialog keeps the file attached before, if any.
+                if (ofd.ShowDialog() != DialogResult.OK) return;
                 _filepath = ofd.FileName.ToString();  
                 labelAttachment.Visible = true;
                 textAttachment.Visible = true;
