@@ -3,6 +3,7 @@ using System.Linq;
 using Reporting;
 using Reporting.DashBoard;
 using Xunit;
+using Adomd = Microsoft.AnalysisServices.AdomdClient;
 
 namespace iReckoner.Tests
 {

@@ -290,8 +290,8 @@ namespace Reporting
 
                             // The column is queued for removal when a member at this level is
                             // "All" while the member at level axis_0_count-2 is not. With only one
-                            // column member that index is -1 and this access fails.
-                            if (cs.Axes[0].Positions[j - axis_1_count].Members[i].Caption == "All"
+                            // column member there is no such level and nothing is queued here.
+                            if (cs.Axes[0].Positions[j - axis_1_count].Members[i].Caption == "All" && axis_0_count > 1
                                 && cs.Axes[0].Positions[j - axis_1_count].Members[axis_0_count - 2].Caption != "All")
                             {
                                 if(!delete_indexes.Contains(dt.Columns[j].ColumnName))
