@@ -172,10 +172,10 @@ namespace iReckoner
                         im32.Save(EntityPath + EntityType + "_" + Id.Trim() + ".ICO", ImageFormat.Icon);
                         Image im180 = Resize(img, 180, 120);
                         im180.Save(EntityPath + EntityType + "_" + Id.Trim() + ".PNG", ImageFormat.Png);
-                        img = null;
                     }
                     catch (Exception)
                     { }
+                    img.Dispose();
                 }
                 try
                 {
