@@ -335,7 +335,7 @@ namespace iReckoner.Masters.DocStageLinkDefn
                 // The grid's CreatedBy holds the user name from the query, but the saved table
                 // needs the numeric user id. The column is replaced by an Int32 column whose
                 // default, Current.UserId, fills every row; rows that already existed get their
-                // stored creator back below.
+                // stored creator back below, where one is stored.
                 dt_final.Columns.Remove("CreatedBy");
                 DataColumn dc = new DataColumn("CreatedBy", typeof(System.Int32));
                 dc.DefaultValue = Current.UserId;
@@ -350,7 +350,8 @@ namespace iReckoner.Masters.DocStageLinkDefn
                     // New rows keep ModifyBy and ModifyDate empty.
                     if (DsCheck.Tables[0].Select("DocId='" + dr["DocId"] + "' and DocType='" + dr["DocType"] + "' and SeqNo='" + dr["SeqNo"] + "'").Length > 0)
                     {
-                        dr["CreatedBy"] = DsCheck.Tables[0].Select("DocId='" + dr["DocId"] + "' and DocType='" + dr["DocType"] + "' and SeqNo='" + dr["SeqNo"] + "'")[0]["CreatedBy"];
+                        DataRow Stored = DsCheck.Tables[0].Select("DocId='" + dr["DocId"] + "' and DocType='" + dr["DocType"] + "' and SeqNo='" + dr["SeqNo"] + "'")[0];
+                        if (Stored["CreatedBy"].ToString() != "") dr["CreatedBy"] = Stored["CreatedBy"];
                         dr["ModifyBy"] = Current.UserId;
                         dr["ModifyDate"] = DateTime.Now.ToString("yyyy-MM-dd");
                     }
