@@ -90,7 +90,7 @@ namespace DevExpress.XtraGrid.Columns
             return sb.ToString();
         }
 
-        public int Width { get { return width; } set { width = Math.Max(1, value); Changed(); } }
+        public int Width { get { return width; } set { if (width == Math.Max(1, value)) return; width = Math.Max(1, value); Changed(); } }
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public bool Visible

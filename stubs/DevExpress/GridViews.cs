@@ -2016,7 +2016,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override int BestFitRows { get { return BestFitMaxRowCount; } }
         int indicatorWidth = -1, rowHeight = -1;
         public int IndicatorWidth { get { return indicatorWidth; } set { indicatorWidth = value; LayoutChanged(); } }
-        public int RowHeight { get { return rowHeight; } set { rowHeight = value; LayoutChanged(); } }
+        public int RowHeight { get { return rowHeight; } set { if (rowHeight == value) return; rowHeight = value; LayoutChanged(); } }
         public int RowSeparatorHeight { get; set; }
         public int ColumnPanelRowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; } = -1;
