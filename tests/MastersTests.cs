@@ -508,6 +508,22 @@ namespace iReckoner.Tests
                 Assert.Contains("Mail Sent Successfully", Messages);
             }
         }
+
+        /// <summary>Company preferences' test mail with no port set says the mail was not sent.</summary>
+        [Fact]
+        public void CompanyPreferencesTestMailWithoutAPortIsNotSent()
+        {
+            using (iReckCompanyPrefMasterFrm Screen = Open<iReckCompanyPrefMasterFrm>("Company Preferences", "1_3_8"))
+                try
+                {
+                    Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_company_pref_master set PrefName = '' where PrefId = 'EmailPort'");
+                    Messages.Clear();
+                    object Entry = Field<object>(Screen, "iReckUSCCompanyPrefMaster1");
+                    Entry.GetType().GetMethod("EmailTest_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Entry, new object[] { null, EventArgs.Empty });
+                    Assert.Contains("Email Not Sent", Messages);
+                }
+                finally { Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_company_pref_master set PrefName = '2525' where PrefId = 'EmailPort'"); }
+        }
     
         /// <summary>Stage User Link (1_3_14) offers no New Entry or Browser: it has no action for them (they said "Object reference not set").</summary>
         [Fact]

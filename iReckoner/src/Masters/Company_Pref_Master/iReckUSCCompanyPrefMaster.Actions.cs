@@ -175,6 +175,8 @@ namespace iReckoner.Masters.Company_Pref_Master
             if (Dt1.Rows.Count > 0)
             { MailFrom = Convert.ToString(Dt1.Rows[0]["EmailFrom"]); MailPass = Convert.ToString(Dt1.Rows[0]["Password"]); MailHost = Convert.ToString(Dt1.Rows[0]["Host"]); MailPort = Convert.ToString(Dt1.Rows[0]["EmailPort"]); Hostuser = Convert.ToString(Dt1.Rows[0]["HostUser"]); }
             
+            try
+            {
             MailMessage email = new MailMessage();
             email.From = new MailAddress(MailFrom);
             email.To.Add(new MailAddress("mailtest@mail.example"));
@@ -191,8 +193,6 @@ namespace iReckoner.Masters.Company_Pref_Master
             smtp.EnableSsl = MailSSL;
             smtp.Credentials = new NetworkCredential(MailFrom, MailPass);
             smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-            try
-            {
                 smtp.Send(email);
                 XtraMessageBox.Show("Mail Sent Successfully");
             }
