@@ -889,6 +889,10 @@ namespace iReckoner.Tests
                 DataTable Files = (DataTable)Docs.DataSource;
                 Files.Rows.Add(null, "x" + Path.GetFileName(Doc), ".tmp", "0 KB ", Doc);
                 Files.Rows.Add(null, Path.GetFileName(Doc), ".tmp", "0 KB ", Doc);
+                // Leaving the tab and coming back keeps the attached files.
+                Field<DevExpress.XtraLayout.TabbedControlGroup>(Panel, "tabbedControlGroup1").SelectedTabPageIndex = 0;
+                Field<DevExpress.XtraLayout.TabbedControlGroup>(Panel, "tabbedControlGroup1").SelectedTabPageIndex = 1;
+                Assert.Same(Files, Docs.DataSource);
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Docs, new object[] { EventArgs.Empty });
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(Panel, "gridView_Document").FocusedRowHandle = 0;
                 Docs.ContextMenuStrip.Items["removeRowToolStripMenuItem1"].PerformClick();

@@ -398,15 +398,16 @@ namespace iReckoner.Masters.Employee_Master
         }
 
         /// <summary>
-        /// Each opening of the Documents tab, and each employee loaded, rebuilds the document table empty, so documents attached
-        /// before the tab was left are dropped. Every opening also attaches another CustomDrawRowIndicator handler.
+        /// Each employee loaded (sender null) rebuilds the document table empty; opening the Documents tab builds it only
+        /// when none is bound yet, so documents attached before the tab was left stay. Every build also attaches another
+        /// CustomDrawRowIndicator handler.
         /// The column setup after binding assumes the grid creates columns from the DataTable.
         /// </summary>
         private void layoutControlGroup3_Click(object sender, EventArgs e)
         {
           try
             {
-               
+                if (sender != null && gridControl_Document.DataSource == FileList) return;
                 FileList = new DataTable();
               
                 FileList.Columns.Add("SeqNo", typeof(string));
