@@ -1087,6 +1087,26 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The party group tree built from no groups resumes its updates, so the groups of the next build are laid out.</summary>
+        [Fact]
+        public void PartyGroupTreeLaysOutGroupsAfterABuildOfNone()
+        {
+            DataTable Groups = new DataTable();
+            foreach (string Column in new[] { "PartyGroupId", "ParPartyGroupId", "PartyGroupName" }) Groups.Columns.Add(Column);
+            using (Form Owner = new Form())
+            {
+                TreeView Tree = new TreeView { Dock = DockStyle.Fill };
+                Owner.Controls.Add(Tree);
+                Owner.Show();
+                var Generator = new iReckoner.Masters.Group.PartyGroup.PartyGrpTreeGenerator("");
+                Generator.buildtree(Tree, Groups);
+                Groups.Rows.Add("01", "00", "Dealers");
+                Groups.Rows.Add("02", "00", "Retail");
+                Generator.buildtree(Tree, Groups);
+                Assert.True(Tree.Nodes[1].Bounds.Y > 0, Tree.Nodes[1].Bounds.ToString());
+            }
+        }
+
         /// <summary>Account (menu 1_4_3): a seeded account opened for Modify shows its status (Open, the one the vouchers
         /// offer) and keeps it when saved with a nature picked from its list.</summary>
         [Fact]

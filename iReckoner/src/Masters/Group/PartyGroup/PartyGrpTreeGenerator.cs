@@ -63,7 +63,7 @@ namespace iReckoner.Masters.Group.PartyGroup
         /// <summary>
         /// Returns 1 only if getLeafNode added at least one account since this instance was
         /// created; the flag is never reset, so reuse keeps reporting 1. Any exception, such as an
-        /// empty source table, is swallowed and the tree may be left cleared or mid-update.
+        /// empty source table, resumes updates, and the tree keeps what was built.
         /// </summary>
         internal int buildtree(TreeView tv, DataTable dtsource)
         {
@@ -79,7 +79,7 @@ namespace iReckoner.Masters.Group.PartyGroup
                 tv.Refresh();
 
             }
-            catch (Exception) { }
+            catch (Exception) { tv.EndUpdate(); }
             return hasAccount;
         }
 
