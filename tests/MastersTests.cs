@@ -1278,6 +1278,25 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Item Test (menu 1_9_14): Cancel with an item picked reloads that item without an error and keeps it.</summary>
+        [Fact]
+        public void ItemTestCancelKeepsThePickedItem()
+        {
+            SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "insert ignore into t_ItemTest (CompId, ItemId, TestId, StdValue, Active) values ('00000001', '5001', 'T1', '10', 'Y')");
+            using (iReckoner.Masters.ItemTest.ItemTestMasterFrm Screen = Open<iReckoner.Masters.ItemTest.ItemTestMasterFrm>("Item Test", "1_9_14"))
+            {
+                iReckMasterToolbar Bar = Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1");
+                Bar.AddNew();
+                LookUpEdit Item = (LookUpEdit)Editor(Screen, "ItemId");
+                Item.EditValue = "5001";
+                Messages.Clear();
+                Bar.Cancel();
+                Assert.Empty(Messages);
+                Assert.Equal("5001", Convert.ToString(Item.EditValue));
+            }
+        }
+
         /// <summary>Item Test (menu 1_9_14): two items picked one after the other in the browser (which hands over a row's
         /// first column) each load their own tests, and an edit of the second item's tests saves.</summary>
         [Fact]

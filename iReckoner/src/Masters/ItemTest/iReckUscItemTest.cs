@@ -311,7 +311,7 @@ namespace iReckoner.Masters.ItemTest
             if (ItemId.EditValue.ToString() != "")
             {
                 flag_CheckCancel = true;
-                SetPosition(ItemId.Text);
+                SetPosition(ItemId.EditValue.ToString());
             }
         }
         #endregion
@@ -327,10 +327,10 @@ namespace iReckoner.Masters.ItemTest
                 {
                     string pqs = Current.NodeService.GetPreQuery("GridData", "ItemTest", Convert.ToInt32(Current.TYPE.MASTER));
                     // The pre-query text takes two format arguments. Single quotes in the item
-                    // text are doubled so the text stays inside its SQL literal.
-                    pqs = string.Format(pqs, -999, "-999 or TestId='" + ItemId.Text.Replace("'", "''") + "' ");
+                    // id are doubled so the id stays inside its SQL literal.
+                    pqs = string.Format(pqs, -999, "-999 or TestId='" + _id.Replace("'", "''") + "' ");
                     DataSet dsPQ = Current.NodeService.ExecuteSelectStatement(Current.Profile, pqs);
-                    DrSetVal = dsPQ.Tables[0].Select("ItemId='" + ItemId.Text + "'");
+                    DrSetVal = dsPQ.Tables[0].Select("ItemId='" + _id + "'");
                     flag_CheckCancel = false;
                 }
                 else
