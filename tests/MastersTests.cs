@@ -1507,6 +1507,28 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>Question (menu 1_4_75): a new question added while a question with conditions is shown is saved without them.</summary>
+        [Fact]
+        public void NewQuestionAfterAShownOneHasNoConditions()
+        {
+            SignIn();
+            string Name = "Fresh " + DateTime.Now.Ticks;
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_question_master set Applicable_When = 'Qty > 5' where QuestionId = '00000001'");
+            using (iReckoner.Masters.Question.QuestionFrm Screen = Open<iReckoner.Masters.Question.QuestionFrm>("Question", "1_4_75"))
+                try
+                {
+                    iReckUscCommonBrowserGrid Grid = Field<iReckUscCommonBrowserGrid>(Screen, "objGrid");
+                    Grid._position = "00000001";
+                    Grid.SetPosition();
+                    Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").AddNew();
+                    Editor(Screen, "QuestionName").Text = Name;
+                    ((LookUpEdit)Editor(Screen, "QuestionType")).EditValue = "Y/N";
+                    Screen.save();
+                    Assert.Equal("", Convert.ToString(Rows("t_question_master", "QuestionName = '" + Name + "'").Single()["Applicable_When"]));
+                }
+                finally { Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_question_master set Applicable_When = null where QuestionId = '00000001'"); }
+        }
+
         /// <summary>Question (menu 1_4_75): the first question is saved while no question is stored (the seeded one is put back).</summary>
         [Fact]
         public void QuestionIsSavedFirst()

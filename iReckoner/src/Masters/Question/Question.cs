@@ -224,9 +224,9 @@ namespace iReckoner.Masters.Question
             QuestionType.EditValue = "";
             Applicable_As.EditValue = "";
 
-            // Both condition controls have their Tag cleared for the new record.
-            this.Applicable_On1.Tag = "";
-            this.Applicable_When1.Tag = "";
+            // Both condition controls have their filter cleared for the new record.
+            this.Applicable_On1.filterString = "";
+            this.Applicable_When1.filterString = "";
 
             QuestionCategory.ReadOnly = false;
             QuestionType.ReadOnly = false;
