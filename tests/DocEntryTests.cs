@@ -224,6 +224,37 @@ namespace iReckoner.Tests
             finally { Current.NodeService.ExecuteDmlStatement(Session.Profile, "update t_item_master set SalesPrice = " + Price + " where ItemId = '5002'"); ForgetLocal("Item"); }
         });
 
+        /// <summary>An entry's item grid asks the server for its data (GetEntryData) as of today, written year-month-day;
+        /// a server of our own on a free port takes the request.</summary>
+        [Fact]
+        public void ItemGridAsksForItsDataAsOfToday() => Run(() =>
+        {
+            var Free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            Free.Start();
+            string Address = "http://127.0.0.1:" + ((System.Net.IPEndPoint)Free.LocalEndpoint).Port + "/";
+            Free.Stop();
+            var Listener = new System.Net.HttpListener();
+            Listener.Prefixes.Add(Address);
+            Listener.Start();
+            string Asked = null;
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (Asked == null)
+                {
+                    var Request = Listener.GetContext();
+                    Asked = Request.Request.QueryString["pDocDate"];
+                    Request.Response.StatusCode = Asked == null ? 200 : 404;
+                    Request.Response.Close();
+                }
+            });
+            var Own = Current.NodeService.Service;
+            Current.NodeService.Service = new Reckoner.References.NodeService(Address);
+            try { new DocEntry.ProductDetail(Current.Profileid, Current.UnitId, SalesInvoice, "0000", "", new DevExpress.XtraGrid.GridControl(), new DevExpress.XtraGrid.Views.Grid.GridView(), null, null).initGrid(); }
+            catch (Exception) { }
+            finally { Current.NodeService.Service = Own; Listener.Close(); }
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Asked);
+        });
+
         [Fact]
         public void BrowserListsTheSavedInvoiceAndOpensItsView() => Run(() =>
         {

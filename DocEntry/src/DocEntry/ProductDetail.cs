@@ -79,7 +79,7 @@ namespace DocEntry
 
         public void initGrid()
         {
-            DsGridData = Reckoner.References.Current.NodeService.GetInitEntryData(ProfileId, UnitId, DocId, DocType, DocNo, DateTime.Now.ToString("yyyy-dd-mm"), this.CurrencyId);
+            DsGridData = Reckoner.References.Current.NodeService.GetInitEntryData(ProfileId, UnitId, DocId, DocType, DocNo, DateTime.Now.ToString("yyyy-MM-dd"), this.CurrencyId);
             DsGridData.Tables[0].TableName = "t_doc_detail";
             DsGridData.Tables[1].TableName = "Transporter";
             DsGridData.Tables[2].TableName = "ShpChgId";
