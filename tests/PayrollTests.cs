@@ -706,5 +706,38 @@ namespace iReckoner.Tests
                     WithinMainWindow(Mdi, Screen);
             });
         }
+
+        /// <summary>Two forms with a master toolbar each, each paging over its own query (120 rows): Next on the first
+        /// fills the first form's grid with its second page and leaves the second form's grid alone.</summary>
+        [Fact]
+        public void MasterToolbarPagesItsOwnQueryIntoItsOwnGrid()
+        {
+            SignIn();
+            try
+            {
+                Func<string, (Form, global::Payroll.iReckMasterToolbar, GridControl)> Open = Name =>
+                {
+                    var Bar = new global::Payroll.iReckMasterToolbar();
+                    var Grid = new GridControl();
+                    var Owner = new Form { Text = Name };
+                    Owner.Controls.Add(Bar);
+                    Owner.Controls.Add(Grid);
+                    Owner.Show();
+                    foreach (var Value in new (string, object)[] { ("sqlShow", "select '" + Name + "' Form, {0} FromRow, {1} ToRow"), ("rowCount", 120), ("GrdControl", Grid) })
+                        typeof(global::Payroll.iReckMasterToolbar).GetField(Value.Item1, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).SetValue(Bar, Value.Item2);
+                    return (Owner, Bar, Grid);
+                };
+                var First = Open("first");
+                var Second = Open("second");
+                Call(First.Item2, "Previous_Click", First.Item2.Next, EventArgs.Empty);
+                Assert.Null(Second.Item3.DataSource);
+                DataRow Shown = ((DataTable)First.Item3.DataSource).Rows[0];
+                Assert.Equal("first 51 100", Shown["Form"] + " " + Shown["FromRow"] + " " + Shown["ToRow"]);
+                Assert.Empty(Messages);
+                First.Item1.Close();
+                Second.Item1.Close();
+            }
+            finally { XtraMessageBox.Answering = null; }
+        }
     }
 }

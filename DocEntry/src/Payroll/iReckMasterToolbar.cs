@@ -29,11 +29,10 @@ namespace Payroll
         private bool showComboEditChangeLayout;
         private string entityName;
         /// <summary>
-        /// This is static, so one query and one row count are shared by all open toolbars at the
-        /// same time.
+        /// The paging query and row count of this toolbar.
         /// </summary>
-        private static string sqlShow;
-        private static int rowCount;
+        private string sqlShow;
+        private int rowCount;
 
         /// <summary>
         /// Gets or sets the show close.
@@ -147,23 +146,23 @@ namespace Payroll
             }
         }
 
-        internal static string SqlShow
+        internal string SqlShow
         {
-            get { return iReckMasterToolbar.sqlShow; }
-            set { iReckMasterToolbar.sqlShow = value; }
+            get { return this.sqlShow; }
+            set { this.sqlShow = value; }
         }
 
-        internal static int RowCount
+        internal int RowCount
         {
-            get { return iReckMasterToolbar.rowCount; }
-            set { iReckMasterToolbar.rowCount = value; }
+            get { return this.rowCount; }
+            set { this.rowCount = value; }
         }
 
         /// <summary>
-        /// Like SqlShow and RowCount this is static, so Next and Previous fill whichever grid was
-        /// assigned last.
+        /// Like SqlShow and RowCount this is kept per toolbar: Next and Previous fill this
+        /// toolbar's grid.
         /// </summary>
-        internal static GridControl GrdControl = null;
+        internal GridControl GrdControl = null;
         internal iReckMasterToolbar.SaveDelegate Save;
         internal iReckMasterToolbar.CloseDelegate Close;
         internal iReckMasterToolbar.CancelDelegate Cancel;
@@ -613,7 +612,7 @@ namespace Payroll
 
                 Cursor.Current = Cursors.WaitCursor;
 
-                iReckUscCommonBrowserGrid.SetData(this.BrowserDataGridBinding(TemplateTitle.Name), iReckMasterToolbar.GrdControl);
+                iReckUscCommonBrowserGrid.SetData(this.BrowserDataGridBinding(TemplateTitle.Name), this.GrdControl);
 
                 wc.EndProgress();
 
@@ -639,9 +638,8 @@ namespace Payroll
         private DataSet BrowserDataGridBinding(string SenderButtonName)
         {
             DataSet dsData = new DataSet();
-            // RowCount and SqlShow are static, so every toolbar instance pages over whatever any
-            // form assigned last. CurrentPage is kept per instance.
-            int RowCnt = iReckMasterToolbar.RowCount;
+            // RowCount, SqlShow and CurrentPage are kept per instance.
+            int RowCnt = this.RowCount;
             int PageSize = 50;
             int TotalNumberOfPages = 0;
             try
@@ -725,8 +723,8 @@ namespace Payroll
                 // receives EndPointer. An empty query returns null to the caller. A null SqlShow
                 // passes this test and string.Format then throws, so the catch shows the error and
                 // the empty DataSet is returned.
-                if (iReckMasterToolbar.SqlShow != "")
-                    dsData = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Reckoner.References.Current.Profileid, string.Format(iReckMasterToolbar.SqlShow, StartPointer, EndPointer));
+                if (this.SqlShow != "")
+                    dsData = Reckoner.References.Current.NodeService.ExecuteSelectStatement(Reckoner.References.Current.Profileid, string.Format(this.SqlShow, StartPointer, EndPointer));
                 else
                 {
                     XtraMessageBox.Show("No Prequery is define for displaying data.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Warning);
