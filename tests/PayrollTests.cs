@@ -350,7 +350,8 @@ namespace iReckoner.Tests
             finally { XtraMessageBox.Answering = null; }
         }
 
-        /// <summary>Salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts.</summary>
+        /// <summary>Salary processing opened from its menu entry refuses to save an empty period, then saves a month of both employees after its Amount tab showed their amounts;
+        /// the month, opened to modify and saved with its layout, keeps its date.</summary>
         [Fact]
         public void SalaryProcessingRefusesAnEmptyPeriodAndSavesAMonth()
         {
@@ -393,6 +394,19 @@ namespace iReckoner.Tests
                 DataTable Amounts = Sql("select EmployeeId, CompntId001, CompntId052 from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(Saved.Split(':')[1].Split('@')[0].Trim()) + " order by EmployeeId");
                 Assert.Equal(2, Amounts.Rows.Count);
                 Assert.Equal(-2500m, Convert.ToDecimal(Amounts.Rows[0]["CompntId052"]));
+
+                // Opened to modify (its date given a time of day) and saved with its layout: it keeps its date, without the time.
+                string DocNo = Saved.Split(':')[1].Split('@')[0].Trim();
+                Current.NodeService.ExecuteDmlStatement(Current.Profileid, "update t_doc_header set DocDate = date_add(date(DocDate), interval 10 hour) where DocId = '30000083' and DocNo = " + DocNo);
+                string Date = Convert.ToDateTime(Sql("select DocDate from t_doc_header where DocId = '30000083' and DocNo = " + DocNo).Rows[0][0]).ToString("yyyy-MM-dd");
+                using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", Current.CompId, Current.UnitId, "30000083", "0000", Current.Profileid, Current.UserId, true, DocNo))
+                {
+                    Screen.Show();
+                    Call(Screen, "EditTemplate");
+                    Call(Screen, "SaveTemplate");
+                }
+                Assert.True(Messages.Exists(M => M.StartsWith("Document & Layout Saved successfully : ")), string.Join(" | ", Messages));
+                Assert.Equal(Date + " 00:00", Convert.ToDateTime(Sql("select DocDate from t_doc_header where DocId = '30000083' and DocNo = " + DocNo).Rows[0][0]).ToString("yyyy-MM-dd HH:mm"));
             }
             finally { XtraMessageBox.Answering = null; DeleteSalaryDocuments("h.Info1 = 'SalaryProcessing1/1'"); }
         }

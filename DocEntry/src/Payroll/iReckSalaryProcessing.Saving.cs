@@ -561,7 +561,7 @@ namespace Payroll
                             drRow["CurrencyId"] = "000";
                             drRow["Status"] = "1";
 
-                            if (Modify) drRow["DocDate"] = string.Format("{0:dd/MM/yyyy}", Lbl_Docdate.Text);
+                            if (Modify) drRow["DocDate"] = Lbl_Docdate.Text.Substring(0, 10);
                             else drRow["DocDate"] = LastDateOfSelectedMonth.ToString();
 
                             // Info1 records "template/revision". LatestReviosionNo already holds
