@@ -116,7 +116,7 @@ namespace DocEntry
                              t_SecondaryCustomerDefn on
                               t_SecondaryCustomerDefn.Id =t_doc_header.HeadEntityId1               
                             where 
-                                t_doc_header.DocId = '{0}' and t_doc_header.DocType = '{1}' and t_doc_header.DocNo = '{2}';", SqlValue(_DocId), SqlValue(_DocType), SqlValue(_DocNo));
+                                t_doc_header.UnitId = '{3}' and t_doc_header.DocId = '{0}' and t_doc_header.DocType = '{1}' and t_doc_header.DocNo = '{2}';", SqlValue(_DocId), SqlValue(_DocType), SqlValue(_DocNo), SqlValue(_UnitId));
 
             // Follow-up mode rewrites each source line as a line of the new document. The key
             // becomes this screen's UnitId, DocId and DocType with an empty DocNo, and the source
