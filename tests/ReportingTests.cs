@@ -434,6 +434,35 @@ namespace iReckoner.Tests
             finally { Session.Connect().ExecuteDmlStatement(Session.Profile, "delete from t_srv_report_filter where ReportId = '2_2_2'; delete from t_srv_report_query where ReportId = '2_2_2'; delete from t_srv_report where ReportId = '2_2_2'"); }
         }
 
+        /// <summary>My Reports: a saved report opened twice through the same opener opens two windows.</summary>
+        [Fact]
+        public void SavedReportOpensTwiceThroughOneOpener()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Filter(Form, 0).SetSelectedItems(new[] { "5001" }, false);
+            Run(Form);
+            string MyReports = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Reckoner", "MyReports");
+            List<string> Old = Directory.GetDirectories(MyReports).ToList();
+            ((Reckoner.References.ParentReferenceXtraFrom)Form).save();
+            Form.Close();
+            string Saved = Directory.GetDirectories(MyReports).Single(D => !Old.Contains(D));
+            SaveReports Opener = new SaveReports();
+            List<CommonReportForm> Before = Application.OpenForms.OfType<CommonReportForm>().ToList();
+            List<CommonReportForm> Opened = null;
+            try
+            {
+                for (int I = 0; I < 2; I++)
+                    Opener.OpenMyReportLocal(Directory.GetFiles(Saved, "*.RRF").Single(), new ReportData(GridType.Grid, "2_2_3", "Item Price List"), null);
+            }
+            finally
+            {
+                Opened = Application.OpenForms.OfType<CommonReportForm>().Where(F => !Before.Contains(F)).ToList();
+                Opened.ForEach(F => F.Close());
+                Directory.Delete(Saved, true);
+            }
+            Assert.Equal(2, Opened.Count);
+        }
+
         /// <summary>A report opened again shows its last run (the history it saved) before it is run.</summary>
         [Fact]
         public void ReportHistoryComesBackOnOpen()

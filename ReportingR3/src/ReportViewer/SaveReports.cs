@@ -595,7 +595,8 @@ namespace Reporting.R3.ReportViewer
                     // The first opened form becomes the one that later menu clicks reload into.
                     if (frm == null)
                         frm = fr1;
-                    LoadMenu(fr1,_InfoData, refresh);
+                    // A second open through this instance finds the revision table's columns already added.
+                    LoadMenu(fr1,_InfoData, refresh || dt.Columns.Count > 0);
                     fr1.MdiParent = mdi;
                     fr1.Text = infodata.Name;
                     fr1.WindowState = FormWindowState.Maximized;
