@@ -463,6 +463,27 @@ namespace iReckoner.Tests
             Assert.Equal(2, Opened.Count);
         }
 
+        /// <summary>A preference saved with the report's second format and loaded back (the format combo shown) selects that format.</summary>
+        [Fact]
+        public void PreferenceLoadsItsFormat()
+        {
+            CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            Form.cmbReportFormat.SelectedIndex = 1;
+            Run(Form);
+            string MyPreference = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Ellalix", "MyPreference");
+            List<string> Old = Directory.Exists(MyPreference) ? Directory.GetDirectories(MyPreference).ToList() : new List<string>();
+            typeof(CommonReportForm).GetMethod("SavePref", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, null);
+            string Saved = Directory.GetDirectories(MyPreference).Single(D => !Old.Contains(D));
+            DataSet Preference = new DataSet();
+            Preference.ReadXml(Directory.GetFiles(Saved, "*.xml").Single(F => !F.EndsWith("_TEMPLATE.xml")));
+            Directory.Delete(Saved, true);
+            Form.cmbReportFormat.SelectedIndex = 0;
+            Field<SaveReports>(Form, "objsv").LoadFilterData(Form.FilterPane, Field<FlowLayoutPanel>(Form, "panelFilterParam"), Form.usc_fin_year_dropdwnlst1, Form.cmbReportFormat,
+                Field<ReportViewerHelper>(Form, "objHelper"), Preference, true);
+            Assert.Equal(1, Form.cmbReportFormat.SelectedIndex);
+            Form.Close();
+        }
+
         /// <summary>A report opened again shows its last run (the history it saved) before it is run.</summary>
         [Fact]
         public void ReportHistoryComesBackOnOpen()

@@ -697,7 +697,9 @@ namespace Reporting.R3.ReportViewer
 
             if (cmbReportFormat.Visible)
             {
-                int val=Convert.ToInt32(DS.Tables["Table2"].Rows[0]["Format"]);
+                // Saved reports keep the 1-based format in Format of Table2; preferences keep the
+                // combo index in Formate of table 1, made 1-based here.
+                int val = Preference ? Convert.ToInt32(DS.Tables[1].Rows[0]["Formate"]) + 1 : Convert.ToInt32(DS.Tables["Table2"].Rows[0]["Format"]);
                 // Converts the stored 1-based format back to an index; 0 is kept as 0.
                 cmbReportFormat.SelectedIndex = (val == 0) ? 0 : val - 1;
             }
