@@ -344,6 +344,9 @@ namespace Reporting
                 
 
                 ctrl.CheckAll();
+                // The user's saved members (comma-separated keys) replace the selection of all.
+                if (Entity_Filter != "")
+                    ctrl.SetSelectedLeafLevel(Entity_Filter.Split(','));
             }
             catch (Exception ex)
             {
