@@ -422,8 +422,9 @@ namespace iReckoner.Tests
         public void ApiSyncPullsValidatesAndSavesNewItems()
         {
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_item_master where ItemId in ('API0001', 'API0002')");
-            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_api_doc_detail where DocNo = '9100002'; delete from t_api_doc_header where DocNo = 9100002;"
-                + "insert into t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, Status, PartyId, HeadAttr40) values ('Sales Invoice', 9100002, '9100002', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '118.50');"
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_api_doc_detail where DocNo = '9100002'; delete from t_api_doc_header where DocNo in (9100002, 9100003);"
+                + "insert into t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, Status, PartyId, HeadAttr40) values ('Sales Invoice', 9100002, '9100002', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '118.50'),"
+                + " ('Sales Invoice', 9100003, '9100003', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '50');"
                 + "insert into t_api_doc_detail (Entity, DocNo, ItemSeqNo, DocSlNo, UnitId, DocId, DocType, ItemId, ItemName, ItemQty, CalculatedAmount, VoucherAmount, VoucherTaxAmount) values ('Sales Invoice', '9100002', 1, '9100002', '00000001', '30000027', '0000', '5001', 'Steel Bolt M8', 10, 118.50, 100.42, 18.08)");
             iReckonerMDI Mdi = Login.SignIn("92000089", Session.LoginId, Session.Password);
             try
@@ -445,7 +446,7 @@ namespace iReckoner.Tests
                 ((DateEdit)Field(Sync, "start_date")).EditValue = ((DateEdit)Field(Sync, "end_date")).EditValue = new DateTime(2001, 1, 1);
                 typeof(Common.ApiUpdate).GetMethod("simpleButton4_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
                 Assert.Contains("No data return by the api", Messages);
-                // A sales invoice whose total has cents matches its detail lines and gets its three voucher lines.
+                // A sales invoice whose total has cents matches its detail lines and gets its three voucher lines; one offered without detail lines is left out.
                 ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Sales Invoice";
                 ((DateEdit)Field(Sync, "start_date")).EditValue = ((DateEdit)Field(Sync, "end_date")).EditValue = new DateTime(2001, 1, 2);
                 foreach (string Button in new[] { "simpleButton4_Click", "simpleButton3_Click" })

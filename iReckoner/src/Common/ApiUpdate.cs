@@ -1672,10 +1672,10 @@ namespace iReckoner.Common
                             dt.Rows[i]["CalculatedAmount"] = detailupdate.Compute("SUM(CalculatedAmount)", String.Format("DocNo = {0}", Result));
 
                             var dr1 = dt.Rows[i];
-                            // A header whose detail sum differs from its HeadAttr40 total is
-                            // logged and flagged for removal, and no voucher lines are built for
-                            // it.
-                            if (Convert.ToDecimal(dr1["CalculatedAmount"]) != Convert.ToDecimal(dr1["HeadAttr40"]))
+                            // A header with no detail rows, or whose detail sum differs from its
+                            // HeadAttr40 total, is logged and flagged for removal, and no voucher
+                            // lines are built for it.
+                            if (dr1["CalculatedAmount"] == DBNull.Value || Convert.ToDecimal(dr1["CalculatedAmount"]) != Convert.ToDecimal(dr1["HeadAttr40"]))
                             {
                                 WriteLogFail("Error in  " + Convert.ToString(System.DateTime.Now) + " DocSlNo-" + Convert.ToString(dr1["DocSlNo"]) + " DetailAmount-" + Convert.ToString(dr1["CalculatedAmount"]) + " HeaderAmount-" + Convert.ToString(dr1["HeadAttr40"]), Current.Profile);
                                 dt.Rows[i]["DeleteFlag"] = "1";
