@@ -423,6 +423,9 @@ namespace iReckoner.Tests
         {
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_item_master where ItemId in ('API0001', 'API0002')");
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_api_doc_detail where DocNo = '9100002'; delete from t_api_doc_header where DocNo in (9100002, 9100003);"
+                + "delete from t_doc_voucher where DocId = '30000027' and DocNo in (select DocNo from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009'));"
+                + "delete from t_doc_detail where DocId = '30000027' and DocNo in (select DocNo from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009'));"
+                + "delete from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009');"
                 + "insert into t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, Status, PartyId, HeadAttr40) values ('Sales Invoice', 9100002, '9100002', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '118.50'),"
                 + " ('Sales Invoice', 9100003, '9100003', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '50');"
                 + "insert into t_api_doc_detail (Entity, DocNo, ItemSeqNo, DocSlNo, UnitId, DocId, DocType, ItemId, ItemName, ItemQty, CalculatedAmount, VoucherAmount, VoucherTaxAmount) values ('Sales Invoice', '9100002', 1, '9100002', '00000001', '30000027', '0000', '5001', 'Steel Bolt M8', 10, 118.50, 100.42, 18.08)");
@@ -453,6 +456,18 @@ namespace iReckoner.Tests
                     typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
                 Assert.Equal(new[] { "9100002" }, ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["DocSlNo"])));
                 Assert.Equal(3, ((DataTable)((GridControl)Field(Sync, "gridControl3")).DataSource).Rows.Count);
+                // Stored before, then offered changed: when its re-upload fails (another invoice took its new number meanwhile) the stored copy stays.
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, Status, HeadAttr40) values ('00000001', '30000027', '0000', 9100002, '9100002', '2001-01-02', '1', '118.50');"
+                    + "insert into t_doc_detail (UnitId, DocId, DocType, DocNo, ItemSeqNo, ItemId) values ('00000001', '30000027', '0000', 9100002, 1, '5001');"
+                    + "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, Amount) values ('00000001', '30000027', '0000', 9100002, 1, -100.42);"
+                    + "update t_api_doc_header set HeadAttr40 = '120.00' where DocNo = 9100002; update t_api_doc_detail set CalculatedAmount = 120.00 where DocNo = '9100002'");
+                Action<string> Click = Button => typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Click("simpleButton4_Click");
+                Click("simpleButton3_Click");
+                object DocNo = ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Single()["DocNo"];
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate) values ('00000001', '30000027', '0000', " + DocNo + ", '9100009', '2001-01-02')");
+                Click("simpleButton1_Click");
+                Assert.Equal("1", Scalar("select count(*) from t_doc_header where DocId = '30000027' and DocSlNo = '9100002'"));
                 Sync.Close();
             }
             finally

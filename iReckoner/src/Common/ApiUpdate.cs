@@ -913,7 +913,8 @@ namespace iReckoner.Common
 
                                 // Documents found changed during validation are deleted locally
                                 // from all four tables before the new copies are inserted, keyed
-                                // by the old local DocNo.
+                                // by the old local DocNo, in the same batch as the inserts.
+                                var deleteQueries = "";
                                 if (dtnew.Rows.Count != 0)
                                 {
                                     for (int i = 0; i < dtnew.Rows.Count; i++)
@@ -925,7 +926,7 @@ namespace iReckoner.Common
                                                                 delete   from t_doc_detail  where DocId='{0}' and DocType='{1}' and DocNo='{2}';
                                                                 delete   from t_doc_auths_trans where DocId='{0}' and DocType='{1}' and DocNo='{2}';
                                                                    delete   from t_doc_voucher  where DocId='{0}' and DocType='{1}' and DocNo='{2}';", "30000027", "0000", SqlValue(docNo));
-                                        Current.NodeService.ExecuteDmlStatement(Current.Profile, deleteQuery);
+                                        deleteQueries += deleteQuery;
                                     }
                                 }
 
@@ -966,10 +967,9 @@ namespace iReckoner.Common
                                     if (i != dtDoc_voucher.Rows.Count - 1) voucherInsertQuery += ",";
                                 }
 
-                                // Header, detail and voucher inserts go in one batch between start
-                                // transaction and commit. The deletes above run as separate
-                                // earlier calls, outside that batch.
-                                Current.NodeService.ExecuteDmlStatement(Current.Profile, "start transaction;" + headerInsertQuery + ";" + detailInsertQuery + ";" + voucherInsertQuery + ";commit;");
+                                // The deletes above and the header, detail and voucher inserts go
+                                // in one batch between start transaction and commit.
+                                Current.NodeService.ExecuteDmlStatement(Current.Profile, "start transaction;" + deleteQueries + headerInsertQuery + ";" + detailInsertQuery + ";" + voucherInsertQuery + ";commit;");
                                 XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                             catch (Exception ex)
@@ -1153,6 +1153,7 @@ namespace iReckoner.Common
                                     }
                                 }
 
+                                var deleteQueries = "";
                                 if (dtnew.Rows.Count != 0)
                                 {
                                     for (int i = 0; i < dtnew.Rows.Count; i++)
@@ -1162,7 +1163,7 @@ namespace iReckoner.Common
                                                                 delete   from t_doc_detail  where DocId='{0}' and DocType='{1}' and DocNo='{2}';
                                                                 delete   from t_doc_auths_trans where DocId='{0}' and DocType='{1}' and DocNo='{2}';
                                                                    delete   from t_doc_voucher  where DocId='{0}' and DocType='{1}' and DocNo='{2}';", "30000027", "0000", SqlValue(docNo));
-                                        Current.NodeService.ExecuteDmlStatement(Current.Profile, deleteQuery);
+                                        deleteQueries += deleteQuery;
                                     }
                                 }
 
@@ -1194,7 +1195,7 @@ namespace iReckoner.Common
                                     if (i != dtDoc_voucher.Rows.Count - 1) voucherInsertQuery += ",";
                                 }
 
-                                Current.NodeService.ExecuteDmlStatement(Current.Profile, "start transaction;" + headerInsertQuery + ";" + detailInsertQuery + ";" + voucherInsertQuery + ";commit;");
+                                Current.NodeService.ExecuteDmlStatement(Current.Profile, "start transaction;" + deleteQueries + headerInsertQuery + ";" + detailInsertQuery + ";" + voucherInsertQuery + ";commit;");
                                 XtraMessageBox.Show("Records saved successfully.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                             catch (Exception ex)
