@@ -1000,8 +1000,9 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                    // This early return skips removing the table from Final and
-                                    // clearing the grid below.
+                                    // The table is removed from Final here too; this early return
+                                    // only skips clearing the grid below.
+                                    Final.Tables.Remove("t_doc_header");
                                     return;
                                 }
                                 else
@@ -1028,6 +1029,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_doc_header");
                                     return;
                                 }
                                 else
@@ -1054,6 +1056,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_item_master");
                                     return;
                                 }
                                 else
@@ -1081,6 +1084,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_party_master");
                                     return;
                                 }
                                 else
@@ -1105,6 +1109,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_party_master");
                                     return;
                                 }
                                 else
@@ -1221,6 +1226,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_doc_header");
                                     return;
                                 }
                                 else
@@ -1247,6 +1253,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_doc_header");
                                     return;
                                 }
                                 else
@@ -1271,6 +1278,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_item_master");
                                     return;
                                 }
                                 else
@@ -1296,6 +1304,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_party_master");
                                     return;
                                 }
                                 else
@@ -1320,6 +1329,7 @@ namespace iReckoner.Common
                                 if (status1 != "")
                                 {
                                     XtraMessageBox.Show("Records not saved.", "iReckoner", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Final.Tables.Remove("t_party_master");
                                     return;
                                 }
                                 else
