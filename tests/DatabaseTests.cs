@@ -34,6 +34,25 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>The number masks follow the decimal places the company preferences hold; one not held keeps the default 4.</summary>
+        [Fact]
+        public void FormatMaskingKeepsTheDefaultForADecimalPlacesNotHeld()
+        {
+            Current.NodeService = Session.Connect();
+            Current.Profile = Session.Profile;
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_company_pref_master where PrefId = 'decimal_places_percent'");
+            try
+            {
+                Current.SetFormatMasking();
+                Assert.Equal(Current.GetRegularExpression(2), Current.RegularExpForPrice);
+                Assert.Equal(Current.GetRegularExpression(4), Current.RegularExpForPercent);
+            }
+            finally
+            {
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, "insert into t_company_pref_master (PrefId, PrefName, Value, PrefDesc) values ('decimal_places_percent', 'decimal_places_percent', '2', 'Decimal places of percentages')");
+            }
+        }
+
         /// <summary>Company Preferences (menu 1_3_8): every list offers its values, and a payment term picked is saved.</summary>
         [Fact]
         public void CompanyPreferencesListsOfferTheirValues()

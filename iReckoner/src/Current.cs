@@ -770,22 +770,22 @@ namespace iReckoner
                         {
                             int counter = 4;
                             Dv.RowFilter = "PrefName='decimal_places_rates'";
-                            if (Convert.ToString(Dv[0]["Value"]) != "") counter = Convert.ToInt32(Dv[0]["Value"]);
+                            if (Dv.Count > 0 && Convert.ToString(Dv[0]["Value"]) != "") counter = Convert.ToInt32(Dv[0]["Value"]);
                             RegularExpForRates = GetRegularExpression(counter);
                             Dv.RowFilter = "";
                             int counter01 = 4;
                             Dv.RowFilter = "PrefName='decimal_places_amounts'";
-                            if (Convert.ToString(Dv[0]["Value"]) != "") counter01 = Convert.ToInt32(Dv[0]["Value"]);
+                            if (Dv.Count > 0 && Convert.ToString(Dv[0]["Value"]) != "") counter01 = Convert.ToInt32(Dv[0]["Value"]);
                             RegularExpForAmount = GetRegularExpression(counter01);
                             Dv.RowFilter = "";
                             int counter02 = 4;
                             Dv.RowFilter = "PrefName='decimal_places_percent'";
-                            if (Convert.ToString(Dv[0]["Value"]) != "") counter02 = Convert.ToInt32(Dv[0]["Value"]);
+                            if (Dv.Count > 0 && Convert.ToString(Dv[0]["Value"]) != "") counter02 = Convert.ToInt32(Dv[0]["Value"]);
                             RegularExpForPercent = GetRegularExpression(counter02);
                             Dv.RowFilter = "";
                             int counter03 = 4;
                             Dv.RowFilter = "PrefName='decimal_places_prices'";
-                            if (Convert.ToString(Dv[0]["Value"]) != "") counter03 = Convert.ToInt32(Dv[0]["Value"]);
+                            if (Dv.Count > 0 && Convert.ToString(Dv[0]["Value"]) != "") counter03 = Convert.ToInt32(Dv[0]["Value"]);
                             RegularExpForPrice = GetRegularExpression(counter03);
                             Dv.RowFilter = "";
                         }
