@@ -151,6 +151,7 @@ namespace iReckoner
         #region Image Resize and FileSave
         public static bool ImageUplode(string FilePath, string EntityType, string Id)
         {
+            bool Saved = true;
             try
             {
                 if (System.IO.File.Exists(Template_path + "temp.jpg"))
@@ -174,7 +175,7 @@ namespace iReckoner
                         im180.Save(EntityPath + EntityType + "_" + Id.Trim() + ".PNG", ImageFormat.Png);
                     }
                     catch (Exception)
-                    { }
+                    { Saved = false; }
                     img.Dispose();
                 }
                 try
@@ -182,14 +183,14 @@ namespace iReckoner
                     Reckoner.References.Current.NodeService.SaveEntityFile("Images", EntityType + "_" + Id.Trim() + ".ICO", EntityPath + EntityType + "_" + Id.Trim() + ".ICO");
                 }
                 catch (Exception)
-                { }
+                { Saved = false; }
                 try
                 {
                     Reckoner.References.Current.NodeService.SaveEntityFile("Images", EntityType + "_" + Id.Trim() + ".PNG", EntityPath + EntityType + "_" + Id.Trim() + ".PNG");
                 }
                 catch (Exception)
-                { }
-                return true;
+                { Saved = false; }
+                return Saved;
 
             }
             catch (Exception e)
