@@ -984,8 +984,9 @@ namespace iReckoner.Tests
             }
             using (System.Drawing.Image Uploaded = System.Drawing.Image.FromFile(Copy))
                 Assert.Equal(new System.Drawing.Size(180, 120), Uploaded.Size);
-            // Files that can't be written or sent (an id holding a slash) are not reported as stored.
+            // Files that can't be written or sent (an id holding a slash; a document not there) are not reported as stored.
             Assert.False(Current.ImageUplode(Picture, "Item", "5001/A"));
+            Assert.False(Current.FileUplode(Folder + Path.DirectorySeparatorChar, "Item", "5001"));
         }
 
         /// <summary>Upload Items (menu 1_4_45) › Edit Saved: a ticked item, modified, saves its edited price; a second load and save in the same window saves too.</summary>

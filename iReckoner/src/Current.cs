@@ -217,7 +217,7 @@ namespace iReckoner
 
                 }
                 catch (Exception)
-                { }
+                { return false; }
                 return true;
 
             }
