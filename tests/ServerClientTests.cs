@@ -42,6 +42,14 @@ namespace iReckoner.Tests
         }
 
         [Fact]
+        public void AMissingTemplateFileReachesTheCallerAsAnError()
+        {
+            NodeServiceWrapper Service = Session.Connect();
+            string Target = Path.Combine(Path.GetTempPath(), "iReckoner-" + Guid.NewGuid().ToString("N") + ".repx");
+            Assert.ThrowsAny<Exception>(() => Service.DownloadFile("Print", "NoSuchTemplate.repx", Target));
+        }
+
+        [Fact]
         public void DeleteWithARunOfBlanksDeletes()
         {
             NodeServiceWrapper Service = Session.Connect();

@@ -522,12 +522,12 @@ namespace Reckoner.References
                 }
                 catch (Exception ex)
                 {
-                    // Failures are only written to the console. The caller gets no exception, and
-                    // the destination file may be missing or partial.
+                    // Failures are written to the console and passed on to the caller.
                     for (Exception exSub = ex; exSub != null; exSub = exSub.InnerException)
                     {
                         Console.WriteLine(exSub.Message);
                     }
+                    throw;
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace Reckoner.References
         {
             using(WebClient wc = new WebClient())
             {
-                // Returns the raw response body. Unlike DownloadFile and DownloadZipFile, exceptions propagate
+                // Returns the raw response body. Unlike DownloadZipFile, exceptions propagate
                 // to the caller.
                 return wc.UploadFile(this.BaseAdd+"dms/uploadTemplateFile?client="+ClientId+"&folder="+Folder, FileToUploadPath);
             }

@@ -887,6 +887,10 @@ namespace Reckoner.References
                 byte[] bytes = File.Exists(FilePath) ? File.ReadAllBytes(FilePath) : new byte[0];
                 return bytes.Length == 0 ? null : bytes;
             }
+            catch (WebException ex) when ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.NotFound)
+            {
+                return null;
+            }
             finally
             {
                 File.Delete(FilePath);
