@@ -271,6 +271,19 @@ namespace iReckoner.Tests
             Assert.Contains("Receipt Voucher_RV-PT-4", Message);
         }
 
+        /// <summary>A voucher's mail (as its Post sends it) to a party whose mail id is mistyped says it did not go out.</summary>
+        [Fact]
+        public void VoucherMailToAMistypedAddressSaysItFailed()
+        {
+            Prepare().ExecuteDmlStatement(Session.Profile,
+                "delete from t_doc_voucher where DocId = '30000002' and DocNo = 990005; delete from t_doc_header where DocId = '30000002' and DocNo = 990005;" +
+                "insert into t_party_master (PartyId, PartyName, PartyType, EmailId) values ('9905', 'Mistyped Mail Party', '1', 'party at customer.localhost') on duplicate key update EmailId = values(EmailId);" +
+                "insert into t_doc_header (UnitId, DocId, DocType, DocNo, DocSlNo, DocDate, PartyId, Status) values ('00000001', '30000002', '0000', 990005, 'RV-PT-5', '2026-12-05', '9905', '1');" +
+                "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, AccountId, PartyId, Amount) values ('00000001', '30000002', '0000', 990005, 1, '1001', null, 200), ('00000001', '30000002', '0000', 990005, 2, '2001', '9905', -200)");
+            new Reckoner.References.Common.PrintTool().DocumentEmail("30000002", Unit, DocType, "990005", true);
+            Assert.Contains(Messages, M => M.StartsWith("Error in Sending Mail."));
+        }
+
         [Fact]
         public void TemplatesComeFromTheServerAndAMissingFileIsNull()
         {

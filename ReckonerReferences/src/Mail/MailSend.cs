@@ -316,19 +316,20 @@ namespace Reckoner.References.Mail
                     }
                     catch (System.Exception ex)
                     {
-                        // Without the dialog a send failure is swallowed silently. With the dialog
-                        // it is rethrown, caught by the outer handler and shown to the user.
+                        // A send failure is rethrown to the outer handler, which shows it with the
+                        // dialog and passes it on to the caller without.
                         m.Dispose();
-                        if (displayDialog)
-                            throw new System.Exception("Send Email Failed." + ex.Message);
+                        throw new System.Exception("Send Email Failed." + ex.Message);
                     }
                 }
             }
             catch (System.Exception ex)
             {
-                // When displayDialog is false, no error from either path reaches the caller.
+                // When displayDialog is false, the error from either path reaches the caller.
                 if (displayDialog)
                     XtraMessageBox.Show(ex.Message);
+                else
+                    throw;
             }
         }
 
