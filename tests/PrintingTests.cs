@@ -316,6 +316,15 @@ namespace iReckoner.Tests
             string Text = PdfText(Pdf);
             Assert.Contains("Asha Traders", Text);
             Assert.Contains("Pune", Text);
+            // Exported to a given file, the print is written there (a save dialog, were one shown, is closed unanswered).
+            string Given = NewFile("row-export.pdf");
+            using (var Shut = new System.Windows.Forms.Timer { Interval = 500 })
+            {
+                Shut.Tick += (s, e) => { foreach (Form F in Application.OpenForms.Cast<Form>().Where(F => F.Modal).ToList()) F.Close(); };
+                Shut.Start();
+                Dlg.ExportDocument(Given, Print.R3.TemplatePrint.ExportType.Pdf);
+            }
+            Assert.Contains("Asha Traders", PdfText(Given));
             Form.Close();
             Reckoner.References.Current.Template_path = Templates;
         }

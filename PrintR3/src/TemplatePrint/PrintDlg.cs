@@ -696,7 +696,7 @@ namespace Print.R3.TemplatePrint
                 printTool.PrintingSystem.StartPrint += new PrintDocumentEventHandler(PrintingSystem_StartPrint);
 
                 setPrintingOptionsByUser(ref report);
-                pntHelper.SaveFile(report, ((options)this.cmbTemplate.EditValue).Text, exptyp);
+                new PrintToolCore.Print.PrintHelper().ExportFile(report, filepath, (PrintToolCore.ExportType)exptyp);
             }
         }
 
