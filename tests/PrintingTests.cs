@@ -138,6 +138,9 @@ namespace iReckoner.Tests
             Exception Ex = Assert.ThrowsAny<Exception>(() => Dialog.ExportDocument(Pdf, PrintToolCore.ExportType.Pdf));
             Assert.Contains("#DocumentPrint#", Ex.Message);
             Assert.False(File.Exists(Pdf));
+            // Save As tells the user why there is no file.
+            Dialog.SaveDocument(PrintToolCore.ExportType.Pdf);
+            Assert.Contains(Messages, M => M.Contains("#DocumentPrint#"));
         }
 
         [Fact]

@@ -787,8 +787,8 @@ namespace PrintToolCore.Print
         }
         /// <summary>
         /// Exports one labelled copy to a file named "&lt;DocDesc&gt;_&lt;DocSlNo&gt;". The label
-        /// is reset to "" afterwards so it does not carry into later actions. Exceptions are
-        /// swallowed, so a failed export creates no file and shows no message.
+        /// is reset to "" afterwards so it does not carry into later actions. An exception is
+        /// shown to the user, and no file is created.
         /// </summary>
         public void saveDocumentPrint(ExportType exptyp, string PrintPageType)
         {
@@ -811,8 +811,9 @@ namespace PrintToolCore.Print
                 ph.SaveFile(rpt, strFileName, exptyp);
                 Current.PrintPageType = "";
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
 
 
