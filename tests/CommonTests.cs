@@ -422,10 +422,11 @@ namespace iReckoner.Tests
         public void ApiSyncPullsValidatesAndSavesNewItems()
         {
             Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_item_master where ItemId in ('API0001', 'API0002')");
-            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_api_doc_detail where DocNo = '9100002'; delete from t_api_doc_header where DocNo in (9100002, 9100003);"
-                + "delete from t_doc_voucher where DocId = '30000027' and DocNo in (select DocNo from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009'));"
+            // The invoices stored here are taken out again at the end: they would count in the stock of item 5001.
+            string Forget = "delete from t_doc_voucher where DocId = '30000027' and DocNo in (select DocNo from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009'));"
                 + "delete from t_doc_detail where DocId = '30000027' and DocNo in (select DocNo from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009'));"
-                + "delete from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009');"
+                + "delete from t_doc_header where DocId = '30000027' and DocSlNo in ('9100002', '9100009');";
+            Current.NodeService.ExecuteDmlStatement(Session.Profile, "delete from t_api_doc_detail where DocNo = '9100002'; delete from t_api_doc_header where DocNo in (9100002, 9100003);" + Forget
                 + "insert into t_api_doc_header (Entity, DocNo, DocSlNo, UnitId, DocId, DocType, DocDate, Status, PartyId, HeadAttr40) values ('Sales Invoice', 9100002, '9100002', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '118.50'),"
                 + " ('Sales Invoice', 9100003, '9100003', '00000001', '30000027', '0000', '2001-01-02', '1', '3001', '50');"
                 + "insert into t_api_doc_detail (Entity, DocNo, ItemSeqNo, DocSlNo, UnitId, DocId, DocType, ItemId, ItemName, ItemQty, CalculatedAmount, VoucherAmount, VoucherTaxAmount) values ('Sales Invoice', '9100002', 1, '9100002', '00000001', '30000027', '0000', '5001', 'Steel Bolt M8', 10, 118.50, 100.42, 18.08)");
@@ -472,6 +473,7 @@ namespace iReckoner.Tests
             }
             finally
             {
+                Current.NodeService.ExecuteDmlStatement(Session.Profile, Forget);
                 Mdi.Close();
                 Current.ObjMdi = Current.AppMDI = null;
                 Reckoner.References.Current.AppMDI = null;
