@@ -437,24 +437,25 @@ namespace iReckoner.Tests
                 Mdi.menuPane.Other_ItemClick("API Sync", "1_4_55", "Y");
                 Application.DoEvents();
                 Common.ApiUpdate Sync = Application.OpenForms.OfType<Common.ApiUpdate>().Single();
+                Action<string> Click = Button => typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
                 ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Item";
-                foreach (string Button in new[] { "simpleButton4_Click", "simpleButton3_Click" })
-                    typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Click("simpleButton4_Click");
+                Click("simpleButton3_Click");
                 Assert.Equal(new[] { "API0001", "API0002" }, ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["ItemId"])));
                 Assert.True(((SimpleButton)Field(Sync, "simpleButton1")).Visible);
-                typeof(Common.ApiUpdate).GetMethod("simpleButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Click("simpleButton1_Click");
                 Assert.Contains("Records saved successfully.", Messages);
                 Assert.Equal("K-1001", Scalar("select ItemRefId from t_item_master where ItemId = 'API0001'"));
                 // A dated pull over days with nothing offered says so.
                 ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Sales Return";
                 ((DateEdit)Field(Sync, "start_date")).EditValue = ((DateEdit)Field(Sync, "end_date")).EditValue = new DateTime(2001, 1, 1);
-                typeof(Common.ApiUpdate).GetMethod("simpleButton4_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Click("simpleButton4_Click");
                 Assert.Contains("No data return by the api", Messages);
                 // A sales invoice whose total has cents matches its detail lines and gets its three voucher lines; one offered without detail lines is left out.
                 ((ComboBoxEdit)Field(Sync, "Entity")).EditValue = "Sales Invoice";
                 ((DateEdit)Field(Sync, "start_date")).EditValue = ((DateEdit)Field(Sync, "end_date")).EditValue = new DateTime(2001, 1, 2);
-                foreach (string Button in new[] { "simpleButton4_Click", "simpleButton3_Click" })
-                    typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
+                Click("simpleButton4_Click");
+                Click("simpleButton3_Click");
                 Assert.Equal(new[] { "9100002" }, ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Select(R => Convert.ToString(R["DocSlNo"])));
                 Assert.Equal(3, ((DataTable)((GridControl)Field(Sync, "gridControl3")).DataSource).Rows.Count);
                 // Stored before, then offered changed: when its re-upload fails (another invoice took its new number meanwhile) the stored copy stays.
@@ -462,7 +463,6 @@ namespace iReckoner.Tests
                     + "insert into t_doc_detail (UnitId, DocId, DocType, DocNo, ItemSeqNo, ItemId) values ('00000001', '30000027', '0000', 9100002, 1, '5001');"
                     + "insert into t_doc_voucher (UnitId, DocId, DocType, DocNo, VchSeqNo, Amount) values ('00000001', '30000027', '0000', 9100002, 1, -100.42);"
                     + "update t_api_doc_header set HeadAttr40 = '120.00' where DocNo = 9100002; update t_api_doc_detail set CalculatedAmount = 120.00 where DocNo = '9100002'");
-                Action<string> Click = Button => typeof(Common.ApiUpdate).GetMethod(Button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Sync, new object[] { null, EventArgs.Empty });
                 Click("simpleButton4_Click");
                 Click("simpleButton3_Click");
                 object DocNo = ((DataTable)((GridControl)Field(Sync, "gridControl1")).DataSource).Rows.Cast<DataRow>().Single()["DocNo"];

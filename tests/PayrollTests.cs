@@ -391,12 +391,12 @@ namespace iReckoner.Tests
                 }
                 string Saved = Messages.Find(M => M.StartsWith("Document Saved successfully : "));
                 Assert.True(Saved != null, string.Join(" | ", Messages));
-                DataTable Amounts = Sql("select EmployeeId, CompntId001, CompntId052 from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(Saved.Split(':')[1].Split('@')[0].Trim()) + " order by EmployeeId");
+                string DocNo = Saved.Split(':')[1].Split('@')[0].Trim();
+                DataTable Amounts = Sql("select EmployeeId, CompntId001, CompntId052 from t_doc_sal_amount_trans where DocId = '30000083' and DocNo = " + Convert.ToInt64(DocNo) + " order by EmployeeId");
                 Assert.Equal(2, Amounts.Rows.Count);
                 Assert.Equal(-2500m, Convert.ToDecimal(Amounts.Rows[0]["CompntId052"]));
 
                 // Opened to modify (its date given a time of day) and saved with its layout: it keeps its date, without the time.
-                string DocNo = Saved.Split(':')[1].Split('@')[0].Trim();
                 Current.NodeService.ExecuteDmlStatement(Current.Profileid, "update t_doc_header set DocDate = date_add(date(DocDate), interval 10 hour) where DocId = '30000083' and DocNo = " + DocNo);
                 string Date = Convert.ToDateTime(Sql("select DocDate from t_doc_header where DocId = '30000083' and DocNo = " + DocNo).Rows[0][0]).ToString("yyyy-MM-dd");
                 using (global::Payroll.iReckSalaryProcessing Screen = new global::Payroll.iReckSalaryProcessing("Salary Processing", Current.CompId, Current.UnitId, "30000083", "0000", Current.Profileid, Current.UserId, true, DocNo))
