@@ -463,11 +463,14 @@ namespace iReckoner.Tests
             Assert.Equal(2, Opened.Count);
         }
 
-        /// <summary>A preference saved with the report's second format and loaded back (the format combo shown) selects that format.</summary>
+        /// <summary>A preference saved with the report's second format, and loaded back (the format combo and a parameter shown), selects that format.</summary>
         [Fact]
         public void PreferenceLoadsItsFormat()
         {
             CommonReportForm Form = Open<CommonReportForm>("2_2_3", "Item Price List");
+            ReportData Info = Field<ReportData>(Form, "_InfoData");
+            Info.ReportParameters[0] = new Parameter("Least Price", ColumnEditorTyp.Decimal, new string[1]);
+            Field<ReportViewerHelper>(Form, "objHelper").loadParameter(null, Info);
             Form.cmbReportFormat.SelectedIndex = 1;
             Run(Form);
             string MyPreference = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Ellalix", "MyPreference");

@@ -269,6 +269,7 @@ namespace Reporting.R3.ReportViewer
                 row[3] = To_dateP;
                 dt2.Rows.Add(row);
                 ds.Tables.Add(dt2);
+                ds.Tables.Add(objHelper.DtEPara.Copy());
 
                 string myDoc = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
@@ -689,8 +690,9 @@ namespace Reporting.R3.ReportViewer
                 {
                     ParamControl p = (ParamControl)c;
                     // Parameter controls are filled in panel order starting at 1; a control
-                    // without a saved parameter number throws KeyNotFoundException.
-                    p.SetValue(parms[pos]);
+                    // without a saved parameter number keeps its value.
+                    if (parms.ContainsKey(pos))
+                        p.SetValue(parms[pos]);
                     pos++;
                 }
             }
