@@ -875,6 +875,7 @@ namespace iReckoner.Tests
         public void EmployeeDocumentsAttachedInTheirTabAreSaved()
         {
             SignIn();
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_employee_master set JoiningDate = null where EmployeeId = 1001");
             string Doc = Path.GetTempFileName(), Name = "Employee_1002" + Path.GetFileName(Doc), Copy = Doc + ".copy";
             File.WriteAllText(Doc, Name);
             using (iReckEmployeeMasterFrm Screen = Open<iReckEmployeeMasterFrm>("Employee", "1_8_4"))
@@ -898,13 +899,16 @@ namespace iReckoner.Tests
                 Docs.ContextMenuStrip.Items["removeRowToolStripMenuItem1"].PerformClick();
                 Assert.Same(Files, Docs.DataSource);
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
-                // Another employee modified next in the same screen starts with no file, and his Save uploads none.
+                // Another employee modified next in the same screen starts with no file and, having none, no joining date; his Save uploads none.
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Browser();
                 Grid._position = "1001";
                 Screen.modify_del();
                 Assert.DoesNotContain(((DataTable)Docs.DataSource).Rows.Cast<DataRow>(), R => Convert.ToString(R["FileName"]) != "");
                 Field<iReckMasterToolbar>(Screen, "iReckMasterToolbar1").Save();
             }
+            object Joined = Rows("t_employee_master", "EmployeeId = 1001").Single()["JoiningDate"];
+            Current.NodeService.ExecuteDmlStatement(Current.Profile, "update t_employee_master set JoiningDate = '2020-06-01' where EmployeeId = 1001");
+            Assert.Equal(DBNull.Value, Joined);
             Assert.Equal(new object[] { Name }, Rows("t_history_detail", "Property = 'Attachment' and Value like '%" + Path.GetFileName(Doc) + "'").Select(R => R["Value"]));
             for (int i = 0; i < 40 && !File.Exists(Copy); i++)
                 try { Current.NodeService.DownloadExactFile(true, "Docs", Name, Copy); } catch (Exception) { System.Threading.Thread.Sleep(250); }

@@ -124,11 +124,12 @@ namespace iReckoner.Masters.Employee_Master
                                     break;
                                 case "DevExpress.XtraEditors.DateEdit":
                                     DevExpress.XtraEditors.DateEdit dat = (DevExpress.XtraEditors.DateEdit)Ctl_Source;
-                                    // An empty or null date leaves the editor's previous value in
-                                    // place; it is not cleared. A non-empty value is read with
-                                    // DateTime.Parse under the current culture.
+                                    // An empty or null date clears the editor. A non-empty value is
+                                    // read with DateTime.Parse under the current culture.
                                     if (dr1[dc.ColumnName].ToString() != "")
                                         dat.DateTime = DateTime.Parse(dr1[dc.ColumnName].ToString());
+                                    else
+                                        dat.EditValue = null;
                                     break;
                                
 
