@@ -53,6 +53,32 @@ namespace iReckoner.Tests
             }
         }
 
+        /// <summary>A header row is read from its layout with a time left empty (stored as null).</summary>
+        [Fact]
+        public void HeaderInfoStoresAnEmptyTimeAsNull()
+        {
+            Current.NodeService = Session.Connect();
+            Current.Profile = Session.Profile;
+            DevExpress.XtraLayout.LayoutControl Layout = new DevExpress.XtraLayout.LayoutControl();
+            Layout.Controls.Add(new TimeEdit { Name = "CodeName", EditValue = null });
+            Assert.Equal(System.DBNull.Value, Current.GetHeaderInfo(Layout, "t_code_master", "").Rows[0]["CodeName"]);
+        }
+
+        /// <summary>Each row's combo of a layout shows that row's value, also after a row whose control the layout doesn't hold.</summary>
+        [Fact]
+        public void ComboRowsShowTheirOwnRowAfterOneWithoutAControl()
+        {
+            DataSet Rows = new DataSet();
+            Rows.Tables.Add().Columns.AddRange(new[] { new DataColumn("Field"), new DataColumn("Value"), new DataColumn("Shown") });
+            Rows.Tables[0].Rows.Add("Missing", "1", "One");
+            Rows.Tables[0].Rows.Add("Unit", "2", "Two");
+            DevExpress.XtraLayout.LayoutControl Layout = new DevExpress.XtraLayout.LayoutControl();
+            ComboBoxEdit Unit = new ComboBoxEdit { Name = "Unit" };
+            Layout.Controls.Add(Unit);
+            Current.BindComboBoxRowValues(Layout, Rows, new DataNavigator { DataSource = Rows.Tables[0] }, "Field", "Value", "Shown", "");
+            Assert.Equal("Two", Unit.Text);
+        }
+
         /// <summary>Company Preferences (menu 1_3_8): every list offers its values, and a payment term picked is saved.</summary>
         [Fact]
         public void CompanyPreferencesListsOfferTheirValues()

@@ -1257,7 +1257,7 @@ namespace iReckoner
                                 break;
                             case "DevExpress.XtraEditors.TimeEdit":
                                 DevExpress.XtraEditors.TimeEdit TmEdit = (DevExpress.XtraEditors.TimeEdit)(FoundControl);
-                                if (TmEdit.EditValue.ToString() != "")
+                                if (TmEdit.EditValue != null && TmEdit.EditValue.ToString() != "")
                                 {
                                     Dr[col.ColumnName] = TmEdit.Time.TimeOfDay.ToString();
                                 }
@@ -1575,8 +1575,8 @@ namespace iReckoner
                                     else
                                     {
                                         combo.Properties.Items.Clear();
-                                        combo.Properties.Items.Add(new Option(Ds.Tables[0].Rows[Navigator.Position][ColumnToShow].ToString(),
-                                                                               Convert.ToString(Ds.Tables[0].Rows[Navigator.Position][ColumnToUpdate])));
+                                        combo.Properties.Items.Add(new Option(Ds.Tables[0].Rows[j][ColumnToShow].ToString(),
+                                                                               Convert.ToString(Ds.Tables[0].Rows[j][ColumnToUpdate])));
 
                                         combo.SelectedIndex = 0;
                                     }
